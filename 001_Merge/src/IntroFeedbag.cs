@@ -1,0 +1,17 @@
+using UnityEngine;
+
+
+public class IntroFeedbag : StandaloneEntity
+{
+	public IntroFeedbag() : base()
+	{
+	}
+	
+	/// <summary>
+	/// Adds nothing beyond the base activation.
+	/// </summary>
+	public override void Activate()
+	{
+		base.Activate();
+	}
+}

@@ -1,0 +1,9 @@
+using UnityEngine;
+
+/// <summary>
+/// Holds no fields or methods.
+/// </summary>
+public class VitalHighlights : MonoBehaviour
+{
+
+}
