@@ -8,7 +8,7 @@ namespace Merge.Blade
     /// wire numbers by explicit tables, and the writer's and reader's tables for the same enum must
     /// agree.
     /// </summary>
-    public sealed class NetMessagesSerializer : global::ProtoBuf.Meta.TypeModel
+    public sealed partial class NetMessagesSerializer : global::ProtoBuf.Meta.TypeModel
     {
 /// <summary>
 /// The instance may be null or an existing object to merge into. Fields missing from the stream
@@ -55,289 +55,289 @@ private static global::NetMessages.PMGetNameResponse Read(global::NetMessages.PM
                               status = global::NetMessages.Status.SUCCESS;
                               break;
                          case 1:
-                              status = global::NetMessages.Status.FINISH;
+                              status = global::NetMessages.Status.USER_NAME_IS_TOO_SHORT;
                               break;
                          case 2:
-                              status = global::NetMessages.Status.DEFERRAL_LIMIT;
+                              status = global::NetMessages.Status.USER_NAME_IS_TOO_LONG;
                               break;
                          case 3:
-                              status = global::NetMessages.Status.DEFERRAL_LEGAL;
+                              status = global::NetMessages.Status.USER_NAME_HAS_ILLEGAL_CHARACTERS;
                               break;
                          case 4:
-                              status = global::NetMessages.Status.HARD_LIMIT;
+                              status = global::NetMessages.Status.USER_NAME_FILTER_IS_NOT_AVAILABLE;
                               break;
                          case 9:
-                              status = global::NetMessages.Status.AGREEMENTS_NEEDED;
+                              status = global::NetMessages.Status.ACCOUNT_ID_IS_INVALID;
                               break;
                          case 11:
-                              status = global::NetMessages.Status.BASIC_INFO_NEEDED;
+                              status = global::NetMessages.Status.OS_VERSION_IS_TOO_SHORT;
                               break;
                          case 12:
-                              status = global::NetMessages.Status.PWR_INTRO_CARD;
+                              status = global::NetMessages.Status.OS_VERSION_IS_TOO_LONG;
                               break;
                          case 13:
-                              status = global::NetMessages.Status.PWR_INTRO_NO_CARD;
+                              status = global::NetMessages.Status.OS_VERSION_HAS_ILLEGAL_CHARACTERS;
                               break;
                          case 14:
-                              status = global::NetMessages.Status.CARD_FACTS_NEEDED;
+                              status = global::NetMessages.Status.HW_VERSION_IS_TOO_SHORT;
                               break;
                          case 15:
-                              status = global::NetMessages.Status.ADDRESS_NEEDED;
+                              status = global::NetMessages.Status.HW_VERSION_IS_TOO_LONG;
                               break;
                          case 16:
-                              status = global::NetMessages.Status.DECLINE_NEEDED;
+                              status = global::NetMessages.Status.HW_VERSION_HAS_ILLEGAL_CHARACTERS;
                               break;
                          case 17:
-                              status = global::NetMessages.Status.BASE_COLOR_NEEDED;
+                              status = global::NetMessages.Status.DEVICE_ID_IS_TOO_SHORT;
                               break;
                          case 18:
-                              status = global::NetMessages.Status.EYE_COLOR_NEEDED;
+                              status = global::NetMessages.Status.DEVICE_ID_IS_TOO_LONG;
                               break;
                          case 19:
-                              status = global::NetMessages.Status.HAIR_COLOR_NEEDED;
+                              status = global::NetMessages.Status.DEVICE_ID_HAS_ILLEGAL_CHARACTERS;
                               break;
                          case 20:
-                              status = global::NetMessages.Status.HAIR_STYLE_NEEDED;
+                              status = global::NetMessages.Status.PRODUCT_NAME_IS_TOO_SHORT;
                               break;
                          case 21:
-                              status = global::NetMessages.Status.NAME_NEEDED;
+                              status = global::NetMessages.Status.PRODUCT_NAME_IS_TOO_LONG;
                               break;
                          case 22:
-                              status = global::NetMessages.Status.CONFIRM_LEGALITY;
+                              status = global::NetMessages.Status.PRODUCT_NAME_HAS_ILLEGAL_CHARACTERS;
                               break;
                          case 23:
-                              status = global::NetMessages.Status.NEW_CARD_CONFIRM;
+                              status = global::NetMessages.Status.PRODUCT_VERSION_IS_TOO_SHORT;
                               break;
                          case 24:
-                              status = global::NetMessages.Status.MR_CONFIRM_LEGALITY;
+                              status = global::NetMessages.Status.PRODUCT_VERSION_IS_TOO_LONG;
                               break;
                          case 25:
-                              status = global::NetMessages.Status.MR_NEW_CARD_CONFIRM;
+                              status = global::NetMessages.Status.PRODUCT_VERSION_HAS_ILLEGAL_CHARACTERS;
                               break;
                          case 26:
-                              status = global::NetMessages.Status.PRIVACY_POLICY;
+                              status = global::NetMessages.Status.FACEBOOK_UID_IS_INVALID;
                               break;
                          case 27:
-                              status = global::NetMessages.Status.PASSWORD_NEEDED;
+                              status = global::NetMessages.Status.FACEBOOK_SESSION_KEY_IS_INVALID;
                               break;
                          case 28:
-                              status = global::NetMessages.Status.VALIDATE_EMAIL;
+                              status = global::NetMessages.Status.FACEBOOK_REQUIRED_PERMISSION_IS_MISSING;
                               break;
                          case 29:
-                              status = global::NetMessages.Status.EULA_NEEDED;
+                              status = global::NetMessages.Status.FACEBOOK_ACCOUNT_IS_NOT_SET;
                               break;
                          case 30:
-                              status = global::NetMessages.Status.ASK_CHILD;
+                              status = global::NetMessages.Status.FACEBOOK_API_IS_BORKEN;
                               break;
                          case 31:
-                              status = global::NetMessages.Status.DECLINE_CHILD;
+                              status = global::NetMessages.Status.EVENT_IS_INVALID_FOR_PRODUCT;
                               break;
                          case 32:
-                              status = global::NetMessages.Status.DOB_NEEDED;
+                              status = global::NetMessages.Status.EVENT_NAME_IS_TOO_LONG;
                               break;
                          case 33:
-                              status = global::NetMessages.Status.SECRET_QUESTIONS_NEEDED;
+                              status = global::NetMessages.Status.EVENT_DATA_IS_TOO_LARGE;
                               break;
                          case 34:
-                              status = global::NetMessages.Status.ALIASES_RESERVED;
+                              status = global::NetMessages.Status.ACCOUNT_IS_NOT_A_GROUP_MEMBER;
                               break;
                          case 35:
-                              status = global::NetMessages.Status.ALIAS_TOO_SHORT;
+                              status = global::NetMessages.Status.GROUP_ID_IS_INVALID;
                               break;
                          case 36:
-                              status = global::NetMessages.Status.ALIAS_TOO_LONG;
+                              status = global::NetMessages.Status.INVITATION_CREATION_HAS_FAILED;
                               break;
                          case 37:
-                              status = global::NetMessages.Status.ALIAS_NONSENSE;
+                              status = global::NetMessages.Status.INVITATION_HAS_BEEN_ANSWERED;
                               break;
                          case 38:
-                              status = global::NetMessages.Status.ALIAS_SELF_PERMA_BAN;
+                              status = global::NetMessages.Status.INVITATION_DOES_NOT_EXIST;
                               break;
                          case 39:
-                              status = global::NetMessages.Status.USER_INACTIVE;
+                              status = global::NetMessages.Status.INVITATION_GUEST_IS_HOST;
                               break;
                          case 40:
-                              status = global::NetMessages.Status.ADMIN_NAME_WHITELIST;
+                              status = global::NetMessages.Status.RESOURCE_ID_IS_INVALID;
                               break;
                          case 41:
-                              status = global::NetMessages.Status.EMAIL_NEEDED;
+                              status = global::NetMessages.Status.RESOURCE_VERSION_IS_INVALID;
                               break;
                          case 42:
-                              status = global::NetMessages.Status.ALIAS_ENGLISH_LETTERS_ONLY;
+                              status = global::NetMessages.Status.DOWNLOAD_AUTHORIZATION_IS_INVALID;
                               break;
                          case 43:
-                              status = global::NetMessages.Status.ALIAS_SYMBOLS_DISALLOW;
+                              status = global::NetMessages.Status.REQUESTED_BYTE_INDEX_IS_INVALID;
                               break;
                          case 44:
-                              status = global::NetMessages.Status.DATA_COLLECTION;
+                              status = global::NetMessages.Status.RATING_ID_IS_INVALID;
                               break;
                          case 45:
-                              status = global::NetMessages.Status.NAME_GEN_CUR_DISNEY;
+                              status = global::NetMessages.Status.RATING_FILTER_IS_INVALID;
                               break;
                          case 46:
-                              status = global::NetMessages.Status.ALREADY_LOGGED_IN;
+                              status = global::NetMessages.Status.RATING_LIMIT_IS_INVALID;
                               break;
                          case 47:
-                              status = global::NetMessages.Status.PASSWORD_INVALID;
+                              status = global::NetMessages.Status.RATING_ORDER_IS_INVALID;
                               break;
                          case 48:
-                              status = global::NetMessages.Status.SCREEN_NAME_INVALID;
+                              status = global::NetMessages.Status.RATING_KEY_IS_INVALID;
                               break;
                          case 49:
-                              status = global::NetMessages.Status.MR_CARD_SORRY;
+                              status = global::NetMessages.Status.RATING_COUNTS_ARE_NOT_AVAILABLE;
                               break;
                          case 50:
-                              status = global::NetMessages.Status.SEC_QUESTION_WRONG;
+                              status = global::NetMessages.Status.RATING_SUBMISSION_IS_CLOSED;
                               break;
                          case 51:
-                              status = global::NetMessages.Status.ADDRESS_INCORRECT;
+                              status = global::NetMessages.Status.RATING_VALUE_IS_OUT_OF_RANGE;
                               break;
                          case 52:
-                              status = global::NetMessages.Status.CARD_INVALID;
+                              status = global::NetMessages.Status.RATING_COUNTS_MUST_BE_ZERO_OR_POSITIVE;
                               break;
                          case 53:
-                              status = global::NetMessages.Status.BAD_CURRENT_PIN;
+                              status = global::NetMessages.Status.RATING_COUNTS_ARE_ALREADY_SUBMITTED;
                               break;
                          case 54:
-                              status = global::NetMessages.Status.RACE_AGE_CUTOFF_CONS;
+                              status = global::NetMessages.Status.RATING_TOO_FEW_COUNTS_WERE_SUBMITTED;
                               break;
                          case 55:
-                              status = global::NetMessages.Status.RACE_AGE_CUTOFF_MINOR;
+                              status = global::NetMessages.Status.RATING_TOO_MANY_COUNTS_WERE_SUBMITTED;
                               break;
                          case 56:
-                              status = global::NetMessages.Status.BATCH_REGISTRATION;
+                              status = global::NetMessages.Status.TWITTER_API_IS_UNAVAILABLE;
                               break;
                          case 57:
-                              status = global::NetMessages.Status.ALIAS_ASIAN;
+                              status = global::NetMessages.Status.COIN_BALANCE_IS_INSUFFICIENT;
                               break;
                          case 58:
-                              status = global::NetMessages.Status.ALIAS_DATE;
+                              status = global::NetMessages.Status.TOURNAMENT_SCHEDULE_GENRE_INVALID;
                               break;
                          case 59:
-                              status = global::NetMessages.Status.TW_USER_PASS_FAILED;
+                              status = global::NetMessages.Status.TOURNAMENT_SCHEDULE_NAME_INVALID;
                               break;
                          case 60:
-                              status = global::NetMessages.Status.TW_MUST_REGISTER;
+                              status = global::NetMessages.Status.TOURNAMENT_SCHEDULE_TIME_INVALID;
                               break;
                          case 61:
-                              status = global::NetMessages.Status.ALIAS_T_IN_FIRST_SYLLABLE;
+                              status = global::NetMessages.Status.ACCOUNT_ID_ALREADY_EXISTS;
                               break;
                          case 62:
-                              status = global::NetMessages.Status.ALIAS_T_IN_SECOND_SYLLABLE;
+                              status = global::NetMessages.Status.REPOSITORY_DATA_NOT_FOUND;
                               break;
                          case 63:
-                              status = global::NetMessages.Status.ALIAS_C_IN_SYLLABLE;
+                              status = global::NetMessages.Status.REPOSITORY_ATTRIBUTES_MISSING;
                               break;
                          case 64:
-                              status = global::NetMessages.Status.ALIAS_DOT_COM;
+                              status = global::NetMessages.Status.REPOSITORY_TYPE_CONFLICT;
                               break;
                          case 65:
-                              status = global::NetMessages.Status.ALIAS_VULGAR_OR_HATEFUL;
+                              status = global::NetMessages.Status.TOURNAMENT_SCHEDULE_ID_INVALID;
                               break;
                          case 66:
-                              status = global::NetMessages.Status.ALIAS_HAS_NON_LATIN_CHARS;
+                              status = global::NetMessages.Status.TOURNAMENT_SCHEDULE_NOT_ACTIVE;
                               break;
                          case 67:
-                              status = global::NetMessages.Status.ALIAS_R_IN_SEC_POS_4_OR_BEYOND;
+                              status = global::NetMessages.Status.REPOSITORY_YOU_ALREADY_HAVE_LATEST;
                               break;
                          case 68:
-                              status = global::NetMessages.Status.ALIAS_HAS_POORLY_FORMED_EMOTION;
+                              status = global::NetMessages.Status.TOURNAMENT_PLAYER_RECORD_MISSING;
                               break;
                          case 69:
-                              status = global::NetMessages.Status.NAME_DISNEY_LIKE;
+                              status = global::NetMessages.Status.TOURNAMENT_NOT_ENTER;
                               break;
                          case 70:
-                              status = global::NetMessages.Status.ALIAS_DOT_NET;
+                              status = global::NetMessages.Status.TOURNAMENT_CONFIG_SYNTAX_ERROR;
                               break;
                          case 71:
-                              status = global::NetMessages.Status.ALIAS_NICKNAME;
+                              status = global::NetMessages.Status.TOURNAMENT_CONFIG_FIELD_MISSING;
                               break;
                          case 72:
-                              status = global::NetMessages.Status.SECRET_ANSWER_NEEDED;
+                              status = global::NetMessages.Status.TOURNAMENT_CONFIG_INVALID_VALUE;
                               break;
                          case 73:
-                              status = global::NetMessages.Status.SECRET_QUESTION_NEEDED;
+                              status = global::NetMessages.Status.TOURNAMENT_CONFIG_WRONG_ACTION;
                               break;
                          case 74:
-                              status = global::NetMessages.Status.NAME_MIDDLE_BEFORE_END;
+                              status = global::NetMessages.Status.VALIDATOR_SERVER_IS_NOT_AVAILABLE;
                               break;
                          case 75:
-                              status = global::NetMessages.Status.ALIAS_DIRTY_WORD;
+                              status = global::NetMessages.Status.VALIDATOR_SERVER_HAS_BAD_CERTIFICATE;
                               break;
                          case 76:
-                              status = global::NetMessages.Status.NAME_BEFORE_PERIOD;
+                              status = global::NetMessages.Status.VALIDATOR_SERVER_RETURNS_GIBBERISH;
                               break;
                          case 77:
-                              status = global::NetMessages.Status.DOB_TOO_YOUNG;
+                              status = global::NetMessages.Status.VALIDATOR_APPLE_REJECTS_JSON;
                               break;
                          case 78:
-                              status = global::NetMessages.Status.RECOVER_PW_NEEDED;
+                              status = global::NetMessages.Status.VALIDATOR_APPLE_REJECTS_RECEIPT_DATA;
                               break;
                          case 79:
-                              status = global::NetMessages.Status.VERTIGO_NEEDED;
+                              status = global::NetMessages.Status.VALIDATOR_APPLE_REJECTS_RECEIPT;
                               break;
                          case 80:
-                              status = global::NetMessages.Status.FIRST_NAME_NEEDED;
+                              status = global::NetMessages.Status.VALIDATOR_APPLE_REJECTS_SHARED_SECRET;
                               break;
                          case 81:
-                              status = global::NetMessages.Status.LAST_NAME_NEEDED;
+                              status = global::NetMessages.Status.VALIDATOR_APPLE_SERVER_IS_NOT_AVAILABLE;
                               break;
                          case 82:
-                              status = global::NetMessages.Status.TERMS_SERVICE_NEEDED;
+                              status = global::NetMessages.Status.VALIDATOR_SUBSCRIPTION_IS_EXPIRED;
                               break;
                          case 83:
-                              status = global::NetMessages.Status.NAME_GEN_CUR_IN_DELAY;
+                              status = global::NetMessages.Status.VALIDATOR_RECEIPT_CAME_FROM_SANDBOX;
                               break;
                          case 84:
-                              status = global::NetMessages.Status.SC3_REGISTRATION_DISABLED;
+                              status = global::NetMessages.Status.VALIDATOR_RECEIPT_CAME_FROM_PRODUCTION;
                               break;
                          case 85:
-                              status = global::NetMessages.Status.PERFECT_WORLD_NOT_ACTIVE;
+                              status = global::NetMessages.Status.FOREIGN_CREATE_ACCOUNT_FAILURE;
                               break;
                          case 86:
-                              status = global::NetMessages.Status.OVER_16_CHECK;
+                              status = global::NetMessages.Status.FOREIGN_LOGIN_FAILURE;
                               break;
                          case 87:
-                              status = global::NetMessages.Status.DOB_TOO_OLD;
+                              status = global::NetMessages.Status.NOTIFICATION_NEW_SWITCH_SETTINGS_ADDED;
                               break;
                          case 88:
-                              status = global::NetMessages.Status.ALIAS_RESERVED_BY_ARENA_NAME;
+                              status = global::NetMessages.Status.ACCOUNT_NEW_TOKEN_ADDED;
                               break;
                          case 89:
-                              status = global::NetMessages.Status.IEEE_VALIDATION_FORMAT_INCORRECT;
+                              status = global::NetMessages.Status.NOTIFICATION_INVALID_SCHEDULE;
                               break;
                          case 90:
-                              status = global::NetMessages.Status.PIN_INVALID_LENGTH;
+                              status = global::NetMessages.Status.AMP_INVALID_MATCH_ID;
                               break;
                          case 91:
-                              status = global::NetMessages.Status.PIN_INCLUDES_INVALID_CHARACTERS;
+                              status = global::NetMessages.Status.AMP_COIN_ACCOUNT_MISSING;
                               break;
                          case 92:
-                              status = global::NetMessages.Status.PIN_EXPIRED;
+                              status = global::NetMessages.Status.AMP_MATCH_RECORD_ALREADY_POSTED;
                               break;
                          case 93:
-                              status = global::NetMessages.Status.PIN_MODERATION_UNKNOWN;
+                              status = global::NetMessages.Status.AMP_INVALID_MAX_PROGRESS;
                               break;
                          case 94:
-                              status = global::NetMessages.Status.PIN_MODERATION_UNKNOWN_LOW;
+                              status = global::NetMessages.Status.AMP_USER_NAME_MISSING;
                               break;
                          case 95:
-                              status = global::NetMessages.Status.PIN_MODERATION_UNKNOWN_HIGH;
+                              status = global::NetMessages.Status.AMP_HAS_NOT_REGISTERED;
                               break;
                          case 96:
-                              status = global::NetMessages.Status.PIN_MODERATION_ABUSIVE;
+                              status = global::NetMessages.Status.AMP_HIT_ACTIVE_GAME_LIMIT;
                               break;
                          case 97:
-                              status = global::NetMessages.Status.PIN_MODERATION_ABUSIVE_LOW;
+                              status = global::NetMessages.Status.AMP_CHALLENGE_ACCOUNT_ID_IS_INVALID;
                               break;
                          case 98:
-                              status = global::NetMessages.Status.PIN_MODERATION_ABUSIVE_HIGH;
+                              status = global::NetMessages.Status.AMP_PROGRESS_ALREADY_UPDATED;
                               break;
                          case 100:
-                              status = global::NetMessages.Status.INTL_BIRTHDATE_RESTRICTION_TOO_YOUNG;
+                              status = global::NetMessages.Status.INVALID_CLIENT_VERSION;
                               break;
                          case 101:
-                              status = global::NetMessages.Status.INTL_BIRTHDATE_RESTRICTION_TOO_OLD;
+                              status = global::NetMessages.Status.SUCCESS_NUM_DAYS_TO_EXPIRE;
                               break;
                          // An unmapped value throws here, so instance.status is never assigned a
                          // value outside the table.
@@ -543,289 +543,289 @@ private static void Write(global::NetMessages.PostEventResponse instance, global
           case global::NetMessages.Status.SUCCESS:
                global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
                break;
-          case global::NetMessages.Status.FINISH:
+          case global::NetMessages.Status.USER_NAME_IS_TOO_SHORT:
                global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                break;
-          case global::NetMessages.Status.DEFERRAL_LIMIT:
+          case global::NetMessages.Status.USER_NAME_IS_TOO_LONG:
                global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                break;
-          case global::NetMessages.Status.DEFERRAL_LEGAL:
+          case global::NetMessages.Status.USER_NAME_HAS_ILLEGAL_CHARACTERS:
                global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
                break;
-          case global::NetMessages.Status.HARD_LIMIT:
+          case global::NetMessages.Status.USER_NAME_FILTER_IS_NOT_AVAILABLE:
                global::ProtoBuf.ProtoWriter.WriteInt32(4, dest);
                break;
-          case global::NetMessages.Status.AGREEMENTS_NEEDED:
+          case global::NetMessages.Status.ACCOUNT_ID_IS_INVALID:
                global::ProtoBuf.ProtoWriter.WriteInt32(9, dest);
                break;
-          case global::NetMessages.Status.BASIC_INFO_NEEDED:
+          case global::NetMessages.Status.OS_VERSION_IS_TOO_SHORT:
                global::ProtoBuf.ProtoWriter.WriteInt32(11, dest);
                break;
-          case global::NetMessages.Status.PWR_INTRO_CARD:
+          case global::NetMessages.Status.OS_VERSION_IS_TOO_LONG:
                global::ProtoBuf.ProtoWriter.WriteInt32(12, dest);
                break;
-          case global::NetMessages.Status.PWR_INTRO_NO_CARD:
+          case global::NetMessages.Status.OS_VERSION_HAS_ILLEGAL_CHARACTERS:
                global::ProtoBuf.ProtoWriter.WriteInt32(13, dest);
                break;
-          case global::NetMessages.Status.CARD_FACTS_NEEDED:
+          case global::NetMessages.Status.HW_VERSION_IS_TOO_SHORT:
                global::ProtoBuf.ProtoWriter.WriteInt32(14, dest);
                break;
-          case global::NetMessages.Status.ADDRESS_NEEDED:
+          case global::NetMessages.Status.HW_VERSION_IS_TOO_LONG:
                global::ProtoBuf.ProtoWriter.WriteInt32(15, dest);
                break;
-          case global::NetMessages.Status.DECLINE_NEEDED:
+          case global::NetMessages.Status.HW_VERSION_HAS_ILLEGAL_CHARACTERS:
                global::ProtoBuf.ProtoWriter.WriteInt32(16, dest);
                break;
-          case global::NetMessages.Status.BASE_COLOR_NEEDED:
+          case global::NetMessages.Status.DEVICE_ID_IS_TOO_SHORT:
                global::ProtoBuf.ProtoWriter.WriteInt32(17, dest);
                break;
-          case global::NetMessages.Status.EYE_COLOR_NEEDED:
+          case global::NetMessages.Status.DEVICE_ID_IS_TOO_LONG:
                global::ProtoBuf.ProtoWriter.WriteInt32(18, dest);
                break;
-          case global::NetMessages.Status.HAIR_COLOR_NEEDED:
+          case global::NetMessages.Status.DEVICE_ID_HAS_ILLEGAL_CHARACTERS:
                global::ProtoBuf.ProtoWriter.WriteInt32(19, dest);
                break;
-          case global::NetMessages.Status.HAIR_STYLE_NEEDED:
+          case global::NetMessages.Status.PRODUCT_NAME_IS_TOO_SHORT:
                global::ProtoBuf.ProtoWriter.WriteInt32(20, dest);
                break;
-          case global::NetMessages.Status.NAME_NEEDED:
+          case global::NetMessages.Status.PRODUCT_NAME_IS_TOO_LONG:
                global::ProtoBuf.ProtoWriter.WriteInt32(21, dest);
                break;
-          case global::NetMessages.Status.CONFIRM_LEGALITY:
+          case global::NetMessages.Status.PRODUCT_NAME_HAS_ILLEGAL_CHARACTERS:
                global::ProtoBuf.ProtoWriter.WriteInt32(22, dest);
                break;
-          case global::NetMessages.Status.NEW_CARD_CONFIRM:
+          case global::NetMessages.Status.PRODUCT_VERSION_IS_TOO_SHORT:
                global::ProtoBuf.ProtoWriter.WriteInt32(23, dest);
                break;
-          case global::NetMessages.Status.MR_CONFIRM_LEGALITY:
+          case global::NetMessages.Status.PRODUCT_VERSION_IS_TOO_LONG:
                global::ProtoBuf.ProtoWriter.WriteInt32(24, dest);
                break;
-          case global::NetMessages.Status.MR_NEW_CARD_CONFIRM:
+          case global::NetMessages.Status.PRODUCT_VERSION_HAS_ILLEGAL_CHARACTERS:
                global::ProtoBuf.ProtoWriter.WriteInt32(25, dest);
                break;
-          case global::NetMessages.Status.PRIVACY_POLICY:
+          case global::NetMessages.Status.FACEBOOK_UID_IS_INVALID:
                global::ProtoBuf.ProtoWriter.WriteInt32(26, dest);
                break;
-          case global::NetMessages.Status.PASSWORD_NEEDED:
+          case global::NetMessages.Status.FACEBOOK_SESSION_KEY_IS_INVALID:
                global::ProtoBuf.ProtoWriter.WriteInt32(27, dest);
                break;
-          case global::NetMessages.Status.VALIDATE_EMAIL:
+          case global::NetMessages.Status.FACEBOOK_REQUIRED_PERMISSION_IS_MISSING:
                global::ProtoBuf.ProtoWriter.WriteInt32(28, dest);
                break;
-          case global::NetMessages.Status.EULA_NEEDED:
+          case global::NetMessages.Status.FACEBOOK_ACCOUNT_IS_NOT_SET:
                global::ProtoBuf.ProtoWriter.WriteInt32(29, dest);
                break;
-          case global::NetMessages.Status.ASK_CHILD:
+          case global::NetMessages.Status.FACEBOOK_API_IS_BORKEN:
                global::ProtoBuf.ProtoWriter.WriteInt32(30, dest);
                break;
-          case global::NetMessages.Status.DECLINE_CHILD:
+          case global::NetMessages.Status.EVENT_IS_INVALID_FOR_PRODUCT:
                global::ProtoBuf.ProtoWriter.WriteInt32(31, dest);
                break;
-          case global::NetMessages.Status.DOB_NEEDED:
+          case global::NetMessages.Status.EVENT_NAME_IS_TOO_LONG:
                global::ProtoBuf.ProtoWriter.WriteInt32(32, dest);
                break;
-          case global::NetMessages.Status.SECRET_QUESTIONS_NEEDED:
+          case global::NetMessages.Status.EVENT_DATA_IS_TOO_LARGE:
                global::ProtoBuf.ProtoWriter.WriteInt32(33, dest);
                break;
-          case global::NetMessages.Status.ALIASES_RESERVED:
+          case global::NetMessages.Status.ACCOUNT_IS_NOT_A_GROUP_MEMBER:
                global::ProtoBuf.ProtoWriter.WriteInt32(34, dest);
                break;
-          case global::NetMessages.Status.ALIAS_TOO_SHORT:
+          case global::NetMessages.Status.GROUP_ID_IS_INVALID:
                global::ProtoBuf.ProtoWriter.WriteInt32(35, dest);
                break;
-          case global::NetMessages.Status.ALIAS_TOO_LONG:
+          case global::NetMessages.Status.INVITATION_CREATION_HAS_FAILED:
                global::ProtoBuf.ProtoWriter.WriteInt32(36, dest);
                break;
-          case global::NetMessages.Status.ALIAS_NONSENSE:
+          case global::NetMessages.Status.INVITATION_HAS_BEEN_ANSWERED:
                global::ProtoBuf.ProtoWriter.WriteInt32(37, dest);
                break;
-          case global::NetMessages.Status.ALIAS_SELF_PERMA_BAN:
+          case global::NetMessages.Status.INVITATION_DOES_NOT_EXIST:
                global::ProtoBuf.ProtoWriter.WriteInt32(38, dest);
                break;
-          case global::NetMessages.Status.USER_INACTIVE:
+          case global::NetMessages.Status.INVITATION_GUEST_IS_HOST:
                global::ProtoBuf.ProtoWriter.WriteInt32(39, dest);
                break;
-          case global::NetMessages.Status.ADMIN_NAME_WHITELIST:
+          case global::NetMessages.Status.RESOURCE_ID_IS_INVALID:
                global::ProtoBuf.ProtoWriter.WriteInt32(40, dest);
                break;
-          case global::NetMessages.Status.EMAIL_NEEDED:
+          case global::NetMessages.Status.RESOURCE_VERSION_IS_INVALID:
                global::ProtoBuf.ProtoWriter.WriteInt32(41, dest);
                break;
-          case global::NetMessages.Status.ALIAS_ENGLISH_LETTERS_ONLY:
+          case global::NetMessages.Status.DOWNLOAD_AUTHORIZATION_IS_INVALID:
                global::ProtoBuf.ProtoWriter.WriteInt32(42, dest);
                break;
-          case global::NetMessages.Status.ALIAS_SYMBOLS_DISALLOW:
+          case global::NetMessages.Status.REQUESTED_BYTE_INDEX_IS_INVALID:
                global::ProtoBuf.ProtoWriter.WriteInt32(43, dest);
                break;
-          case global::NetMessages.Status.DATA_COLLECTION:
+          case global::NetMessages.Status.RATING_ID_IS_INVALID:
                global::ProtoBuf.ProtoWriter.WriteInt32(44, dest);
                break;
-          case global::NetMessages.Status.NAME_GEN_CUR_DISNEY:
+          case global::NetMessages.Status.RATING_FILTER_IS_INVALID:
                global::ProtoBuf.ProtoWriter.WriteInt32(45, dest);
                break;
-          case global::NetMessages.Status.ALREADY_LOGGED_IN:
+          case global::NetMessages.Status.RATING_LIMIT_IS_INVALID:
                global::ProtoBuf.ProtoWriter.WriteInt32(46, dest);
                break;
-          case global::NetMessages.Status.PASSWORD_INVALID:
+          case global::NetMessages.Status.RATING_ORDER_IS_INVALID:
                global::ProtoBuf.ProtoWriter.WriteInt32(47, dest);
                break;
-          case global::NetMessages.Status.SCREEN_NAME_INVALID:
+          case global::NetMessages.Status.RATING_KEY_IS_INVALID:
                global::ProtoBuf.ProtoWriter.WriteInt32(48, dest);
                break;
-          case global::NetMessages.Status.MR_CARD_SORRY:
+          case global::NetMessages.Status.RATING_COUNTS_ARE_NOT_AVAILABLE:
                global::ProtoBuf.ProtoWriter.WriteInt32(49, dest);
                break;
-          case global::NetMessages.Status.SEC_QUESTION_WRONG:
+          case global::NetMessages.Status.RATING_SUBMISSION_IS_CLOSED:
                global::ProtoBuf.ProtoWriter.WriteInt32(50, dest);
                break;
-          case global::NetMessages.Status.ADDRESS_INCORRECT:
+          case global::NetMessages.Status.RATING_VALUE_IS_OUT_OF_RANGE:
                global::ProtoBuf.ProtoWriter.WriteInt32(51, dest);
                break;
-          case global::NetMessages.Status.CARD_INVALID:
+          case global::NetMessages.Status.RATING_COUNTS_MUST_BE_ZERO_OR_POSITIVE:
                global::ProtoBuf.ProtoWriter.WriteInt32(52, dest);
                break;
-          case global::NetMessages.Status.BAD_CURRENT_PIN:
+          case global::NetMessages.Status.RATING_COUNTS_ARE_ALREADY_SUBMITTED:
                global::ProtoBuf.ProtoWriter.WriteInt32(53, dest);
                break;
-          case global::NetMessages.Status.RACE_AGE_CUTOFF_CONS:
+          case global::NetMessages.Status.RATING_TOO_FEW_COUNTS_WERE_SUBMITTED:
                global::ProtoBuf.ProtoWriter.WriteInt32(54, dest);
                break;
-          case global::NetMessages.Status.RACE_AGE_CUTOFF_MINOR:
+          case global::NetMessages.Status.RATING_TOO_MANY_COUNTS_WERE_SUBMITTED:
                global::ProtoBuf.ProtoWriter.WriteInt32(55, dest);
                break;
-          case global::NetMessages.Status.BATCH_REGISTRATION:
+          case global::NetMessages.Status.TWITTER_API_IS_UNAVAILABLE:
                global::ProtoBuf.ProtoWriter.WriteInt32(56, dest);
                break;
-          case global::NetMessages.Status.ALIAS_ASIAN:
+          case global::NetMessages.Status.COIN_BALANCE_IS_INSUFFICIENT:
                global::ProtoBuf.ProtoWriter.WriteInt32(57, dest);
                break;
-          case global::NetMessages.Status.ALIAS_DATE:
+          case global::NetMessages.Status.TOURNAMENT_SCHEDULE_GENRE_INVALID:
                global::ProtoBuf.ProtoWriter.WriteInt32(58, dest);
                break;
-          case global::NetMessages.Status.TW_USER_PASS_FAILED:
+          case global::NetMessages.Status.TOURNAMENT_SCHEDULE_NAME_INVALID:
                global::ProtoBuf.ProtoWriter.WriteInt32(59, dest);
                break;
-          case global::NetMessages.Status.TW_MUST_REGISTER:
+          case global::NetMessages.Status.TOURNAMENT_SCHEDULE_TIME_INVALID:
                global::ProtoBuf.ProtoWriter.WriteInt32(60, dest);
                break;
-          case global::NetMessages.Status.ALIAS_T_IN_FIRST_SYLLABLE:
+          case global::NetMessages.Status.ACCOUNT_ID_ALREADY_EXISTS:
                global::ProtoBuf.ProtoWriter.WriteInt32(61, dest);
                break;
-          case global::NetMessages.Status.ALIAS_T_IN_SECOND_SYLLABLE:
+          case global::NetMessages.Status.REPOSITORY_DATA_NOT_FOUND:
                global::ProtoBuf.ProtoWriter.WriteInt32(62, dest);
                break;
-          case global::NetMessages.Status.ALIAS_C_IN_SYLLABLE:
+          case global::NetMessages.Status.REPOSITORY_ATTRIBUTES_MISSING:
                global::ProtoBuf.ProtoWriter.WriteInt32(63, dest);
                break;
-          case global::NetMessages.Status.ALIAS_DOT_COM:
+          case global::NetMessages.Status.REPOSITORY_TYPE_CONFLICT:
                global::ProtoBuf.ProtoWriter.WriteInt32(64, dest);
                break;
-          case global::NetMessages.Status.ALIAS_VULGAR_OR_HATEFUL:
+          case global::NetMessages.Status.TOURNAMENT_SCHEDULE_ID_INVALID:
                global::ProtoBuf.ProtoWriter.WriteInt32(65, dest);
                break;
-          case global::NetMessages.Status.ALIAS_HAS_NON_LATIN_CHARS:
+          case global::NetMessages.Status.TOURNAMENT_SCHEDULE_NOT_ACTIVE:
                global::ProtoBuf.ProtoWriter.WriteInt32(66, dest);
                break;
-          case global::NetMessages.Status.ALIAS_R_IN_SEC_POS_4_OR_BEYOND:
+          case global::NetMessages.Status.REPOSITORY_YOU_ALREADY_HAVE_LATEST:
                global::ProtoBuf.ProtoWriter.WriteInt32(67, dest);
                break;
-          case global::NetMessages.Status.ALIAS_HAS_POORLY_FORMED_EMOTION:
+          case global::NetMessages.Status.TOURNAMENT_PLAYER_RECORD_MISSING:
                global::ProtoBuf.ProtoWriter.WriteInt32(68, dest);
                break;
-          case global::NetMessages.Status.NAME_DISNEY_LIKE:
+          case global::NetMessages.Status.TOURNAMENT_NOT_ENTER:
                global::ProtoBuf.ProtoWriter.WriteInt32(69, dest);
                break;
-          case global::NetMessages.Status.ALIAS_DOT_NET:
+          case global::NetMessages.Status.TOURNAMENT_CONFIG_SYNTAX_ERROR:
                global::ProtoBuf.ProtoWriter.WriteInt32(70, dest);
                break;
-          case global::NetMessages.Status.ALIAS_NICKNAME:
+          case global::NetMessages.Status.TOURNAMENT_CONFIG_FIELD_MISSING:
                global::ProtoBuf.ProtoWriter.WriteInt32(71, dest);
                break;
-          case global::NetMessages.Status.SECRET_ANSWER_NEEDED:
+          case global::NetMessages.Status.TOURNAMENT_CONFIG_INVALID_VALUE:
                global::ProtoBuf.ProtoWriter.WriteInt32(72, dest);
                break;
-          case global::NetMessages.Status.SECRET_QUESTION_NEEDED:
+          case global::NetMessages.Status.TOURNAMENT_CONFIG_WRONG_ACTION:
                global::ProtoBuf.ProtoWriter.WriteInt32(73, dest);
                break;
-          case global::NetMessages.Status.NAME_MIDDLE_BEFORE_END:
+          case global::NetMessages.Status.VALIDATOR_SERVER_IS_NOT_AVAILABLE:
                global::ProtoBuf.ProtoWriter.WriteInt32(74, dest);
                break;
-          case global::NetMessages.Status.ALIAS_DIRTY_WORD:
+          case global::NetMessages.Status.VALIDATOR_SERVER_HAS_BAD_CERTIFICATE:
                global::ProtoBuf.ProtoWriter.WriteInt32(75, dest);
                break;
-          case global::NetMessages.Status.NAME_BEFORE_PERIOD:
+          case global::NetMessages.Status.VALIDATOR_SERVER_RETURNS_GIBBERISH:
                global::ProtoBuf.ProtoWriter.WriteInt32(76, dest);
                break;
-          case global::NetMessages.Status.DOB_TOO_YOUNG:
+          case global::NetMessages.Status.VALIDATOR_APPLE_REJECTS_JSON:
                global::ProtoBuf.ProtoWriter.WriteInt32(77, dest);
                break;
-          case global::NetMessages.Status.RECOVER_PW_NEEDED:
+          case global::NetMessages.Status.VALIDATOR_APPLE_REJECTS_RECEIPT_DATA:
                global::ProtoBuf.ProtoWriter.WriteInt32(78, dest);
                break;
-          case global::NetMessages.Status.VERTIGO_NEEDED:
+          case global::NetMessages.Status.VALIDATOR_APPLE_REJECTS_RECEIPT:
                global::ProtoBuf.ProtoWriter.WriteInt32(79, dest);
                break;
-          case global::NetMessages.Status.FIRST_NAME_NEEDED:
+          case global::NetMessages.Status.VALIDATOR_APPLE_REJECTS_SHARED_SECRET:
                global::ProtoBuf.ProtoWriter.WriteInt32(80, dest);
                break;
-          case global::NetMessages.Status.LAST_NAME_NEEDED:
+          case global::NetMessages.Status.VALIDATOR_APPLE_SERVER_IS_NOT_AVAILABLE:
                global::ProtoBuf.ProtoWriter.WriteInt32(81, dest);
                break;
-          case global::NetMessages.Status.TERMS_SERVICE_NEEDED:
+          case global::NetMessages.Status.VALIDATOR_SUBSCRIPTION_IS_EXPIRED:
                global::ProtoBuf.ProtoWriter.WriteInt32(82, dest);
                break;
-          case global::NetMessages.Status.NAME_GEN_CUR_IN_DELAY:
+          case global::NetMessages.Status.VALIDATOR_RECEIPT_CAME_FROM_SANDBOX:
                global::ProtoBuf.ProtoWriter.WriteInt32(83, dest);
                break;
-          case global::NetMessages.Status.SC3_REGISTRATION_DISABLED:
+          case global::NetMessages.Status.VALIDATOR_RECEIPT_CAME_FROM_PRODUCTION:
                global::ProtoBuf.ProtoWriter.WriteInt32(84, dest);
                break;
-          case global::NetMessages.Status.PERFECT_WORLD_NOT_ACTIVE:
+          case global::NetMessages.Status.FOREIGN_CREATE_ACCOUNT_FAILURE:
                global::ProtoBuf.ProtoWriter.WriteInt32(85, dest);
                break;
-          case global::NetMessages.Status.OVER_16_CHECK:
+          case global::NetMessages.Status.FOREIGN_LOGIN_FAILURE:
                global::ProtoBuf.ProtoWriter.WriteInt32(86, dest);
                break;
-          case global::NetMessages.Status.DOB_TOO_OLD:
+          case global::NetMessages.Status.NOTIFICATION_NEW_SWITCH_SETTINGS_ADDED:
                global::ProtoBuf.ProtoWriter.WriteInt32(87, dest);
                break;
-          case global::NetMessages.Status.ALIAS_RESERVED_BY_ARENA_NAME:
+          case global::NetMessages.Status.ACCOUNT_NEW_TOKEN_ADDED:
                global::ProtoBuf.ProtoWriter.WriteInt32(88, dest);
                break;
-          case global::NetMessages.Status.IEEE_VALIDATION_FORMAT_INCORRECT:
+          case global::NetMessages.Status.NOTIFICATION_INVALID_SCHEDULE:
                global::ProtoBuf.ProtoWriter.WriteInt32(89, dest);
                break;
-          case global::NetMessages.Status.PIN_INVALID_LENGTH:
+          case global::NetMessages.Status.AMP_INVALID_MATCH_ID:
                global::ProtoBuf.ProtoWriter.WriteInt32(90, dest);
                break;
-          case global::NetMessages.Status.PIN_INCLUDES_INVALID_CHARACTERS:
+          case global::NetMessages.Status.AMP_COIN_ACCOUNT_MISSING:
                global::ProtoBuf.ProtoWriter.WriteInt32(91, dest);
                break;
-          case global::NetMessages.Status.PIN_EXPIRED:
+          case global::NetMessages.Status.AMP_MATCH_RECORD_ALREADY_POSTED:
                global::ProtoBuf.ProtoWriter.WriteInt32(92, dest);
                break;
-          case global::NetMessages.Status.PIN_MODERATION_UNKNOWN:
+          case global::NetMessages.Status.AMP_INVALID_MAX_PROGRESS:
                global::ProtoBuf.ProtoWriter.WriteInt32(93, dest);
                break;
-          case global::NetMessages.Status.PIN_MODERATION_UNKNOWN_LOW:
+          case global::NetMessages.Status.AMP_USER_NAME_MISSING:
                global::ProtoBuf.ProtoWriter.WriteInt32(94, dest);
                break;
-          case global::NetMessages.Status.PIN_MODERATION_UNKNOWN_HIGH:
+          case global::NetMessages.Status.AMP_HAS_NOT_REGISTERED:
                global::ProtoBuf.ProtoWriter.WriteInt32(95, dest);
                break;
-          case global::NetMessages.Status.PIN_MODERATION_ABUSIVE:
+          case global::NetMessages.Status.AMP_HIT_ACTIVE_GAME_LIMIT:
                global::ProtoBuf.ProtoWriter.WriteInt32(96, dest);
                break;
-          case global::NetMessages.Status.PIN_MODERATION_ABUSIVE_LOW:
+          case global::NetMessages.Status.AMP_CHALLENGE_ACCOUNT_ID_IS_INVALID:
                global::ProtoBuf.ProtoWriter.WriteInt32(97, dest);
                break;
-          case global::NetMessages.Status.PIN_MODERATION_ABUSIVE_HIGH:
+          case global::NetMessages.Status.AMP_PROGRESS_ALREADY_UPDATED:
                global::ProtoBuf.ProtoWriter.WriteInt32(98, dest);
                break;
-          case global::NetMessages.Status.INTL_BIRTHDATE_RESTRICTION_TOO_YOUNG:
+          case global::NetMessages.Status.INVALID_CLIENT_VERSION:
                global::ProtoBuf.ProtoWriter.WriteInt32(100, dest);
                break;
-          case global::NetMessages.Status.INTL_BIRTHDATE_RESTRICTION_TOO_OLD:
+          case global::NetMessages.Status.SUCCESS_NUM_DAYS_TO_EXPIRE:
                global::ProtoBuf.ProtoWriter.WriteInt32(101, dest);
                break;
      }

@@ -13,7 +13,7 @@ namespace Merge.Blade
       // Scalar fields are always written, even when zero. With player_id 300, the header is 8 ((1
       // << 3) | 0), followed by the varint bytes 0xAC 0x02.
       uint tmp1 = value.player_id; // .player_id - UInt32
-      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
       ProtoBuf.ProtoWriter.WriteUInt32(tmp1, dest);
       string tmp2 = value.nickname;
       // A null nickname is left out entirely. Its header is 18 ((2 << 3) | 2) for a
@@ -24,11 +24,11 @@ namespace Merge.Blade
         ProtoBuf.ProtoWriter.WriteString(tmp2, dest);
       }
       uint tmp3 = value.progress; // .progress - UInt32
-      ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
       ProtoBuf.ProtoWriter.WriteUInt32(tmp3, dest);
       // A bool is a varint 0 or 1, so it takes one byte after the header.
       bool tmp4 = value.confirmed; // .confirmed - Boolean
-      ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
       ProtoBuf.ProtoWriter.WriteBoolean(tmp4, dest);
       float tmp5 = value.cumulative_score; // .cumulative_score - Single
       // Fixed32 always takes four bytes, whatever the value. The header is 45 ((5 << 3) | 5).
@@ -285,20 +285,20 @@ namespace Merge.Blade
       global::System.Type type = value.GetType();
       if(type != typeof(global::NetMessages.AmpMatch)) ThrowUnexpectedSubtype(typeof(global::NetMessages.AmpMatch), type);
       uint tmp1 = value.id; // .id - UInt32
-      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
       ProtoBuf.ProtoWriter.WriteUInt32(tmp1, dest);
       uint tmp2 = value.genre; // .genre - UInt32
-      ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
       ProtoBuf.ProtoWriter.WriteUInt32(tmp2, dest);
       // A 64-bit varint takes from 1 to 10 bytes, depending on the size of the value.
       ulong tmp3 = value.create_time; // .create_time - UInt64
-      ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
       ProtoBuf.ProtoWriter.WriteUInt64(tmp3, dest);
       uint tmp4 = value.player_count; // .player_count - UInt32
-      ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
       ProtoBuf.ProtoWriter.WriteUInt32(tmp4, dest);
       uint tmp5 = value.max_progress; // .max_progress - UInt32
-      ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, dest);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
       ProtoBuf.ProtoWriter.WriteUInt32(tmp5, dest);
       // Every game is written as its own field 6 entry, in list order, and each gets its own
       // length prefix.
@@ -410,10 +410,10 @@ namespace Merge.Blade
       global::System.Type type = value.GetType();
       if(type != typeof(global::NetMessages.AmpMessage)) ThrowUnexpectedSubtype(typeof(global::NetMessages.AmpMessage), type);
       uint tmp1 = value.player_id; // .player_id - UInt32
-      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
       ProtoBuf.ProtoWriter.WriteUInt32(tmp1, dest);
       ulong tmp2 = value.time_stamp; // .time_stamp - UInt64
-      ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
       ProtoBuf.ProtoWriter.WriteUInt64(tmp2, dest);
       // A null content is left out. A reader then keeps whatever content its object already held.
       string tmp3 = value.content;
@@ -469,10 +469,10 @@ namespace Merge.Blade
       if(type != typeof(global::NetMessages.AmpQuickMatchRequest)) ThrowUnexpectedSubtype(typeof(global::NetMessages.AmpQuickMatchRequest), type);
       // Both fields are written even when zero, so a reader always sees them explicitly.
       uint tmp1 = value.genre; // .genre - UInt32
-      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
       ProtoBuf.ProtoWriter.WriteUInt32(tmp1, dest);
       uint tmp2 = value.max_progress; // .max_progress - UInt32
-      ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
       ProtoBuf.ProtoWriter.WriteUInt32(tmp2, dest);
       ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);}
   

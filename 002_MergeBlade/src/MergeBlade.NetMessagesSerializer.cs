@@ -108,301 +108,301 @@ namespace Merge.Blade {
             // Status is always written, including Status_Ok. The field is never omitted as a
             // default, so the peer always receives an explicit status.
             NetMessages.Status value_local = (object_identity.status);
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             // The mapping goes by enum member to a fixed wire number, not by the member's
             // underlying value. The wire numbers therefore stay as listed here even if the enum's
             // own values differ. Any new Status member must get a case here and in the matching
             // Read, or it will throw.
             switch (((int)(value_local))) {
-                case ((int)(NetMessages.Status.Status_Ok)):
+                case ((int)(NetMessages.Status.SUCCESS)):
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(0)), writer);
                     break;
-                case ((int)(NetMessages.Status.Status_GraphError)):
+                case ((int)(NetMessages.Status.USER_NAME_IS_TOO_SHORT)):
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(1)), writer);
                     break;
-                case ((int)(NetMessages.Status.Status_TransactionAlreadyProcessed)):
+                case ((int)(NetMessages.Status.USER_NAME_IS_TOO_LONG)):
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(2)), writer);
                     break;
-                case ((int)(NetMessages.Status.Status_AccountProblem)):
+                case ((int)(NetMessages.Status.USER_NAME_HAS_ILLEGAL_CHARACTERS)):
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(3)), writer);
                     break;
-                case ((int)(NetMessages.Status.Status_FraudSuspicion)):
+                case ((int)(NetMessages.Status.USER_NAME_FILTER_IS_NOT_AVAILABLE)):
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(4)), writer);
                     break;
                 // Wire numbers 5 to 8 and 10 have no member in this table. The Read method rejects
                 // them for the same reason.
-                case ((int)(NetMessages.Status.Status_Canceled)):
+                case ((int)(NetMessages.Status.ACCOUNT_ID_IS_INVALID)):
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(9)), writer);
                     break;
-                case ((int)(NetMessages.Status.Status_FeatureNotApprovedRules)):
+                case ((int)(NetMessages.Status.OS_VERSION_IS_TOO_SHORT)):
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(11)), writer);
                     break;
-                case ((int)(NetMessages.Status.Status_FeatureNotApprovedLegal)):
+                case ((int)(NetMessages.Status.OS_VERSION_IS_TOO_LONG)):
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(12)), writer);
                     break;
-                case ((int)(NetMessages.Status.Status_AmountsDontAdd)):
+                case ((int)(NetMessages.Status.OS_VERSION_HAS_ILLEGAL_CHARACTERS)):
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(13)), writer);
                     break;
-                case ((int)(NetMessages.Status.Status_AccountBalanceTooLowForAction)):
+                case ((int)(NetMessages.Status.HW_VERSION_IS_TOO_SHORT)):
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(14)), writer);
                     break;
-                case ((int)(NetMessages.Status.Status_AccountDoesNotExist)):
+                case ((int)(NetMessages.Status.HW_VERSION_IS_TOO_LONG)):
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(15)), writer);
                     break;
-                case ((int)(NetMessages.Status.Status_AccountCreationDenied)):
+                case ((int)(NetMessages.Status.HW_VERSION_HAS_ILLEGAL_CHARACTERS)):
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(16)), writer);
                     break;
-                case ((int)(NetMessages.Status.Status_AccountUpdateDenied)):
+                case ((int)(NetMessages.Status.DEVICE_ID_IS_TOO_SHORT)):
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(17)), writer);
                     break;
-                case ((int)(NetMessages.Status.Status_AccountClosingDenied)):
+                case ((int)(NetMessages.Status.DEVICE_ID_IS_TOO_LONG)):
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(18)), writer);
                     break;
-                case ((int)(NetMessages.Status.Status_AccountLocked)):
+                case ((int)(NetMessages.Status.DEVICE_ID_HAS_ILLEGAL_CHARACTERS)):
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(19)), writer);
                     break;
-                case ((int)(NetMessages.Status.Status_LegalIssue)):
+                case ((int)(NetMessages.Status.PRODUCT_NAME_IS_TOO_SHORT)):
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(20)), writer);
                     break;
-                case ((int)(NetMessages.Status.Status_MaximumBalanceReached)):
+                case ((int)(NetMessages.Status.PRODUCT_NAME_IS_TOO_LONG)):
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(21)), writer);
                     break;
-                case ((int)(NetMessages.Status.Status_BalanceAccountDoesNotExist)):
+                case ((int)(NetMessages.Status.PRODUCT_NAME_HAS_ILLEGAL_CHARACTERS)):
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(22)), writer);
                     break;
-                case ((int)(NetMessages.Status.Status_CurrencyNotSupportedOnAccount)):
+                case ((int)(NetMessages.Status.PRODUCT_VERSION_IS_TOO_SHORT)):
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(23)), writer);
                     break;
-                case ((int)(NetMessages.Status.Status_AccountAlreadyActive)):
+                case ((int)(NetMessages.Status.PRODUCT_VERSION_IS_TOO_LONG)):
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(24)), writer);
                     break;
-                case ((int)(NetMessages.Status.Status_CurrencyIsNotCompatibleWithBank)):
+                case ((int)(NetMessages.Status.PRODUCT_VERSION_HAS_ILLEGAL_CHARACTERS)):
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(25)), writer);
                     break;
-                case ((int)(NetMessages.Status.Status_CurrencyHasNoExchangeRate)):
+                case ((int)(NetMessages.Status.FACEBOOK_UID_IS_INVALID)):
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(26)), writer);
                     break;
-                case ((int)(NetMessages.Status.Status_AccountOwnershipMismatch)):
+                case ((int)(NetMessages.Status.FACEBOOK_SESSION_KEY_IS_INVALID)):
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(27)), writer);
                     break;
-                case ((int)(NetMessages.Status.Status_DeviceOwnershipMismatch)):
+                case ((int)(NetMessages.Status.FACEBOOK_REQUIRED_PERMISSION_IS_MISSING)):
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(28)), writer);
                     break;
-                case ((int)(NetMessages.Status.Status_TemporaryLockoutViolation)):
+                case ((int)(NetMessages.Status.FACEBOOK_ACCOUNT_IS_NOT_SET)):
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(29)), writer);
                     break;
-                case ((int)(NetMessages.Status.Status_TokenMustBeVerified)):
+                case ((int)(NetMessages.Status.FACEBOOK_API_IS_BORKEN)):
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(30)), writer);
                     break;
-                case ((int)(NetMessages.Status.Status_InputNameRequired)):
+                case ((int)(NetMessages.Status.EVENT_IS_INVALID_FOR_PRODUCT)):
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(31)), writer);
                     break;
-                case ((int)(NetMessages.Status.Status_InputDobRequired)):
+                case ((int)(NetMessages.Status.EVENT_NAME_IS_TOO_LONG)):
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(32)), writer);
                     break;
-                case ((int)(NetMessages.Status.Status_InputCountryRequired)):
+                case ((int)(NetMessages.Status.EVENT_DATA_IS_TOO_LARGE)):
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(33)), writer);
                     break;
-                case ((int)(NetMessages.Status.Status_TermsAndConditionsNotAccepted)):
+                case ((int)(NetMessages.Status.ACCOUNT_IS_NOT_A_GROUP_MEMBER)):
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(34)), writer);
                     break;
-                case ((int)(NetMessages.Status.Status_MatchEntryNotFound)):
+                case ((int)(NetMessages.Status.GROUP_ID_IS_INVALID)):
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(35)), writer);
                     break;
-                case ((int)(NetMessages.Status.Status_FollowEntryNotFound)):
+                case ((int)(NetMessages.Status.INVITATION_CREATION_HAS_FAILED)):
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(36)), writer);
                     break;
-                case ((int)(NetMessages.Status.Status_MatchEntryBelongsToWrongDevice)):
+                case ((int)(NetMessages.Status.INVITATION_HAS_BEEN_ANSWERED)):
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(37)), writer);
                     break;
-                case ((int)(NetMessages.Status.Status_TransactionReferenceIdAlreadyProcessed)):
+                case ((int)(NetMessages.Status.INVITATION_DOES_NOT_EXIST)):
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(38)), writer);
                     break;
-                case ((int)(NetMessages.Status.Status_DestinationCashAccountInactive)):
+                case ((int)(NetMessages.Status.INVITATION_GUEST_IS_HOST)):
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(39)), writer);
                     break;
-                case ((int)(NetMessages.Status.Status_DestinationCashAccountClosed)):
+                case ((int)(NetMessages.Status.RESOURCE_ID_IS_INVALID)):
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(40)), writer);
                     break;
-                case ((int)(NetMessages.Status.Status_DestinationCashAccountSuspended)):
+                case ((int)(NetMessages.Status.RESOURCE_VERSION_IS_INVALID)):
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(41)), writer);
                     break;
-                case ((int)(NetMessages.Status.Status_DestinationCashAccountBlocked)):
+                case ((int)(NetMessages.Status.DOWNLOAD_AUTHORIZATION_IS_INVALID)):
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(42)), writer);
                     break;
-                case ((int)(NetMessages.Status.Status_AccountQueryConditionsInconsistent)):
+                case ((int)(NetMessages.Status.REQUESTED_BYTE_INDEX_IS_INVALID)):
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(43)), writer);
                     break;
-                case ((int)(NetMessages.Status.Status_ServiceUnavailable)):
+                case ((int)(NetMessages.Status.RATING_ID_IS_INVALID)):
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(44)), writer);
                     break;
-                case ((int)(NetMessages.Status.Status_SessionExpired)):
+                case ((int)(NetMessages.Status.RATING_FILTER_IS_INVALID)):
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(45)), writer);
                     break;
-                case ((int)(NetMessages.Status.Status_AccountDeviceMismatch)):
+                case ((int)(NetMessages.Status.RATING_LIMIT_IS_INVALID)):
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(46)), writer);
                     break;
-                case ((int)(NetMessages.Status.Status_ProfanityExist)):
+                case ((int)(NetMessages.Status.RATING_ORDER_IS_INVALID)):
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(47)), writer);
                     break;
-                case ((int)(NetMessages.Status.Status_PotentialFraud)):
+                case ((int)(NetMessages.Status.RATING_KEY_IS_INVALID)):
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(48)), writer);
                     break;
-                case ((int)(NetMessages.Status.Status_DuplicateTransaction)):
+                case ((int)(NetMessages.Status.RATING_COUNTS_ARE_NOT_AVAILABLE)):
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(49)), writer);
                     break;
-                case ((int)(NetMessages.Status.Status_InvalidChecksum)):
+                case ((int)(NetMessages.Status.RATING_SUBMISSION_IS_CLOSED)):
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(50)), writer);
                     break;
-                case ((int)(NetMessages.Status.Status_EncryptionError)):
+                case ((int)(NetMessages.Status.RATING_VALUE_IS_OUT_OF_RANGE)):
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(51)), writer);
                     break;
-                case ((int)(NetMessages.Status.Status_TransactionIdentifierNotFound)):
+                case ((int)(NetMessages.Status.RATING_COUNTS_MUST_BE_ZERO_OR_POSITIVE)):
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(52)), writer);
                     break;
-                case ((int)(NetMessages.Status.Status_ApprovalCodeNotFound)):
+                case ((int)(NetMessages.Status.RATING_COUNTS_ARE_ALREADY_SUBMITTED)):
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(53)), writer);
                     break;
-                case ((int)(NetMessages.Status.Status_UserNotEligible)):
+                case ((int)(NetMessages.Status.RATING_TOO_FEW_COUNTS_WERE_SUBMITTED)):
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(54)), writer);
                     break;
-                case ((int)(NetMessages.Status.Status_UserNotRegistered)):
+                case ((int)(NetMessages.Status.RATING_TOO_MANY_COUNTS_WERE_SUBMITTED)):
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(55)), writer);
                     break;
-                case ((int)(NetMessages.Status.Status_InsufficientBalance)):
+                case ((int)(NetMessages.Status.TWITTER_API_IS_UNAVAILABLE)):
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(56)), writer);
                     break;
-                case ((int)(NetMessages.Status.Status_AccountLimitReached)):
+                case ((int)(NetMessages.Status.COIN_BALANCE_IS_INSUFFICIENT)):
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(57)), writer);
                     break;
-                case ((int)(NetMessages.Status.Status_MessageFormatNotValid)):
+                case ((int)(NetMessages.Status.TOURNAMENT_SCHEDULE_GENRE_INVALID)):
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(58)), writer);
                     break;
-                case ((int)(NetMessages.Status.Status_SystemFailure)):
+                case ((int)(NetMessages.Status.TOURNAMENT_SCHEDULE_NAME_INVALID)):
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(59)), writer);
                     break;
-                case ((int)(NetMessages.Status.Status_BankWillingButNotAbleToRespond)):
+                case ((int)(NetMessages.Status.TOURNAMENT_SCHEDULE_TIME_INVALID)):
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(60)), writer);
                     break;
-                case ((int)(NetMessages.Status.Status_FeatureNotApproved)):
+                case ((int)(NetMessages.Status.ACCOUNT_ID_ALREADY_EXISTS)):
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(61)), writer);
                     break;
-                case ((int)(NetMessages.Status.Status_MandatoryFieldNotProvided)):
+                case ((int)(NetMessages.Status.REPOSITORY_DATA_NOT_FOUND)):
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(62)), writer);
                     break;
-                case ((int)(NetMessages.Status.Status_InvalidFieldValue)):
+                case ((int)(NetMessages.Status.REPOSITORY_ATTRIBUTES_MISSING)):
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(63)), writer);
                     break;
-                case ((int)(NetMessages.Status.Status_TmsCredentialMaxCountReached)):
+                case ((int)(NetMessages.Status.REPOSITORY_TYPE_CONFLICT)):
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(64)), writer);
                     break;
-                case ((int)(NetMessages.Status.Status_TmsCredentialMaxCountPerCategoryReached)):
+                case ((int)(NetMessages.Status.TOURNAMENT_SCHEDULE_ID_INVALID)):
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(65)), writer);
                     break;
-                case ((int)(NetMessages.Status.Status_TmsCredentialLengthTooLong)):
+                case ((int)(NetMessages.Status.TOURNAMENT_SCHEDULE_NOT_ACTIVE)):
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(66)), writer);
                     break;
-                case ((int)(NetMessages.Status.Status_TmsCredentialLengthTooShort)):
+                case ((int)(NetMessages.Status.REPOSITORY_YOU_ALREADY_HAVE_LATEST)):
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(67)), writer);
                     break;
-                case ((int)(NetMessages.Status.Status_TmsCredentialInvalidCharacters)):
+                case ((int)(NetMessages.Status.TOURNAMENT_PLAYER_RECORD_MISSING)):
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(68)), writer);
                     break;
-                case ((int)(NetMessages.Status.Status_TmsCredentialContentsNotAllowed)):
+                case ((int)(NetMessages.Status.TOURNAMENT_NOT_ENTER)):
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(69)), writer);
                     break;
-                case ((int)(NetMessages.Status.Status_TmsCredentialContentsRepetitious)):
+                case ((int)(NetMessages.Status.TOURNAMENT_CONFIG_SYNTAX_ERROR)):
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(70)), writer);
                     break;
-                case ((int)(NetMessages.Status.Status_TmsCredentialContentsAreSequential)):
+                case ((int)(NetMessages.Status.TOURNAMENT_CONFIG_FIELD_MISSING)):
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(71)), writer);
                     break;
-                case ((int)(NetMessages.Status.Status_TmsCredentialContentsTooSimple)):
+                case ((int)(NetMessages.Status.TOURNAMENT_CONFIG_INVALID_VALUE)):
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(72)), writer);
                     break;
-                case ((int)(NetMessages.Status.Status_TmsCredentialLastNUsed)):
+                case ((int)(NetMessages.Status.TOURNAMENT_CONFIG_WRONG_ACTION)):
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(73)), writer);
                     break;
-                case ((int)(NetMessages.Status.Status_TmsCredentialBlacklisted)):
+                case ((int)(NetMessages.Status.VALIDATOR_SERVER_IS_NOT_AVAILABLE)):
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(74)), writer);
                     break;
-                case ((int)(NetMessages.Status.Status_TmsCredentialExpirationTooShort)):
+                case ((int)(NetMessages.Status.VALIDATOR_SERVER_HAS_BAD_CERTIFICATE)):
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(75)), writer);
                     break;
-                case ((int)(NetMessages.Status.Status_TmsCredentialExpirationTooLong)):
+                case ((int)(NetMessages.Status.VALIDATOR_SERVER_RETURNS_GIBBERISH)):
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(76)), writer);
                     break;
-                case ((int)(NetMessages.Status.Status_TmsCredentialUseLimitTooSmall)):
+                case ((int)(NetMessages.Status.VALIDATOR_APPLE_REJECTS_JSON)):
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(77)), writer);
                     break;
-                case ((int)(NetMessages.Status.Status_TmsCredentialUseLimitTooLarge)):
+                case ((int)(NetMessages.Status.VALIDATOR_APPLE_REJECTS_RECEIPT_DATA)):
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(78)), writer);
                     break;
-                case ((int)(NetMessages.Status.Status_TmsCredentialMaxAcceptableFailedAttemptsInvalid)):
+                case ((int)(NetMessages.Status.VALIDATOR_APPLE_REJECTS_RECEIPT)):
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(79)), writer);
                     break;
-                case ((int)(NetMessages.Status.Status_TmsContentInvalidForCategory)):
+                case ((int)(NetMessages.Status.VALIDATOR_APPLE_REJECTS_SHARED_SECRET)):
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(80)), writer);
                     break;
-                case ((int)(NetMessages.Status.Status_TmsCategoryIneligibleForLockout)):
+                case ((int)(NetMessages.Status.VALIDATOR_APPLE_SERVER_IS_NOT_AVAILABLE)):
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(81)), writer);
                     break;
-                case ((int)(NetMessages.Status.Status_TmsCategoryCannotBeEnabled)):
+                case ((int)(NetMessages.Status.VALIDATOR_SUBSCRIPTION_IS_EXPIRED)):
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(82)), writer);
                     break;
-                case ((int)(NetMessages.Status.Status_OptInOut)):
+                case ((int)(NetMessages.Status.VALIDATOR_RECEIPT_CAME_FROM_SANDBOX)):
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(83)), writer);
                     break;
-                case ((int)(NetMessages.Status.Status_ClientReportingError)):
+                case ((int)(NetMessages.Status.VALIDATOR_RECEIPT_CAME_FROM_PRODUCTION)):
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(84)), writer);
                     break;
-                case ((int)(NetMessages.Status.Status_ServerReportingError)):
+                case ((int)(NetMessages.Status.FOREIGN_CREATE_ACCOUNT_FAILURE)):
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(85)), writer);
                     break;
-                case ((int)(NetMessages.Status.Status_DebitAmountNegative)):
+                case ((int)(NetMessages.Status.FOREIGN_LOGIN_FAILURE)):
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(86)), writer);
                     break;
-                case ((int)(NetMessages.Status.Status_DebitCashBackNotSpecified)):
+                case ((int)(NetMessages.Status.NOTIFICATION_NEW_SWITCH_SETTINGS_ADDED)):
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(87)), writer);
                     break;
-                case ((int)(NetMessages.Status.Status_DebitTotalAmountDoesNotMatch)):
+                case ((int)(NetMessages.Status.ACCOUNT_NEW_TOKEN_ADDED)):
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(88)), writer);
                     break;
-                case ((int)(NetMessages.Status.Status_DebitCashBackAmountNotSupported)):
+                case ((int)(NetMessages.Status.NOTIFICATION_INVALID_SCHEDULE)):
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(89)), writer);
                     break;
-                case ((int)(NetMessages.Status.Status_DebitCashBackAmountExceeded)):
+                case ((int)(NetMessages.Status.AMP_INVALID_MATCH_ID)):
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(90)), writer);
                     break;
-                case ((int)(NetMessages.Status.Status_DebitAmountTooSmall)):
+                case ((int)(NetMessages.Status.AMP_COIN_ACCOUNT_MISSING)):
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(91)), writer);
                     break;
-                case ((int)(NetMessages.Status.Status_DebitAmountTooLarge)):
+                case ((int)(NetMessages.Status.AMP_MATCH_RECORD_ALREADY_POSTED)):
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(92)), writer);
                     break;
-                case ((int)(NetMessages.Status.Status_ChecksumCouldNotBeCalculated)):
+                case ((int)(NetMessages.Status.AMP_INVALID_MAX_PROGRESS)):
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(93)), writer);
                     break;
-                case ((int)(NetMessages.Status.Status_AccountAlreadyRegistered)):
+                case ((int)(NetMessages.Status.AMP_USER_NAME_MISSING)):
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(94)), writer);
                     break;
-                case ((int)(NetMessages.Status.Status_OtpInvalid)):
+                case ((int)(NetMessages.Status.AMP_HAS_NOT_REGISTERED)):
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(95)), writer);
                     break;
-                case ((int)(NetMessages.Status.Status_OktaNotApproved)):
+                case ((int)(NetMessages.Status.AMP_HIT_ACTIVE_GAME_LIMIT)):
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(96)), writer);
                     break;
-                case ((int)(NetMessages.Status.Status_OtpEmailClientError)):
+                case ((int)(NetMessages.Status.AMP_CHALLENGE_ACCOUNT_ID_IS_INVALID)):
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(97)), writer);
                     break;
-                case ((int)(NetMessages.Status.Status_OtpEmailServerError)):
+                case ((int)(NetMessages.Status.AMP_PROGRESS_ALREADY_UPDATED)):
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(98)), writer);
                     break;
                 // Wire number 99 has no member in this table and is rejected on read.
-                case ((int)(NetMessages.Status.Status_AccountPendingVerification)):
+                case ((int)(NetMessages.Status.INVALID_CLIENT_VERSION)):
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(100)), writer);
                     break;
-                case ((int)(NetMessages.Status.Status_AccountTypeUpgradeRequired)):
+                case ((int)(NetMessages.Status.SUCCESS_NUM_DAYS_TO_EXPIRE)):
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(101)), writer);
                     break;
                 default:
@@ -458,292 +458,292 @@ namespace Merge.Blade {
                     // and then rejected on read, or the other way round.
                     switch (((int)(raw_local))) {
                         case ((int)(0)):
-                            value_local = (NetMessages.Status.Status_Ok);
+                            value_local = (NetMessages.Status.SUCCESS);
                             break;
                         case ((int)(1)):
-                            value_local = (NetMessages.Status.Status_GraphError);
+                            value_local = (NetMessages.Status.USER_NAME_IS_TOO_SHORT);
                             break;
                         case ((int)(2)):
-                            value_local = (NetMessages.Status.Status_TransactionAlreadyProcessed);
+                            value_local = (NetMessages.Status.USER_NAME_IS_TOO_LONG);
                             break;
                         case ((int)(3)):
-                            value_local = (NetMessages.Status.Status_AccountProblem);
+                            value_local = (NetMessages.Status.USER_NAME_HAS_ILLEGAL_CHARACTERS);
                             break;
                         case ((int)(4)):
-                            value_local = (NetMessages.Status.Status_FraudSuspicion);
+                            value_local = (NetMessages.Status.USER_NAME_FILTER_IS_NOT_AVAILABLE);
                             break;
                         case ((int)(9)):
-                            value_local = (NetMessages.Status.Status_Canceled);
+                            value_local = (NetMessages.Status.ACCOUNT_ID_IS_INVALID);
                             break;
                         case ((int)(11)):
-                            value_local = (NetMessages.Status.Status_FeatureNotApprovedRules);
+                            value_local = (NetMessages.Status.OS_VERSION_IS_TOO_SHORT);
                             break;
                         case ((int)(12)):
-                            value_local = (NetMessages.Status.Status_FeatureNotApprovedLegal);
+                            value_local = (NetMessages.Status.OS_VERSION_IS_TOO_LONG);
                             break;
                         case ((int)(13)):
-                            value_local = (NetMessages.Status.Status_AmountsDontAdd);
+                            value_local = (NetMessages.Status.OS_VERSION_HAS_ILLEGAL_CHARACTERS);
                             break;
                         case ((int)(14)):
-                            value_local = (NetMessages.Status.Status_AccountBalanceTooLowForAction);
+                            value_local = (NetMessages.Status.HW_VERSION_IS_TOO_SHORT);
                             break;
                         case ((int)(15)):
-                            value_local = (NetMessages.Status.Status_AccountDoesNotExist);
+                            value_local = (NetMessages.Status.HW_VERSION_IS_TOO_LONG);
                             break;
                         case ((int)(16)):
-                            value_local = (NetMessages.Status.Status_AccountCreationDenied);
+                            value_local = (NetMessages.Status.HW_VERSION_HAS_ILLEGAL_CHARACTERS);
                             break;
                         case ((int)(17)):
-                            value_local = (NetMessages.Status.Status_AccountUpdateDenied);
+                            value_local = (NetMessages.Status.DEVICE_ID_IS_TOO_SHORT);
                             break;
                         case ((int)(18)):
-                            value_local = (NetMessages.Status.Status_AccountClosingDenied);
+                            value_local = (NetMessages.Status.DEVICE_ID_IS_TOO_LONG);
                             break;
                         case ((int)(19)):
-                            value_local = (NetMessages.Status.Status_AccountLocked);
+                            value_local = (NetMessages.Status.DEVICE_ID_HAS_ILLEGAL_CHARACTERS);
                             break;
                         case ((int)(20)):
-                            value_local = (NetMessages.Status.Status_LegalIssue);
+                            value_local = (NetMessages.Status.PRODUCT_NAME_IS_TOO_SHORT);
                             break;
                         case ((int)(21)):
-                            value_local = (NetMessages.Status.Status_MaximumBalanceReached);
+                            value_local = (NetMessages.Status.PRODUCT_NAME_IS_TOO_LONG);
                             break;
                         case ((int)(22)):
-                            value_local = (NetMessages.Status.Status_BalanceAccountDoesNotExist);
+                            value_local = (NetMessages.Status.PRODUCT_NAME_HAS_ILLEGAL_CHARACTERS);
                             break;
                         case ((int)(23)):
-                            value_local = (NetMessages.Status.Status_CurrencyNotSupportedOnAccount);
+                            value_local = (NetMessages.Status.PRODUCT_VERSION_IS_TOO_SHORT);
                             break;
                         case ((int)(24)):
-                            value_local = (NetMessages.Status.Status_AccountAlreadyActive);
+                            value_local = (NetMessages.Status.PRODUCT_VERSION_IS_TOO_LONG);
                             break;
                         case ((int)(25)):
-                            value_local = (NetMessages.Status.Status_CurrencyIsNotCompatibleWithBank);
+                            value_local = (NetMessages.Status.PRODUCT_VERSION_HAS_ILLEGAL_CHARACTERS);
                             break;
                         case ((int)(26)):
-                            value_local = (NetMessages.Status.Status_CurrencyHasNoExchangeRate);
+                            value_local = (NetMessages.Status.FACEBOOK_UID_IS_INVALID);
                             break;
                         case ((int)(27)):
-                            value_local = (NetMessages.Status.Status_AccountOwnershipMismatch);
+                            value_local = (NetMessages.Status.FACEBOOK_SESSION_KEY_IS_INVALID);
                             break;
                         case ((int)(28)):
-                            value_local = (NetMessages.Status.Status_DeviceOwnershipMismatch);
+                            value_local = (NetMessages.Status.FACEBOOK_REQUIRED_PERMISSION_IS_MISSING);
                             break;
                         case ((int)(29)):
-                            value_local = (NetMessages.Status.Status_TemporaryLockoutViolation);
+                            value_local = (NetMessages.Status.FACEBOOK_ACCOUNT_IS_NOT_SET);
                             break;
                         case ((int)(30)):
-                            value_local = (NetMessages.Status.Status_TokenMustBeVerified);
+                            value_local = (NetMessages.Status.FACEBOOK_API_IS_BORKEN);
                             break;
                         case ((int)(31)):
-                            value_local = (NetMessages.Status.Status_InputNameRequired);
+                            value_local = (NetMessages.Status.EVENT_IS_INVALID_FOR_PRODUCT);
                             break;
                         case ((int)(32)):
-                            value_local = (NetMessages.Status.Status_InputDobRequired);
+                            value_local = (NetMessages.Status.EVENT_NAME_IS_TOO_LONG);
                             break;
                         case ((int)(33)):
-                            value_local = (NetMessages.Status.Status_InputCountryRequired);
+                            value_local = (NetMessages.Status.EVENT_DATA_IS_TOO_LARGE);
                             break;
                         case ((int)(34)):
-                            value_local = (NetMessages.Status.Status_TermsAndConditionsNotAccepted);
+                            value_local = (NetMessages.Status.ACCOUNT_IS_NOT_A_GROUP_MEMBER);
                             break;
                         case ((int)(35)):
-                            value_local = (NetMessages.Status.Status_MatchEntryNotFound);
+                            value_local = (NetMessages.Status.GROUP_ID_IS_INVALID);
                             break;
                         case ((int)(36)):
-                            value_local = (NetMessages.Status.Status_FollowEntryNotFound);
+                            value_local = (NetMessages.Status.INVITATION_CREATION_HAS_FAILED);
                             break;
                         case ((int)(37)):
-                            value_local = (NetMessages.Status.Status_MatchEntryBelongsToWrongDevice);
+                            value_local = (NetMessages.Status.INVITATION_HAS_BEEN_ANSWERED);
                             break;
                         case ((int)(38)):
-                            value_local = (NetMessages.Status.Status_TransactionReferenceIdAlreadyProcessed);
+                            value_local = (NetMessages.Status.INVITATION_DOES_NOT_EXIST);
                             break;
                         case ((int)(39)):
-                            value_local = (NetMessages.Status.Status_DestinationCashAccountInactive);
+                            value_local = (NetMessages.Status.INVITATION_GUEST_IS_HOST);
                             break;
                         case ((int)(40)):
-                            value_local = (NetMessages.Status.Status_DestinationCashAccountClosed);
+                            value_local = (NetMessages.Status.RESOURCE_ID_IS_INVALID);
                             break;
                         case ((int)(41)):
-                            value_local = (NetMessages.Status.Status_DestinationCashAccountSuspended);
+                            value_local = (NetMessages.Status.RESOURCE_VERSION_IS_INVALID);
                             break;
                         case ((int)(42)):
-                            value_local = (NetMessages.Status.Status_DestinationCashAccountBlocked);
+                            value_local = (NetMessages.Status.DOWNLOAD_AUTHORIZATION_IS_INVALID);
                             break;
                         case ((int)(43)):
-                            value_local = (NetMessages.Status.Status_AccountQueryConditionsInconsistent);
+                            value_local = (NetMessages.Status.REQUESTED_BYTE_INDEX_IS_INVALID);
                             break;
                         case ((int)(44)):
-                            value_local = (NetMessages.Status.Status_ServiceUnavailable);
+                            value_local = (NetMessages.Status.RATING_ID_IS_INVALID);
                             break;
                         case ((int)(45)):
-                            value_local = (NetMessages.Status.Status_SessionExpired);
+                            value_local = (NetMessages.Status.RATING_FILTER_IS_INVALID);
                             break;
                         case ((int)(46)):
-                            value_local = (NetMessages.Status.Status_AccountDeviceMismatch);
+                            value_local = (NetMessages.Status.RATING_LIMIT_IS_INVALID);
                             break;
                         case ((int)(47)):
-                            value_local = (NetMessages.Status.Status_ProfanityExist);
+                            value_local = (NetMessages.Status.RATING_ORDER_IS_INVALID);
                             break;
                         case ((int)(48)):
-                            value_local = (NetMessages.Status.Status_PotentialFraud);
+                            value_local = (NetMessages.Status.RATING_KEY_IS_INVALID);
                             break;
                         case ((int)(49)):
-                            value_local = (NetMessages.Status.Status_DuplicateTransaction);
+                            value_local = (NetMessages.Status.RATING_COUNTS_ARE_NOT_AVAILABLE);
                             break;
                         case ((int)(50)):
-                            value_local = (NetMessages.Status.Status_InvalidChecksum);
+                            value_local = (NetMessages.Status.RATING_SUBMISSION_IS_CLOSED);
                             break;
                         case ((int)(51)):
-                            value_local = (NetMessages.Status.Status_EncryptionError);
+                            value_local = (NetMessages.Status.RATING_VALUE_IS_OUT_OF_RANGE);
                             break;
                         case ((int)(52)):
-                            value_local = (NetMessages.Status.Status_TransactionIdentifierNotFound);
+                            value_local = (NetMessages.Status.RATING_COUNTS_MUST_BE_ZERO_OR_POSITIVE);
                             break;
                         case ((int)(53)):
-                            value_local = (NetMessages.Status.Status_ApprovalCodeNotFound);
+                            value_local = (NetMessages.Status.RATING_COUNTS_ARE_ALREADY_SUBMITTED);
                             break;
                         case ((int)(54)):
-                            value_local = (NetMessages.Status.Status_UserNotEligible);
+                            value_local = (NetMessages.Status.RATING_TOO_FEW_COUNTS_WERE_SUBMITTED);
                             break;
                         case ((int)(55)):
-                            value_local = (NetMessages.Status.Status_UserNotRegistered);
+                            value_local = (NetMessages.Status.RATING_TOO_MANY_COUNTS_WERE_SUBMITTED);
                             break;
                         case ((int)(56)):
-                            value_local = (NetMessages.Status.Status_InsufficientBalance);
+                            value_local = (NetMessages.Status.TWITTER_API_IS_UNAVAILABLE);
                             break;
                         case ((int)(57)):
-                            value_local = (NetMessages.Status.Status_AccountLimitReached);
+                            value_local = (NetMessages.Status.COIN_BALANCE_IS_INSUFFICIENT);
                             break;
                         case ((int)(58)):
-                            value_local = (NetMessages.Status.Status_MessageFormatNotValid);
+                            value_local = (NetMessages.Status.TOURNAMENT_SCHEDULE_GENRE_INVALID);
                             break;
                         case ((int)(59)):
-                            value_local = (NetMessages.Status.Status_SystemFailure);
+                            value_local = (NetMessages.Status.TOURNAMENT_SCHEDULE_NAME_INVALID);
                             break;
                         case ((int)(60)):
-                            value_local = (NetMessages.Status.Status_BankWillingButNotAbleToRespond);
+                            value_local = (NetMessages.Status.TOURNAMENT_SCHEDULE_TIME_INVALID);
                             break;
                         case ((int)(61)):
-                            value_local = (NetMessages.Status.Status_FeatureNotApproved);
+                            value_local = (NetMessages.Status.ACCOUNT_ID_ALREADY_EXISTS);
                             break;
                         case ((int)(62)):
-                            value_local = (NetMessages.Status.Status_MandatoryFieldNotProvided);
+                            value_local = (NetMessages.Status.REPOSITORY_DATA_NOT_FOUND);
                             break;
                         case ((int)(63)):
-                            value_local = (NetMessages.Status.Status_InvalidFieldValue);
+                            value_local = (NetMessages.Status.REPOSITORY_ATTRIBUTES_MISSING);
                             break;
                         case ((int)(64)):
-                            value_local = (NetMessages.Status.Status_TmsCredentialMaxCountReached);
+                            value_local = (NetMessages.Status.REPOSITORY_TYPE_CONFLICT);
                             break;
                         case ((int)(65)):
-                            value_local = (NetMessages.Status.Status_TmsCredentialMaxCountPerCategoryReached);
+                            value_local = (NetMessages.Status.TOURNAMENT_SCHEDULE_ID_INVALID);
                             break;
                         case ((int)(66)):
-                            value_local = (NetMessages.Status.Status_TmsCredentialLengthTooLong);
+                            value_local = (NetMessages.Status.TOURNAMENT_SCHEDULE_NOT_ACTIVE);
                             break;
                         case ((int)(67)):
-                            value_local = (NetMessages.Status.Status_TmsCredentialLengthTooShort);
+                            value_local = (NetMessages.Status.REPOSITORY_YOU_ALREADY_HAVE_LATEST);
                             break;
                         case ((int)(68)):
-                            value_local = (NetMessages.Status.Status_TmsCredentialInvalidCharacters);
+                            value_local = (NetMessages.Status.TOURNAMENT_PLAYER_RECORD_MISSING);
                             break;
                         case ((int)(69)):
-                            value_local = (NetMessages.Status.Status_TmsCredentialContentsNotAllowed);
+                            value_local = (NetMessages.Status.TOURNAMENT_NOT_ENTER);
                             break;
                         case ((int)(70)):
-                            value_local = (NetMessages.Status.Status_TmsCredentialContentsRepetitious);
+                            value_local = (NetMessages.Status.TOURNAMENT_CONFIG_SYNTAX_ERROR);
                             break;
                         case ((int)(71)):
-                            value_local = (NetMessages.Status.Status_TmsCredentialContentsAreSequential);
+                            value_local = (NetMessages.Status.TOURNAMENT_CONFIG_FIELD_MISSING);
                             break;
                         case ((int)(72)):
-                            value_local = (NetMessages.Status.Status_TmsCredentialContentsTooSimple);
+                            value_local = (NetMessages.Status.TOURNAMENT_CONFIG_INVALID_VALUE);
                             break;
                         case ((int)(73)):
-                            value_local = (NetMessages.Status.Status_TmsCredentialLastNUsed);
+                            value_local = (NetMessages.Status.TOURNAMENT_CONFIG_WRONG_ACTION);
                             break;
                         case ((int)(74)):
-                            value_local = (NetMessages.Status.Status_TmsCredentialBlacklisted);
+                            value_local = (NetMessages.Status.VALIDATOR_SERVER_IS_NOT_AVAILABLE);
                             break;
                         case ((int)(75)):
-                            value_local = (NetMessages.Status.Status_TmsCredentialExpirationTooShort);
+                            value_local = (NetMessages.Status.VALIDATOR_SERVER_HAS_BAD_CERTIFICATE);
                             break;
                         case ((int)(76)):
-                            value_local = (NetMessages.Status.Status_TmsCredentialExpirationTooLong);
+                            value_local = (NetMessages.Status.VALIDATOR_SERVER_RETURNS_GIBBERISH);
                             break;
                         case ((int)(77)):
-                            value_local = (NetMessages.Status.Status_TmsCredentialUseLimitTooSmall);
+                            value_local = (NetMessages.Status.VALIDATOR_APPLE_REJECTS_JSON);
                             break;
                         case ((int)(78)):
-                            value_local = (NetMessages.Status.Status_TmsCredentialUseLimitTooLarge);
+                            value_local = (NetMessages.Status.VALIDATOR_APPLE_REJECTS_RECEIPT_DATA);
                             break;
                         case ((int)(79)):
-                            value_local = (NetMessages.Status.Status_TmsCredentialMaxAcceptableFailedAttemptsInvalid);
+                            value_local = (NetMessages.Status.VALIDATOR_APPLE_REJECTS_RECEIPT);
                             break;
                         case ((int)(80)):
-                            value_local = (NetMessages.Status.Status_TmsContentInvalidForCategory);
+                            value_local = (NetMessages.Status.VALIDATOR_APPLE_REJECTS_SHARED_SECRET);
                             break;
                         case ((int)(81)):
-                            value_local = (NetMessages.Status.Status_TmsCategoryIneligibleForLockout);
+                            value_local = (NetMessages.Status.VALIDATOR_APPLE_SERVER_IS_NOT_AVAILABLE);
                             break;
                         case ((int)(82)):
-                            value_local = (NetMessages.Status.Status_TmsCategoryCannotBeEnabled);
+                            value_local = (NetMessages.Status.VALIDATOR_SUBSCRIPTION_IS_EXPIRED);
                             break;
                         case ((int)(83)):
-                            value_local = (NetMessages.Status.Status_OptInOut);
+                            value_local = (NetMessages.Status.VALIDATOR_RECEIPT_CAME_FROM_SANDBOX);
                             break;
                         case ((int)(84)):
-                            value_local = (NetMessages.Status.Status_ClientReportingError);
+                            value_local = (NetMessages.Status.VALIDATOR_RECEIPT_CAME_FROM_PRODUCTION);
                             break;
                         case ((int)(85)):
-                            value_local = (NetMessages.Status.Status_ServerReportingError);
+                            value_local = (NetMessages.Status.FOREIGN_CREATE_ACCOUNT_FAILURE);
                             break;
                         case ((int)(86)):
-                            value_local = (NetMessages.Status.Status_DebitAmountNegative);
+                            value_local = (NetMessages.Status.FOREIGN_LOGIN_FAILURE);
                             break;
                         case ((int)(87)):
-                            value_local = (NetMessages.Status.Status_DebitCashBackNotSpecified);
+                            value_local = (NetMessages.Status.NOTIFICATION_NEW_SWITCH_SETTINGS_ADDED);
                             break;
                         case ((int)(88)):
-                            value_local = (NetMessages.Status.Status_DebitTotalAmountDoesNotMatch);
+                            value_local = (NetMessages.Status.ACCOUNT_NEW_TOKEN_ADDED);
                             break;
                         case ((int)(89)):
-                            value_local = (NetMessages.Status.Status_DebitCashBackAmountNotSupported);
+                            value_local = (NetMessages.Status.NOTIFICATION_INVALID_SCHEDULE);
                             break;
                         case ((int)(90)):
-                            value_local = (NetMessages.Status.Status_DebitCashBackAmountExceeded);
+                            value_local = (NetMessages.Status.AMP_INVALID_MATCH_ID);
                             break;
                         case ((int)(91)):
-                            value_local = (NetMessages.Status.Status_DebitAmountTooSmall);
+                            value_local = (NetMessages.Status.AMP_COIN_ACCOUNT_MISSING);
                             break;
                         case ((int)(92)):
-                            value_local = (NetMessages.Status.Status_DebitAmountTooLarge);
+                            value_local = (NetMessages.Status.AMP_MATCH_RECORD_ALREADY_POSTED);
                             break;
                         case ((int)(93)):
-                            value_local = (NetMessages.Status.Status_ChecksumCouldNotBeCalculated);
+                            value_local = (NetMessages.Status.AMP_INVALID_MAX_PROGRESS);
                             break;
                         case ((int)(94)):
-                            value_local = (NetMessages.Status.Status_AccountAlreadyRegistered);
+                            value_local = (NetMessages.Status.AMP_USER_NAME_MISSING);
                             break;
                         case ((int)(95)):
-                            value_local = (NetMessages.Status.Status_OtpInvalid);
+                            value_local = (NetMessages.Status.AMP_HAS_NOT_REGISTERED);
                             break;
                         case ((int)(96)):
-                            value_local = (NetMessages.Status.Status_OktaNotApproved);
+                            value_local = (NetMessages.Status.AMP_HIT_ACTIVE_GAME_LIMIT);
                             break;
                         case ((int)(97)):
-                            value_local = (NetMessages.Status.Status_OtpEmailClientError);
+                            value_local = (NetMessages.Status.AMP_CHALLENGE_ACCOUNT_ID_IS_INVALID);
                             break;
                         case ((int)(98)):
-                            value_local = (NetMessages.Status.Status_OtpEmailServerError);
+                            value_local = (NetMessages.Status.AMP_PROGRESS_ALREADY_UPDATED);
                             break;
                         case ((int)(100)):
-                            value_local = (NetMessages.Status.Status_AccountPendingVerification);
+                            value_local = (NetMessages.Status.INVALID_CLIENT_VERSION);
                             break;
                         case ((int)(101)):
-                            value_local = (NetMessages.Status.Status_AccountTypeUpgradeRequired);
+                            value_local = (NetMessages.Status.SUCCESS_NUM_DAYS_TO_EXPIRE);
                             break;
                         default:
                             // An unrecognised status number rejects the whole message instead of

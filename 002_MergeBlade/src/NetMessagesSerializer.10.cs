@@ -5,7 +5,7 @@ using ProtoBuf.Meta;
 
 namespace Merge.Blade
 {
-	public sealed class NetMessagesSerializer : TypeModel
+	public sealed partial class NetMessagesSerializer : TypeModel
 	{
 		/// <summary>
 		/// Reads into the instance passed in, merging over its values, or creates one only when the
@@ -51,292 +51,292 @@ namespace Merge.Blade
 					switch (value)
 					{
 						case 0:
-							status = Status.Succeed;
+							status = Status.SUCCESS;
 							break;
 						case 1:
-							status = Status.Failed;
+							status = Status.USER_NAME_IS_TOO_SHORT;
 							break;
 						case 2:
-							status = Status.UnknownError;
+							status = Status.USER_NAME_IS_TOO_LONG;
 							break;
 						case 3:
-							status = Status.NotAuthorized;
+							status = Status.USER_NAME_HAS_ILLEGAL_CHARACTERS;
 							break;
 						case 4:
-							status = Status.InvalidArgument;
+							status = Status.USER_NAME_FILTER_IS_NOT_AVAILABLE;
 							break;
 						case 9:
-							status = Status.ArgumentMissing;
+							status = Status.ACCOUNT_ID_IS_INVALID;
 							break;
 						case 11:
-							status = Status.InvalidArgumentType;
+							status = Status.OS_VERSION_IS_TOO_SHORT;
 							break;
 						case 12:
-							status = Status.ArgumentDuplicated;
+							status = Status.OS_VERSION_IS_TOO_LONG;
 							break;
 						case 13:
-							status = Status.ConcurrentRequestsSent;
+							status = Status.OS_VERSION_HAS_ILLEGAL_CHARACTERS;
 							break;
 						case 14:
-							status = Status.CommunicationError;
+							status = Status.HW_VERSION_IS_TOO_SHORT;
 							break;
 						case 15:
-							status = Status.InternalServerError;
+							status = Status.HW_VERSION_IS_TOO_LONG;
 							break;
 						case 16:
-							status = Status.SessionIdNotFound;
+							status = Status.HW_VERSION_HAS_ILLEGAL_CHARACTERS;
 							break;
 						case 17:
-							status = Status.InvalidPassOrTokenKey;
+							status = Status.DEVICE_ID_IS_TOO_SHORT;
 							break;
 						case 18:
-							status = Status.UnsupportedMethod;
+							status = Status.DEVICE_ID_IS_TOO_LONG;
 							break;
 						case 19:
-							status = Status.WrongGameId;
+							status = Status.DEVICE_ID_HAS_ILLEGAL_CHARACTERS;
 							break;
 						case 20:
-							status = Status.TokenNotExpired;
+							status = Status.PRODUCT_NAME_IS_TOO_SHORT;
 							break;
 						case 21:
-							status = Status.RefreshTokenNotFound;
+							status = Status.PRODUCT_NAME_IS_TOO_LONG;
 							break;
 						case 22:
-							status = Status.TokenExpired;
+							status = Status.PRODUCT_NAME_HAS_ILLEGAL_CHARACTERS;
 							break;
 						case 23:
-							status = Status.RequestExpired;
+							status = Status.PRODUCT_VERSION_IS_TOO_SHORT;
 							break;
 						case 24:
-							status = Status.EmailAlreadyExists;
+							status = Status.PRODUCT_VERSION_IS_TOO_LONG;
 							break;
 						case 25:
-							status = Status.UserNameAlreadyExists;
+							status = Status.PRODUCT_VERSION_HAS_ILLEGAL_CHARACTERS;
 							break;
 						case 26:
-							status = Status.InvalidPasswordFormat;
+							status = Status.FACEBOOK_UID_IS_INVALID;
 							break;
 						case 27:
-							status = Status.InvalidEmailFormat;
+							status = Status.FACEBOOK_SESSION_KEY_IS_INVALID;
 							break;
 						case 28:
-							status = Status.InvalidUsernameLength;
+							status = Status.FACEBOOK_REQUIRED_PERMISSION_IS_MISSING;
 							break;
 						case 29:
-							status = Status.FailedToCreateAccount;
+							status = Status.FACEBOOK_ACCOUNT_IS_NOT_SET;
 							break;
 						case 30:
-							status = Status.AccountNotFound;
+							status = Status.FACEBOOK_API_IS_BORKEN;
 							break;
 						case 31:
-							status = Status.InvalidCredentials;
+							status = Status.EVENT_IS_INVALID_FOR_PRODUCT;
 							break;
 						case 32:
-							status = Status.TooManyFailedAttempts;
+							status = Status.EVENT_NAME_IS_TOO_LONG;
 							break;
 						case 33:
-							status = Status.FailedToCreateSession;
+							status = Status.EVENT_DATA_IS_TOO_LARGE;
 							break;
 						case 34:
-							status = Status.TokenNotFound;
+							status = Status.ACCOUNT_IS_NOT_A_GROUP_MEMBER;
 							break;
 						case 35:
-							status = Status.InvalidParametersCombination;
+							status = Status.GROUP_ID_IS_INVALID;
 							break;
 						case 36:
-							status = Status.TokenAlreadyConfirmed;
+							status = Status.INVITATION_CREATION_HAS_FAILED;
 							break;
 						case 37:
-							status = Status.RequiredParameterEmpty;
+							status = Status.INVITATION_HAS_BEEN_ANSWERED;
 							break;
 						case 38:
-							status = Status.ConfigurationError;
+							status = Status.INVITATION_DOES_NOT_EXIST;
 							break;
 						case 39:
-							status = Status.FacebookGraphError;
+							status = Status.INVITATION_GUEST_IS_HOST;
 							break;
 						case 40:
-							status = Status.FacebookUserAlreadyExists;
+							status = Status.RESOURCE_ID_IS_INVALID;
 							break;
 						case 41:
-							status = Status.LinkAccountTokenExpired;
+							status = Status.RESOURCE_VERSION_IS_INVALID;
 							break;
 						case 42:
-							status = Status.LinkAccountTokenDoesNotExist;
+							status = Status.DOWNLOAD_AUTHORIZATION_IS_INVALID;
 							break;
 						case 43:
-							status = Status.LinkAccountTokenNotFound;
+							status = Status.REQUESTED_BYTE_INDEX_IS_INVALID;
 							break;
 						case 44:
-							status = Status.FacebookNotRegisteredToGame;
+							status = Status.RATING_ID_IS_INVALID;
 							break;
 						case 45:
-							status = Status.TargetNotRegisteredToGame;
+							status = Status.RATING_FILTER_IS_INVALID;
 							break;
 						case 46:
-							status = Status.UnknownConnectType;
+							status = Status.RATING_LIMIT_IS_INVALID;
 							break;
 						case 47:
-							status = Status.DatamodelNotFound;
+							status = Status.RATING_ORDER_IS_INVALID;
 							break;
 						case 48:
-							status = Status.XsdVersionMismatch;
+							status = Status.RATING_KEY_IS_INVALID;
 							break;
 						case 49:
-							status = Status.InvalidDatamodelTechnicalId;
+							status = Status.RATING_COUNTS_ARE_NOT_AVAILABLE;
 							break;
 						case 50:
-							status = Status.UsernameDoesNotExist;
+							status = Status.RATING_SUBMISSION_IS_CLOSED;
 							break;
 						case 51:
-							status = Status.DatavalueNameNotAllowed;
+							status = Status.RATING_VALUE_IS_OUT_OF_RANGE;
 							break;
 						case 52:
-							status = Status.EmailConfirmationRequired;
+							status = Status.RATING_COUNTS_MUST_BE_ZERO_OR_POSITIVE;
 							break;
 						case 53:
-							status = Status.UserAlreadyAuthenticated;
+							status = Status.RATING_COUNTS_ARE_ALREADY_SUBMITTED;
 							break;
 						case 54:
-							status = Status.GoogleUserAlreadyExists;
+							status = Status.RATING_TOO_FEW_COUNTS_WERE_SUBMITTED;
 							break;
 						case 55:
-							status = Status.InquiresNotEnoughParameters;
+							status = Status.RATING_TOO_MANY_COUNTS_WERE_SUBMITTED;
 							break;
 						case 56:
-							status = Status.DatavalueNotFound;
+							status = Status.TWITTER_API_IS_UNAVAILABLE;
 							break;
 						case 57:
-							status = Status.AnonymousUserNotFound;
+							status = Status.COIN_BALANCE_IS_INSUFFICIENT;
 							break;
 						case 58:
-							status = Status.AnonymousUserAlreadyExists;
+							status = Status.TOURNAMENT_SCHEDULE_GENRE_INVALID;
 							break;
 						case 59:
-							status = Status.UnableToConnect;
+							status = Status.TOURNAMENT_SCHEDULE_NAME_INVALID;
 							break;
 						case 60:
-							status = Status.SocialRequestNameAlreadyExists;
+							status = Status.TOURNAMENT_SCHEDULE_TIME_INVALID;
 							break;
 						case 61:
-							status = Status.SocialRequestNameNotFound;
+							status = Status.ACCOUNT_ID_ALREADY_EXISTS;
 							break;
 						case 62:
-							status = Status.ProtocolVersionMismatch;
+							status = Status.REPOSITORY_DATA_NOT_FOUND;
 							break;
 						case 63:
-							status = Status.ConnectionRefused;
+							status = Status.REPOSITORY_ATTRIBUTES_MISSING;
 							break;
 						case 64:
-							status = Status.CannotConnect;
+							status = Status.REPOSITORY_TYPE_CONFLICT;
 							break;
 						case 65:
-							status = Status.SocialRequestDuplicatedValidUID;
+							status = Status.TOURNAMENT_SCHEDULE_ID_INVALID;
 							break;
 						case 66:
-							status = Status.FailedToQueryMissingProperty;
+							status = Status.TOURNAMENT_SCHEDULE_NOT_ACTIVE;
 							break;
 						case 67:
-							status = Status.MeritRankInvalidRankedEntity;
+							status = Status.REPOSITORY_YOU_ALREADY_HAVE_LATEST;
 							break;
 						case 68:
-							status = Status.MeritRankInvalidTimeRange;
+							status = Status.TOURNAMENT_PLAYER_RECORD_MISSING;
 							break;
 						case 69:
-							status = Status.MeritRankInvalidRankingCriteria;
+							status = Status.TOURNAMENT_NOT_ENTER;
 							break;
 						case 70:
-							status = Status.MeritRankNotFoundRankedEntity;
+							status = Status.TOURNAMENT_CONFIG_SYNTAX_ERROR;
 							break;
 						case 71:
-							status = Status.MeritRankInvalidProperty;
+							status = Status.TOURNAMENT_CONFIG_FIELD_MISSING;
 							break;
 						case 72:
-							status = Status.MeritRankingPropertyNotFound;
+							status = Status.TOURNAMENT_CONFIG_INVALID_VALUE;
 							break;
 						case 73:
-							status = Status.MeritRankingPropertyUint32;
+							status = Status.TOURNAMENT_CONFIG_WRONG_ACTION;
 							break;
 						case 74:
-							status = Status.MeritRankingNotEnoughBoards;
+							status = Status.VALIDATOR_SERVER_IS_NOT_AVAILABLE;
 							break;
 						case 75:
-							status = Status.MeritRankInvalidRankingType;
+							status = Status.VALIDATOR_SERVER_HAS_BAD_CERTIFICATE;
 							break;
 						case 76:
-							status = Status.MeritRankingPropertyMustBeDefault;
+							status = Status.VALIDATOR_SERVER_RETURNS_GIBBERISH;
 							break;
 						case 77:
-							status = Status.CannotQueryRankingBoard;
+							status = Status.VALIDATOR_APPLE_REJECTS_JSON;
 							break;
 						case 78:
-							status = Status.SuspiciousCheatingProposal;
+							status = Status.VALIDATOR_APPLE_REJECTS_RECEIPT_DATA;
 							break;
 						case 79:
-							status = Status.ObsoleteClientVersion;
+							status = Status.VALIDATOR_APPLE_REJECTS_RECEIPT;
 							break;
 						case 80:
-							status = Status.InvalidPassword;
+							status = Status.VALIDATOR_APPLE_REJECTS_SHARED_SECRET;
 							break;
 						case 81:
-							status = Status.NotAuthenticated;
+							status = Status.VALIDATOR_APPLE_SERVER_IS_NOT_AVAILABLE;
 							break;
 						case 82:
-							status = Status.InvalidEmail;
+							status = Status.VALIDATOR_SUBSCRIPTION_IS_EXPIRED;
 							break;
 						case 83:
-							status = Status.InvalidUserNameSize;
+							status = Status.VALIDATOR_RECEIPT_CAME_FROM_SANDBOX;
 							break;
 						case 84:
-							status = Status.InvalidGamerPictureId;
+							status = Status.VALIDATOR_RECEIPT_CAME_FROM_PRODUCTION;
 							break;
 						case 85:
-							status = Status.TokenTooEarly;
+							status = Status.FOREIGN_CREATE_ACCOUNT_FAILURE;
 							break;
 						case 86:
-							status = Status.EmailTypeNotFound;
+							status = Status.FOREIGN_LOGIN_FAILURE;
 							break;
 						case 87:
-							status = Status.EmailNotFound;
+							status = Status.NOTIFICATION_NEW_SWITCH_SETTINGS_ADDED;
 							break;
 						case 88:
-							status = Status.EmailAlreadyExistsWithCurrentUser;
+							status = Status.ACCOUNT_NEW_TOKEN_ADDED;
 							break;
 						case 89:
-							status = Status.EmailIsThirdPartyEmail;
+							status = Status.NOTIFICATION_INVALID_SCHEDULE;
 							break;
 						case 90:
-							status = Status.RoomCodeAlreadyExists;
+							status = Status.AMP_INVALID_MATCH_ID;
 							break;
 						case 91:
-							status = Status.RoomCodeDoesNotExist;
+							status = Status.AMP_COIN_ACCOUNT_MISSING;
 							break;
 						case 92:
-							status = Status.StorageCommunicationError;
+							status = Status.AMP_MATCH_RECORD_ALREADY_POSTED;
 							break;
 						case 93:
-							status = Status.SaveGameNotInMemory;
+							status = Status.AMP_INVALID_MAX_PROGRESS;
 							break;
 						case 94:
-							status = Status.GamerPictureNotFound;
+							status = Status.AMP_USER_NAME_MISSING;
 							break;
 						case 95:
-							status = Status.LinkAccountNotAllowed;
+							status = Status.AMP_HAS_NOT_REGISTERED;
 							break;
 						case 96:
-							status = Status.SaveGameNotFound;
+							status = Status.AMP_HIT_ACTIVE_GAME_LIMIT;
 							break;
 						case 97:
-							status = Status.LastModifiedVersionMismatch;
+							status = Status.AMP_CHALLENGE_ACCOUNT_ID_IS_INVALID;
 							break;
 						case 98:
-							status = Status.ServerOverloaded;
+							status = Status.AMP_PROGRESS_ALREADY_UPDATED;
 							break;
 						case 100:
-							status = Status.DevFieldCannotBeSet;
+							status = Status.INVALID_CLIENT_VERSION;
 							break;
 						case 101:
-							status = Status.SocialRequestDeletionFailed;
+							status = Status.SUCCESS_NUM_DAYS_TO_EXPIRE;
 							break;
 						default:
 							// An unmapped status number is rejected instead of being kept as
@@ -476,292 +476,292 @@ namespace Merge.Blade
 			// AnswerInvitationResponse reader above.
 			switch (status)
 			{
-				case Status.Succeed:
+				case Status.SUCCESS:
 					ProtoWriter.WriteInt32(0, dest);
 					break;
-				case Status.Failed:
+				case Status.USER_NAME_IS_TOO_SHORT:
 					ProtoWriter.WriteInt32(1, dest);
 					break;
-				case Status.UnknownError:
+				case Status.USER_NAME_IS_TOO_LONG:
 					ProtoWriter.WriteInt32(2, dest);
 					break;
-				case Status.NotAuthorized:
+				case Status.USER_NAME_HAS_ILLEGAL_CHARACTERS:
 					ProtoWriter.WriteInt32(3, dest);
 					break;
-				case Status.InvalidArgument:
+				case Status.USER_NAME_FILTER_IS_NOT_AVAILABLE:
 					ProtoWriter.WriteInt32(4, dest);
 					break;
-				case Status.ArgumentMissing:
+				case Status.ACCOUNT_ID_IS_INVALID:
 					ProtoWriter.WriteInt32(9, dest);
 					break;
-				case Status.InvalidArgumentType:
+				case Status.OS_VERSION_IS_TOO_SHORT:
 					ProtoWriter.WriteInt32(11, dest);
 					break;
-				case Status.ArgumentDuplicated:
+				case Status.OS_VERSION_IS_TOO_LONG:
 					ProtoWriter.WriteInt32(12, dest);
 					break;
-				case Status.ConcurrentRequestsSent:
+				case Status.OS_VERSION_HAS_ILLEGAL_CHARACTERS:
 					ProtoWriter.WriteInt32(13, dest);
 					break;
-				case Status.CommunicationError:
+				case Status.HW_VERSION_IS_TOO_SHORT:
 					ProtoWriter.WriteInt32(14, dest);
 					break;
-				case Status.InternalServerError:
+				case Status.HW_VERSION_IS_TOO_LONG:
 					ProtoWriter.WriteInt32(15, dest);
 					break;
-				case Status.SessionIdNotFound:
+				case Status.HW_VERSION_HAS_ILLEGAL_CHARACTERS:
 					ProtoWriter.WriteInt32(16, dest);
 					break;
-				case Status.InvalidPassOrTokenKey:
+				case Status.DEVICE_ID_IS_TOO_SHORT:
 					ProtoWriter.WriteInt32(17, dest);
 					break;
-				case Status.UnsupportedMethod:
+				case Status.DEVICE_ID_IS_TOO_LONG:
 					ProtoWriter.WriteInt32(18, dest);
 					break;
-				case Status.WrongGameId:
+				case Status.DEVICE_ID_HAS_ILLEGAL_CHARACTERS:
 					ProtoWriter.WriteInt32(19, dest);
 					break;
-				case Status.TokenNotExpired:
+				case Status.PRODUCT_NAME_IS_TOO_SHORT:
 					ProtoWriter.WriteInt32(20, dest);
 					break;
-				case Status.RefreshTokenNotFound:
+				case Status.PRODUCT_NAME_IS_TOO_LONG:
 					ProtoWriter.WriteInt32(21, dest);
 					break;
-				case Status.TokenExpired:
+				case Status.PRODUCT_NAME_HAS_ILLEGAL_CHARACTERS:
 					ProtoWriter.WriteInt32(22, dest);
 					break;
-				case Status.RequestExpired:
+				case Status.PRODUCT_VERSION_IS_TOO_SHORT:
 					ProtoWriter.WriteInt32(23, dest);
 					break;
-				case Status.EmailAlreadyExists:
+				case Status.PRODUCT_VERSION_IS_TOO_LONG:
 					ProtoWriter.WriteInt32(24, dest);
 					break;
-				case Status.UserNameAlreadyExists:
+				case Status.PRODUCT_VERSION_HAS_ILLEGAL_CHARACTERS:
 					ProtoWriter.WriteInt32(25, dest);
 					break;
-				case Status.InvalidPasswordFormat:
+				case Status.FACEBOOK_UID_IS_INVALID:
 					ProtoWriter.WriteInt32(26, dest);
 					break;
-				case Status.InvalidEmailFormat:
+				case Status.FACEBOOK_SESSION_KEY_IS_INVALID:
 					ProtoWriter.WriteInt32(27, dest);
 					break;
-				case Status.InvalidUsernameLength:
+				case Status.FACEBOOK_REQUIRED_PERMISSION_IS_MISSING:
 					ProtoWriter.WriteInt32(28, dest);
 					break;
-				case Status.FailedToCreateAccount:
+				case Status.FACEBOOK_ACCOUNT_IS_NOT_SET:
 					ProtoWriter.WriteInt32(29, dest);
 					break;
-				case Status.AccountNotFound:
+				case Status.FACEBOOK_API_IS_BORKEN:
 					ProtoWriter.WriteInt32(30, dest);
 					break;
-				case Status.InvalidCredentials:
+				case Status.EVENT_IS_INVALID_FOR_PRODUCT:
 					ProtoWriter.WriteInt32(31, dest);
 					break;
-				case Status.TooManyFailedAttempts:
+				case Status.EVENT_NAME_IS_TOO_LONG:
 					ProtoWriter.WriteInt32(32, dest);
 					break;
-				case Status.FailedToCreateSession:
+				case Status.EVENT_DATA_IS_TOO_LARGE:
 					ProtoWriter.WriteInt32(33, dest);
 					break;
-				case Status.TokenNotFound:
+				case Status.ACCOUNT_IS_NOT_A_GROUP_MEMBER:
 					ProtoWriter.WriteInt32(34, dest);
 					break;
-				case Status.InvalidParametersCombination:
+				case Status.GROUP_ID_IS_INVALID:
 					ProtoWriter.WriteInt32(35, dest);
 					break;
-				case Status.TokenAlreadyConfirmed:
+				case Status.INVITATION_CREATION_HAS_FAILED:
 					ProtoWriter.WriteInt32(36, dest);
 					break;
-				case Status.RequiredParameterEmpty:
+				case Status.INVITATION_HAS_BEEN_ANSWERED:
 					ProtoWriter.WriteInt32(37, dest);
 					break;
-				case Status.ConfigurationError:
+				case Status.INVITATION_DOES_NOT_EXIST:
 					ProtoWriter.WriteInt32(38, dest);
 					break;
-				case Status.FacebookGraphError:
+				case Status.INVITATION_GUEST_IS_HOST:
 					ProtoWriter.WriteInt32(39, dest);
 					break;
-				case Status.FacebookUserAlreadyExists:
+				case Status.RESOURCE_ID_IS_INVALID:
 					ProtoWriter.WriteInt32(40, dest);
 					break;
-				case Status.LinkAccountTokenExpired:
+				case Status.RESOURCE_VERSION_IS_INVALID:
 					ProtoWriter.WriteInt32(41, dest);
 					break;
-				case Status.LinkAccountTokenDoesNotExist:
+				case Status.DOWNLOAD_AUTHORIZATION_IS_INVALID:
 					ProtoWriter.WriteInt32(42, dest);
 					break;
-				case Status.LinkAccountTokenNotFound:
+				case Status.REQUESTED_BYTE_INDEX_IS_INVALID:
 					ProtoWriter.WriteInt32(43, dest);
 					break;
-				case Status.FacebookNotRegisteredToGame:
+				case Status.RATING_ID_IS_INVALID:
 					ProtoWriter.WriteInt32(44, dest);
 					break;
-				case Status.TargetNotRegisteredToGame:
+				case Status.RATING_FILTER_IS_INVALID:
 					ProtoWriter.WriteInt32(45, dest);
 					break;
-				case Status.UnknownConnectType:
+				case Status.RATING_LIMIT_IS_INVALID:
 					ProtoWriter.WriteInt32(46, dest);
 					break;
-				case Status.DatamodelNotFound:
+				case Status.RATING_ORDER_IS_INVALID:
 					ProtoWriter.WriteInt32(47, dest);
 					break;
-				case Status.XsdVersionMismatch:
+				case Status.RATING_KEY_IS_INVALID:
 					ProtoWriter.WriteInt32(48, dest);
 					break;
-				case Status.InvalidDatamodelTechnicalId:
+				case Status.RATING_COUNTS_ARE_NOT_AVAILABLE:
 					ProtoWriter.WriteInt32(49, dest);
 					break;
-				case Status.UsernameDoesNotExist:
+				case Status.RATING_SUBMISSION_IS_CLOSED:
 					ProtoWriter.WriteInt32(50, dest);
 					break;
-				case Status.DatavalueNameNotAllowed:
+				case Status.RATING_VALUE_IS_OUT_OF_RANGE:
 					ProtoWriter.WriteInt32(51, dest);
 					break;
-				case Status.EmailConfirmationRequired:
+				case Status.RATING_COUNTS_MUST_BE_ZERO_OR_POSITIVE:
 					ProtoWriter.WriteInt32(52, dest);
 					break;
-				case Status.UserAlreadyAuthenticated:
+				case Status.RATING_COUNTS_ARE_ALREADY_SUBMITTED:
 					ProtoWriter.WriteInt32(53, dest);
 					break;
-				case Status.GoogleUserAlreadyExists:
+				case Status.RATING_TOO_FEW_COUNTS_WERE_SUBMITTED:
 					ProtoWriter.WriteInt32(54, dest);
 					break;
-				case Status.InquiresNotEnoughParameters:
+				case Status.RATING_TOO_MANY_COUNTS_WERE_SUBMITTED:
 					ProtoWriter.WriteInt32(55, dest);
 					break;
-				case Status.DatavalueNotFound:
+				case Status.TWITTER_API_IS_UNAVAILABLE:
 					ProtoWriter.WriteInt32(56, dest);
 					break;
-				case Status.AnonymousUserNotFound:
+				case Status.COIN_BALANCE_IS_INSUFFICIENT:
 					ProtoWriter.WriteInt32(57, dest);
 					break;
-				case Status.AnonymousUserAlreadyExists:
+				case Status.TOURNAMENT_SCHEDULE_GENRE_INVALID:
 					ProtoWriter.WriteInt32(58, dest);
 					break;
-				case Status.UnableToConnect:
+				case Status.TOURNAMENT_SCHEDULE_NAME_INVALID:
 					ProtoWriter.WriteInt32(59, dest);
 					break;
-				case Status.SocialRequestNameAlreadyExists:
+				case Status.TOURNAMENT_SCHEDULE_TIME_INVALID:
 					ProtoWriter.WriteInt32(60, dest);
 					break;
-				case Status.SocialRequestNameNotFound:
+				case Status.ACCOUNT_ID_ALREADY_EXISTS:
 					ProtoWriter.WriteInt32(61, dest);
 					break;
-				case Status.ProtocolVersionMismatch:
+				case Status.REPOSITORY_DATA_NOT_FOUND:
 					ProtoWriter.WriteInt32(62, dest);
 					break;
-				case Status.ConnectionRefused:
+				case Status.REPOSITORY_ATTRIBUTES_MISSING:
 					ProtoWriter.WriteInt32(63, dest);
 					break;
-				case Status.CannotConnect:
+				case Status.REPOSITORY_TYPE_CONFLICT:
 					ProtoWriter.WriteInt32(64, dest);
 					break;
-				case Status.SocialRequestDuplicatedValidUID:
+				case Status.TOURNAMENT_SCHEDULE_ID_INVALID:
 					ProtoWriter.WriteInt32(65, dest);
 					break;
-				case Status.FailedToQueryMissingProperty:
+				case Status.TOURNAMENT_SCHEDULE_NOT_ACTIVE:
 					ProtoWriter.WriteInt32(66, dest);
 					break;
-				case Status.MeritRankInvalidRankedEntity:
+				case Status.REPOSITORY_YOU_ALREADY_HAVE_LATEST:
 					ProtoWriter.WriteInt32(67, dest);
 					break;
-				case Status.MeritRankInvalidTimeRange:
+				case Status.TOURNAMENT_PLAYER_RECORD_MISSING:
 					ProtoWriter.WriteInt32(68, dest);
 					break;
-				case Status.MeritRankInvalidRankingCriteria:
+				case Status.TOURNAMENT_NOT_ENTER:
 					ProtoWriter.WriteInt32(69, dest);
 					break;
-				case Status.MeritRankNotFoundRankedEntity:
+				case Status.TOURNAMENT_CONFIG_SYNTAX_ERROR:
 					ProtoWriter.WriteInt32(70, dest);
 					break;
-				case Status.MeritRankInvalidProperty:
+				case Status.TOURNAMENT_CONFIG_FIELD_MISSING:
 					ProtoWriter.WriteInt32(71, dest);
 					break;
-				case Status.MeritRankingPropertyNotFound:
+				case Status.TOURNAMENT_CONFIG_INVALID_VALUE:
 					ProtoWriter.WriteInt32(72, dest);
 					break;
-				case Status.MeritRankingPropertyUint32:
+				case Status.TOURNAMENT_CONFIG_WRONG_ACTION:
 					ProtoWriter.WriteInt32(73, dest);
 					break;
-				case Status.MeritRankingNotEnoughBoards:
+				case Status.VALIDATOR_SERVER_IS_NOT_AVAILABLE:
 					ProtoWriter.WriteInt32(74, dest);
 					break;
-				case Status.MeritRankInvalidRankingType:
+				case Status.VALIDATOR_SERVER_HAS_BAD_CERTIFICATE:
 					ProtoWriter.WriteInt32(75, dest);
 					break;
-				case Status.MeritRankingPropertyMustBeDefault:
+				case Status.VALIDATOR_SERVER_RETURNS_GIBBERISH:
 					ProtoWriter.WriteInt32(76, dest);
 					break;
-				case Status.CannotQueryRankingBoard:
+				case Status.VALIDATOR_APPLE_REJECTS_JSON:
 					ProtoWriter.WriteInt32(77, dest);
 					break;
-				case Status.SuspiciousCheatingProposal:
+				case Status.VALIDATOR_APPLE_REJECTS_RECEIPT_DATA:
 					ProtoWriter.WriteInt32(78, dest);
 					break;
-				case Status.ObsoleteClientVersion:
+				case Status.VALIDATOR_APPLE_REJECTS_RECEIPT:
 					ProtoWriter.WriteInt32(79, dest);
 					break;
-				case Status.InvalidPassword:
+				case Status.VALIDATOR_APPLE_REJECTS_SHARED_SECRET:
 					ProtoWriter.WriteInt32(80, dest);
 					break;
-				case Status.NotAuthenticated:
+				case Status.VALIDATOR_APPLE_SERVER_IS_NOT_AVAILABLE:
 					ProtoWriter.WriteInt32(81, dest);
 					break;
-				case Status.InvalidEmail:
+				case Status.VALIDATOR_SUBSCRIPTION_IS_EXPIRED:
 					ProtoWriter.WriteInt32(82, dest);
 					break;
-				case Status.InvalidUserNameSize:
+				case Status.VALIDATOR_RECEIPT_CAME_FROM_SANDBOX:
 					ProtoWriter.WriteInt32(83, dest);
 					break;
-				case Status.InvalidGamerPictureId:
+				case Status.VALIDATOR_RECEIPT_CAME_FROM_PRODUCTION:
 					ProtoWriter.WriteInt32(84, dest);
 					break;
-				case Status.TokenTooEarly:
+				case Status.FOREIGN_CREATE_ACCOUNT_FAILURE:
 					ProtoWriter.WriteInt32(85, dest);
 					break;
-				case Status.EmailTypeNotFound:
+				case Status.FOREIGN_LOGIN_FAILURE:
 					ProtoWriter.WriteInt32(86, dest);
 					break;
-				case Status.EmailNotFound:
+				case Status.NOTIFICATION_NEW_SWITCH_SETTINGS_ADDED:
 					ProtoWriter.WriteInt32(87, dest);
 					break;
-				case Status.EmailAlreadyExistsWithCurrentUser:
+				case Status.ACCOUNT_NEW_TOKEN_ADDED:
 					ProtoWriter.WriteInt32(88, dest);
 					break;
-				case Status.EmailIsThirdPartyEmail:
+				case Status.NOTIFICATION_INVALID_SCHEDULE:
 					ProtoWriter.WriteInt32(89, dest);
 					break;
-				case Status.RoomCodeAlreadyExists:
+				case Status.AMP_INVALID_MATCH_ID:
 					ProtoWriter.WriteInt32(90, dest);
 					break;
-				case Status.RoomCodeDoesNotExist:
+				case Status.AMP_COIN_ACCOUNT_MISSING:
 					ProtoWriter.WriteInt32(91, dest);
 					break;
-				case Status.StorageCommunicationError:
+				case Status.AMP_MATCH_RECORD_ALREADY_POSTED:
 					ProtoWriter.WriteInt32(92, dest);
 					break;
-				case Status.SaveGameNotInMemory:
+				case Status.AMP_INVALID_MAX_PROGRESS:
 					ProtoWriter.WriteInt32(93, dest);
 					break;
-				case Status.GamerPictureNotFound:
+				case Status.AMP_USER_NAME_MISSING:
 					ProtoWriter.WriteInt32(94, dest);
 					break;
-				case Status.LinkAccountNotAllowed:
+				case Status.AMP_HAS_NOT_REGISTERED:
 					ProtoWriter.WriteInt32(95, dest);
 					break;
-				case Status.SaveGameNotFound:
+				case Status.AMP_HIT_ACTIVE_GAME_LIMIT:
 					ProtoWriter.WriteInt32(96, dest);
 					break;
-				case Status.LastModifiedVersionMismatch:
+				case Status.AMP_CHALLENGE_ACCOUNT_ID_IS_INVALID:
 					ProtoWriter.WriteInt32(97, dest);
 					break;
-				case Status.ServerOverloaded:
+				case Status.AMP_PROGRESS_ALREADY_UPDATED:
 					ProtoWriter.WriteInt32(98, dest);
 					break;
-				case Status.DevFieldCannotBeSet:
+				case Status.INVALID_CLIENT_VERSION:
 					ProtoWriter.WriteInt32(100, dest);
 					break;
-				case Status.SocialRequestDeletionFailed:
+				case Status.SUCCESS_NUM_DAYS_TO_EXPIRE:
 					ProtoWriter.WriteInt32(101, dest);
 					break;
 				default:
@@ -780,6 +780,357 @@ namespace Merge.Blade
 			}
 			// oauth_url needs both the Specified flag and a non-null value. A flagged null is left
 			// out entirely.
+			if (instance.oauth_urlSpecified)
+			{
+				string oauth_url = instance.oauth_url;
+				if (oauth_url != null)
+				{
+					ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
+					ProtoWriter.WriteString(oauth_url, dest);
+				}
+			}
+			ProtoWriter.AppendExtensionData(instance, dest);
+		}
+
+		private static void Write(AuthorizeTwitterAccountRequest instance, ProtoWriter dest)
+		{
+			if (instance.GetType() != typeof(AuthorizeTwitterAccountRequest))
+			{
+				TypeModel.ThrowUnexpectedSubtype(typeof(AuthorizeTwitterAccountRequest), instance.GetType());
+			}
+			ProtoWriter.AppendExtensionData(instance, dest);
+		}
+
+		private static AuthorizeTwitterAccountRequest Read(AuthorizeTwitterAccountRequest instance, ProtoReader source)
+		{
+			int num;
+			while ((num = source.ReadFieldHeader()) > 0)
+			{
+				if (instance == null)
+				{
+					AuthorizeTwitterAccountRequest authorizeTwitterAccountRequest = new AuthorizeTwitterAccountRequest();
+					ProtoReader.NoteObject(authorizeTwitterAccountRequest, source);
+					instance = authorizeTwitterAccountRequest;
+				}
+				source.AppendExtensionData(instance);
+			}
+			if (instance == null)
+			{
+				AuthorizeTwitterAccountRequest authorizeTwitterAccountRequest = new AuthorizeTwitterAccountRequest();
+				ProtoReader.NoteObject(authorizeTwitterAccountRequest, source);
+				instance = authorizeTwitterAccountRequest;
+			}
+			return instance;
+		}
+
+		private static void Write(AuthorizeTwitterAccountResponse instance, ProtoWriter dest)
+		{
+			if (instance.GetType() != typeof(AuthorizeTwitterAccountResponse))
+			{
+				TypeModel.ThrowUnexpectedSubtype(typeof(AuthorizeTwitterAccountResponse), instance.GetType());
+			}
+			Status status = instance.status;
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
+			switch (status)
+			{
+				case Status.SUCCESS:
+					ProtoWriter.WriteInt32(0, dest);
+					break;
+				case Status.USER_NAME_IS_TOO_SHORT:
+					ProtoWriter.WriteInt32(1, dest);
+					break;
+				case Status.USER_NAME_IS_TOO_LONG:
+					ProtoWriter.WriteInt32(2, dest);
+					break;
+				case Status.USER_NAME_HAS_ILLEGAL_CHARACTERS:
+					ProtoWriter.WriteInt32(3, dest);
+					break;
+				case Status.USER_NAME_FILTER_IS_NOT_AVAILABLE:
+					ProtoWriter.WriteInt32(4, dest);
+					break;
+				case Status.ACCOUNT_ID_IS_INVALID:
+					ProtoWriter.WriteInt32(9, dest);
+					break;
+				case Status.OS_VERSION_IS_TOO_SHORT:
+					ProtoWriter.WriteInt32(11, dest);
+					break;
+				case Status.OS_VERSION_IS_TOO_LONG:
+					ProtoWriter.WriteInt32(12, dest);
+					break;
+				case Status.OS_VERSION_HAS_ILLEGAL_CHARACTERS:
+					ProtoWriter.WriteInt32(13, dest);
+					break;
+				case Status.HW_VERSION_IS_TOO_SHORT:
+					ProtoWriter.WriteInt32(14, dest);
+					break;
+				case Status.HW_VERSION_IS_TOO_LONG:
+					ProtoWriter.WriteInt32(15, dest);
+					break;
+				case Status.HW_VERSION_HAS_ILLEGAL_CHARACTERS:
+					ProtoWriter.WriteInt32(16, dest);
+					break;
+				case Status.DEVICE_ID_IS_TOO_SHORT:
+					ProtoWriter.WriteInt32(17, dest);
+					break;
+				case Status.DEVICE_ID_IS_TOO_LONG:
+					ProtoWriter.WriteInt32(18, dest);
+					break;
+				case Status.DEVICE_ID_HAS_ILLEGAL_CHARACTERS:
+					ProtoWriter.WriteInt32(19, dest);
+					break;
+				case Status.PRODUCT_NAME_IS_TOO_SHORT:
+					ProtoWriter.WriteInt32(20, dest);
+					break;
+				case Status.PRODUCT_NAME_IS_TOO_LONG:
+					ProtoWriter.WriteInt32(21, dest);
+					break;
+				case Status.PRODUCT_NAME_HAS_ILLEGAL_CHARACTERS:
+					ProtoWriter.WriteInt32(22, dest);
+					break;
+				case Status.PRODUCT_VERSION_IS_TOO_SHORT:
+					ProtoWriter.WriteInt32(23, dest);
+					break;
+				case Status.PRODUCT_VERSION_IS_TOO_LONG:
+					ProtoWriter.WriteInt32(24, dest);
+					break;
+				case Status.PRODUCT_VERSION_HAS_ILLEGAL_CHARACTERS:
+					ProtoWriter.WriteInt32(25, dest);
+					break;
+				case Status.FACEBOOK_UID_IS_INVALID:
+					ProtoWriter.WriteInt32(26, dest);
+					break;
+				case Status.FACEBOOK_SESSION_KEY_IS_INVALID:
+					ProtoWriter.WriteInt32(27, dest);
+					break;
+				case Status.FACEBOOK_REQUIRED_PERMISSION_IS_MISSING:
+					ProtoWriter.WriteInt32(28, dest);
+					break;
+				case Status.FACEBOOK_ACCOUNT_IS_NOT_SET:
+					ProtoWriter.WriteInt32(29, dest);
+					break;
+				case Status.FACEBOOK_API_IS_BORKEN:
+					ProtoWriter.WriteInt32(30, dest);
+					break;
+				case Status.EVENT_IS_INVALID_FOR_PRODUCT:
+					ProtoWriter.WriteInt32(31, dest);
+					break;
+				case Status.EVENT_NAME_IS_TOO_LONG:
+					ProtoWriter.WriteInt32(32, dest);
+					break;
+				case Status.EVENT_DATA_IS_TOO_LARGE:
+					ProtoWriter.WriteInt32(33, dest);
+					break;
+				case Status.ACCOUNT_IS_NOT_A_GROUP_MEMBER:
+					ProtoWriter.WriteInt32(34, dest);
+					break;
+				case Status.GROUP_ID_IS_INVALID:
+					ProtoWriter.WriteInt32(35, dest);
+					break;
+				case Status.INVITATION_CREATION_HAS_FAILED:
+					ProtoWriter.WriteInt32(36, dest);
+					break;
+				case Status.INVITATION_HAS_BEEN_ANSWERED:
+					ProtoWriter.WriteInt32(37, dest);
+					break;
+				case Status.INVITATION_DOES_NOT_EXIST:
+					ProtoWriter.WriteInt32(38, dest);
+					break;
+				case Status.INVITATION_GUEST_IS_HOST:
+					ProtoWriter.WriteInt32(39, dest);
+					break;
+				case Status.RESOURCE_ID_IS_INVALID:
+					ProtoWriter.WriteInt32(40, dest);
+					break;
+				case Status.RESOURCE_VERSION_IS_INVALID:
+					ProtoWriter.WriteInt32(41, dest);
+					break;
+				case Status.DOWNLOAD_AUTHORIZATION_IS_INVALID:
+					ProtoWriter.WriteInt32(42, dest);
+					break;
+				case Status.REQUESTED_BYTE_INDEX_IS_INVALID:
+					ProtoWriter.WriteInt32(43, dest);
+					break;
+				case Status.RATING_ID_IS_INVALID:
+					ProtoWriter.WriteInt32(44, dest);
+					break;
+				case Status.RATING_FILTER_IS_INVALID:
+					ProtoWriter.WriteInt32(45, dest);
+					break;
+				case Status.RATING_LIMIT_IS_INVALID:
+					ProtoWriter.WriteInt32(46, dest);
+					break;
+				case Status.RATING_ORDER_IS_INVALID:
+					ProtoWriter.WriteInt32(47, dest);
+					break;
+				case Status.RATING_KEY_IS_INVALID:
+					ProtoWriter.WriteInt32(48, dest);
+					break;
+				case Status.RATING_COUNTS_ARE_NOT_AVAILABLE:
+					ProtoWriter.WriteInt32(49, dest);
+					break;
+				case Status.RATING_SUBMISSION_IS_CLOSED:
+					ProtoWriter.WriteInt32(50, dest);
+					break;
+				case Status.RATING_VALUE_IS_OUT_OF_RANGE:
+					ProtoWriter.WriteInt32(51, dest);
+					break;
+				case Status.RATING_COUNTS_MUST_BE_ZERO_OR_POSITIVE:
+					ProtoWriter.WriteInt32(52, dest);
+					break;
+				case Status.RATING_COUNTS_ARE_ALREADY_SUBMITTED:
+					ProtoWriter.WriteInt32(53, dest);
+					break;
+				case Status.RATING_TOO_FEW_COUNTS_WERE_SUBMITTED:
+					ProtoWriter.WriteInt32(54, dest);
+					break;
+				case Status.RATING_TOO_MANY_COUNTS_WERE_SUBMITTED:
+					ProtoWriter.WriteInt32(55, dest);
+					break;
+				case Status.TWITTER_API_IS_UNAVAILABLE:
+					ProtoWriter.WriteInt32(56, dest);
+					break;
+				case Status.COIN_BALANCE_IS_INSUFFICIENT:
+					ProtoWriter.WriteInt32(57, dest);
+					break;
+				case Status.TOURNAMENT_SCHEDULE_GENRE_INVALID:
+					ProtoWriter.WriteInt32(58, dest);
+					break;
+				case Status.TOURNAMENT_SCHEDULE_NAME_INVALID:
+					ProtoWriter.WriteInt32(59, dest);
+					break;
+				case Status.TOURNAMENT_SCHEDULE_TIME_INVALID:
+					ProtoWriter.WriteInt32(60, dest);
+					break;
+				case Status.ACCOUNT_ID_ALREADY_EXISTS:
+					ProtoWriter.WriteInt32(61, dest);
+					break;
+				case Status.REPOSITORY_DATA_NOT_FOUND:
+					ProtoWriter.WriteInt32(62, dest);
+					break;
+				case Status.REPOSITORY_ATTRIBUTES_MISSING:
+					ProtoWriter.WriteInt32(63, dest);
+					break;
+				case Status.REPOSITORY_TYPE_CONFLICT:
+					ProtoWriter.WriteInt32(64, dest);
+					break;
+				case Status.TOURNAMENT_SCHEDULE_ID_INVALID:
+					ProtoWriter.WriteInt32(65, dest);
+					break;
+				case Status.TOURNAMENT_SCHEDULE_NOT_ACTIVE:
+					ProtoWriter.WriteInt32(66, dest);
+					break;
+				case Status.REPOSITORY_YOU_ALREADY_HAVE_LATEST:
+					ProtoWriter.WriteInt32(67, dest);
+					break;
+				case Status.TOURNAMENT_PLAYER_RECORD_MISSING:
+					ProtoWriter.WriteInt32(68, dest);
+					break;
+				case Status.TOURNAMENT_NOT_ENTER:
+					ProtoWriter.WriteInt32(69, dest);
+					break;
+				case Status.TOURNAMENT_CONFIG_SYNTAX_ERROR:
+					ProtoWriter.WriteInt32(70, dest);
+					break;
+				case Status.TOURNAMENT_CONFIG_FIELD_MISSING:
+					ProtoWriter.WriteInt32(71, dest);
+					break;
+				case Status.TOURNAMENT_CONFIG_INVALID_VALUE:
+					ProtoWriter.WriteInt32(72, dest);
+					break;
+				case Status.TOURNAMENT_CONFIG_WRONG_ACTION:
+					ProtoWriter.WriteInt32(73, dest);
+					break;
+				case Status.VALIDATOR_SERVER_IS_NOT_AVAILABLE:
+					ProtoWriter.WriteInt32(74, dest);
+					break;
+				case Status.VALIDATOR_SERVER_HAS_BAD_CERTIFICATE:
+					ProtoWriter.WriteInt32(75, dest);
+					break;
+				case Status.VALIDATOR_SERVER_RETURNS_GIBBERISH:
+					ProtoWriter.WriteInt32(76, dest);
+					break;
+				case Status.VALIDATOR_APPLE_REJECTS_JSON:
+					ProtoWriter.WriteInt32(77, dest);
+					break;
+				case Status.VALIDATOR_APPLE_REJECTS_RECEIPT_DATA:
+					ProtoWriter.WriteInt32(78, dest);
+					break;
+				case Status.VALIDATOR_APPLE_REJECTS_RECEIPT:
+					ProtoWriter.WriteInt32(79, dest);
+					break;
+				case Status.VALIDATOR_APPLE_REJECTS_SHARED_SECRET:
+					ProtoWriter.WriteInt32(80, dest);
+					break;
+				case Status.VALIDATOR_APPLE_SERVER_IS_NOT_AVAILABLE:
+					ProtoWriter.WriteInt32(81, dest);
+					break;
+				case Status.VALIDATOR_SUBSCRIPTION_IS_EXPIRED:
+					ProtoWriter.WriteInt32(82, dest);
+					break;
+				case Status.VALIDATOR_RECEIPT_CAME_FROM_SANDBOX:
+					ProtoWriter.WriteInt32(83, dest);
+					break;
+				case Status.VALIDATOR_RECEIPT_CAME_FROM_PRODUCTION:
+					ProtoWriter.WriteInt32(84, dest);
+					break;
+				case Status.FOREIGN_CREATE_ACCOUNT_FAILURE:
+					ProtoWriter.WriteInt32(85, dest);
+					break;
+				case Status.FOREIGN_LOGIN_FAILURE:
+					ProtoWriter.WriteInt32(86, dest);
+					break;
+				case Status.NOTIFICATION_NEW_SWITCH_SETTINGS_ADDED:
+					ProtoWriter.WriteInt32(87, dest);
+					break;
+				case Status.ACCOUNT_NEW_TOKEN_ADDED:
+					ProtoWriter.WriteInt32(88, dest);
+					break;
+				case Status.NOTIFICATION_INVALID_SCHEDULE:
+					ProtoWriter.WriteInt32(89, dest);
+					break;
+				case Status.AMP_INVALID_MATCH_ID:
+					ProtoWriter.WriteInt32(90, dest);
+					break;
+				case Status.AMP_COIN_ACCOUNT_MISSING:
+					ProtoWriter.WriteInt32(91, dest);
+					break;
+				case Status.AMP_MATCH_RECORD_ALREADY_POSTED:
+					ProtoWriter.WriteInt32(92, dest);
+					break;
+				case Status.AMP_INVALID_MAX_PROGRESS:
+					ProtoWriter.WriteInt32(93, dest);
+					break;
+				case Status.AMP_USER_NAME_MISSING:
+					ProtoWriter.WriteInt32(94, dest);
+					break;
+				case Status.AMP_HAS_NOT_REGISTERED:
+					ProtoWriter.WriteInt32(95, dest);
+					break;
+				case Status.AMP_HIT_ACTIVE_GAME_LIMIT:
+					ProtoWriter.WriteInt32(96, dest);
+					break;
+				case Status.AMP_CHALLENGE_ACCOUNT_ID_IS_INVALID:
+					ProtoWriter.WriteInt32(97, dest);
+					break;
+				case Status.AMP_PROGRESS_ALREADY_UPDATED:
+					ProtoWriter.WriteInt32(98, dest);
+					break;
+				case Status.INVALID_CLIENT_VERSION:
+					ProtoWriter.WriteInt32(100, dest);
+					break;
+				case Status.SUCCESS_NUM_DAYS_TO_EXPIRE:
+					ProtoWriter.WriteInt32(101, dest);
+					break;
+				default:
+					ProtoWriter.ThrowEnumException(dest, status);
+					break;
+			}
+			if (instance.is_authorizedSpecified)
+			{
+				bool is_authorized = instance.is_authorized;
+				ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
+				ProtoWriter.WriteBoolean(is_authorized, dest);
+			}
 			if (instance.oauth_urlSpecified)
 			{
 				string oauth_url = instance.oauth_url;

@@ -275,292 +275,292 @@ namespace Merge.Blade
                 // member maps to 99.
                 switch(val)
                 {
-                    case NetMessages.Status.RESULT_OK:
+                    case NetMessages.Status.SUCCESS:
                         ProtoBuf.ProtoWriter.WriteInt32(0, dest);
                         break;
-                    case NetMessages.Status.RESULT_INVALID_PARAMS:
+                    case NetMessages.Status.USER_NAME_IS_TOO_SHORT:
                         ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                         break;
-                    case NetMessages.Status.RESULT_DELETED:
+                    case NetMessages.Status.USER_NAME_IS_TOO_LONG:
                         ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                         break;
-                    case NetMessages.Status.RESULT_REPLACED:
+                    case NetMessages.Status.USER_NAME_HAS_ILLEGAL_CHARACTERS:
                         ProtoBuf.ProtoWriter.WriteInt32(3, dest);
                         break;
-                    case NetMessages.Status.RESULT_UNREGISTERED:
+                    case NetMessages.Status.USER_NAME_FILTER_IS_NOT_AVAILABLE:
                         ProtoBuf.ProtoWriter.WriteInt32(4, dest);
                         break;
-                    case NetMessages.Status.RESULT_CLOSED:
+                    case NetMessages.Status.ACCOUNT_ID_IS_INVALID:
                         ProtoBuf.ProtoWriter.WriteInt32(9, dest);
                         break;
-                    case NetMessages.Status.RESULT_AUTHENICATION_FAILED:
+                    case NetMessages.Status.OS_VERSION_IS_TOO_SHORT:
                         ProtoBuf.ProtoWriter.WriteInt32(11, dest);
                         break;
-                    case NetMessages.Status.RESULT_OPERATION_UNAVAILABLE:
+                    case NetMessages.Status.OS_VERSION_IS_TOO_LONG:
                         ProtoBuf.ProtoWriter.WriteInt32(12, dest);
                         break;
-                    case NetMessages.Status.RESULT_PROCESSING:
+                    case NetMessages.Status.OS_VERSION_HAS_ILLEGAL_CHARACTERS:
                         ProtoBuf.ProtoWriter.WriteInt32(13, dest);
                         break;
-                    case NetMessages.Status.RESULT_NO_CHANGES:
+                    case NetMessages.Status.HW_VERSION_IS_TOO_SHORT:
                         ProtoBuf.ProtoWriter.WriteInt32(14, dest);
                         break;
-                    case NetMessages.Status.RESULT_VERSION_MISMATCH:
+                    case NetMessages.Status.HW_VERSION_IS_TOO_LONG:
                         ProtoBuf.ProtoWriter.WriteInt32(15, dest);
                         break;
-                    case NetMessages.Status.RESULT_CONFIG_INVALID:
+                    case NetMessages.Status.HW_VERSION_HAS_ILLEGAL_CHARACTERS:
                         ProtoBuf.ProtoWriter.WriteInt32(16, dest);
                         break;
-                    case NetMessages.Status.RESULT_FILE_NOT_FOUND:
+                    case NetMessages.Status.DEVICE_ID_IS_TOO_SHORT:
                         ProtoBuf.ProtoWriter.WriteInt32(17, dest);
                         break;
-                    case NetMessages.Status.RESULT_CONFIG_NOT_FOUND:
+                    case NetMessages.Status.DEVICE_ID_IS_TOO_LONG:
                         ProtoBuf.ProtoWriter.WriteInt32(18, dest);
                         break;
-                    case NetMessages.Status.RESULT_INSUFFICIENT_AUTHORITY:
+                    case NetMessages.Status.DEVICE_ID_HAS_ILLEGAL_CHARACTERS:
                         ProtoBuf.ProtoWriter.WriteInt32(19, dest);
                         break;
-                    case NetMessages.Status.RESULT_CLIENT_INST_NOT_FOUND:
+                    case NetMessages.Status.PRODUCT_NAME_IS_TOO_SHORT:
                         ProtoBuf.ProtoWriter.WriteInt32(20, dest);
                         break;
-                    case NetMessages.Status.RESULT_NOT_CONFIRMED:
+                    case NetMessages.Status.PRODUCT_NAME_IS_TOO_LONG:
                         ProtoBuf.ProtoWriter.WriteInt32(21, dest);
                         break;
-                    case NetMessages.Status.RESULT_NO_PARAMETER_INFO:
+                    case NetMessages.Status.PRODUCT_NAME_HAS_ILLEGAL_CHARACTERS:
                         ProtoBuf.ProtoWriter.WriteInt32(22, dest);
                         break;
-                    case NetMessages.Status.RESULT_FAILED:
+                    case NetMessages.Status.PRODUCT_VERSION_IS_TOO_SHORT:
                         ProtoBuf.ProtoWriter.WriteInt32(23, dest);
                         break;
-                    case NetMessages.Status.RESULT_RESOURCE_EXHAUSTED:
+                    case NetMessages.Status.PRODUCT_VERSION_IS_TOO_LONG:
                         ProtoBuf.ProtoWriter.WriteInt32(24, dest);
                         break;
-                    case NetMessages.Status.RESULT_INVALID_ACK_NO:
+                    case NetMessages.Status.PRODUCT_VERSION_HAS_ILLEGAL_CHARACTERS:
                         ProtoBuf.ProtoWriter.WriteInt32(25, dest);
                         break;
-                    case NetMessages.Status.RESULT_INVALID_MESSAGE_ID:
+                    case NetMessages.Status.FACEBOOK_UID_IS_INVALID:
                         ProtoBuf.ProtoWriter.WriteInt32(26, dest);
                         break;
-                    case NetMessages.Status.RESULT_INVALID_MESSAGE_TYPE:
+                    case NetMessages.Status.FACEBOOK_SESSION_KEY_IS_INVALID:
                         ProtoBuf.ProtoWriter.WriteInt32(27, dest);
                         break;
-                    case NetMessages.Status.RESULT_INVALID_USER_ID:
+                    case NetMessages.Status.FACEBOOK_REQUIRED_PERMISSION_IS_MISSING:
                         ProtoBuf.ProtoWriter.WriteInt32(28, dest);
                         break;
-                    case NetMessages.Status.RESULT_ID_NOT_UNIQUE:
+                    case NetMessages.Status.FACEBOOK_ACCOUNT_IS_NOT_SET:
                         ProtoBuf.ProtoWriter.WriteInt32(29, dest);
                         break;
-                    case NetMessages.Status.RESULT_ID_TOO_LONG:
+                    case NetMessages.Status.FACEBOOK_API_IS_BORKEN:
                         ProtoBuf.ProtoWriter.WriteInt32(30, dest);
                         break;
-                    case NetMessages.Status.RESULT_INVALID_VALUE:
+                    case NetMessages.Status.EVENT_IS_INVALID_FOR_PRODUCT:
                         ProtoBuf.ProtoWriter.WriteInt32(31, dest);
                         break;
-                    case NetMessages.Status.RESULT_VALUE_OUT_OF_RANGE:
+                    case NetMessages.Status.EVENT_NAME_IS_TOO_LONG:
                         ProtoBuf.ProtoWriter.WriteInt32(32, dest);
                         break;
-                    case NetMessages.Status.RESULT_INVALID_TYPE:
+                    case NetMessages.Status.EVENT_DATA_IS_TOO_LARGE:
                         ProtoBuf.ProtoWriter.WriteInt32(33, dest);
                         break;
-                    case NetMessages.Status.RESULT_INVALID_HEADER:
+                    case NetMessages.Status.ACCOUNT_IS_NOT_A_GROUP_MEMBER:
                         ProtoBuf.ProtoWriter.WriteInt32(34, dest);
                         break;
-                    case NetMessages.Status.RESULT_INVALID_NETWORK_ID:
+                    case NetMessages.Status.GROUP_ID_IS_INVALID:
                         ProtoBuf.ProtoWriter.WriteInt32(35, dest);
                         break;
-                    case NetMessages.Status.RESULT_NETWORK_ID_TOO_LONG:
+                    case NetMessages.Status.INVITATION_CREATION_HAS_FAILED:
                         ProtoBuf.ProtoWriter.WriteInt32(36, dest);
                         break;
-                    case NetMessages.Status.RESULT_ALREADY_REGISTERED:
+                    case NetMessages.Status.INVITATION_HAS_BEEN_ANSWERED:
                         ProtoBuf.ProtoWriter.WriteInt32(37, dest);
                         break;
-                    case NetMessages.Status.RESULT_NOT_CONNECTED:
+                    case NetMessages.Status.INVITATION_DOES_NOT_EXIST:
                         ProtoBuf.ProtoWriter.WriteInt32(38, dest);
                         break;
-                    case NetMessages.Status.RESULT_NOT_OPENED:
+                    case NetMessages.Status.INVITATION_GUEST_IS_HOST:
                         ProtoBuf.ProtoWriter.WriteInt32(39, dest);
                         break;
-                    case NetMessages.Status.RESULT_REQUEST_MISCONFIGURE:
+                    case NetMessages.Status.RESOURCE_ID_IS_INVALID:
                         ProtoBuf.ProtoWriter.WriteInt32(40, dest);
                         break;
-                    case NetMessages.Status.RESULT_MAX:
+                    case NetMessages.Status.RESOURCE_VERSION_IS_INVALID:
                         ProtoBuf.ProtoWriter.WriteInt32(41, dest);
                         break;
-                    case NetMessages.Status.RESULT_INVALID_APP:
+                    case NetMessages.Status.DOWNLOAD_AUTHORIZATION_IS_INVALID:
                         ProtoBuf.ProtoWriter.WriteInt32(42, dest);
                         break;
-                    case NetMessages.Status.RESULT_INVALID_TIME:
+                    case NetMessages.Status.REQUESTED_BYTE_INDEX_IS_INVALID:
                         ProtoBuf.ProtoWriter.WriteInt32(43, dest);
                         break;
-                    case NetMessages.Status.RESULT_INVALID_UUID:
+                    case NetMessages.Status.RATING_ID_IS_INVALID:
                         ProtoBuf.ProtoWriter.WriteInt32(44, dest);
                         break;
-                    case NetMessages.Status.RESULT_INVALID_CLIENT_BINARY:
+                    case NetMessages.Status.RATING_FILTER_IS_INVALID:
                         ProtoBuf.ProtoWriter.WriteInt32(45, dest);
                         break;
-                    case NetMessages.Status.RESULT_UUID_COLLISION:
+                    case NetMessages.Status.RATING_LIMIT_IS_INVALID:
                         ProtoBuf.ProtoWriter.WriteInt32(46, dest);
                         break;
-                    case NetMessages.Status.RESULT_ID_ALREADY_BOUND:
+                    case NetMessages.Status.RATING_ORDER_IS_INVALID:
                         ProtoBuf.ProtoWriter.WriteInt32(47, dest);
                         break;
-                    case NetMessages.Status.RESULT_INVALID_BLOB:
+                    case NetMessages.Status.RATING_KEY_IS_INVALID:
                         ProtoBuf.ProtoWriter.WriteInt32(48, dest);
                         break;
-                    case NetMessages.Status.RESULT_INVALID_BLOB_SIZE:
+                    case NetMessages.Status.RATING_COUNTS_ARE_NOT_AVAILABLE:
                         ProtoBuf.ProtoWriter.WriteInt32(49, dest);
                         break;
-                    case NetMessages.Status.RESULT_INVALID_ACK_BLOB:
+                    case NetMessages.Status.RATING_SUBMISSION_IS_CLOSED:
                         ProtoBuf.ProtoWriter.WriteInt32(50, dest);
                         break;
-                    case NetMessages.Status.RESULT_HEADER_TOO_SMALL:
+                    case NetMessages.Status.RATING_VALUE_IS_OUT_OF_RANGE:
                         ProtoBuf.ProtoWriter.WriteInt32(51, dest);
                         break;
-                    case NetMessages.Status.RESULT_HEADER_TOO_LARGE:
+                    case NetMessages.Status.RATING_COUNTS_MUST_BE_ZERO_OR_POSITIVE:
                         ProtoBuf.ProtoWriter.WriteInt32(52, dest);
                         break;
-                    case NetMessages.Status.RESULT_TRANSFER_FAILED:
+                    case NetMessages.Status.RATING_COUNTS_ARE_ALREADY_SUBMITTED:
                         ProtoBuf.ProtoWriter.WriteInt32(53, dest);
                         break;
-                    case NetMessages.Status.RESULT_INVALID_ALIVE_TIME:
+                    case NetMessages.Status.RATING_TOO_FEW_COUNTS_WERE_SUBMITTED:
                         ProtoBuf.ProtoWriter.WriteInt32(54, dest);
                         break;
-                    case NetMessages.Status.RESULT_INVALID_URI:
+                    case NetMessages.Status.RATING_TOO_MANY_COUNTS_WERE_SUBMITTED:
                         ProtoBuf.ProtoWriter.WriteInt32(55, dest);
                         break;
-                    case NetMessages.Status.RESULT_DISCONNECTED:
+                    case NetMessages.Status.TWITTER_API_IS_UNAVAILABLE:
                         ProtoBuf.ProtoWriter.WriteInt32(56, dest);
                         break;
-                    case NetMessages.Status.RESULT_EXPIRED:
+                    case NetMessages.Status.COIN_BALANCE_IS_INSUFFICIENT:
                         ProtoBuf.ProtoWriter.WriteInt32(57, dest);
                         break;
-                    case NetMessages.Status.RESULT_TIMEOUT:
+                    case NetMessages.Status.TOURNAMENT_SCHEDULE_GENRE_INVALID:
                         ProtoBuf.ProtoWriter.WriteInt32(58, dest);
                         break;
-                    case NetMessages.Status.RESULT_TOO_BUSY:
+                    case NetMessages.Status.TOURNAMENT_SCHEDULE_NAME_INVALID:
                         ProtoBuf.ProtoWriter.WriteInt32(59, dest);
                         break;
-                    case NetMessages.Status.RESULT_INSUFFICIENT_AVAILABLE:
+                    case NetMessages.Status.TOURNAMENT_SCHEDULE_TIME_INVALID:
                         ProtoBuf.ProtoWriter.WriteInt32(60, dest);
                         break;
-                    case NetMessages.Status.RESULT_REACHED_LIMIT:
+                    case NetMessages.Status.ACCOUNT_ID_ALREADY_EXISTS:
                         ProtoBuf.ProtoWriter.WriteInt32(61, dest);
                         break;
-                    case NetMessages.Status.RESULT_AUTHENTICATION_ALLOWED:
+                    case NetMessages.Status.REPOSITORY_DATA_NOT_FOUND:
                         ProtoBuf.ProtoWriter.WriteInt32(62, dest);
                         break;
-                    case NetMessages.Status.RESULT_DUPLICATE_BINDING:
+                    case NetMessages.Status.REPOSITORY_ATTRIBUTES_MISSING:
                         ProtoBuf.ProtoWriter.WriteInt32(63, dest);
                         break;
-                    case NetMessages.Status.RESULT_NOT_DEFINED:
+                    case NetMessages.Status.REPOSITORY_TYPE_CONFLICT:
                         ProtoBuf.ProtoWriter.WriteInt32(64, dest);
                         break;
-                    case NetMessages.Status.RESULT_UNIMPLEMENTED:
+                    case NetMessages.Status.TOURNAMENT_SCHEDULE_ID_INVALID:
                         ProtoBuf.ProtoWriter.WriteInt32(65, dest);
                         break;
-                    case NetMessages.Status.RESULT_BANNED:
+                    case NetMessages.Status.TOURNAMENT_SCHEDULE_NOT_ACTIVE:
                         ProtoBuf.ProtoWriter.WriteInt32(66, dest);
                         break;
-                    case NetMessages.Status.RESULT_CONTESTED:
+                    case NetMessages.Status.REPOSITORY_YOU_ALREADY_HAVE_LATEST:
                         ProtoBuf.ProtoWriter.WriteInt32(67, dest);
                         break;
-                    case NetMessages.Status.RESULT_KEPT:
+                    case NetMessages.Status.TOURNAMENT_PLAYER_RECORD_MISSING:
                         ProtoBuf.ProtoWriter.WriteInt32(68, dest);
                         break;
-                    case NetMessages.Status.RESULT_CONFLICTED:
+                    case NetMessages.Status.TOURNAMENT_NOT_ENTER:
                         ProtoBuf.ProtoWriter.WriteInt32(69, dest);
                         break;
-                    case NetMessages.Status.RESULT_DUPLICATE_NAME:
+                    case NetMessages.Status.TOURNAMENT_CONFIG_SYNTAX_ERROR:
                         ProtoBuf.ProtoWriter.WriteInt32(70, dest);
                         break;
-                    case NetMessages.Status.RESULT_KICKED:
+                    case NetMessages.Status.TOURNAMENT_CONFIG_FIELD_MISSING:
                         ProtoBuf.ProtoWriter.WriteInt32(71, dest);
                         break;
-                    case NetMessages.Status.RESULT_CANCEL:
+                    case NetMessages.Status.TOURNAMENT_CONFIG_INVALID_VALUE:
                         ProtoBuf.ProtoWriter.WriteInt32(72, dest);
                         break;
-                    case NetMessages.Status.RESULT_OPEN_FAILED:
+                    case NetMessages.Status.TOURNAMENT_CONFIG_WRONG_ACTION:
                         ProtoBuf.ProtoWriter.WriteInt32(73, dest);
                         break;
-                    case NetMessages.Status.RESULT_SEND_FAILED:
+                    case NetMessages.Status.VALIDATOR_SERVER_IS_NOT_AVAILABLE:
                         ProtoBuf.ProtoWriter.WriteInt32(74, dest);
                         break;
-                    case NetMessages.Status.RESULT_REQUIRED_REAUTH:
+                    case NetMessages.Status.VALIDATOR_SERVER_HAS_BAD_CERTIFICATE:
                         ProtoBuf.ProtoWriter.WriteInt32(75, dest);
                         break;
-                    case NetMessages.Status.RESULT_IGNORED:
+                    case NetMessages.Status.VALIDATOR_SERVER_RETURNS_GIBBERISH:
                         ProtoBuf.ProtoWriter.WriteInt32(76, dest);
                         break;
-                    case NetMessages.Status.RESULT_JUST_BEFORE:
+                    case NetMessages.Status.VALIDATOR_APPLE_REJECTS_JSON:
                         ProtoBuf.ProtoWriter.WriteInt32(77, dest);
                         break;
-                    case NetMessages.Status.RESULT_JUST_AFTER:
+                    case NetMessages.Status.VALIDATOR_APPLE_REJECTS_RECEIPT_DATA:
                         ProtoBuf.ProtoWriter.WriteInt32(78, dest);
                         break;
-                    case NetMessages.Status.RESULT_BETTER:
+                    case NetMessages.Status.VALIDATOR_APPLE_REJECTS_RECEIPT:
                         ProtoBuf.ProtoWriter.WriteInt32(79, dest);
                         break;
-                    case NetMessages.Status.RESULT_WORSE:
+                    case NetMessages.Status.VALIDATOR_APPLE_REJECTS_SHARED_SECRET:
                         ProtoBuf.ProtoWriter.WriteInt32(80, dest);
                         break;
-                    case NetMessages.Status.RESULT_RECOVER_INSERTED:
+                    case NetMessages.Status.VALIDATOR_APPLE_SERVER_IS_NOT_AVAILABLE:
                         ProtoBuf.ProtoWriter.WriteInt32(81, dest);
                         break;
-                    case NetMessages.Status.RESULT_RECOVER_UPDATED:
+                    case NetMessages.Status.VALIDATOR_SUBSCRIPTION_IS_EXPIRED:
                         ProtoBuf.ProtoWriter.WriteInt32(82, dest);
                         break;
-                    case NetMessages.Status.RESULT_RECOVER_LOST:
+                    case NetMessages.Status.VALIDATOR_RECEIPT_CAME_FROM_SANDBOX:
                         ProtoBuf.ProtoWriter.WriteInt32(83, dest);
                         break;
-                    case NetMessages.Status.RESULT_RECOVER_DELETED:
+                    case NetMessages.Status.VALIDATOR_RECEIPT_CAME_FROM_PRODUCTION:
                         ProtoBuf.ProtoWriter.WriteInt32(84, dest);
                         break;
-                    case NetMessages.Status.RESULT_INVALID_LOG_ID:
+                    case NetMessages.Status.FOREIGN_CREATE_ACCOUNT_FAILURE:
                         ProtoBuf.ProtoWriter.WriteInt32(85, dest);
                         break;
-                    case NetMessages.Status.RESULT_SERVER_MODULE_EXCEPTION:
+                    case NetMessages.Status.FOREIGN_LOGIN_FAILURE:
                         ProtoBuf.ProtoWriter.WriteInt32(86, dest);
                         break;
-                    case NetMessages.Status.RESULT_RESERVE_ACK:
+                    case NetMessages.Status.NOTIFICATION_NEW_SWITCH_SETTINGS_ADDED:
                         ProtoBuf.ProtoWriter.WriteInt32(87, dest);
                         break;
-                    case NetMessages.Status.RESULT_INVALID_VIEW_ID:
+                    case NetMessages.Status.ACCOUNT_NEW_TOKEN_ADDED:
                         ProtoBuf.ProtoWriter.WriteInt32(88, dest);
                         break;
-                    case NetMessages.Status.RESULT_SYSTEM_ERROR:
+                    case NetMessages.Status.NOTIFICATION_INVALID_SCHEDULE:
                         ProtoBuf.ProtoWriter.WriteInt32(89, dest);
                         break;
-                    case NetMessages.Status.RESULT_INTERNAL_ERROR:
+                    case NetMessages.Status.AMP_INVALID_MATCH_ID:
                         ProtoBuf.ProtoWriter.WriteInt32(90, dest);
                         break;
-                    case NetMessages.Status.RESULT_DB_ERROR:
+                    case NetMessages.Status.AMP_COIN_ACCOUNT_MISSING:
                         ProtoBuf.ProtoWriter.WriteInt32(91, dest);
                         break;
-                    case NetMessages.Status.RESULT_ERROR:
+                    case NetMessages.Status.AMP_MATCH_RECORD_ALREADY_POSTED:
                         ProtoBuf.ProtoWriter.WriteInt32(92, dest);
                         break;
-                    case NetMessages.Status.RESULT_JA_DB_INSERT_FAILED:
+                    case NetMessages.Status.AMP_INVALID_MAX_PROGRESS:
                         ProtoBuf.ProtoWriter.WriteInt32(93, dest);
                         break;
-                    case NetMessages.Status.RESULT_JA_DB_UPDATE_FAILED:
+                    case NetMessages.Status.AMP_USER_NAME_MISSING:
                         ProtoBuf.ProtoWriter.WriteInt32(94, dest);
                         break;
-                    case NetMessages.Status.RESULT_JA_DB_DELETE_FAILED:
+                    case NetMessages.Status.AMP_HAS_NOT_REGISTERED:
                         ProtoBuf.ProtoWriter.WriteInt32(95, dest);
                         break;
-                    case NetMessages.Status.RESULT_JH_DB_INSERT_FAILED:
+                    case NetMessages.Status.AMP_HIT_ACTIVE_GAME_LIMIT:
                         ProtoBuf.ProtoWriter.WriteInt32(96, dest);
                         break;
-                    case NetMessages.Status.RESULT_JH_DB_UPDATE_FAILED:
+                    case NetMessages.Status.AMP_CHALLENGE_ACCOUNT_ID_IS_INVALID:
                         ProtoBuf.ProtoWriter.WriteInt32(97, dest);
                         break;
-                    case NetMessages.Status.RESULT_JH_DB_DELETE_FAILED:
+                    case NetMessages.Status.AMP_PROGRESS_ALREADY_UPDATED:
                         ProtoBuf.ProtoWriter.WriteInt32(98, dest);
                         break;
-                    case NetMessages.Status.RESULT_EXPIRED_PW:
+                    case NetMessages.Status.INVALID_CLIENT_VERSION:
                         ProtoBuf.ProtoWriter.WriteInt32(100, dest);
                         break;
-                    case NetMessages.Status.RESULT_FORCE_ERROR:
+                    case NetMessages.Status.SUCCESS_NUM_DAYS_TO_EXPIRE:
                         ProtoBuf.ProtoWriter.WriteInt32(101, dest);
                         break;
                     default:

@@ -45,292 +45,292 @@ namespace Merge.Blade
                         switch (statusValue)
                         {
                             case 0:
-                                _status = NetMessages.Status.INVALID_STATUS;
-                                break;
-                            case 1:
                                 _status = NetMessages.Status.SUCCESS;
                                 break;
+                            case 1:
+                                _status = NetMessages.Status.USER_NAME_IS_TOO_SHORT;
+                                break;
                             case 2:
-                                _status = NetMessages.Status.ACCOUNT_EXIST;
+                                _status = NetMessages.Status.USER_NAME_IS_TOO_LONG;
                                 break;
                             case 3:
-                                _status = NetMessages.Status.ACCOUNT_NOT_EXIST;
+                                _status = NetMessages.Status.USER_NAME_HAS_ILLEGAL_CHARACTERS;
                                 break;
                             case 4:
-                                _status = NetMessages.Status.INVALID_PASSWORD;
+                                _status = NetMessages.Status.USER_NAME_FILTER_IS_NOT_AVAILABLE;
                                 break;
                             case 9:
-                                _status = NetMessages.Status.LEVEL_EXCEED_MAX;
+                                _status = NetMessages.Status.ACCOUNT_ID_IS_INVALID;
                                 break;
                             case 11:
-                                _status = NetMessages.Status.INVALID_ACCOUNT_NAME;
+                                _status = NetMessages.Status.OS_VERSION_IS_TOO_SHORT;
                                 break;
                             case 12:
-                                _status = NetMessages.Status.INVALID_EMAIL;
+                                _status = NetMessages.Status.OS_VERSION_IS_TOO_LONG;
                                 break;
                             case 13:
-                                _status = NetMessages.Status.INVALID_STRING_ACCOUNT_ID;
+                                _status = NetMessages.Status.OS_VERSION_HAS_ILLEGAL_CHARACTERS;
                                 break;
                             case 14:
-                                _status = NetMessages.Status.INVALID_PAGE_NUMBER;
+                                _status = NetMessages.Status.HW_VERSION_IS_TOO_SHORT;
                                 break;
                             case 15:
-                                _status = NetMessages.Status.INVALID_PAGE_SIZE;
+                                _status = NetMessages.Status.HW_VERSION_IS_TOO_LONG;
                                 break;
                             case 16:
-                                _status = NetMessages.Status.INVALID_ORDER;
+                                _status = NetMessages.Status.HW_VERSION_HAS_ILLEGAL_CHARACTERS;
                                 break;
                             case 17:
-                                _status = NetMessages.Status.CONFIG_UNKNOWN_GAME_MODE;
+                                _status = NetMessages.Status.DEVICE_ID_IS_TOO_SHORT;
                                 break;
                             case 18:
-                                _status = NetMessages.Status.CONFIG_UNKNOWN_ACTION;
+                                _status = NetMessages.Status.DEVICE_ID_IS_TOO_LONG;
                                 break;
                             case 19:
-                                _status = NetMessages.Status.CONFIG_UNKNOWN_ACTION_DATA_TYPE;
+                                _status = NetMessages.Status.DEVICE_ID_HAS_ILLEGAL_CHARACTERS;
                                 break;
                             case 20:
-                                _status = NetMessages.Status.CONFIG_UNKNOWN_ACTION_DATA_VALUE;
+                                _status = NetMessages.Status.PRODUCT_NAME_IS_TOO_SHORT;
                                 break;
                             case 21:
-                                _status = NetMessages.Status.CONFIG_NOT_EXIST_LEVEL_TO_DECK;
+                                _status = NetMessages.Status.PRODUCT_NAME_IS_TOO_LONG;
                                 break;
                             case 22:
-                                _status = NetMessages.Status.CONFIG_NOT_EXIST_LEVEL_TO_HOME_COLOR_SKIN;
+                                _status = NetMessages.Status.PRODUCT_NAME_HAS_ILLEGAL_CHARACTERS;
                                 break;
                             case 23:
-                                _status = NetMessages.Status.CONFIG_NOT_EXIST_LEVEL_TO_KNIFE_SKIN;
+                                _status = NetMessages.Status.PRODUCT_VERSION_IS_TOO_SHORT;
                                 break;
                             case 24:
-                                _status = NetMessages.Status.CONFIG_NOT_EXIST_LEVEL_TO_SELF_COLOR_SKIN;
+                                _status = NetMessages.Status.PRODUCT_VERSION_IS_TOO_LONG;
                                 break;
                             case 25:
-                                _status = NetMessages.Status.CONFIG_NOT_EXIST_LEVEL_TO_SKIN;
+                                _status = NetMessages.Status.PRODUCT_VERSION_HAS_ILLEGAL_CHARACTERS;
                                 break;
                             case 26:
-                                _status = NetMessages.Status.CONFIG_NOT_EXIST_LEVEL_TO_SKIN_GROUP;
+                                _status = NetMessages.Status.FACEBOOK_UID_IS_INVALID;
                                 break;
                             case 27:
-                                _status = NetMessages.Status.CONFIG_NOT_EXIST_LEVEL_TO_TITLE_SKIN;
+                                _status = NetMessages.Status.FACEBOOK_SESSION_KEY_IS_INVALID;
                                 break;
                             case 28:
-                                _status = NetMessages.Status.CONFIG_TOO_MANY_ACTION_SET;
+                                _status = NetMessages.Status.FACEBOOK_REQUIRED_PERMISSION_IS_MISSING;
                                 break;
                             case 29:
-                                _status = NetMessages.Status.CONFIG_UNKNOWN_GAME_MODE_TO_DECK;
+                                _status = NetMessages.Status.FACEBOOK_ACCOUNT_IS_NOT_SET;
                                 break;
                             case 30:
-                                _status = NetMessages.Status.CONFIG_UNKNOWN_HOME_COLOR_SKIN_ID;
+                                _status = NetMessages.Status.FACEBOOK_API_IS_BORKEN;
                                 break;
                             case 31:
-                                _status = NetMessages.Status.CONFIG_UNKNOWN_HOME_SKIN_ID;
+                                _status = NetMessages.Status.EVENT_IS_INVALID_FOR_PRODUCT;
                                 break;
                             case 32:
-                                _status = NetMessages.Status.CONFIG_UNKNOWN_KNIFE_SKIN_ID;
+                                _status = NetMessages.Status.EVENT_NAME_IS_TOO_LONG;
                                 break;
                             case 33:
-                                _status = NetMessages.Status.CONFIG_UNKNOWN_KNIFE_TRAIL_SKIN_ID;
+                                _status = NetMessages.Status.EVENT_DATA_IS_TOO_LARGE;
                                 break;
                             case 34:
-                                _status = NetMessages.Status.CONFIG_UNKNOWN_LEVEL_TO_DECK;
+                                _status = NetMessages.Status.ACCOUNT_IS_NOT_A_GROUP_MEMBER;
                                 break;
                             case 35:
-                                _status = NetMessages.Status.CONFIG_UNKNOWN_LEVEL_TO_HOME_COLOR_SKIN;
+                                _status = NetMessages.Status.GROUP_ID_IS_INVALID;
                                 break;
                             case 36:
-                                _status = NetMessages.Status.CONFIG_UNKNOWN_LEVEL_TO_KNIFE_SKIN;
+                                _status = NetMessages.Status.INVITATION_CREATION_HAS_FAILED;
                                 break;
                             case 37:
-                                _status = NetMessages.Status.CONFIG_UNKNOWN_LEVEL_TO_SELF_COLOR_SKIN;
+                                _status = NetMessages.Status.INVITATION_HAS_BEEN_ANSWERED;
                                 break;
                             case 38:
-                                _status = NetMessages.Status.CONFIG_UNKNOWN_LEVEL_TO_SKIN;
+                                _status = NetMessages.Status.INVITATION_DOES_NOT_EXIST;
                                 break;
                             case 39:
-                                _status = NetMessages.Status.CONFIG_UNKNOWN_LEVEL_TO_SKIN_GROUP;
+                                _status = NetMessages.Status.INVITATION_GUEST_IS_HOST;
                                 break;
                             case 40:
-                                _status = NetMessages.Status.CONFIG_UNKNOWN_LEVEL_TO_TITLE_SKIN;
+                                _status = NetMessages.Status.RESOURCE_ID_IS_INVALID;
                                 break;
                             case 41:
-                                _status = NetMessages.Status.CONFIG_UNKNOWN_SELF_COLOR_SKIN_ID;
+                                _status = NetMessages.Status.RESOURCE_VERSION_IS_INVALID;
                                 break;
                             case 42:
-                                _status = NetMessages.Status.CONFIG_UNKNOWN_SKIN_GROUP_ID;
+                                _status = NetMessages.Status.DOWNLOAD_AUTHORIZATION_IS_INVALID;
                                 break;
                             case 43:
-                                _status = NetMessages.Status.CONFIG_UNKNOWN_TITLE_SKIN_ID;
+                                _status = NetMessages.Status.REQUESTED_BYTE_INDEX_IS_INVALID;
                                 break;
                             case 44:
-                                _status = NetMessages.Status.PARAMETER_COUNT_MISMATCH_WITH_EXPRESSION_ARGUMENT_COUNT;
+                                _status = NetMessages.Status.RATING_ID_IS_INVALID;
                                 break;
                             case 45:
-                                _status = NetMessages.Status.PARAMETER_COUNT_MISMATCH_WITH_VALUE_TYPE_COUNT;
+                                _status = NetMessages.Status.RATING_FILTER_IS_INVALID;
                                 break;
                             case 46:
-                                _status = NetMessages.Status.INVALID_WEEKLY_MISSION_ID;
+                                _status = NetMessages.Status.RATING_LIMIT_IS_INVALID;
                                 break;
                             case 47:
-                                _status = NetMessages.Status.INVALID_DAILY_MISSION_ID;
+                                _status = NetMessages.Status.RATING_ORDER_IS_INVALID;
                                 break;
                             case 48:
-                                _status = NetMessages.Status.MISSING_PARAMETER_INFO;
+                                _status = NetMessages.Status.RATING_KEY_IS_INVALID;
                                 break;
                             case 49:
-                                _status = NetMessages.Status.ARGUMENT_OUT_OF_RANGE;
+                                _status = NetMessages.Status.RATING_COUNTS_ARE_NOT_AVAILABLE;
                                 break;
                             case 50:
-                                _status = NetMessages.Status.CLIENT_VERSION_OUTDATED;
+                                _status = NetMessages.Status.RATING_SUBMISSION_IS_CLOSED;
                                 break;
                             case 51:
-                                _status = NetMessages.Status.VERIFY_RECEIPT_FAIL;
+                                _status = NetMessages.Status.RATING_VALUE_IS_OUT_OF_RANGE;
                                 break;
                             case 52:
-                                _status = NetMessages.Status.QUERY_PRICE_FAIL;
+                                _status = NetMessages.Status.RATING_COUNTS_MUST_BE_ZERO_OR_POSITIVE;
                                 break;
                             case 53:
-                                _status = NetMessages.Status.INVALID_CHARACTER;
+                                _status = NetMessages.Status.RATING_COUNTS_ARE_ALREADY_SUBMITTED;
                                 break;
                             case 54:
-                                _status = NetMessages.Status.INVALID_NICKNAME_LENGTH;
+                                _status = NetMessages.Status.RATING_TOO_FEW_COUNTS_WERE_SUBMITTED;
                                 break;
                             case 55:
-                                _status = NetMessages.Status.INVALID_CHAT_LENGTH;
+                                _status = NetMessages.Status.RATING_TOO_MANY_COUNTS_WERE_SUBMITTED;
                                 break;
                             case 56:
-                                _status = NetMessages.Status.OVER_CHAT_LIMIT;
+                                _status = NetMessages.Status.TWITTER_API_IS_UNAVAILABLE;
                                 break;
                             case 57:
-                                _status = NetMessages.Status.PARAMETER_COUNT_LIMIT;
+                                _status = NetMessages.Status.COIN_BALANCE_IS_INSUFFICIENT;
                                 break;
                             case 58:
-                                _status = NetMessages.Status.INVALID_PURCHASE_AMOUNT;
+                                _status = NetMessages.Status.TOURNAMENT_SCHEDULE_GENRE_INVALID;
                                 break;
                             case 59:
-                                _status = NetMessages.Status.INVALID_PURCHASE_AMOUNT_QUOTE;
+                                _status = NetMessages.Status.TOURNAMENT_SCHEDULE_NAME_INVALID;
                                 break;
                             case 60:
-                                _status = NetMessages.Status.INVALID_ITEM_PURCHASE_CODE;
+                                _status = NetMessages.Status.TOURNAMENT_SCHEDULE_TIME_INVALID;
                                 break;
                             case 61:
-                                _status = NetMessages.Status.BLOCK_CASH_BY_ADMIN;
+                                _status = NetMessages.Status.ACCOUNT_ID_ALREADY_EXISTS;
                                 break;
                             case 62:
-                                _status = NetMessages.Status.INVALID_CHAT_KEY;
+                                _status = NetMessages.Status.REPOSITORY_DATA_NOT_FOUND;
                                 break;
                             case 63:
-                                _status = NetMessages.Status.TOO_MANY_CREATE_REQUEST;
+                                _status = NetMessages.Status.REPOSITORY_ATTRIBUTES_MISSING;
                                 break;
                             case 64:
-                                _status = NetMessages.Status.INVALID_PRODUCT;
+                                _status = NetMessages.Status.REPOSITORY_TYPE_CONFLICT;
                                 break;
                             case 65:
-                                _status = NetMessages.Status.INVALID_EVENT_ID;
+                                _status = NetMessages.Status.TOURNAMENT_SCHEDULE_ID_INVALID;
                                 break;
                             case 66:
-                                _status = NetMessages.Status.INVALID_TRAN_ID;
+                                _status = NetMessages.Status.TOURNAMENT_SCHEDULE_NOT_ACTIVE;
                                 break;
                             case 67:
-                                _status = NetMessages.Status.PARSING_PURCHASE_RECEIPT_FAIL;
+                                _status = NetMessages.Status.REPOSITORY_YOU_ALREADY_HAVE_LATEST;
                                 break;
                             case 68:
-                                _status = NetMessages.Status.NOT_EXIST_STRING_ACCOUNT_ID;
+                                _status = NetMessages.Status.TOURNAMENT_PLAYER_RECORD_MISSING;
                                 break;
                             case 69:
-                                _status = NetMessages.Status.INVALID_CMD;
+                                _status = NetMessages.Status.TOURNAMENT_NOT_ENTER;
                                 break;
                             case 70:
-                                _status = NetMessages.Status.INVALID_MAC_ADDRESS;
+                                _status = NetMessages.Status.TOURNAMENT_CONFIG_SYNTAX_ERROR;
                                 break;
                             case 71:
-                                _status = NetMessages.Status.INVALID_DEVICE_NAME;
+                                _status = NetMessages.Status.TOURNAMENT_CONFIG_FIELD_MISSING;
                                 break;
                             case 72:
-                                _status = NetMessages.Status.INVALID_TYPE;
+                                _status = NetMessages.Status.TOURNAMENT_CONFIG_INVALID_VALUE;
                                 break;
                             case 73:
-                                _status = NetMessages.Status.INVALID_RANGE;
+                                _status = NetMessages.Status.TOURNAMENT_CONFIG_WRONG_ACTION;
                                 break;
                             case 74:
-                                _status = NetMessages.Status.INVALID_FACTORY_NAME;
+                                _status = NetMessages.Status.VALIDATOR_SERVER_IS_NOT_AVAILABLE;
                                 break;
                             case 75:
-                                _status = NetMessages.Status.INVALID_CURRENT_RANK;
+                                _status = NetMessages.Status.VALIDATOR_SERVER_HAS_BAD_CERTIFICATE;
                                 break;
                             case 76:
-                                _status = NetMessages.Status.INVALID_POINT;
+                                _status = NetMessages.Status.VALIDATOR_SERVER_RETURNS_GIBBERISH;
                                 break;
                             case 77:
-                                _status = NetMessages.Status.CURRENT_RANK_IS_OUT_OF_DATED;
+                                _status = NetMessages.Status.VALIDATOR_APPLE_REJECTS_JSON;
                                 break;
                             case 78:
-                                _status = NetMessages.Status.OVER_COIN_LIMITED_BY_VIP_LEVEL;
+                                _status = NetMessages.Status.VALIDATOR_APPLE_REJECTS_RECEIPT_DATA;
                                 break;
                             case 79:
-                                _status = NetMessages.Status.OVER_MYSTERYBOX_OPEN_LIMIT_BY_VIP_LEVEL;
+                                _status = NetMessages.Status.VALIDATOR_APPLE_REJECTS_RECEIPT;
                                 break;
                             case 80:
-                                _status = NetMessages.Status.OVER_MYSTERYBOX_KEY_LIMIT_BY_VIP_LEVEL;
+                                _status = NetMessages.Status.VALIDATOR_APPLE_REJECTS_SHARED_SECRET;
                                 break;
                             case 81:
-                                _status = NetMessages.Status.OVER_MYSTERYBOX_DAILY_BOX_BUY_LIMIT_BY_VIP_LEVEL;
+                                _status = NetMessages.Status.VALIDATOR_APPLE_SERVER_IS_NOT_AVAILABLE;
                                 break;
                             case 82:
-                                _status = NetMessages.Status.OVER_COUPON_WITHDRAW_LIMIT_BY_VIP_LEVEL;
+                                _status = NetMessages.Status.VALIDATOR_SUBSCRIPTION_IS_EXPIRED;
                                 break;
                             case 83:
-                                _status = NetMessages.Status.INVALID_CHARACTER_SET_FAIL;
+                                _status = NetMessages.Status.VALIDATOR_RECEIPT_CAME_FROM_SANDBOX;
                                 break;
                             case 84:
-                                _status = NetMessages.Status.NOT_EXIST_CHARACTER_FOR_SET_NAME;
+                                _status = NetMessages.Status.VALIDATOR_RECEIPT_CAME_FROM_PRODUCTION;
                                 break;
                             case 85:
-                                _status = NetMessages.Status.HAS_ALREADY_CHARACTER_NAME;
+                                _status = NetMessages.Status.FOREIGN_CREATE_ACCOUNT_FAILURE;
                                 break;
                             case 86:
-                                _status = NetMessages.Status.INVALID_KNIFE_SKIN_ID;
+                                _status = NetMessages.Status.FOREIGN_LOGIN_FAILURE;
                                 break;
                             case 87:
-                                _status = NetMessages.Status.INVALID_OWNERSHIP_PERIOD;
+                                _status = NetMessages.Status.NOTIFICATION_NEW_SWITCH_SETTINGS_ADDED;
                                 break;
                             case 88:
-                                _status = NetMessages.Status.INVALID_EMAIL_PATTERN;
+                                _status = NetMessages.Status.ACCOUNT_NEW_TOKEN_ADDED;
                                 break;
                             case 89:
-                                _status = NetMessages.Status.INVALID_USER_NAME_PATTERN;
+                                _status = NetMessages.Status.NOTIFICATION_INVALID_SCHEDULE;
                                 break;
                             case 90:
-                                _status = NetMessages.Status.INVALID_USER_NAME_LENGTH;
+                                _status = NetMessages.Status.AMP_INVALID_MATCH_ID;
                                 break;
                             case 91:
-                                _status = NetMessages.Status.LOGIN_FAIL_BY_SERVER_ERROR;
+                                _status = NetMessages.Status.AMP_COIN_ACCOUNT_MISSING;
                                 break;
                             case 92:
-                                _status = NetMessages.Status.INVALID_USER_NUMBER;
+                                _status = NetMessages.Status.AMP_MATCH_RECORD_ALREADY_POSTED;
                                 break;
                             case 93:
-                                _status = NetMessages.Status.NOT_ENOUGH_COIN;
+                                _status = NetMessages.Status.AMP_INVALID_MAX_PROGRESS;
                                 break;
                             case 94:
-                                _status = NetMessages.Status.INVALID_PAGE;
+                                _status = NetMessages.Status.AMP_USER_NAME_MISSING;
                                 break;
                             case 95:
-                                _status = NetMessages.Status.PROFILE_IMAGE_DATA_NULL;
+                                _status = NetMessages.Status.AMP_HAS_NOT_REGISTERED;
                                 break;
                             case 96:
-                                _status = NetMessages.Status.PAYMENT_PARSE_ERROR;
+                                _status = NetMessages.Status.AMP_HIT_ACTIVE_GAME_LIMIT;
                                 break;
                             case 97:
-                                _status = NetMessages.Status.ALREADY_IN_THE_STATE;
+                                _status = NetMessages.Status.AMP_CHALLENGE_ACCOUNT_ID_IS_INVALID;
                                 break;
                             case 98:
-                                _status = NetMessages.Status.CANNOT_CHANGE_CONGRETURAION_FRAME_COUNT;
+                                _status = NetMessages.Status.AMP_PROGRESS_ALREADY_UPDATED;
                                 break;
                             case 100:
-                                _status = NetMessages.Status.INVALID_ACCOUNT_TYPE;
+                                _status = NetMessages.Status.INVALID_CLIENT_VERSION;
                                 break;
                             case 101:
-                                _status = NetMessages.Status.SERVER_PROCESS_FAIL;
+                                _status = NetMessages.Status.SUCCESS_NUM_DAYS_TO_EXPIRE;
                                 break;
                             default:
                                 // ThrowEnumException throws, so an unknown code aborts the whole
@@ -501,110 +501,110 @@ namespace Merge.Blade
             NetMessages.Status status = instance.status;
             // Status is written on every call, including INVALID_STATUS as 0, so readers always
             // receive field 1. Its tag byte is (1 << 3) | 0 = 0x08.
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             // This table mirrors the one in Read(CoinWithdrawResponse), so codes 5 to 8, 10 and 99
             // are never written. A Status value with no entry here throws after the field header
             // has already gone to dest.
             switch (status)
             {
-                case NetMessages.Status.INVALID_STATUS: ProtoWriter.WriteInt32((int)0, dest); break;
+                case NetMessages.Status.SUCCESS: ProtoWriter.WriteInt32((int)0, dest); break;
                 // Example: SUCCESS goes out as the two bytes 0x08 0x01. SERVER_PROCESS_FAIL goes
                 // out as 0x08 0x65, since 101 still fits in one varint byte.
-                case NetMessages.Status.SUCCESS: ProtoWriter.WriteInt32((int)1, dest); break;
-                case NetMessages.Status.ACCOUNT_EXIST: ProtoWriter.WriteInt32((int)2, dest); break;
-                case NetMessages.Status.ACCOUNT_NOT_EXIST: ProtoWriter.WriteInt32((int)3, dest); break;
-                case NetMessages.Status.INVALID_PASSWORD: ProtoWriter.WriteInt32((int)4, dest); break;
-                case NetMessages.Status.LEVEL_EXCEED_MAX: ProtoWriter.WriteInt32((int)9, dest); break;
-                case NetMessages.Status.INVALID_ACCOUNT_NAME: ProtoWriter.WriteInt32((int)11, dest); break;
-                case NetMessages.Status.INVALID_EMAIL: ProtoWriter.WriteInt32((int)12, dest); break;
-                case NetMessages.Status.INVALID_STRING_ACCOUNT_ID: ProtoWriter.WriteInt32((int)13, dest); break;
-                case NetMessages.Status.INVALID_PAGE_NUMBER: ProtoWriter.WriteInt32((int)14, dest); break;
-                case NetMessages.Status.INVALID_PAGE_SIZE: ProtoWriter.WriteInt32((int)15, dest); break;
-                case NetMessages.Status.INVALID_ORDER: ProtoWriter.WriteInt32((int)16, dest); break;
-                case NetMessages.Status.CONFIG_UNKNOWN_GAME_MODE: ProtoWriter.WriteInt32((int)17, dest); break;
-                case NetMessages.Status.CONFIG_UNKNOWN_ACTION: ProtoWriter.WriteInt32((int)18, dest); break;
-                case NetMessages.Status.CONFIG_UNKNOWN_ACTION_DATA_TYPE: ProtoWriter.WriteInt32((int)19, dest); break;
-                case NetMessages.Status.CONFIG_UNKNOWN_ACTION_DATA_VALUE: ProtoWriter.WriteInt32((int)20, dest); break;
-                case NetMessages.Status.CONFIG_NOT_EXIST_LEVEL_TO_DECK: ProtoWriter.WriteInt32((int)21, dest); break;
-                case NetMessages.Status.CONFIG_NOT_EXIST_LEVEL_TO_HOME_COLOR_SKIN: ProtoWriter.WriteInt32((int)22, dest); break;
-                case NetMessages.Status.CONFIG_NOT_EXIST_LEVEL_TO_KNIFE_SKIN: ProtoWriter.WriteInt32((int)23, dest); break;
-                case NetMessages.Status.CONFIG_NOT_EXIST_LEVEL_TO_SELF_COLOR_SKIN: ProtoWriter.WriteInt32((int)24, dest); break;
-                case NetMessages.Status.CONFIG_NOT_EXIST_LEVEL_TO_SKIN: ProtoWriter.WriteInt32((int)25, dest); break;
-                case NetMessages.Status.CONFIG_NOT_EXIST_LEVEL_TO_SKIN_GROUP: ProtoWriter.WriteInt32((int)26, dest); break;
-                case NetMessages.Status.CONFIG_NOT_EXIST_LEVEL_TO_TITLE_SKIN: ProtoWriter.WriteInt32((int)27, dest); break;
-                case NetMessages.Status.CONFIG_TOO_MANY_ACTION_SET: ProtoWriter.WriteInt32((int)28, dest); break;
-                case NetMessages.Status.CONFIG_UNKNOWN_GAME_MODE_TO_DECK: ProtoWriter.WriteInt32((int)29, dest); break;
-                case NetMessages.Status.CONFIG_UNKNOWN_HOME_COLOR_SKIN_ID: ProtoWriter.WriteInt32((int)30, dest); break;
-                case NetMessages.Status.CONFIG_UNKNOWN_HOME_SKIN_ID: ProtoWriter.WriteInt32((int)31, dest); break;
-                case NetMessages.Status.CONFIG_UNKNOWN_KNIFE_SKIN_ID: ProtoWriter.WriteInt32((int)32, dest); break;
-                case NetMessages.Status.CONFIG_UNKNOWN_KNIFE_TRAIL_SKIN_ID: ProtoWriter.WriteInt32((int)33, dest); break;
-                case NetMessages.Status.CONFIG_UNKNOWN_LEVEL_TO_DECK: ProtoWriter.WriteInt32((int)34, dest); break;
-                case NetMessages.Status.CONFIG_UNKNOWN_LEVEL_TO_HOME_COLOR_SKIN: ProtoWriter.WriteInt32((int)35, dest); break;
-                case NetMessages.Status.CONFIG_UNKNOWN_LEVEL_TO_KNIFE_SKIN: ProtoWriter.WriteInt32((int)36, dest); break;
-                case NetMessages.Status.CONFIG_UNKNOWN_LEVEL_TO_SELF_COLOR_SKIN: ProtoWriter.WriteInt32((int)37, dest); break;
-                case NetMessages.Status.CONFIG_UNKNOWN_LEVEL_TO_SKIN: ProtoWriter.WriteInt32((int)38, dest); break;
-                case NetMessages.Status.CONFIG_UNKNOWN_LEVEL_TO_SKIN_GROUP: ProtoWriter.WriteInt32((int)39, dest); break;
-                case NetMessages.Status.CONFIG_UNKNOWN_LEVEL_TO_TITLE_SKIN: ProtoWriter.WriteInt32((int)40, dest); break;
-                case NetMessages.Status.CONFIG_UNKNOWN_SELF_COLOR_SKIN_ID: ProtoWriter.WriteInt32((int)41, dest); break;
-                case NetMessages.Status.CONFIG_UNKNOWN_SKIN_GROUP_ID: ProtoWriter.WriteInt32((int)42, dest); break;
-                case NetMessages.Status.CONFIG_UNKNOWN_TITLE_SKIN_ID: ProtoWriter.WriteInt32((int)43, dest); break;
-                case NetMessages.Status.PARAMETER_COUNT_MISMATCH_WITH_EXPRESSION_ARGUMENT_COUNT: ProtoWriter.WriteInt32((int)44, dest); break;
-                case NetMessages.Status.PARAMETER_COUNT_MISMATCH_WITH_VALUE_TYPE_COUNT: ProtoWriter.WriteInt32((int)45, dest); break;
-                case NetMessages.Status.INVALID_WEEKLY_MISSION_ID: ProtoWriter.WriteInt32((int)46, dest); break;
-                case NetMessages.Status.INVALID_DAILY_MISSION_ID: ProtoWriter.WriteInt32((int)47, dest); break;
-                case NetMessages.Status.MISSING_PARAMETER_INFO: ProtoWriter.WriteInt32((int)48, dest); break;
-                case NetMessages.Status.ARGUMENT_OUT_OF_RANGE: ProtoWriter.WriteInt32((int)49, dest); break;
-                case NetMessages.Status.CLIENT_VERSION_OUTDATED: ProtoWriter.WriteInt32((int)50, dest); break;
-                case NetMessages.Status.VERIFY_RECEIPT_FAIL: ProtoWriter.WriteInt32((int)51, dest); break;
-                case NetMessages.Status.QUERY_PRICE_FAIL: ProtoWriter.WriteInt32((int)52, dest); break;
-                case NetMessages.Status.INVALID_CHARACTER: ProtoWriter.WriteInt32((int)53, dest); break;
-                case NetMessages.Status.INVALID_NICKNAME_LENGTH: ProtoWriter.WriteInt32((int)54, dest); break;
-                case NetMessages.Status.INVALID_CHAT_LENGTH: ProtoWriter.WriteInt32((int)55, dest); break;
-                case NetMessages.Status.OVER_CHAT_LIMIT: ProtoWriter.WriteInt32((int)56, dest); break;
-                case NetMessages.Status.PARAMETER_COUNT_LIMIT: ProtoWriter.WriteInt32((int)57, dest); break;
-                case NetMessages.Status.INVALID_PURCHASE_AMOUNT: ProtoWriter.WriteInt32((int)58, dest); break;
-                case NetMessages.Status.INVALID_PURCHASE_AMOUNT_QUOTE: ProtoWriter.WriteInt32((int)59, dest); break;
-                case NetMessages.Status.INVALID_ITEM_PURCHASE_CODE: ProtoWriter.WriteInt32((int)60, dest); break;
-                case NetMessages.Status.BLOCK_CASH_BY_ADMIN: ProtoWriter.WriteInt32((int)61, dest); break;
-                case NetMessages.Status.INVALID_CHAT_KEY: ProtoWriter.WriteInt32((int)62, dest); break;
-                case NetMessages.Status.TOO_MANY_CREATE_REQUEST: ProtoWriter.WriteInt32((int)63, dest); break;
-                case NetMessages.Status.INVALID_PRODUCT: ProtoWriter.WriteInt32((int)64, dest); break;
-                case NetMessages.Status.INVALID_EVENT_ID: ProtoWriter.WriteInt32((int)65, dest); break;
-                case NetMessages.Status.INVALID_TRAN_ID: ProtoWriter.WriteInt32((int)66, dest); break;
-                case NetMessages.Status.PARSING_PURCHASE_RECEIPT_FAIL: ProtoWriter.WriteInt32((int)67, dest); break;
-                case NetMessages.Status.NOT_EXIST_STRING_ACCOUNT_ID: ProtoWriter.WriteInt32((int)68, dest); break;
-                case NetMessages.Status.INVALID_CMD: ProtoWriter.WriteInt32((int)69, dest); break;
-                case NetMessages.Status.INVALID_MAC_ADDRESS: ProtoWriter.WriteInt32((int)70, dest); break;
-                case NetMessages.Status.INVALID_DEVICE_NAME: ProtoWriter.WriteInt32((int)71, dest); break;
-                case NetMessages.Status.INVALID_TYPE: ProtoWriter.WriteInt32((int)72, dest); break;
-                case NetMessages.Status.INVALID_RANGE: ProtoWriter.WriteInt32((int)73, dest); break;
-                case NetMessages.Status.INVALID_FACTORY_NAME: ProtoWriter.WriteInt32((int)74, dest); break;
-                case NetMessages.Status.INVALID_CURRENT_RANK: ProtoWriter.WriteInt32((int)75, dest); break;
-                case NetMessages.Status.INVALID_POINT: ProtoWriter.WriteInt32((int)76, dest); break;
-                case NetMessages.Status.CURRENT_RANK_IS_OUT_OF_DATED: ProtoWriter.WriteInt32((int)77, dest); break;
-                case NetMessages.Status.OVER_COIN_LIMITED_BY_VIP_LEVEL: ProtoWriter.WriteInt32((int)78, dest); break;
-                case NetMessages.Status.OVER_MYSTERYBOX_OPEN_LIMIT_BY_VIP_LEVEL: ProtoWriter.WriteInt32((int)79, dest); break;
-                case NetMessages.Status.OVER_MYSTERYBOX_KEY_LIMIT_BY_VIP_LEVEL: ProtoWriter.WriteInt32((int)80, dest); break;
-                case NetMessages.Status.OVER_MYSTERYBOX_DAILY_BOX_BUY_LIMIT_BY_VIP_LEVEL: ProtoWriter.WriteInt32((int)81, dest); break;
-                case NetMessages.Status.OVER_COUPON_WITHDRAW_LIMIT_BY_VIP_LEVEL: ProtoWriter.WriteInt32((int)82, dest); break;
-                case NetMessages.Status.INVALID_CHARACTER_SET_FAIL: ProtoWriter.WriteInt32((int)83, dest); break;
-                case NetMessages.Status.NOT_EXIST_CHARACTER_FOR_SET_NAME: ProtoWriter.WriteInt32((int)84, dest); break;
-                case NetMessages.Status.HAS_ALREADY_CHARACTER_NAME: ProtoWriter.WriteInt32((int)85, dest); break;
-                case NetMessages.Status.INVALID_KNIFE_SKIN_ID: ProtoWriter.WriteInt32((int)86, dest); break;
-                case NetMessages.Status.INVALID_OWNERSHIP_PERIOD: ProtoWriter.WriteInt32((int)87, dest); break;
-                case NetMessages.Status.INVALID_EMAIL_PATTERN: ProtoWriter.WriteInt32((int)88, dest); break;
-                case NetMessages.Status.INVALID_USER_NAME_PATTERN: ProtoWriter.WriteInt32((int)89, dest); break;
-                case NetMessages.Status.INVALID_USER_NAME_LENGTH: ProtoWriter.WriteInt32((int)90, dest); break;
-                case NetMessages.Status.LOGIN_FAIL_BY_SERVER_ERROR: ProtoWriter.WriteInt32((int)91, dest); break;
-                case NetMessages.Status.INVALID_USER_NUMBER: ProtoWriter.WriteInt32((int)92, dest); break;
-                case NetMessages.Status.NOT_ENOUGH_COIN: ProtoWriter.WriteInt32((int)93, dest); break;
-                case NetMessages.Status.INVALID_PAGE: ProtoWriter.WriteInt32((int)94, dest); break;
-                case NetMessages.Status.PROFILE_IMAGE_DATA_NULL: ProtoWriter.WriteInt32((int)95, dest); break;
-                case NetMessages.Status.PAYMENT_PARSE_ERROR: ProtoWriter.WriteInt32((int)96, dest); break;
-                case NetMessages.Status.ALREADY_IN_THE_STATE: ProtoWriter.WriteInt32((int)97, dest); break;
-                case NetMessages.Status.CANNOT_CHANGE_CONGRETURAION_FRAME_COUNT: ProtoWriter.WriteInt32((int)98, dest); break;
-                case NetMessages.Status.INVALID_ACCOUNT_TYPE: ProtoWriter.WriteInt32((int)100, dest); break;
-                case NetMessages.Status.SERVER_PROCESS_FAIL: ProtoWriter.WriteInt32((int)101, dest); break;
+                case NetMessages.Status.USER_NAME_IS_TOO_SHORT: ProtoWriter.WriteInt32((int)1, dest); break;
+                case NetMessages.Status.USER_NAME_IS_TOO_LONG: ProtoWriter.WriteInt32((int)2, dest); break;
+                case NetMessages.Status.USER_NAME_HAS_ILLEGAL_CHARACTERS: ProtoWriter.WriteInt32((int)3, dest); break;
+                case NetMessages.Status.USER_NAME_FILTER_IS_NOT_AVAILABLE: ProtoWriter.WriteInt32((int)4, dest); break;
+                case NetMessages.Status.ACCOUNT_ID_IS_INVALID: ProtoWriter.WriteInt32((int)9, dest); break;
+                case NetMessages.Status.OS_VERSION_IS_TOO_SHORT: ProtoWriter.WriteInt32((int)11, dest); break;
+                case NetMessages.Status.OS_VERSION_IS_TOO_LONG: ProtoWriter.WriteInt32((int)12, dest); break;
+                case NetMessages.Status.OS_VERSION_HAS_ILLEGAL_CHARACTERS: ProtoWriter.WriteInt32((int)13, dest); break;
+                case NetMessages.Status.HW_VERSION_IS_TOO_SHORT: ProtoWriter.WriteInt32((int)14, dest); break;
+                case NetMessages.Status.HW_VERSION_IS_TOO_LONG: ProtoWriter.WriteInt32((int)15, dest); break;
+                case NetMessages.Status.HW_VERSION_HAS_ILLEGAL_CHARACTERS: ProtoWriter.WriteInt32((int)16, dest); break;
+                case NetMessages.Status.DEVICE_ID_IS_TOO_SHORT: ProtoWriter.WriteInt32((int)17, dest); break;
+                case NetMessages.Status.DEVICE_ID_IS_TOO_LONG: ProtoWriter.WriteInt32((int)18, dest); break;
+                case NetMessages.Status.DEVICE_ID_HAS_ILLEGAL_CHARACTERS: ProtoWriter.WriteInt32((int)19, dest); break;
+                case NetMessages.Status.PRODUCT_NAME_IS_TOO_SHORT: ProtoWriter.WriteInt32((int)20, dest); break;
+                case NetMessages.Status.PRODUCT_NAME_IS_TOO_LONG: ProtoWriter.WriteInt32((int)21, dest); break;
+                case NetMessages.Status.PRODUCT_NAME_HAS_ILLEGAL_CHARACTERS: ProtoWriter.WriteInt32((int)22, dest); break;
+                case NetMessages.Status.PRODUCT_VERSION_IS_TOO_SHORT: ProtoWriter.WriteInt32((int)23, dest); break;
+                case NetMessages.Status.PRODUCT_VERSION_IS_TOO_LONG: ProtoWriter.WriteInt32((int)24, dest); break;
+                case NetMessages.Status.PRODUCT_VERSION_HAS_ILLEGAL_CHARACTERS: ProtoWriter.WriteInt32((int)25, dest); break;
+                case NetMessages.Status.FACEBOOK_UID_IS_INVALID: ProtoWriter.WriteInt32((int)26, dest); break;
+                case NetMessages.Status.FACEBOOK_SESSION_KEY_IS_INVALID: ProtoWriter.WriteInt32((int)27, dest); break;
+                case NetMessages.Status.FACEBOOK_REQUIRED_PERMISSION_IS_MISSING: ProtoWriter.WriteInt32((int)28, dest); break;
+                case NetMessages.Status.FACEBOOK_ACCOUNT_IS_NOT_SET: ProtoWriter.WriteInt32((int)29, dest); break;
+                case NetMessages.Status.FACEBOOK_API_IS_BORKEN: ProtoWriter.WriteInt32((int)30, dest); break;
+                case NetMessages.Status.EVENT_IS_INVALID_FOR_PRODUCT: ProtoWriter.WriteInt32((int)31, dest); break;
+                case NetMessages.Status.EVENT_NAME_IS_TOO_LONG: ProtoWriter.WriteInt32((int)32, dest); break;
+                case NetMessages.Status.EVENT_DATA_IS_TOO_LARGE: ProtoWriter.WriteInt32((int)33, dest); break;
+                case NetMessages.Status.ACCOUNT_IS_NOT_A_GROUP_MEMBER: ProtoWriter.WriteInt32((int)34, dest); break;
+                case NetMessages.Status.GROUP_ID_IS_INVALID: ProtoWriter.WriteInt32((int)35, dest); break;
+                case NetMessages.Status.INVITATION_CREATION_HAS_FAILED: ProtoWriter.WriteInt32((int)36, dest); break;
+                case NetMessages.Status.INVITATION_HAS_BEEN_ANSWERED: ProtoWriter.WriteInt32((int)37, dest); break;
+                case NetMessages.Status.INVITATION_DOES_NOT_EXIST: ProtoWriter.WriteInt32((int)38, dest); break;
+                case NetMessages.Status.INVITATION_GUEST_IS_HOST: ProtoWriter.WriteInt32((int)39, dest); break;
+                case NetMessages.Status.RESOURCE_ID_IS_INVALID: ProtoWriter.WriteInt32((int)40, dest); break;
+                case NetMessages.Status.RESOURCE_VERSION_IS_INVALID: ProtoWriter.WriteInt32((int)41, dest); break;
+                case NetMessages.Status.DOWNLOAD_AUTHORIZATION_IS_INVALID: ProtoWriter.WriteInt32((int)42, dest); break;
+                case NetMessages.Status.REQUESTED_BYTE_INDEX_IS_INVALID: ProtoWriter.WriteInt32((int)43, dest); break;
+                case NetMessages.Status.RATING_ID_IS_INVALID: ProtoWriter.WriteInt32((int)44, dest); break;
+                case NetMessages.Status.RATING_FILTER_IS_INVALID: ProtoWriter.WriteInt32((int)45, dest); break;
+                case NetMessages.Status.RATING_LIMIT_IS_INVALID: ProtoWriter.WriteInt32((int)46, dest); break;
+                case NetMessages.Status.RATING_ORDER_IS_INVALID: ProtoWriter.WriteInt32((int)47, dest); break;
+                case NetMessages.Status.RATING_KEY_IS_INVALID: ProtoWriter.WriteInt32((int)48, dest); break;
+                case NetMessages.Status.RATING_COUNTS_ARE_NOT_AVAILABLE: ProtoWriter.WriteInt32((int)49, dest); break;
+                case NetMessages.Status.RATING_SUBMISSION_IS_CLOSED: ProtoWriter.WriteInt32((int)50, dest); break;
+                case NetMessages.Status.RATING_VALUE_IS_OUT_OF_RANGE: ProtoWriter.WriteInt32((int)51, dest); break;
+                case NetMessages.Status.RATING_COUNTS_MUST_BE_ZERO_OR_POSITIVE: ProtoWriter.WriteInt32((int)52, dest); break;
+                case NetMessages.Status.RATING_COUNTS_ARE_ALREADY_SUBMITTED: ProtoWriter.WriteInt32((int)53, dest); break;
+                case NetMessages.Status.RATING_TOO_FEW_COUNTS_WERE_SUBMITTED: ProtoWriter.WriteInt32((int)54, dest); break;
+                case NetMessages.Status.RATING_TOO_MANY_COUNTS_WERE_SUBMITTED: ProtoWriter.WriteInt32((int)55, dest); break;
+                case NetMessages.Status.TWITTER_API_IS_UNAVAILABLE: ProtoWriter.WriteInt32((int)56, dest); break;
+                case NetMessages.Status.COIN_BALANCE_IS_INSUFFICIENT: ProtoWriter.WriteInt32((int)57, dest); break;
+                case NetMessages.Status.TOURNAMENT_SCHEDULE_GENRE_INVALID: ProtoWriter.WriteInt32((int)58, dest); break;
+                case NetMessages.Status.TOURNAMENT_SCHEDULE_NAME_INVALID: ProtoWriter.WriteInt32((int)59, dest); break;
+                case NetMessages.Status.TOURNAMENT_SCHEDULE_TIME_INVALID: ProtoWriter.WriteInt32((int)60, dest); break;
+                case NetMessages.Status.ACCOUNT_ID_ALREADY_EXISTS: ProtoWriter.WriteInt32((int)61, dest); break;
+                case NetMessages.Status.REPOSITORY_DATA_NOT_FOUND: ProtoWriter.WriteInt32((int)62, dest); break;
+                case NetMessages.Status.REPOSITORY_ATTRIBUTES_MISSING: ProtoWriter.WriteInt32((int)63, dest); break;
+                case NetMessages.Status.REPOSITORY_TYPE_CONFLICT: ProtoWriter.WriteInt32((int)64, dest); break;
+                case NetMessages.Status.TOURNAMENT_SCHEDULE_ID_INVALID: ProtoWriter.WriteInt32((int)65, dest); break;
+                case NetMessages.Status.TOURNAMENT_SCHEDULE_NOT_ACTIVE: ProtoWriter.WriteInt32((int)66, dest); break;
+                case NetMessages.Status.REPOSITORY_YOU_ALREADY_HAVE_LATEST: ProtoWriter.WriteInt32((int)67, dest); break;
+                case NetMessages.Status.TOURNAMENT_PLAYER_RECORD_MISSING: ProtoWriter.WriteInt32((int)68, dest); break;
+                case NetMessages.Status.TOURNAMENT_NOT_ENTER: ProtoWriter.WriteInt32((int)69, dest); break;
+                case NetMessages.Status.TOURNAMENT_CONFIG_SYNTAX_ERROR: ProtoWriter.WriteInt32((int)70, dest); break;
+                case NetMessages.Status.TOURNAMENT_CONFIG_FIELD_MISSING: ProtoWriter.WriteInt32((int)71, dest); break;
+                case NetMessages.Status.TOURNAMENT_CONFIG_INVALID_VALUE: ProtoWriter.WriteInt32((int)72, dest); break;
+                case NetMessages.Status.TOURNAMENT_CONFIG_WRONG_ACTION: ProtoWriter.WriteInt32((int)73, dest); break;
+                case NetMessages.Status.VALIDATOR_SERVER_IS_NOT_AVAILABLE: ProtoWriter.WriteInt32((int)74, dest); break;
+                case NetMessages.Status.VALIDATOR_SERVER_HAS_BAD_CERTIFICATE: ProtoWriter.WriteInt32((int)75, dest); break;
+                case NetMessages.Status.VALIDATOR_SERVER_RETURNS_GIBBERISH: ProtoWriter.WriteInt32((int)76, dest); break;
+                case NetMessages.Status.VALIDATOR_APPLE_REJECTS_JSON: ProtoWriter.WriteInt32((int)77, dest); break;
+                case NetMessages.Status.VALIDATOR_APPLE_REJECTS_RECEIPT_DATA: ProtoWriter.WriteInt32((int)78, dest); break;
+                case NetMessages.Status.VALIDATOR_APPLE_REJECTS_RECEIPT: ProtoWriter.WriteInt32((int)79, dest); break;
+                case NetMessages.Status.VALIDATOR_APPLE_REJECTS_SHARED_SECRET: ProtoWriter.WriteInt32((int)80, dest); break;
+                case NetMessages.Status.VALIDATOR_APPLE_SERVER_IS_NOT_AVAILABLE: ProtoWriter.WriteInt32((int)81, dest); break;
+                case NetMessages.Status.VALIDATOR_SUBSCRIPTION_IS_EXPIRED: ProtoWriter.WriteInt32((int)82, dest); break;
+                case NetMessages.Status.VALIDATOR_RECEIPT_CAME_FROM_SANDBOX: ProtoWriter.WriteInt32((int)83, dest); break;
+                case NetMessages.Status.VALIDATOR_RECEIPT_CAME_FROM_PRODUCTION: ProtoWriter.WriteInt32((int)84, dest); break;
+                case NetMessages.Status.FOREIGN_CREATE_ACCOUNT_FAILURE: ProtoWriter.WriteInt32((int)85, dest); break;
+                case NetMessages.Status.FOREIGN_LOGIN_FAILURE: ProtoWriter.WriteInt32((int)86, dest); break;
+                case NetMessages.Status.NOTIFICATION_NEW_SWITCH_SETTINGS_ADDED: ProtoWriter.WriteInt32((int)87, dest); break;
+                case NetMessages.Status.ACCOUNT_NEW_TOKEN_ADDED: ProtoWriter.WriteInt32((int)88, dest); break;
+                case NetMessages.Status.NOTIFICATION_INVALID_SCHEDULE: ProtoWriter.WriteInt32((int)89, dest); break;
+                case NetMessages.Status.AMP_INVALID_MATCH_ID: ProtoWriter.WriteInt32((int)90, dest); break;
+                case NetMessages.Status.AMP_COIN_ACCOUNT_MISSING: ProtoWriter.WriteInt32((int)91, dest); break;
+                case NetMessages.Status.AMP_MATCH_RECORD_ALREADY_POSTED: ProtoWriter.WriteInt32((int)92, dest); break;
+                case NetMessages.Status.AMP_INVALID_MAX_PROGRESS: ProtoWriter.WriteInt32((int)93, dest); break;
+                case NetMessages.Status.AMP_USER_NAME_MISSING: ProtoWriter.WriteInt32((int)94, dest); break;
+                case NetMessages.Status.AMP_HAS_NOT_REGISTERED: ProtoWriter.WriteInt32((int)95, dest); break;
+                case NetMessages.Status.AMP_HIT_ACTIVE_GAME_LIMIT: ProtoWriter.WriteInt32((int)96, dest); break;
+                case NetMessages.Status.AMP_CHALLENGE_ACCOUNT_ID_IS_INVALID: ProtoWriter.WriteInt32((int)97, dest); break;
+                case NetMessages.Status.AMP_PROGRESS_ALREADY_UPDATED: ProtoWriter.WriteInt32((int)98, dest); break;
+                case NetMessages.Status.INVALID_CLIENT_VERSION: ProtoWriter.WriteInt32((int)100, dest); break;
+                case NetMessages.Status.SUCCESS_NUM_DAYS_TO_EXPIRE: ProtoWriter.WriteInt32((int)101, dest); break;
                 default: ProtoWriter.ThrowEnumException(dest, (object)status); break;
             }
 
@@ -614,14 +614,14 @@ namespace Merge.Blade
             if (instance.account_idSpecified)
             {
                 uint val = instance.account_id;
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                 ProtoWriter.WriteUInt32(val, dest);
             }
             // Same rule for days_to_expire as field 3, with tag byte (3 << 3) | 0 = 0x18.
             if (instance.days_to_expireSpecified)
             {
                 uint val = instance.days_to_expire;
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
                 ProtoWriter.WriteUInt32(val, dest);
             }
             // Extension data goes after all known fields, as in the request writer, so unknown

@@ -384,7 +384,7 @@ namespace Merge.Blade
       // group_id is written on every message, including when it is 0, so the reader always sees
       // field 1. It goes out as an unsigned varint: values up to 127 take one byte, and 300 takes
       // two.
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteUInt32(groupId, dest);
       // Extension data is written after the known field. Unknown fields captured by the reader
       // therefore go back out unchanged.
@@ -451,7 +451,7 @@ namespace Merge.Blade
       global::NetMessages.Status status = obj.status;
       // The header is written before the value is checked. If the status is unmapped, the throw
       // happens with the header already in the stream, so the partial output has to be discarded.
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
       // Status 0 is written like every other value and is never omitted as a default. The accepted
       // set matches the CreateInvitationResponse reader exactly, and the two need to stay in step.
       switch (status)

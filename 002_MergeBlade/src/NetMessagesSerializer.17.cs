@@ -32,292 +32,292 @@ namespace Merge.Blade {
 					          // branch.
 					          switch (value){
 					            case 0: {
-				                  status = NetMessages.Status.Ok; break;
+				                  status = NetMessages.Status.SUCCESS; break;
 					            }
 					            case 1: {
-				                  status = NetMessages.Status.WrongProtocolVersion; break;
+				                  status = NetMessages.Status.USER_NAME_IS_TOO_SHORT; break;
 					            }
 					            case 2: {
-				                  status = NetMessages.Status.InternalServerError; break;
+				                  status = NetMessages.Status.USER_NAME_IS_TOO_LONG; break;
 					            }
 					            case 3: {
-				                  status = NetMessages.Status.AccessDenied; break;
+				                  status = NetMessages.Status.USER_NAME_HAS_ILLEGAL_CHARACTERS; break;
 					            }
 					            case 4: {
-				                  status = NetMessages.Status.RetrieveOutfitFailed; break;
+				                  status = NetMessages.Status.USER_NAME_FILTER_IS_NOT_AVAILABLE; break;
 					            }
 					            case 9: {
-				                  status = NetMessages.Status.SendLogFailed; break;
+				                  status = NetMessages.Status.ACCOUNT_ID_IS_INVALID; break;
 					            }
 					            case 11: {
-				                  status = NetMessages.Status.InvalidArgument; break;
+				                  status = NetMessages.Status.OS_VERSION_IS_TOO_SHORT; break;
 					            }
 					            case 12: {
-				                  status = NetMessages.Status.InvalidUserId; break;
+				                  status = NetMessages.Status.OS_VERSION_IS_TOO_LONG; break;
 					            }
 					            case 13: {
-				                  status = NetMessages.Status.InvalidToken; break;
+				                  status = NetMessages.Status.OS_VERSION_HAS_ILLEGAL_CHARACTERS; break;
 					            }
 					            case 14: {
-				                  status = NetMessages.Status.IpfeedCreateLobbyFailed; break;
+				                  status = NetMessages.Status.HW_VERSION_IS_TOO_SHORT; break;
 					            }
 					            case 15: {
-				                  status = NetMessages.Status.IpfeedGetLobbyFailed; break;
+				                  status = NetMessages.Status.HW_VERSION_IS_TOO_LONG; break;
 					            }
 					            case 16: {
-				                  status = NetMessages.Status.IpfeedDelLobbyFailed; break;
+				                  status = NetMessages.Status.HW_VERSION_HAS_ILLEGAL_CHARACTERS; break;
 					            }
 					            case 17: {
-				                  status = NetMessages.Status.IpfeedCreatePlayerFailed; break;
+				                  status = NetMessages.Status.DEVICE_ID_IS_TOO_SHORT; break;
 					            }
 					            case 18: {
-				                  status = NetMessages.Status.IpfeedGetPlayerFailed; break;
+				                  status = NetMessages.Status.DEVICE_ID_IS_TOO_LONG; break;
 					            }
 					            case 19: {
-				                  status = NetMessages.Status.IpfeedDelPlayerFailed; break;
+				                  status = NetMessages.Status.DEVICE_ID_HAS_ILLEGAL_CHARACTERS; break;
 					            }
 					            case 20: {
-				                  status = NetMessages.Status.IpfeedJoinLobbyFailed; break;
+				                  status = NetMessages.Status.PRODUCT_NAME_IS_TOO_SHORT; break;
 					            }
 					            case 21: {
-				                  status = NetMessages.Status.IpfeedLeaveLobbyFailed; break;
+				                  status = NetMessages.Status.PRODUCT_NAME_IS_TOO_LONG; break;
 					            }
 					            case 22: {
-				                  status = NetMessages.Status.IpfeedSetAckFailed; break;
+				                  status = NetMessages.Status.PRODUCT_NAME_HAS_ILLEGAL_CHARACTERS; break;
 					            }
 					            case 23: {
-				                  status = NetMessages.Status.IpfeedGetPresenceFailed; break;
+				                  status = NetMessages.Status.PRODUCT_VERSION_IS_TOO_SHORT; break;
 					            }
 					            case 24: {
-				                  status = NetMessages.Status.IpfeedSetPresenceFailed; break;
+				                  status = NetMessages.Status.PRODUCT_VERSION_IS_TOO_LONG; break;
 					            }
 					            case 25: {
-				                  status = NetMessages.Status.IpfeedSetFilterFailed; break;
+				                  status = NetMessages.Status.PRODUCT_VERSION_HAS_ILLEGAL_CHARACTERS; break;
 					            }
 					            case 26: {
-				                  status = NetMessages.Status.IpfeedDelFilterFailed; break;
+				                  status = NetMessages.Status.FACEBOOK_UID_IS_INVALID; break;
 					            }
 					            case 27: {
-				                  status = NetMessages.Status.IpfeedGetNotificationsFailed; break;
+				                  status = NetMessages.Status.FACEBOOK_SESSION_KEY_IS_INVALID; break;
 					            }
 					            case 28: {
-				                  status = NetMessages.Status.IpfeedDelNotificationFailed; break;
+				                  status = NetMessages.Status.FACEBOOK_REQUIRED_PERMISSION_IS_MISSING; break;
 					            }
 					            case 29: {
-				                  status = NetMessages.Status.IpfeedMaxNumLobbiesReached; break;
+				                  status = NetMessages.Status.FACEBOOK_ACCOUNT_IS_NOT_SET; break;
 					            }
 					            case 30: {
-				                  status = NetMessages.Status.IpfeedLobbiesAlreadyExist; break;
+				                  status = NetMessages.Status.FACEBOOK_API_IS_BORKEN; break;
 					            }
 					            case 31: {
-				                  status = NetMessages.Status.IpfeedInvalidText; break;
+				                  status = NetMessages.Status.EVENT_IS_INVALID_FOR_PRODUCT; break;
 					            }
 					            case 32: {
-				                  status = NetMessages.Status.IpfeedLobbyStateNotSet; break;
+				                  status = NetMessages.Status.EVENT_NAME_IS_TOO_LONG; break;
 					            }
 					            case 33: {
-				                  status = NetMessages.Status.IpfeedPlayerNotInLobby; break;
+				                  status = NetMessages.Status.EVENT_DATA_IS_TOO_LARGE; break;
 					            }
 					            case 34: {
-				                  status = NetMessages.Status.IpfeedLobbyFull; break;
+				                  status = NetMessages.Status.ACCOUNT_IS_NOT_A_GROUP_MEMBER; break;
 					            }
 					            case 35: {
-				                  status = NetMessages.Status.IpfeedResourceNotFound; break;
+				                  status = NetMessages.Status.GROUP_ID_IS_INVALID; break;
 					            }
 					            case 36: {
-				                  status = NetMessages.Status.IpfeedAlreadyJoined; break;
+				                  status = NetMessages.Status.INVITATION_CREATION_HAS_FAILED; break;
 					            }
 					            case 37: {
-				                  status = NetMessages.Status.IpfeedPlayerHasOpenLobby; break;
+				                  status = NetMessages.Status.INVITATION_HAS_BEEN_ANSWERED; break;
 					            }
 					            case 38: {
-				                  status = NetMessages.Status.IpfeedNameNotAllowed; break;
+				                  status = NetMessages.Status.INVITATION_DOES_NOT_EXIST; break;
 					            }
 					            case 39: {
-				                  status = NetMessages.Status.IpfeedFromDeviceOffline; break;
+				                  status = NetMessages.Status.INVITATION_GUEST_IS_HOST; break;
 					            }
 					            case 40: {
-				                  status = NetMessages.Status.IpfeedToDeviceOffline; break;
+				                  status = NetMessages.Status.RESOURCE_ID_IS_INVALID; break;
 					            }
 					            case 41: {
-				                  status = NetMessages.Status.IpfeedChallengeNotAllowed; break;
+				                  status = NetMessages.Status.RESOURCE_VERSION_IS_INVALID; break;
 					            }
 					            case 42: {
-				                  status = NetMessages.Status.IpfeedFromDeviceBlocked; break;
+				                  status = NetMessages.Status.DOWNLOAD_AUTHORIZATION_IS_INVALID; break;
 					            }
 					            case 43: {
-				                  status = NetMessages.Status.IpfeedToDeviceBlocked; break;
+				                  status = NetMessages.Status.REQUESTED_BYTE_INDEX_IS_INVALID; break;
 					            }
 					            case 44: {
-				                  status = NetMessages.Status.IpfeedChallengeTokenNotAllowed; break;
+				                  status = NetMessages.Status.RATING_ID_IS_INVALID; break;
 					            }
 					            case 45: {
-				                  status = NetMessages.Status.IpfeedNotificationAlreadyExists; break;
+				                  status = NetMessages.Status.RATING_FILTER_IS_INVALID; break;
 					            }
 					            case 46: {
-				                  status = NetMessages.Status.IpfeedMessageTooLarge; break;
+				                  status = NetMessages.Status.RATING_LIMIT_IS_INVALID; break;
 					            }
 					            case 47: {
-				                  status = NetMessages.Status.IpfeedPresenceNotAllowed; break;
+				                  status = NetMessages.Status.RATING_ORDER_IS_INVALID; break;
 					            }
 					            case 48: {
-				                  status = NetMessages.Status.IpfeedSetUserDeviceAffiliateFailed; break;
+				                  status = NetMessages.Status.RATING_KEY_IS_INVALID; break;
 					            }
 					            case 49: {
-				                  status = NetMessages.Status.IpfeedRegisterNameFailed; break;
+				                  status = NetMessages.Status.RATING_COUNTS_ARE_NOT_AVAILABLE; break;
 					            }
 					            case 50: {
-				                  status = NetMessages.Status.IpfeedGetNameFailed; break;
+				                  status = NetMessages.Status.RATING_SUBMISSION_IS_CLOSED; break;
 					            }
 					            case 51: {
-				                  status = NetMessages.Status.IpfeedNameNotFound; break;
+				                  status = NetMessages.Status.RATING_VALUE_IS_OUT_OF_RANGE; break;
 					            }
 					            case 52: {
-				                  status = NetMessages.Status.IpfeedSetPasswordCriteriaFailed; break;
+				                  status = NetMessages.Status.RATING_COUNTS_MUST_BE_ZERO_OR_POSITIVE; break;
 					            }
 					            case 53: {
-				                  status = NetMessages.Status.IpfeedGetPasswordCriteriaFailed; break;
+				                  status = NetMessages.Status.RATING_COUNTS_ARE_ALREADY_SUBMITTED; break;
 					            }
 					            case 54: {
-				                  status = NetMessages.Status.IpfeedSignatureRequired; break;
+				                  status = NetMessages.Status.RATING_TOO_FEW_COUNTS_WERE_SUBMITTED; break;
 					            }
 					            case 55: {
-				                  status = NetMessages.Status.IpfeedValidateSignatureFailed; break;
+				                  status = NetMessages.Status.RATING_TOO_MANY_COUNTS_WERE_SUBMITTED; break;
                                 }
                                 case 56: {
-                                  status = NetMessages.Status.IpfeedNoAccountCredentialsExist; break;
+                                  status = NetMessages.Status.TWITTER_API_IS_UNAVAILABLE; break;
                                 }
                                 case 57: {
-                                  status = NetMessages.Status.IpfeedAccountNotConfirmed; break;
+                                  status = NetMessages.Status.COIN_BALANCE_IS_INSUFFICIENT; break;
                                 }
                                 case 58: {
-                                  status = NetMessages.Status.IpfeedAccountAlreadyExists; break;
+                                  status = NetMessages.Status.TOURNAMENT_SCHEDULE_GENRE_INVALID; break;
                                 }
                                 case 59: {
-                                  status = NetMessages.Status.IpfeedAccountDeviceNotFound; break;
+                                  status = NetMessages.Status.TOURNAMENT_SCHEDULE_NAME_INVALID; break;
                                 }
                                 case 60: { 
-                                  status = NetMessages.Status.IpfeedCannotVerifyPassword; break;
+                                  status = NetMessages.Status.TOURNAMENT_SCHEDULE_TIME_INVALID; break;
                                 }
                                 case 61: {
-                                  status = NetMessages.Status.IpfeedPasswordCriteriaNotMet; break;
+                                  status = NetMessages.Status.ACCOUNT_ID_ALREADY_EXISTS; break;
                                 }
                                 case 62: {
-				                  status = NetMessages.Status.IpfeedPlayerHasOpenMatch; break;
+				                  status = NetMessages.Status.REPOSITORY_DATA_NOT_FOUND; break;
 					            }
 					            case 63: {
-				                  status = NetMessages.Status.XpromoGameBanned; break;
+				                  status = NetMessages.Status.REPOSITORY_ATTRIBUTES_MISSING; break;
 					            }
 					            case 64: {
-				                  status = NetMessages.Status.XpromoPlayerBanned; break;
+				                  status = NetMessages.Status.REPOSITORY_TYPE_CONFLICT; break;
 					            }
 					            case 65: {
-				                  status = NetMessages.Status.XpromoInvalidMethod; break;
+				                  status = NetMessages.Status.TOURNAMENT_SCHEDULE_ID_INVALID; break;
 					            }
 					            case 66: {
-				                  status = NetMessages.Status.XpromoPlayerRoomNotFound; break;
+				                  status = NetMessages.Status.TOURNAMENT_SCHEDULE_NOT_ACTIVE; break;
 					            }
 					            case 67: {
-				                  status = NetMessages.Status.XpromoPlayerRoomNotOwner; break;
+				                  status = NetMessages.Status.REPOSITORY_YOU_ALREADY_HAVE_LATEST; break;
 					            }
 					            case 68: {
-				                  status = NetMessages.Status.XpromoPlayerRoomMemberNotFound; break;
+				                  status = NetMessages.Status.TOURNAMENT_PLAYER_RECORD_MISSING; break;
 					            }
 					            case 69: {
-				                  status = NetMessages.Status.XpromoPlayerRoomInviteNotFound; break;
+				                  status = NetMessages.Status.TOURNAMENT_NOT_ENTER; break;
 					            }
 					            case 70: {
-				                  status = NetMessages.Status.XpromoPlayerRoomInviteDeclined; break;
+				                  status = NetMessages.Status.TOURNAMENT_CONFIG_SYNTAX_ERROR; break;
 					            }
 					            case 71: {
-				                  status = NetMessages.Status.XpromoPlayerRoomInviteExpired; break;
+				                  status = NetMessages.Status.TOURNAMENT_CONFIG_FIELD_MISSING; break;
 					            }
 					            case 72: {
-				                  status = NetMessages.Status.XpromoPlayerRoomMemberDataNotFound; break;
+				                  status = NetMessages.Status.TOURNAMENT_CONFIG_INVALID_VALUE; break;
 					            }
 					            case 73: {
-				                  status = NetMessages.Status.XpromoPlayerHiveNotFound; break;
+				                  status = NetMessages.Status.TOURNAMENT_CONFIG_WRONG_ACTION; break;
 					            }
 					            case 74: {
-				                  status = NetMessages.Status.XpromoPlayerHiveNotOwner; break;
+				                  status = NetMessages.Status.VALIDATOR_SERVER_IS_NOT_AVAILABLE; break;
 					            }
 					            case 75: {
-				                  status = NetMessages.Status.XpromoPlayerHiveMemberNotFound; break;
+				                  status = NetMessages.Status.VALIDATOR_SERVER_HAS_BAD_CERTIFICATE; break;
 					            }
 					            case 76: {
-				                  status = NetMessages.Status.XpromoPlayerHiveJoinRequestNotFound; break;
+				                  status = NetMessages.Status.VALIDATOR_SERVER_RETURNS_GIBBERISH; break;
 					            }
 					            case 77: {
-				                  status = NetMessages.Status.XpromoPlayerHiveJoinRequestRequestDeclined; break;
+				                  status = NetMessages.Status.VALIDATOR_APPLE_REJECTS_JSON; break;
 					            }
 					            case 78: {
-				                  status = NetMessages.Status.XpromoPlayerHiveRequestToJoinExpired; break;
+				                  status = NetMessages.Status.VALIDATOR_APPLE_REJECTS_RECEIPT_DATA; break;
 					            }
 					            case 79: {
-				                  status = NetMessages.Status.XpromoPlayerHiveMemberDataNotFound; break;
+				                  status = NetMessages.Status.VALIDATOR_APPLE_REJECTS_RECEIPT; break;
 					            }
 					            case 80: {
-				                  status = NetMessages.Status.XpromoInvalidRequest; break;
+				                  status = NetMessages.Status.VALIDATOR_APPLE_REJECTS_SHARED_SECRET; break;
 					            }
 					            case 81: {
-				                  status = NetMessages.Status.XpromoDatabaseError; break;
+				                  status = NetMessages.Status.VALIDATOR_APPLE_SERVER_IS_NOT_AVAILABLE; break;
 					            }
 					            case 82: {
-				                  status = NetMessages.Status.XpromoCampaignError; break;
+				                  status = NetMessages.Status.VALIDATOR_SUBSCRIPTION_IS_EXPIRED; break;
 					            }
 					            case 83: {
-				                  status = NetMessages.Status.XpromoThisProductionMachineNotAllowed; break;
+				                  status = NetMessages.Status.VALIDATOR_RECEIPT_CAME_FROM_SANDBOX; break;
 					            }
 					            case 84: {
-				                  status = NetMessages.Status.XpromoPlayerRoomMemberNotPending; break;
+				                  status = NetMessages.Status.VALIDATOR_RECEIPT_CAME_FROM_PRODUCTION; break;
 					            }
 					            case 85: {
-				                  status = NetMessages.Status.XpromoPlayerRoomMemberInactive; break;
+				                  status = NetMessages.Status.FOREIGN_CREATE_ACCOUNT_FAILURE; break;
 					            }
 					            case 86: {
-				                  status = NetMessages.Status.XpromoPlayerRoomMemberAlreadyInvited; break;
+				                  status = NetMessages.Status.FOREIGN_LOGIN_FAILURE; break;
 					            }
 					            case 87: {
-				                  status = NetMessages.Status.XpromoPlayerRoomMemberDeclinedInvite; break;
+				                  status = NetMessages.Status.NOTIFICATION_NEW_SWITCH_SETTINGS_ADDED; break;
 					            }
 					            case 88: {
-				                  status = NetMessages.Status.XpromoPlayerRoomMemberAlreadyInvitedGame; break;
+				                  status = NetMessages.Status.ACCOUNT_NEW_TOKEN_ADDED; break;
 					            }
 					            case 89: {
-				                  status = NetMessages.Status.XpromoPlayerRoomMemberAlreadyJoinedGame; break;
+				                  status = NetMessages.Status.NOTIFICATION_INVALID_SCHEDULE; break;
                                 }
                                 case 90: {
-                                  status = NetMessages.Status.IpfeedFriendNotFound; break;
+                                  status = NetMessages.Status.AMP_INVALID_MATCH_ID; break;
                                 }
                                 case 91: {
-                                  status = NetMessages.Status.IpfeedFriendAlreadyExists; break;
+                                  status = NetMessages.Status.AMP_COIN_ACCOUNT_MISSING; break;
                                 }
                                 case 92: {
-                                  status = NetMessages.Status.IpfeedCannotAddYourselfAsFriend; break;
+                                  status = NetMessages.Status.AMP_MATCH_RECORD_ALREADY_POSTED; break;
                                 }
                                 case 93: {
-				                  status = NetMessages.Status.IpfeedListNotFound; break;
+				                  status = NetMessages.Status.AMP_INVALID_MAX_PROGRESS; break;
 					            }
 					            case 94: {
-				                  status = NetMessages.Status.XpromoGameAlreadyRegistered; break;
+				                  status = NetMessages.Status.AMP_USER_NAME_MISSING; break;
 					            }
 					            case 95: {
-				                  status = NetMessages.Status.XpromoGameTypeMismatch; break;
+				                  status = NetMessages.Status.AMP_HAS_NOT_REGISTERED; break;
 					            }
 					            case 96: {
-				                  status = NetMessages.Status.XpromoGameNotFound; break;
+				                  status = NetMessages.Status.AMP_HIT_ACTIVE_GAME_LIMIT; break;
 					            }
 					            case 97: {
-				                  status = NetMessages.Status.XpromoGameNotOwner; break;
+				                  status = NetMessages.Status.AMP_CHALLENGE_ACCOUNT_ID_IS_INVALID; break;
 					            }
 					            case 98: {
-				                  status = NetMessages.Status.XpromoPlayerRoomMemberAlreadyInGame; break;
+				                  status = NetMessages.Status.AMP_PROGRESS_ALREADY_UPDATED; break;
 					            }
 					            case 100: {
-				                  status = NetMessages.Status.IpfeedListItemNotFound; break;
+				                  status = NetMessages.Status.INVALID_CLIENT_VERSION; break;
 					            }
 					            case 101: {
-				                  status = NetMessages.Status.IpfeedListReadError; break;
+				                  status = NetMessages.Status.SUCCESS_NUM_DAYS_TO_EXPIRE; break;
 					            }
 					            // A number with no Status member ends the read with an exception
 					            // instead of keeping a fallback, so a reply carrying a status code
@@ -480,292 +480,292 @@ namespace Merge.Blade {
 			    // to 8, 10 and 99. Example: IpfeedListItemNotFound writes 100 and reads back from
 			    // 100.
 			    switch (field2){
-			      case NetMessages.Status.Ok: {
+			      case NetMessages.Status.SUCCESS: {
 			            ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
 				    }
-			      case NetMessages.Status.WrongProtocolVersion: {
+			      case NetMessages.Status.USER_NAME_IS_TOO_SHORT: {
 			            ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
 				    }
-			      case NetMessages.Status.InternalServerError: {
+			      case NetMessages.Status.USER_NAME_IS_TOO_LONG: {
 			            ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
 				    }
-			      case NetMessages.Status.AccessDenied: {
+			      case NetMessages.Status.USER_NAME_HAS_ILLEGAL_CHARACTERS: {
 			            ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
 				    }
-			      case NetMessages.Status.RetrieveOutfitFailed: {
+			      case NetMessages.Status.USER_NAME_FILTER_IS_NOT_AVAILABLE: {
 			            ProtoBuf.ProtoWriter.WriteInt32(4, dest); break;
 				    }
-			      case NetMessages.Status.SendLogFailed: {
+			      case NetMessages.Status.ACCOUNT_ID_IS_INVALID: {
 			            ProtoBuf.ProtoWriter.WriteInt32(9, dest); break;
 				    }
-			      case NetMessages.Status.InvalidArgument: {
+			      case NetMessages.Status.OS_VERSION_IS_TOO_SHORT: {
 			            ProtoBuf.ProtoWriter.WriteInt32(11, dest); break;
 				    }
-			      case NetMessages.Status.InvalidUserId: {
+			      case NetMessages.Status.OS_VERSION_IS_TOO_LONG: {
 			            ProtoBuf.ProtoWriter.WriteInt32(12, dest); break;
 				    }
-			      case NetMessages.Status.InvalidToken: {
+			      case NetMessages.Status.OS_VERSION_HAS_ILLEGAL_CHARACTERS: {
 			            ProtoBuf.ProtoWriter.WriteInt32(13, dest); break;
 				    }
-			      case NetMessages.Status.IpfeedCreateLobbyFailed: {
+			      case NetMessages.Status.HW_VERSION_IS_TOO_SHORT: {
 			            ProtoBuf.ProtoWriter.WriteInt32(14, dest); break;
 				    }
-			      case NetMessages.Status.IpfeedGetLobbyFailed: {
+			      case NetMessages.Status.HW_VERSION_IS_TOO_LONG: {
 			            ProtoBuf.ProtoWriter.WriteInt32(15, dest); break;
 				    }
-			      case NetMessages.Status.IpfeedDelLobbyFailed: {
+			      case NetMessages.Status.HW_VERSION_HAS_ILLEGAL_CHARACTERS: {
 			            ProtoBuf.ProtoWriter.WriteInt32(16, dest); break;
 				    }
-			      case NetMessages.Status.IpfeedCreatePlayerFailed: {
+			      case NetMessages.Status.DEVICE_ID_IS_TOO_SHORT: {
 			            ProtoBuf.ProtoWriter.WriteInt32(17, dest); break;
 				    }
-			      case NetMessages.Status.IpfeedGetPlayerFailed: {
+			      case NetMessages.Status.DEVICE_ID_IS_TOO_LONG: {
 			            ProtoBuf.ProtoWriter.WriteInt32(18, dest); break;
 				    }
-			      case NetMessages.Status.IpfeedDelPlayerFailed: {
+			      case NetMessages.Status.DEVICE_ID_HAS_ILLEGAL_CHARACTERS: {
 			            ProtoBuf.ProtoWriter.WriteInt32(19, dest); break;
 				    }
-			      case NetMessages.Status.IpfeedJoinLobbyFailed: {
+			      case NetMessages.Status.PRODUCT_NAME_IS_TOO_SHORT: {
 			            ProtoBuf.ProtoWriter.WriteInt32(20, dest); break;
 				    }
-			      case NetMessages.Status.IpfeedLeaveLobbyFailed: {
+			      case NetMessages.Status.PRODUCT_NAME_IS_TOO_LONG: {
 			            ProtoBuf.ProtoWriter.WriteInt32(21, dest); break;
 				    }
-			      case NetMessages.Status.IpfeedSetAckFailed: {
+			      case NetMessages.Status.PRODUCT_NAME_HAS_ILLEGAL_CHARACTERS: {
 			            ProtoBuf.ProtoWriter.WriteInt32(22, dest); break;
 				    }
-			      case NetMessages.Status.IpfeedGetPresenceFailed: {
+			      case NetMessages.Status.PRODUCT_VERSION_IS_TOO_SHORT: {
 			            ProtoBuf.ProtoWriter.WriteInt32(23, dest); break;
 				    }
-			      case NetMessages.Status.IpfeedSetPresenceFailed: {
+			      case NetMessages.Status.PRODUCT_VERSION_IS_TOO_LONG: {
 			            ProtoBuf.ProtoWriter.WriteInt32(24, dest); break;
 				    }
-			      case NetMessages.Status.IpfeedSetFilterFailed: {
+			      case NetMessages.Status.PRODUCT_VERSION_HAS_ILLEGAL_CHARACTERS: {
 			            ProtoBuf.ProtoWriter.WriteInt32(25, dest); break;
 				    }
-			      case NetMessages.Status.IpfeedDelFilterFailed: {
+			      case NetMessages.Status.FACEBOOK_UID_IS_INVALID: {
 			            ProtoBuf.ProtoWriter.WriteInt32(26, dest); break;
 				    }
-			      case NetMessages.Status.IpfeedGetNotificationsFailed: {
+			      case NetMessages.Status.FACEBOOK_SESSION_KEY_IS_INVALID: {
 			            ProtoBuf.ProtoWriter.WriteInt32(27, dest); break;
 				    }
-			      case NetMessages.Status.IpfeedDelNotificationFailed: {
+			      case NetMessages.Status.FACEBOOK_REQUIRED_PERMISSION_IS_MISSING: {
 			            ProtoBuf.ProtoWriter.WriteInt32(28, dest); break;
 				    }
-			      case NetMessages.Status.IpfeedMaxNumLobbiesReached: {
+			      case NetMessages.Status.FACEBOOK_ACCOUNT_IS_NOT_SET: {
 			            ProtoBuf.ProtoWriter.WriteInt32(29, dest); break;
 				    }
-			      case NetMessages.Status.IpfeedLobbiesAlreadyExist: {
+			      case NetMessages.Status.FACEBOOK_API_IS_BORKEN: {
 			            ProtoBuf.ProtoWriter.WriteInt32(30, dest); break;
 				    }
-			      case NetMessages.Status.IpfeedInvalidText: {
+			      case NetMessages.Status.EVENT_IS_INVALID_FOR_PRODUCT: {
 			            ProtoBuf.ProtoWriter.WriteInt32(31, dest); break;
 				    }
-			      case NetMessages.Status.IpfeedLobbyStateNotSet: {
+			      case NetMessages.Status.EVENT_NAME_IS_TOO_LONG: {
 			            ProtoBuf.ProtoWriter.WriteInt32(32, dest); break;
 				    }
-			      case NetMessages.Status.IpfeedPlayerNotInLobby: {
+			      case NetMessages.Status.EVENT_DATA_IS_TOO_LARGE: {
 			            ProtoBuf.ProtoWriter.WriteInt32(33, dest); break;
 				    }
-			      case NetMessages.Status.IpfeedLobbyFull: {
+			      case NetMessages.Status.ACCOUNT_IS_NOT_A_GROUP_MEMBER: {
 			            ProtoBuf.ProtoWriter.WriteInt32(34, dest); break;
 				    }
-			      case NetMessages.Status.IpfeedResourceNotFound: {
+			      case NetMessages.Status.GROUP_ID_IS_INVALID: {
 			            ProtoBuf.ProtoWriter.WriteInt32(35, dest); break;
 				    }
-			      case NetMessages.Status.IpfeedAlreadyJoined: {
+			      case NetMessages.Status.INVITATION_CREATION_HAS_FAILED: {
 			            ProtoBuf.ProtoWriter.WriteInt32(36, dest); break;
 				    }
-			      case NetMessages.Status.IpfeedPlayerHasOpenLobby: {
+			      case NetMessages.Status.INVITATION_HAS_BEEN_ANSWERED: {
 			            ProtoBuf.ProtoWriter.WriteInt32(37, dest); break;
 				    }
-			      case NetMessages.Status.IpfeedNameNotAllowed: {
+			      case NetMessages.Status.INVITATION_DOES_NOT_EXIST: {
 			            ProtoBuf.ProtoWriter.WriteInt32(38, dest); break;
 				    }
-			      case NetMessages.Status.IpfeedFromDeviceOffline: {
+			      case NetMessages.Status.INVITATION_GUEST_IS_HOST: {
 			            ProtoBuf.ProtoWriter.WriteInt32(39, dest); break;
 				    }
-			      case NetMessages.Status.IpfeedToDeviceOffline: {
+			      case NetMessages.Status.RESOURCE_ID_IS_INVALID: {
 			            ProtoBuf.ProtoWriter.WriteInt32(40, dest); break;
 				    }
-			      case NetMessages.Status.IpfeedChallengeNotAllowed: {
+			      case NetMessages.Status.RESOURCE_VERSION_IS_INVALID: {
 			            ProtoBuf.ProtoWriter.WriteInt32(41, dest); break;
 				    }
-			      case NetMessages.Status.IpfeedFromDeviceBlocked: {
+			      case NetMessages.Status.DOWNLOAD_AUTHORIZATION_IS_INVALID: {
 			            ProtoBuf.ProtoWriter.WriteInt32(42, dest); break;
 				    }
-			      case NetMessages.Status.IpfeedToDeviceBlocked: {
+			      case NetMessages.Status.REQUESTED_BYTE_INDEX_IS_INVALID: {
 			            ProtoBuf.ProtoWriter.WriteInt32(43, dest); break;
 				    }
-			      case NetMessages.Status.IpfeedChallengeTokenNotAllowed: {
+			      case NetMessages.Status.RATING_ID_IS_INVALID: {
 			            ProtoBuf.ProtoWriter.WriteInt32(44, dest); break;
 				    }
-			      case NetMessages.Status.IpfeedNotificationAlreadyExists: {
+			      case NetMessages.Status.RATING_FILTER_IS_INVALID: {
 			            ProtoBuf.ProtoWriter.WriteInt32(45, dest); break;
 				    }
-			      case NetMessages.Status.IpfeedMessageTooLarge: {
+			      case NetMessages.Status.RATING_LIMIT_IS_INVALID: {
 			            ProtoBuf.ProtoWriter.WriteInt32(46, dest); break;
 				    }
-			      case NetMessages.Status.IpfeedPresenceNotAllowed: {
+			      case NetMessages.Status.RATING_ORDER_IS_INVALID: {
 			            ProtoBuf.ProtoWriter.WriteInt32(47, dest); break;
 				    }
-			      case NetMessages.Status.IpfeedSetUserDeviceAffiliateFailed: {
+			      case NetMessages.Status.RATING_KEY_IS_INVALID: {
 			            ProtoBuf.ProtoWriter.WriteInt32(48, dest); break;
 				    }
-			      case NetMessages.Status.IpfeedRegisterNameFailed: {
+			      case NetMessages.Status.RATING_COUNTS_ARE_NOT_AVAILABLE: {
 			            ProtoBuf.ProtoWriter.WriteInt32(49, dest); break;
 				    }
-			      case NetMessages.Status.IpfeedGetNameFailed: {
+			      case NetMessages.Status.RATING_SUBMISSION_IS_CLOSED: {
 			            ProtoBuf.ProtoWriter.WriteInt32(50, dest); break;
 				    }
-			      case NetMessages.Status.IpfeedNameNotFound: {
+			      case NetMessages.Status.RATING_VALUE_IS_OUT_OF_RANGE: {
 			            ProtoBuf.ProtoWriter.WriteInt32(51, dest); break;
 				    }
-			      case NetMessages.Status.IpfeedSetPasswordCriteriaFailed: {
+			      case NetMessages.Status.RATING_COUNTS_MUST_BE_ZERO_OR_POSITIVE: {
 			            ProtoBuf.ProtoWriter.WriteInt32(52, dest); break;
 				    }
-			      case NetMessages.Status.IpfeedGetPasswordCriteriaFailed: {
+			      case NetMessages.Status.RATING_COUNTS_ARE_ALREADY_SUBMITTED: {
 			            ProtoBuf.ProtoWriter.WriteInt32(53, dest); break;
 				    }
-			      case NetMessages.Status.IpfeedSignatureRequired: {
+			      case NetMessages.Status.RATING_TOO_FEW_COUNTS_WERE_SUBMITTED: {
 			            ProtoBuf.ProtoWriter.WriteInt32(54, dest); break;
 				    }
-			      case NetMessages.Status.IpfeedValidateSignatureFailed: {
+			      case NetMessages.Status.RATING_TOO_MANY_COUNTS_WERE_SUBMITTED: {
 			            ProtoBuf.ProtoWriter.WriteInt32(55, dest); break;
 				    }
-			      case NetMessages.Status.IpfeedNoAccountCredentialsExist: {
+			      case NetMessages.Status.TWITTER_API_IS_UNAVAILABLE: {
 			            ProtoBuf.ProtoWriter.WriteInt32(56, dest); break;
 				    }
-			      case NetMessages.Status.IpfeedAccountNotConfirmed: {
+			      case NetMessages.Status.COIN_BALANCE_IS_INSUFFICIENT: {
 			            ProtoBuf.ProtoWriter.WriteInt32(57, dest); break;
 				    }
-			      case NetMessages.Status.IpfeedAccountAlreadyExists: {
+			      case NetMessages.Status.TOURNAMENT_SCHEDULE_GENRE_INVALID: {
 			            ProtoBuf.ProtoWriter.WriteInt32(58, dest); break;
 				    }
-			      case NetMessages.Status.IpfeedAccountDeviceNotFound: {
+			      case NetMessages.Status.TOURNAMENT_SCHEDULE_NAME_INVALID: {
 			            ProtoBuf.ProtoWriter.WriteInt32(59, dest); break;
 				    }
-			      case NetMessages.Status.IpfeedCannotVerifyPassword: {
+			      case NetMessages.Status.TOURNAMENT_SCHEDULE_TIME_INVALID: {
 			            ProtoBuf.ProtoWriter.WriteInt32(60, dest); break;
 				    }
-			      case NetMessages.Status.IpfeedPasswordCriteriaNotMet: {
+			      case NetMessages.Status.ACCOUNT_ID_ALREADY_EXISTS: {
 			            ProtoBuf.ProtoWriter.WriteInt32(61, dest); break;
 				    }
-			      case NetMessages.Status.IpfeedPlayerHasOpenMatch: {
+			      case NetMessages.Status.REPOSITORY_DATA_NOT_FOUND: {
 			            ProtoBuf.ProtoWriter.WriteInt32(62, dest); break;
 				    }
-			      case NetMessages.Status.XpromoGameBanned: {
+			      case NetMessages.Status.REPOSITORY_ATTRIBUTES_MISSING: {
 			            ProtoBuf.ProtoWriter.WriteInt32(63, dest); break;
 				    }
-			      case NetMessages.Status.XpromoPlayerBanned: {
+			      case NetMessages.Status.REPOSITORY_TYPE_CONFLICT: {
 			            ProtoBuf.ProtoWriter.WriteInt32(64, dest); break;
 				    }
-			      case NetMessages.Status.XpromoInvalidMethod: {
+			      case NetMessages.Status.TOURNAMENT_SCHEDULE_ID_INVALID: {
 			            ProtoBuf.ProtoWriter.WriteInt32(65, dest); break;
 				    }
-			      case NetMessages.Status.XpromoPlayerRoomNotFound: {
+			      case NetMessages.Status.TOURNAMENT_SCHEDULE_NOT_ACTIVE: {
 			            ProtoBuf.ProtoWriter.WriteInt32(66, dest); break;
 				    }
-			      case NetMessages.Status.XpromoPlayerRoomNotOwner: {
+			      case NetMessages.Status.REPOSITORY_YOU_ALREADY_HAVE_LATEST: {
 			            ProtoBuf.ProtoWriter.WriteInt32(67, dest); break;
 				    }
-			      case NetMessages.Status.XpromoPlayerRoomMemberNotFound: {
+			      case NetMessages.Status.TOURNAMENT_PLAYER_RECORD_MISSING: {
 			            ProtoBuf.ProtoWriter.WriteInt32(68, dest); break;
 				    }
-			      case NetMessages.Status.XpromoPlayerRoomInviteNotFound: {
+			      case NetMessages.Status.TOURNAMENT_NOT_ENTER: {
 			            ProtoBuf.ProtoWriter.WriteInt32(69, dest); break;
 				    }
-			      case NetMessages.Status.XpromoPlayerRoomInviteDeclined: {
+			      case NetMessages.Status.TOURNAMENT_CONFIG_SYNTAX_ERROR: {
 			            ProtoBuf.ProtoWriter.WriteInt32(70, dest); break;
 				    }
-			      case NetMessages.Status.XpromoPlayerRoomInviteExpired: {
+			      case NetMessages.Status.TOURNAMENT_CONFIG_FIELD_MISSING: {
 			            ProtoBuf.ProtoWriter.WriteInt32(71, dest); break;
 				    }
-			      case NetMessages.Status.XpromoPlayerRoomMemberDataNotFound: {
+			      case NetMessages.Status.TOURNAMENT_CONFIG_INVALID_VALUE: {
 			            ProtoBuf.ProtoWriter.WriteInt32(72, dest); break;
 				    }
-			      case NetMessages.Status.XpromoPlayerHiveNotFound: {
+			      case NetMessages.Status.TOURNAMENT_CONFIG_WRONG_ACTION: {
 			            ProtoBuf.ProtoWriter.WriteInt32(73, dest); break;
 				    }
-			      case NetMessages.Status.XpromoPlayerHiveNotOwner: {
+			      case NetMessages.Status.VALIDATOR_SERVER_IS_NOT_AVAILABLE: {
 			            ProtoBuf.ProtoWriter.WriteInt32(74, dest); break;
 				    }
-			      case NetMessages.Status.XpromoPlayerHiveMemberNotFound: {
+			      case NetMessages.Status.VALIDATOR_SERVER_HAS_BAD_CERTIFICATE: {
 			            ProtoBuf.ProtoWriter.WriteInt32(75, dest); break;
 				    }
-			      case NetMessages.Status.XpromoPlayerHiveJoinRequestNotFound: {
+			      case NetMessages.Status.VALIDATOR_SERVER_RETURNS_GIBBERISH: {
 			            ProtoBuf.ProtoWriter.WriteInt32(76, dest); break;
 				    }
-			      case NetMessages.Status.XpromoPlayerHiveJoinRequestRequestDeclined: {
+			      case NetMessages.Status.VALIDATOR_APPLE_REJECTS_JSON: {
 			            ProtoBuf.ProtoWriter.WriteInt32(77, dest); break;
 				    }
-			      case NetMessages.Status.XpromoPlayerHiveRequestToJoinExpired: {
+			      case NetMessages.Status.VALIDATOR_APPLE_REJECTS_RECEIPT_DATA: {
 			            ProtoBuf.ProtoWriter.WriteInt32(78, dest); break;
 				    }
-			      case NetMessages.Status.XpromoPlayerHiveMemberDataNotFound: {
+			      case NetMessages.Status.VALIDATOR_APPLE_REJECTS_RECEIPT: {
 			            ProtoBuf.ProtoWriter.WriteInt32(79, dest); break;
 				    }
-			      case NetMessages.Status.XpromoInvalidRequest: {
+			      case NetMessages.Status.VALIDATOR_APPLE_REJECTS_SHARED_SECRET: {
 			            ProtoBuf.ProtoWriter.WriteInt32(80, dest); break;
 				    }
-			      case NetMessages.Status.XpromoDatabaseError: {
+			      case NetMessages.Status.VALIDATOR_APPLE_SERVER_IS_NOT_AVAILABLE: {
 			            ProtoBuf.ProtoWriter.WriteInt32(81, dest); break;
 				    }
-			      case NetMessages.Status.XpromoCampaignError: {
+			      case NetMessages.Status.VALIDATOR_SUBSCRIPTION_IS_EXPIRED: {
 			            ProtoBuf.ProtoWriter.WriteInt32(82, dest); break;
 				    }
-			      case NetMessages.Status.XpromoThisProductionMachineNotAllowed: {
+			      case NetMessages.Status.VALIDATOR_RECEIPT_CAME_FROM_SANDBOX: {
 			            ProtoBuf.ProtoWriter.WriteInt32(83, dest); break;
 				    }
-			      case NetMessages.Status.XpromoPlayerRoomMemberNotPending: {
+			      case NetMessages.Status.VALIDATOR_RECEIPT_CAME_FROM_PRODUCTION: {
 			            ProtoBuf.ProtoWriter.WriteInt32(84, dest); break;
 				    }
-			      case NetMessages.Status.XpromoPlayerRoomMemberInactive: {
+			      case NetMessages.Status.FOREIGN_CREATE_ACCOUNT_FAILURE: {
 			            ProtoBuf.ProtoWriter.WriteInt32(85, dest); break;
 				    }
-			      case NetMessages.Status.XpromoPlayerRoomMemberAlreadyInvited: {
+			      case NetMessages.Status.FOREIGN_LOGIN_FAILURE: {
 			            ProtoBuf.ProtoWriter.WriteInt32(86, dest); break;
 				    }
-			      case NetMessages.Status.XpromoPlayerRoomMemberDeclinedInvite: {
+			      case NetMessages.Status.NOTIFICATION_NEW_SWITCH_SETTINGS_ADDED: {
 			            ProtoBuf.ProtoWriter.WriteInt32(87, dest); break;
 				    }
-			      case NetMessages.Status.XpromoPlayerRoomMemberAlreadyInvitedGame: {
+			      case NetMessages.Status.ACCOUNT_NEW_TOKEN_ADDED: {
 			            ProtoBuf.ProtoWriter.WriteInt32(88, dest); break;
 				    }
-			      case NetMessages.Status.XpromoPlayerRoomMemberAlreadyJoinedGame: {
+			      case NetMessages.Status.NOTIFICATION_INVALID_SCHEDULE: {
 			            ProtoBuf.ProtoWriter.WriteInt32(89, dest); break;
 				    }
-			      case NetMessages.Status.IpfeedFriendNotFound: {
+			      case NetMessages.Status.AMP_INVALID_MATCH_ID: {
 			            ProtoBuf.ProtoWriter.WriteInt32(90, dest); break;
 				    }
-			      case NetMessages.Status.IpfeedFriendAlreadyExists: {
+			      case NetMessages.Status.AMP_COIN_ACCOUNT_MISSING: {
 			            ProtoBuf.ProtoWriter.WriteInt32(91, dest); break;
 				    }
-			      case NetMessages.Status.IpfeedCannotAddYourselfAsFriend: {
+			      case NetMessages.Status.AMP_MATCH_RECORD_ALREADY_POSTED: {
 			            ProtoBuf.ProtoWriter.WriteInt32(92, dest); break;
 				    }
-			      case NetMessages.Status.IpfeedListNotFound: {
+			      case NetMessages.Status.AMP_INVALID_MAX_PROGRESS: {
 			            ProtoBuf.ProtoWriter.WriteInt32(93, dest); break;
 				    }
-			      case NetMessages.Status.XpromoGameAlreadyRegistered: {
+			      case NetMessages.Status.AMP_USER_NAME_MISSING: {
 			            ProtoBuf.ProtoWriter.WriteInt32(94, dest); break;
 				    }
-			      case NetMessages.Status.XpromoGameTypeMismatch: {
+			      case NetMessages.Status.AMP_HAS_NOT_REGISTERED: {
 			            ProtoBuf.ProtoWriter.WriteInt32(95, dest); break;
 				    }
-			      case NetMessages.Status.XpromoGameNotFound: {
+			      case NetMessages.Status.AMP_HIT_ACTIVE_GAME_LIMIT: {
 			            ProtoBuf.ProtoWriter.WriteInt32(96, dest); break;
 				    }
-			      case NetMessages.Status.XpromoGameNotOwner: {
+			      case NetMessages.Status.AMP_CHALLENGE_ACCOUNT_ID_IS_INVALID: {
 			            ProtoBuf.ProtoWriter.WriteInt32(97, dest); break;
 				    }
-			      case NetMessages.Status.XpromoPlayerRoomMemberAlreadyInGame: {
+			      case NetMessages.Status.AMP_PROGRESS_ALREADY_UPDATED: {
 			            ProtoBuf.ProtoWriter.WriteInt32(98, dest); break;
 				    }
-			      case NetMessages.Status.IpfeedListItemNotFound: {
+			      case NetMessages.Status.INVALID_CLIENT_VERSION: {
 			            ProtoBuf.ProtoWriter.WriteInt32(100, dest); break;
 				    }
-			      case NetMessages.Status.IpfeedListReadError: {
+			      case NetMessages.Status.SUCCESS_NUM_DAYS_TO_EXPIRE: {
 			            ProtoBuf.ProtoWriter.WriteInt32(101, dest); break;
 				    }
 			      // A Status value outside the listed members throws here. The field-1 header has

@@ -15,7 +15,7 @@ namespace Merge.Blade
             {
                 foreach (var wireIds in writeValue.ids)
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, protoWriter);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, protoWriter);
                     // A negative id takes ten bytes as a varint, against one byte for 0 to 127.
                     global::ProtoBuf.ProtoWriter.WriteInt32(wireIds, protoWriter);
                 }
@@ -55,7 +55,7 @@ namespace Merge.Blade
                             var token = global::ProtoBuf.ProtoReader.StartSubItem(protoReader);
                             // Reads varints until the packed block's length is used up. An empty
                             // block adds no ids.
-                            while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, protoReader))
+                            while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, protoReader))
                             {
                                 readIds.Add(protoReader.ReadInt32()); 
                             }

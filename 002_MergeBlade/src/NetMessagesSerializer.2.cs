@@ -78,289 +78,289 @@ namespace Merge.Blade
 			case global::NetMessages.Status.SUCCESS:
 				global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
 				break;
-			case global::NetMessages.Status.DISMISSED:
+			case global::NetMessages.Status.USER_NAME_IS_TOO_SHORT:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
 				break;
-			case global::NetMessages.Status.DENIED:
+			case global::NetMessages.Status.USER_NAME_IS_TOO_LONG:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
 				break;
-			case global::NetMessages.Status.NOPERM:
+			case global::NetMessages.Status.USER_NAME_HAS_ILLEGAL_CHARACTERS:
 				global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
 				break;
-			case global::NetMessages.Status.UNKNOWN:
+			case global::NetMessages.Status.USER_NAME_FILTER_IS_NOT_AVAILABLE:
 				global::ProtoBuf.ProtoWriter.WriteInt32(4, writer);
 				break;
-			case global::NetMessages.Status.BADSESSION:
+			case global::NetMessages.Status.ACCOUNT_ID_IS_INVALID:
 				global::ProtoBuf.ProtoWriter.WriteInt32(9, writer);
 				break;
-			case global::NetMessages.Status.READONLY:
+			case global::NetMessages.Status.OS_VERSION_IS_TOO_SHORT:
 				global::ProtoBuf.ProtoWriter.WriteInt32(11, writer);
 				break;
-			case global::NetMessages.Status.INCOMPLETE:
+			case global::NetMessages.Status.OS_VERSION_IS_TOO_LONG:
 				global::ProtoBuf.ProtoWriter.WriteInt32(12, writer);
 				break;
-			case global::NetMessages.Status.DUPLICATE:
+			case global::NetMessages.Status.OS_VERSION_HAS_ILLEGAL_CHARACTERS:
 				global::ProtoBuf.ProtoWriter.WriteInt32(13, writer);
 				break;
-			case global::NetMessages.Status.INVALID:
+			case global::NetMessages.Status.HW_VERSION_IS_TOO_SHORT:
 				global::ProtoBuf.ProtoWriter.WriteInt32(14, writer);
 				break;
-			case global::NetMessages.Status.BADPASSWORD:
+			case global::NetMessages.Status.HW_VERSION_IS_TOO_LONG:
 				global::ProtoBuf.ProtoWriter.WriteInt32(15, writer);
 				break;
-			case global::NetMessages.Status.NOTFOUND:
+			case global::NetMessages.Status.HW_VERSION_HAS_ILLEGAL_CHARACTERS:
 				global::ProtoBuf.ProtoWriter.WriteInt32(16, writer);
 				break;
-			case global::NetMessages.Status.SERVERBUSY:
+			case global::NetMessages.Status.DEVICE_ID_IS_TOO_SHORT:
 				global::ProtoBuf.ProtoWriter.WriteInt32(17, writer);
 				break;
-			case global::NetMessages.Status.CODETOOCOMMON:
+			case global::NetMessages.Status.DEVICE_ID_IS_TOO_LONG:
 				global::ProtoBuf.ProtoWriter.WriteInt32(18, writer);
 				break;
-			case global::NetMessages.Status.WRONGVERSION:
+			case global::NetMessages.Status.DEVICE_ID_HAS_ILLEGAL_CHARACTERS:
 				global::ProtoBuf.ProtoWriter.WriteInt32(19, writer);
 				break;
-			case global::NetMessages.Status.INVALIDUNICODE:
+			case global::NetMessages.Status.PRODUCT_NAME_IS_TOO_SHORT:
 				global::ProtoBuf.ProtoWriter.WriteInt32(20, writer);
 				break;
-			case global::NetMessages.Status.ACCOUNTLOCKED:
+			case global::NetMessages.Status.PRODUCT_NAME_IS_TOO_LONG:
 				global::ProtoBuf.ProtoWriter.WriteInt32(21, writer);
 				break;
-			case global::NetMessages.Status.VAC_NOUSER:
+			case global::NetMessages.Status.PRODUCT_NAME_HAS_ILLEGAL_CHARACTERS:
 				global::ProtoBuf.ProtoWriter.WriteInt32(22, writer);
 				break;
-			case global::NetMessages.Status.VAC_BADTICKET:
+			case global::NetMessages.Status.PRODUCT_VERSION_IS_TOO_SHORT:
 				global::ProtoBuf.ProtoWriter.WriteInt32(23, writer);
 				break;
-			case global::NetMessages.Status.VAC_BANNED:
+			case global::NetMessages.Status.PRODUCT_VERSION_IS_TOO_LONG:
 				global::ProtoBuf.ProtoWriter.WriteInt32(24, writer);
 				break;
-			case global::NetMessages.Status.VAC_ENGINEMISMATCH:
+			case global::NetMessages.Status.PRODUCT_VERSION_HAS_ILLEGAL_CHARACTERS:
 				global::ProtoBuf.ProtoWriter.WriteInt32(25, writer);
 				break;
-			case global::NetMessages.Status.VAC_NETWORKMISMATCH:
+			case global::NetMessages.Status.FACEBOOK_UID_IS_INVALID:
 				global::ProtoBuf.ProtoWriter.WriteInt32(26, writer);
 				break;
-			case global::NetMessages.Status.VAC_NOMEMORYMODULE:
+			case global::NetMessages.Status.FACEBOOK_SESSION_KEY_IS_INVALID:
 				global::ProtoBuf.ProtoWriter.WriteInt32(27, writer);
 				break;
-			case global::NetMessages.Status.VAC_HOSTNOMEMORYMODULE:
+			case global::NetMessages.Status.FACEBOOK_REQUIRED_PERMISSION_IS_MISSING:
 				global::ProtoBuf.ProtoWriter.WriteInt32(28, writer);
 				break;
-			case global::NetMessages.Status.VAC_FAILEDMEMORYCHECK:
+			case global::NetMessages.Status.FACEBOOK_ACCOUNT_IS_NOT_SET:
 				global::ProtoBuf.ProtoWriter.WriteInt32(29, writer);
 				break;
-			case global::NetMessages.Status.VAC_UNTRUSTEDGAMECOPY:
+			case global::NetMessages.Status.FACEBOOK_API_IS_BORKEN:
 				global::ProtoBuf.ProtoWriter.WriteInt32(30, writer);
 				break;
-			case global::NetMessages.Status.OTHERLOGONELSEWHERE:
+			case global::NetMessages.Status.EVENT_IS_INVALID_FOR_PRODUCT:
 				global::ProtoBuf.ProtoWriter.WriteInt32(31, writer);
 				break;
-			case global::NetMessages.Status.REMOTE_OTHERLOGONELSEWHERE:
+			case global::NetMessages.Status.EVENT_NAME_IS_TOO_LONG:
 				global::ProtoBuf.ProtoWriter.WriteInt32(32, writer);
 				break;
-			case global::NetMessages.Status.REMOTE_OTHERLOGGEDON:
+			case global::NetMessages.Status.EVENT_DATA_IS_TOO_LARGE:
 				global::ProtoBuf.ProtoWriter.WriteInt32(33, writer);
 				break;
-			case global::NetMessages.Status.REMOTE_OTHERGAVEUP:
+			case global::NetMessages.Status.ACCOUNT_IS_NOT_A_GROUP_MEMBER:
 				global::ProtoBuf.ProtoWriter.WriteInt32(34, writer);
 				break;
-			case global::NetMessages.Status.REMOTE_OTHERDISCONNECTED:
+			case global::NetMessages.Status.GROUP_ID_IS_INVALID:
 				global::ProtoBuf.ProtoWriter.WriteInt32(35, writer);
 				break;
-			case global::NetMessages.Status.REMOTE_OTHERNOCONNECTION:
+			case global::NetMessages.Status.INVITATION_CREATION_HAS_FAILED:
 				global::ProtoBuf.ProtoWriter.WriteInt32(36, writer);
 				break;
-			case global::NetMessages.Status.VAC_CERTNAMEERROR:
+			case global::NetMessages.Status.INVITATION_HAS_BEEN_ANSWERED:
 				global::ProtoBuf.ProtoWriter.WriteInt32(37, writer);
 				break;
-			case global::NetMessages.Status.VAC_CERTVERSIONWRONG:
+			case global::NetMessages.Status.INVITATION_DOES_NOT_EXIST:
 				global::ProtoBuf.ProtoWriter.WriteInt32(38, writer);
 				break;
-			case global::NetMessages.Status.VAC_CPUVENDORINVALID:
+			case global::NetMessages.Status.INVITATION_GUEST_IS_HOST:
 				global::ProtoBuf.ProtoWriter.WriteInt32(39, writer);
 				break;
-			case global::NetMessages.Status.VAC_CPUFAMILYINVALID:
+			case global::NetMessages.Status.RESOURCE_ID_IS_INVALID:
 				global::ProtoBuf.ProtoWriter.WriteInt32(40, writer);
 				break;
-			case global::NetMessages.Status.VAC_CPUUNSUPPORTED:
+			case global::NetMessages.Status.RESOURCE_VERSION_IS_INVALID:
 				global::ProtoBuf.ProtoWriter.WriteInt32(41, writer);
 				break;
-			case global::NetMessages.Status.VAC_NOACCOUNT:
+			case global::NetMessages.Status.DOWNLOAD_AUTHORIZATION_IS_INVALID:
 				global::ProtoBuf.ProtoWriter.WriteInt32(42, writer);
 				break;
-			case global::NetMessages.Status.VAC_LICENSENOTOWNED:
+			case global::NetMessages.Status.REQUESTED_BYTE_INDEX_IS_INVALID:
 				global::ProtoBuf.ProtoWriter.WriteInt32(43, writer);
 				break;
-			case global::NetMessages.Status.VAC_PARAMETERCORRUPTED:
+			case global::NetMessages.Status.RATING_ID_IS_INVALID:
 				global::ProtoBuf.ProtoWriter.WriteInt32(44, writer);
 				break;
-			case global::NetMessages.Status.VAC_HARDWAREFAILURE:
+			case global::NetMessages.Status.RATING_FILTER_IS_INVALID:
 				global::ProtoBuf.ProtoWriter.WriteInt32(45, writer);
 				break;
-			case global::NetMessages.Status.VAC_CERTIFICATEFAILURE:
+			case global::NetMessages.Status.RATING_LIMIT_IS_INVALID:
 				global::ProtoBuf.ProtoWriter.WriteInt32(46, writer);
 				break;
-			case global::NetMessages.Status.VAC_HARDWAREID:
+			case global::NetMessages.Status.RATING_ORDER_IS_INVALID:
 				global::ProtoBuf.ProtoWriter.WriteInt32(47, writer);
 				break;
-			case global::NetMessages.Status.VAC_HESURLCORRUPT:
+			case global::NetMessages.Status.RATING_KEY_IS_INVALID:
 				global::ProtoBuf.ProtoWriter.WriteInt32(48, writer);
 				break;
-			case global::NetMessages.Status.VAC_HANDLERCONNFAILED:
+			case global::NetMessages.Status.RATING_COUNTS_ARE_NOT_AVAILABLE:
 				global::ProtoBuf.ProtoWriter.WriteInt32(49, writer);
 				break;
-			case global::NetMessages.Status.VAC_HANDLERINITFAILED:
+			case global::NetMessages.Status.RATING_SUBMISSION_IS_CLOSED:
 				global::ProtoBuf.ProtoWriter.WriteInt32(50, writer);
 				break;
-			case global::NetMessages.Status.VAC_HANDLERMODULEFAILED:
+			case global::NetMessages.Status.RATING_VALUE_IS_OUT_OF_RANGE:
 				global::ProtoBuf.ProtoWriter.WriteInt32(51, writer);
 				break;
-			case global::NetMessages.Status.VAC_HANDLERBYTETESTFAILED:
+			case global::NetMessages.Status.RATING_COUNTS_MUST_BE_ZERO_OR_POSITIVE:
 				global::ProtoBuf.ProtoWriter.WriteInt32(52, writer);
 				break;
-			case global::NetMessages.Status.VAC_SESSIONIDMISMATCH:
+			case global::NetMessages.Status.RATING_COUNTS_ARE_ALREADY_SUBMITTED:
 				global::ProtoBuf.ProtoWriter.WriteInt32(53, writer);
 				break;
-			case global::NetMessages.Status.VAC_HWIDCONFIRMFAILED:
+			case global::NetMessages.Status.RATING_TOO_FEW_COUNTS_WERE_SUBMITTED:
 				global::ProtoBuf.ProtoWriter.WriteInt32(54, writer);
 				break;
-			case global::NetMessages.Status.VAC_NOEXPIRATIONDATE:
+			case global::NetMessages.Status.RATING_TOO_MANY_COUNTS_WERE_SUBMITTED:
 				global::ProtoBuf.ProtoWriter.WriteInt32(55, writer);
 				break;
-			case global::NetMessages.Status.VAC_BADSTATE:
+			case global::NetMessages.Status.TWITTER_API_IS_UNAVAILABLE:
 				global::ProtoBuf.ProtoWriter.WriteInt32(56, writer);
 				break;
-			case global::NetMessages.Status.VAC_NOUSERINFO:
+			case global::NetMessages.Status.COIN_BALANCE_IS_INSUFFICIENT:
 				global::ProtoBuf.ProtoWriter.WriteInt32(57, writer);
 				break;
-			case global::NetMessages.Status.VAC_CRITICALERROR:
+			case global::NetMessages.Status.TOURNAMENT_SCHEDULE_GENRE_INVALID:
 				global::ProtoBuf.ProtoWriter.WriteInt32(58, writer);
 				break;
-			case global::NetMessages.Status.TENCENT_FCM_NOT_LOGGED_IN:
+			case global::NetMessages.Status.TOURNAMENT_SCHEDULE_NAME_INVALID:
 				global::ProtoBuf.ProtoWriter.WriteInt32(59, writer);
 				break;
-			case global::NetMessages.Status.DENIED_ALREADY_LOGGED_IN:
+			case global::NetMessages.Status.TOURNAMENT_SCHEDULE_TIME_INVALID:
 				global::ProtoBuf.ProtoWriter.WriteInt32(60, writer);
 				break;
-			case global::NetMessages.Status.GSLT_DENIED:
+			case global::NetMessages.Status.ACCOUNT_ID_ALREADY_EXISTS:
 				global::ProtoBuf.ProtoWriter.WriteInt32(61, writer);
 				break;
-			case global::NetMessages.Status.GSLT_OUT_OF_ACCOUNTS:
+			case global::NetMessages.Status.REPOSITORY_DATA_NOT_FOUND:
 				global::ProtoBuf.ProtoWriter.WriteInt32(62, writer);
 				break;
-			case global::NetMessages.Status.UNEXPECTED_FRIEND_CLIENT:
+			case global::NetMessages.Status.REPOSITORY_ATTRIBUTES_MISSING:
 				global::ProtoBuf.ProtoWriter.WriteInt32(63, writer);
 				break;
-			case global::NetMessages.Status.SERVICE_UNAVAILABLE:
+			case global::NetMessages.Status.REPOSITORY_TYPE_CONFLICT:
 				global::ProtoBuf.ProtoWriter.WriteInt32(64, writer);
 				break;
-			case global::NetMessages.Status.NOT_LOGGED_ON:
+			case global::NetMessages.Status.TOURNAMENT_SCHEDULE_ID_INVALID:
 				global::ProtoBuf.ProtoWriter.WriteInt32(65, writer);
 				break;
-			case global::NetMessages.Status.PENDING:
+			case global::NetMessages.Status.TOURNAMENT_SCHEDULE_NOT_ACTIVE:
 				global::ProtoBuf.ProtoWriter.WriteInt32(66, writer);
 				break;
-			case global::NetMessages.Status.UNIVERSE_REQUIRED:
+			case global::NetMessages.Status.REPOSITORY_YOU_ALREADY_HAVE_LATEST:
 				global::ProtoBuf.ProtoWriter.WriteInt32(67, writer);
 				break;
-			case global::NetMessages.Status.NOT_FRIENDS:
+			case global::NetMessages.Status.TOURNAMENT_PLAYER_RECORD_MISSING:
 				global::ProtoBuf.ProtoWriter.WriteInt32(68, writer);
 				break;
-			case global::NetMessages.Status.LIMITED_USER:
+			case global::NetMessages.Status.TOURNAMENT_NOT_ENTER:
 				global::ProtoBuf.ProtoWriter.WriteInt32(69, writer);
 				break;
-			case global::NetMessages.Status.ACCOUNT_NOT_FOUND:
+			case global::NetMessages.Status.TOURNAMENT_CONFIG_SYNTAX_ERROR:
 				global::ProtoBuf.ProtoWriter.WriteInt32(70, writer);
 				break;
-			case global::NetMessages.Status.INVALID_STEAMID:
+			case global::NetMessages.Status.TOURNAMENT_CONFIG_FIELD_MISSING:
 				global::ProtoBuf.ProtoWriter.WriteInt32(71, writer);
 				break;
-			case global::NetMessages.Status.INVALID_VOICEKEY:
+			case global::NetMessages.Status.TOURNAMENT_CONFIG_INVALID_VALUE:
 				global::ProtoBuf.ProtoWriter.WriteInt32(72, writer);
 				break;
-			case global::NetMessages.Status.BANNED:
+			case global::NetMessages.Status.TOURNAMENT_CONFIG_WRONG_ACTION:
 				global::ProtoBuf.ProtoWriter.WriteInt32(73, writer);
 				break;
-			case global::NetMessages.Status.BADFRIENDCODE:
+			case global::NetMessages.Status.VALIDATOR_SERVER_IS_NOT_AVAILABLE:
 				global::ProtoBuf.ProtoWriter.WriteInt32(74, writer);
 				break;
-			case global::NetMessages.Status.INVITATIONLIMITREACHED:
+			case global::NetMessages.Status.VALIDATOR_SERVER_HAS_BAD_CERTIFICATE:
 				global::ProtoBuf.ProtoWriter.WriteInt32(75, writer);
 				break;
-			case global::NetMessages.Status.INVITATIONNOEXIST:
+			case global::NetMessages.Status.VALIDATOR_SERVER_RETURNS_GIBBERISH:
 				global::ProtoBuf.ProtoWriter.WriteInt32(76, writer);
 				break;
-			case global::NetMessages.Status.ALREADYALLOCATED:
+			case global::NetMessages.Status.VALIDATOR_APPLE_REJECTS_JSON:
 				global::ProtoBuf.ProtoWriter.WriteInt32(77, writer);
 				break;
-			case global::NetMessages.Status.STARTING:
+			case global::NetMessages.Status.VALIDATOR_APPLE_REJECTS_RECEIPT_DATA:
 				global::ProtoBuf.ProtoWriter.WriteInt32(78, writer);
 				break;
-			case global::NetMessages.Status.LAUNCHFAILED:
+			case global::NetMessages.Status.VALIDATOR_APPLE_REJECTS_RECEIPT:
 				global::ProtoBuf.ProtoWriter.WriteInt32(79, writer);
 				break;
-			case global::NetMessages.Status.UPDATING:
+			case global::NetMessages.Status.VALIDATOR_APPLE_REJECTS_SHARED_SECRET:
 				global::ProtoBuf.ProtoWriter.WriteInt32(80, writer);
 				break;
-			case global::NetMessages.Status.RESTARTING:
+			case global::NetMessages.Status.VALIDATOR_APPLE_SERVER_IS_NOT_AVAILABLE:
 				global::ProtoBuf.ProtoWriter.WriteInt32(81, writer);
 				break;
-			case global::NetMessages.Status.SHUTTINGDOWN:
+			case global::NetMessages.Status.VALIDATOR_SUBSCRIPTION_IS_EXPIRED:
 				global::ProtoBuf.ProtoWriter.WriteInt32(82, writer);
 				break;
-			case global::NetMessages.Status.INVALIDPASSWORD:
+			case global::NetMessages.Status.VALIDATOR_RECEIPT_CAME_FROM_SANDBOX:
 				global::ProtoBuf.ProtoWriter.WriteInt32(83, writer);
 				break;
-			case global::NetMessages.Status.LOGGEDINELSEWERE:
+			case global::NetMessages.Status.VALIDATOR_RECEIPT_CAME_FROM_PRODUCTION:
 				global::ProtoBuf.ProtoWriter.WriteInt32(84, writer);
 				break;
-			case global::NetMessages.Status.INVALIDPROTOCOLVER:
+			case global::NetMessages.Status.FOREIGN_CREATE_ACCOUNT_FAILURE:
 				global::ProtoBuf.ProtoWriter.WriteInt32(85, writer);
 				break;
-			case global::NetMessages.Status.INVALIDPARAM:
+			case global::NetMessages.Status.FOREIGN_LOGIN_FAILURE:
 				global::ProtoBuf.ProtoWriter.WriteInt32(86, writer);
 				break;
-			case global::NetMessages.Status.FILENOTFOUND:
+			case global::NetMessages.Status.NOTIFICATION_NEW_SWITCH_SETTINGS_ADDED:
 				global::ProtoBuf.ProtoWriter.WriteInt32(87, writer);
 				break;
-			case global::NetMessages.Status.UNKNOWNSTATE:
+			case global::NetMessages.Status.ACCOUNT_NEW_TOKEN_ADDED:
 				global::ProtoBuf.ProtoWriter.WriteInt32(88, writer);
 				break;
-			case global::NetMessages.Status.INVALIDNAME:
+			case global::NetMessages.Status.NOTIFICATION_INVALID_SCHEDULE:
 				global::ProtoBuf.ProtoWriter.WriteInt32(89, writer);
 				break;
-			case global::NetMessages.Status.INVALIDEMAIL:
+			case global::NetMessages.Status.AMP_INVALID_MATCH_ID:
 				global::ProtoBuf.ProtoWriter.WriteInt32(90, writer);
 				break;
-			case global::NetMessages.Status.DUPLICATENAME:
+			case global::NetMessages.Status.AMP_COIN_ACCOUNT_MISSING:
 				global::ProtoBuf.ProtoWriter.WriteInt32(91, writer);
 				break;
-			case global::NetMessages.Status.ACCESSDENIED:
+			case global::NetMessages.Status.AMP_MATCH_RECORD_ALREADY_POSTED:
 				global::ProtoBuf.ProtoWriter.WriteInt32(92, writer);
 				break;
-			case global::NetMessages.Status.TIMEOUT:
+			case global::NetMessages.Status.AMP_INVALID_MAX_PROGRESS:
 				global::ProtoBuf.ProtoWriter.WriteInt32(93, writer);
 				break;
-			case global::NetMessages.Status.BANNED_FROM_WEBAPI:
+			case global::NetMessages.Status.AMP_USER_NAME_MISSING:
 				global::ProtoBuf.ProtoWriter.WriteInt32(94, writer);
 				break;
-			case global::NetMessages.Status.IPBASED:
+			case global::NetMessages.Status.AMP_HAS_NOT_REGISTERED:
 				global::ProtoBuf.ProtoWriter.WriteInt32(95, writer);
 				break;
-			case global::NetMessages.Status.VACBANNED:
+			case global::NetMessages.Status.AMP_HIT_ACTIVE_GAME_LIMIT:
 				global::ProtoBuf.ProtoWriter.WriteInt32(96, writer);
 				break;
-			case global::NetMessages.Status.ACCOUNTDISABLED:
+			case global::NetMessages.Status.AMP_CHALLENGE_ACCOUNT_ID_IS_INVALID:
 				global::ProtoBuf.ProtoWriter.WriteInt32(97, writer);
 				break;
-			case global::NetMessages.Status.ALIAS_NOT_AVAILABLE:
+			case global::NetMessages.Status.AMP_PROGRESS_ALREADY_UPDATED:
 				global::ProtoBuf.ProtoWriter.WriteInt32(98, writer);
 				break;
-			case global::NetMessages.Status.SUSPENDED:
+			case global::NetMessages.Status.INVALID_CLIENT_VERSION:
 				global::ProtoBuf.ProtoWriter.WriteInt32(100, writer);
 				break;
-			case global::NetMessages.Status.ACCOUNTLIMITREACHED:
+			case global::NetMessages.Status.SUCCESS_NUM_DAYS_TO_EXPIRE:
 				global::ProtoBuf.ProtoWriter.WriteInt32(101, writer);
 				break;
 			// A Status value that is not listed above, such as an integer cast to the enum, raises
@@ -413,289 +413,289 @@ namespace Merge.Blade
 						status = global::NetMessages.Status.SUCCESS;
 						break;
 					case 1:
-						status = global::NetMessages.Status.DISMISSED;
+						status = global::NetMessages.Status.USER_NAME_IS_TOO_SHORT;
 						break;
 					case 2:
-						status = global::NetMessages.Status.DENIED;
+						status = global::NetMessages.Status.USER_NAME_IS_TOO_LONG;
 						break;
 					case 3:
-						status = global::NetMessages.Status.NOPERM;
+						status = global::NetMessages.Status.USER_NAME_HAS_ILLEGAL_CHARACTERS;
 						break;
 					case 4:
-						status = global::NetMessages.Status.UNKNOWN;
+						status = global::NetMessages.Status.USER_NAME_FILTER_IS_NOT_AVAILABLE;
 						break;
 					case 9:
-						status = global::NetMessages.Status.BADSESSION;
+						status = global::NetMessages.Status.ACCOUNT_ID_IS_INVALID;
 						break;
 					case 11:
-						status = global::NetMessages.Status.READONLY;
+						status = global::NetMessages.Status.OS_VERSION_IS_TOO_SHORT;
 						break;
 					case 12:
-						status = global::NetMessages.Status.INCOMPLETE;
+						status = global::NetMessages.Status.OS_VERSION_IS_TOO_LONG;
 						break;
 					case 13:
-						status = global::NetMessages.Status.DUPLICATE;
+						status = global::NetMessages.Status.OS_VERSION_HAS_ILLEGAL_CHARACTERS;
 						break;
 					case 14:
-						status = global::NetMessages.Status.INVALID;
+						status = global::NetMessages.Status.HW_VERSION_IS_TOO_SHORT;
 						break;
 					case 15:
-						status = global::NetMessages.Status.BADPASSWORD;
+						status = global::NetMessages.Status.HW_VERSION_IS_TOO_LONG;
 						break;
 					case 16:
-						status = global::NetMessages.Status.NOTFOUND;
+						status = global::NetMessages.Status.HW_VERSION_HAS_ILLEGAL_CHARACTERS;
 						break;
 					case 17:
-						status = global::NetMessages.Status.SERVERBUSY;
+						status = global::NetMessages.Status.DEVICE_ID_IS_TOO_SHORT;
 						break;
 					case 18:
-						status = global::NetMessages.Status.CODETOOCOMMON;
+						status = global::NetMessages.Status.DEVICE_ID_IS_TOO_LONG;
 						break;
 					case 19:
-						status = global::NetMessages.Status.WRONGVERSION;
+						status = global::NetMessages.Status.DEVICE_ID_HAS_ILLEGAL_CHARACTERS;
 						break;
 					case 20:
-						status = global::NetMessages.Status.INVALIDUNICODE;
+						status = global::NetMessages.Status.PRODUCT_NAME_IS_TOO_SHORT;
 						break;
 					case 21:
-						status = global::NetMessages.Status.ACCOUNTLOCKED;
+						status = global::NetMessages.Status.PRODUCT_NAME_IS_TOO_LONG;
 						break;
 					case 22:
-						status = global::NetMessages.Status.VAC_NOUSER;
+						status = global::NetMessages.Status.PRODUCT_NAME_HAS_ILLEGAL_CHARACTERS;
 						break;
 					case 23:
-						status = global::NetMessages.Status.VAC_BADTICKET;
+						status = global::NetMessages.Status.PRODUCT_VERSION_IS_TOO_SHORT;
 						break;
 					case 24:
-						status = global::NetMessages.Status.VAC_BANNED;
+						status = global::NetMessages.Status.PRODUCT_VERSION_IS_TOO_LONG;
 						break;
 					case 25:
-						status = global::NetMessages.Status.VAC_ENGINEMISMATCH;
+						status = global::NetMessages.Status.PRODUCT_VERSION_HAS_ILLEGAL_CHARACTERS;
 						break;
 					case 26:
-						status = global::NetMessages.Status.VAC_NETWORKMISMATCH;
+						status = global::NetMessages.Status.FACEBOOK_UID_IS_INVALID;
 						break;
 					case 27:
-						status = global::NetMessages.Status.VAC_NOMEMORYMODULE;
+						status = global::NetMessages.Status.FACEBOOK_SESSION_KEY_IS_INVALID;
 						break;
 					case 28:
-						status = global::NetMessages.Status.VAC_HOSTNOMEMORYMODULE;
+						status = global::NetMessages.Status.FACEBOOK_REQUIRED_PERMISSION_IS_MISSING;
 						break;
 					case 29:
-						status = global::NetMessages.Status.VAC_FAILEDMEMORYCHECK;
+						status = global::NetMessages.Status.FACEBOOK_ACCOUNT_IS_NOT_SET;
 						break;
 					case 30:
-						status = global::NetMessages.Status.VAC_UNTRUSTEDGAMECOPY;
+						status = global::NetMessages.Status.FACEBOOK_API_IS_BORKEN;
 						break;
 					case 31:
-						status = global::NetMessages.Status.OTHERLOGONELSEWHERE;
+						status = global::NetMessages.Status.EVENT_IS_INVALID_FOR_PRODUCT;
 						break;
 					case 32:
-						status = global::NetMessages.Status.REMOTE_OTHERLOGONELSEWHERE;
+						status = global::NetMessages.Status.EVENT_NAME_IS_TOO_LONG;
 						break;
 					case 33:
-						status = global::NetMessages.Status.REMOTE_OTHERLOGGEDON;
+						status = global::NetMessages.Status.EVENT_DATA_IS_TOO_LARGE;
 						break;
 					case 34:
-						status = global::NetMessages.Status.REMOTE_OTHERGAVEUP;
+						status = global::NetMessages.Status.ACCOUNT_IS_NOT_A_GROUP_MEMBER;
 						break;
 					case 35:
-						status = global::NetMessages.Status.REMOTE_OTHERDISCONNECTED;
+						status = global::NetMessages.Status.GROUP_ID_IS_INVALID;
 						break;
 					case 36:
-						status = global::NetMessages.Status.REMOTE_OTHERNOCONNECTION;
+						status = global::NetMessages.Status.INVITATION_CREATION_HAS_FAILED;
 						break;
 					case 37:
-						status = global::NetMessages.Status.VAC_CERTNAMEERROR;
+						status = global::NetMessages.Status.INVITATION_HAS_BEEN_ANSWERED;
 						break;
 					case 38:
-						status = global::NetMessages.Status.VAC_CERTVERSIONWRONG;
+						status = global::NetMessages.Status.INVITATION_DOES_NOT_EXIST;
 						break;
 					case 39:
-						status = global::NetMessages.Status.VAC_CPUVENDORINVALID;
+						status = global::NetMessages.Status.INVITATION_GUEST_IS_HOST;
 						break;
 					case 40:
-						status = global::NetMessages.Status.VAC_CPUFAMILYINVALID;
+						status = global::NetMessages.Status.RESOURCE_ID_IS_INVALID;
 						break;
 					case 41:
-						status = global::NetMessages.Status.VAC_CPUUNSUPPORTED;
+						status = global::NetMessages.Status.RESOURCE_VERSION_IS_INVALID;
 						break;
 					case 42:
-						status = global::NetMessages.Status.VAC_NOACCOUNT;
+						status = global::NetMessages.Status.DOWNLOAD_AUTHORIZATION_IS_INVALID;
 						break;
 					case 43:
-						status = global::NetMessages.Status.VAC_LICENSENOTOWNED;
+						status = global::NetMessages.Status.REQUESTED_BYTE_INDEX_IS_INVALID;
 						break;
 					case 44:
-						status = global::NetMessages.Status.VAC_PARAMETERCORRUPTED;
+						status = global::NetMessages.Status.RATING_ID_IS_INVALID;
 						break;
 					case 45:
-						status = global::NetMessages.Status.VAC_HARDWAREFAILURE;
+						status = global::NetMessages.Status.RATING_FILTER_IS_INVALID;
 						break;
 					case 46:
-						status = global::NetMessages.Status.VAC_CERTIFICATEFAILURE;
+						status = global::NetMessages.Status.RATING_LIMIT_IS_INVALID;
 						break;
 					case 47:
-						status = global::NetMessages.Status.VAC_HARDWAREID;
+						status = global::NetMessages.Status.RATING_ORDER_IS_INVALID;
 						break;
 					case 48:
-						status = global::NetMessages.Status.VAC_HESURLCORRUPT;
+						status = global::NetMessages.Status.RATING_KEY_IS_INVALID;
 						break;
 					case 49:
-						status = global::NetMessages.Status.VAC_HANDLERCONNFAILED;
+						status = global::NetMessages.Status.RATING_COUNTS_ARE_NOT_AVAILABLE;
 						break;
 					case 50:
-						status = global::NetMessages.Status.VAC_HANDLERINITFAILED;
+						status = global::NetMessages.Status.RATING_SUBMISSION_IS_CLOSED;
 						break;
 					case 51:
-						status = global::NetMessages.Status.VAC_HANDLERMODULEFAILED;
+						status = global::NetMessages.Status.RATING_VALUE_IS_OUT_OF_RANGE;
 						break;
 					case 52:
-						status = global::NetMessages.Status.VAC_HANDLERBYTETESTFAILED;
+						status = global::NetMessages.Status.RATING_COUNTS_MUST_BE_ZERO_OR_POSITIVE;
 						break;
 					case 53:
-						status = global::NetMessages.Status.VAC_SESSIONIDMISMATCH;
+						status = global::NetMessages.Status.RATING_COUNTS_ARE_ALREADY_SUBMITTED;
 						break;
 					case 54:
-						status = global::NetMessages.Status.VAC_HWIDCONFIRMFAILED;
+						status = global::NetMessages.Status.RATING_TOO_FEW_COUNTS_WERE_SUBMITTED;
 						break;
 					case 55:
-						status = global::NetMessages.Status.VAC_NOEXPIRATIONDATE;
+						status = global::NetMessages.Status.RATING_TOO_MANY_COUNTS_WERE_SUBMITTED;
 						break;
 					case 56:
-						status = global::NetMessages.Status.VAC_BADSTATE;
+						status = global::NetMessages.Status.TWITTER_API_IS_UNAVAILABLE;
 						break;
 					case 57:
-						status = global::NetMessages.Status.VAC_NOUSERINFO;
+						status = global::NetMessages.Status.COIN_BALANCE_IS_INSUFFICIENT;
 						break;
 					case 58:
-						status = global::NetMessages.Status.VAC_CRITICALERROR;
+						status = global::NetMessages.Status.TOURNAMENT_SCHEDULE_GENRE_INVALID;
 						break;
 					case 59:
-						status = global::NetMessages.Status.TENCENT_FCM_NOT_LOGGED_IN;
+						status = global::NetMessages.Status.TOURNAMENT_SCHEDULE_NAME_INVALID;
 						break;
 					case 60:
-						status = global::NetMessages.Status.DENIED_ALREADY_LOGGED_IN;
+						status = global::NetMessages.Status.TOURNAMENT_SCHEDULE_TIME_INVALID;
 						break;
 					case 61:
-						status = global::NetMessages.Status.GSLT_DENIED;
+						status = global::NetMessages.Status.ACCOUNT_ID_ALREADY_EXISTS;
 						break;
 					case 62:
-						status = global::NetMessages.Status.GSLT_OUT_OF_ACCOUNTS;
+						status = global::NetMessages.Status.REPOSITORY_DATA_NOT_FOUND;
 						break;
 					case 63:
-						status = global::NetMessages.Status.UNEXPECTED_FRIEND_CLIENT;
+						status = global::NetMessages.Status.REPOSITORY_ATTRIBUTES_MISSING;
 						break;
 					case 64:
-						status = global::NetMessages.Status.SERVICE_UNAVAILABLE;
+						status = global::NetMessages.Status.REPOSITORY_TYPE_CONFLICT;
 						break;
 					case 65:
-						status = global::NetMessages.Status.NOT_LOGGED_ON;
+						status = global::NetMessages.Status.TOURNAMENT_SCHEDULE_ID_INVALID;
 						break;
 					case 66:
-						status = global::NetMessages.Status.PENDING;
+						status = global::NetMessages.Status.TOURNAMENT_SCHEDULE_NOT_ACTIVE;
 						break;
 					case 67:
-						status = global::NetMessages.Status.UNIVERSE_REQUIRED;
+						status = global::NetMessages.Status.REPOSITORY_YOU_ALREADY_HAVE_LATEST;
 						break;
 					case 68:
-						status = global::NetMessages.Status.NOT_FRIENDS;
+						status = global::NetMessages.Status.TOURNAMENT_PLAYER_RECORD_MISSING;
 						break;
 					case 69:
-						status = global::NetMessages.Status.LIMITED_USER;
+						status = global::NetMessages.Status.TOURNAMENT_NOT_ENTER;
 						break;
 					case 70:
-						status = global::NetMessages.Status.ACCOUNT_NOT_FOUND;
+						status = global::NetMessages.Status.TOURNAMENT_CONFIG_SYNTAX_ERROR;
 						break;
 					case 71:
-						status = global::NetMessages.Status.INVALID_STEAMID;
+						status = global::NetMessages.Status.TOURNAMENT_CONFIG_FIELD_MISSING;
 						break;
 					case 72:
-						status = global::NetMessages.Status.INVALID_VOICEKEY;
+						status = global::NetMessages.Status.TOURNAMENT_CONFIG_INVALID_VALUE;
 						break;
 					case 73:
-						status = global::NetMessages.Status.BANNED;
+						status = global::NetMessages.Status.TOURNAMENT_CONFIG_WRONG_ACTION;
 						break;
 					case 74:
-						status = global::NetMessages.Status.BADFRIENDCODE;
+						status = global::NetMessages.Status.VALIDATOR_SERVER_IS_NOT_AVAILABLE;
 						break;
 					case 75:
-						status = global::NetMessages.Status.INVITATIONLIMITREACHED;
+						status = global::NetMessages.Status.VALIDATOR_SERVER_HAS_BAD_CERTIFICATE;
 						break;
 					case 76:
-						status = global::NetMessages.Status.INVITATIONNOEXIST;
+						status = global::NetMessages.Status.VALIDATOR_SERVER_RETURNS_GIBBERISH;
 						break;
 					case 77:
-						status = global::NetMessages.Status.ALREADYALLOCATED;
+						status = global::NetMessages.Status.VALIDATOR_APPLE_REJECTS_JSON;
 						break;
 					case 78:
-						status = global::NetMessages.Status.STARTING;
+						status = global::NetMessages.Status.VALIDATOR_APPLE_REJECTS_RECEIPT_DATA;
 						break;
 					case 79:
-						status = global::NetMessages.Status.LAUNCHFAILED;
+						status = global::NetMessages.Status.VALIDATOR_APPLE_REJECTS_RECEIPT;
 						break;
 					case 80:
-						status = global::NetMessages.Status.UPDATING;
+						status = global::NetMessages.Status.VALIDATOR_APPLE_REJECTS_SHARED_SECRET;
 						break;
 					case 81:
-						status = global::NetMessages.Status.RESTARTING;
+						status = global::NetMessages.Status.VALIDATOR_APPLE_SERVER_IS_NOT_AVAILABLE;
 						break;
 					case 82:
-						status = global::NetMessages.Status.SHUTTINGDOWN;
+						status = global::NetMessages.Status.VALIDATOR_SUBSCRIPTION_IS_EXPIRED;
 						break;
 					case 83:
-						status = global::NetMessages.Status.INVALIDPASSWORD;
+						status = global::NetMessages.Status.VALIDATOR_RECEIPT_CAME_FROM_SANDBOX;
 						break;
 					case 84:
-						status = global::NetMessages.Status.LOGGEDINELSEWERE;
+						status = global::NetMessages.Status.VALIDATOR_RECEIPT_CAME_FROM_PRODUCTION;
 						break;
 					case 85:
-						status = global::NetMessages.Status.INVALIDPROTOCOLVER;
+						status = global::NetMessages.Status.FOREIGN_CREATE_ACCOUNT_FAILURE;
 						break;
 					case 86:
-						status = global::NetMessages.Status.INVALIDPARAM;
+						status = global::NetMessages.Status.FOREIGN_LOGIN_FAILURE;
 						break;
 					case 87:
-						status = global::NetMessages.Status.FILENOTFOUND;
+						status = global::NetMessages.Status.NOTIFICATION_NEW_SWITCH_SETTINGS_ADDED;
 						break;
 					case 88:
-						status = global::NetMessages.Status.UNKNOWNSTATE;
+						status = global::NetMessages.Status.ACCOUNT_NEW_TOKEN_ADDED;
 						break;
 					case 89:
-						status = global::NetMessages.Status.INVALIDNAME;
+						status = global::NetMessages.Status.NOTIFICATION_INVALID_SCHEDULE;
 						break;
 					case 90:
-						status = global::NetMessages.Status.INVALIDEMAIL;
+						status = global::NetMessages.Status.AMP_INVALID_MATCH_ID;
 						break;
 					case 91:
-						status = global::NetMessages.Status.DUPLICATENAME;
+						status = global::NetMessages.Status.AMP_COIN_ACCOUNT_MISSING;
 						break;
 					case 92:
-						status = global::NetMessages.Status.ACCESSDENIED;
+						status = global::NetMessages.Status.AMP_MATCH_RECORD_ALREADY_POSTED;
 						break;
 					case 93:
-						status = global::NetMessages.Status.TIMEOUT;
+						status = global::NetMessages.Status.AMP_INVALID_MAX_PROGRESS;
 						break;
 					case 94:
-						status = global::NetMessages.Status.BANNED_FROM_WEBAPI;
+						status = global::NetMessages.Status.AMP_USER_NAME_MISSING;
 						break;
 					case 95:
-						status = global::NetMessages.Status.IPBASED;
+						status = global::NetMessages.Status.AMP_HAS_NOT_REGISTERED;
 						break;
 					case 96:
-						status = global::NetMessages.Status.VACBANNED;
+						status = global::NetMessages.Status.AMP_HIT_ACTIVE_GAME_LIMIT;
 						break;
 					case 97:
-						status = global::NetMessages.Status.ACCOUNTDISABLED;
+						status = global::NetMessages.Status.AMP_CHALLENGE_ACCOUNT_ID_IS_INVALID;
 						break;
 					case 98:
-						status = global::NetMessages.Status.ALIAS_NOT_AVAILABLE;
+						status = global::NetMessages.Status.AMP_PROGRESS_ALREADY_UPDATED;
 						break;
 					case 100:
-						status = global::NetMessages.Status.SUSPENDED;
+						status = global::NetMessages.Status.INVALID_CLIENT_VERSION;
 						break;
 					case 101:
-						status = global::NetMessages.Status.ACCOUNTLIMITREACHED;
+						status = global::NetMessages.Status.SUCCESS_NUM_DAYS_TO_EXPIRE;
 						break;
 					default:
 						reader.ThrowEnumException(typeof(global::NetMessages.Status), value);

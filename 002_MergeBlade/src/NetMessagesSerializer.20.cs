@@ -34,292 +34,292 @@ namespace Merge.Blade {
             // case or it is rejected.
             switch (tmpValue) {
               case 0:
-                fieldValue = global::NetMessages.Status.OK;
+                fieldValue = global::NetMessages.Status.SUCCESS;
                 break;
               case 1:
-                fieldValue = global::NetMessages.Status.FAIL_UNKNOWN_USER;
+                fieldValue = global::NetMessages.Status.USER_NAME_IS_TOO_SHORT;
                 break;
               case 2:
-                fieldValue = global::NetMessages.Status.FAIL_UNKNOWN_GROUP;
+                fieldValue = global::NetMessages.Status.USER_NAME_IS_TOO_LONG;
                 break;
               case 3:
-                fieldValue = global::NetMessages.Status.FAIL_NOT_IN_GROUP;
+                fieldValue = global::NetMessages.Status.USER_NAME_HAS_ILLEGAL_CHARACTERS;
                 break;
               case 4:
-                fieldValue = global::NetMessages.Status.FAIL_ALREADY_IN_GROUP;
+                fieldValue = global::NetMessages.Status.USER_NAME_FILTER_IS_NOT_AVAILABLE;
                 break;
               case 9:
-                fieldValue = global::NetMessages.Status.RESULTS_TRUNCATED;
+                fieldValue = global::NetMessages.Status.ACCOUNT_ID_IS_INVALID;
                 break;
               case 11:
-                fieldValue = global::NetMessages.Status.FAIL_FAMILY_NOT_ENABLED;
+                fieldValue = global::NetMessages.Status.OS_VERSION_IS_TOO_SHORT;
                 break;
               case 12:
-                fieldValue = global::NetMessages.Status.FAIL_CANT_SENT_INVITE;
+                fieldValue = global::NetMessages.Status.OS_VERSION_IS_TOO_LONG;
                 break;
               case 13:
-                fieldValue = global::NetMessages.Status.FAIL_INVITE_DELIVERY_FAILED;
+                fieldValue = global::NetMessages.Status.OS_VERSION_HAS_ILLEGAL_CHARACTERS;
                 break;
               case 14:
-                fieldValue = global::NetMessages.Status.FAIL_INVITE_ALREADY_USED;
+                fieldValue = global::NetMessages.Status.HW_VERSION_IS_TOO_SHORT;
                 break;
               case 15:
-                fieldValue = global::NetMessages.Status.FAIL_USERNAME_ALREADY_USED;
+                fieldValue = global::NetMessages.Status.HW_VERSION_IS_TOO_LONG;
                 break;
               case 16:
-                fieldValue = global::NetMessages.Status.FAIL_GROUPNAME_ALREADY_USED;
+                fieldValue = global::NetMessages.Status.HW_VERSION_HAS_ILLEGAL_CHARACTERS;
                 break;
               case 17:
-                fieldValue = global::NetMessages.Status.FAIL_CANT_CREATE_INVITATION;
+                fieldValue = global::NetMessages.Status.DEVICE_ID_IS_TOO_SHORT;
                 break;
               case 18:
-                fieldValue = global::NetMessages.Status.FAIL_USER_CANT_CREATE_GROUP;
+                fieldValue = global::NetMessages.Status.DEVICE_ID_IS_TOO_LONG;
                 break;
               case 19:
-                fieldValue = global::NetMessages.Status.FAIL_USER_CANT_SEND_INVITE;
+                fieldValue = global::NetMessages.Status.DEVICE_ID_HAS_ILLEGAL_CHARACTERS;
                 break;
               case 20:
-                fieldValue = global::NetMessages.Status.FAIL_USER_CANT_JOIN_GROUP;
+                fieldValue = global::NetMessages.Status.PRODUCT_NAME_IS_TOO_SHORT;
                 break;
               case 21:
-                fieldValue = global::NetMessages.Status.FAIL_USER_NOT_GROUP_ADMIN;
+                fieldValue = global::NetMessages.Status.PRODUCT_NAME_IS_TOO_LONG;
                 break;
               case 22:
-                fieldValue = global::NetMessages.Status.FAIL_USER_IS_GROUP_ADMIN;
+                fieldValue = global::NetMessages.Status.PRODUCT_NAME_HAS_ILLEGAL_CHARACTERS;
                 break;
               case 23:
-                fieldValue = global::NetMessages.Status.FAIL_GROUP_FULL;
+                fieldValue = global::NetMessages.Status.PRODUCT_VERSION_IS_TOO_SHORT;
                 break;
               case 24:
-                fieldValue = global::NetMessages.Status.FAIL_ANOTHER_GROUP_OPERATION_PENDING;
+                fieldValue = global::NetMessages.Status.PRODUCT_VERSION_IS_TOO_LONG;
                 break;
               case 25:
-                fieldValue = global::NetMessages.Status.FAIL_INVITE_BLOCKED_BY_USER;
+                fieldValue = global::NetMessages.Status.PRODUCT_VERSION_HAS_ILLEGAL_CHARACTERS;
                 break;
               case 26:
-                fieldValue = global::NetMessages.Status.FAIL_INVITE_AGE_GROUP_MISMATCH;
+                fieldValue = global::NetMessages.Status.FACEBOOK_UID_IS_INVALID;
                 break;
               case 27:
-                fieldValue = global::NetMessages.Status.FAIL_GROUP_AGE_DOWNGRADE_NOT_ALLOWED;
+                fieldValue = global::NetMessages.Status.FACEBOOK_SESSION_KEY_IS_INVALID;
                 break;
               case 28:
-                fieldValue = global::NetMessages.Status.FAIL_CANT_CREATE_CHILD_ACCOUNTS;
+                fieldValue = global::NetMessages.Status.FACEBOOK_REQUIRED_PERMISSION_IS_MISSING;
                 break;
               case 29:
-                fieldValue = global::NetMessages.Status.FAIL_CANT_CREATE_ALREADY_CHILD;
+                fieldValue = global::NetMessages.Status.FACEBOOK_ACCOUNT_IS_NOT_SET;
                 break;
               case 30:
-                fieldValue = global::NetMessages.Status.FAIL_CANT_SET_PARENT_TO_CHILD;
+                fieldValue = global::NetMessages.Status.FACEBOOK_API_IS_BORKEN;
                 break;
               case 31:
-                fieldValue = global::NetMessages.Status.FAIL_CANT_CREATE_GROUP_WITH_CHILD_ACCOUNTS;
+                fieldValue = global::NetMessages.Status.EVENT_IS_INVALID_FOR_PRODUCT;
                 break;
               case 32:
-                fieldValue = global::NetMessages.Status.FAIL_CANT_CREATE_CHILD_SHOW_WARNING;
+                fieldValue = global::NetMessages.Status.EVENT_NAME_IS_TOO_LONG;
                 break;
               case 33:
-                fieldValue = global::NetMessages.Status.FAIL_NOT_KID_ADMIN;
+                fieldValue = global::NetMessages.Status.EVENT_DATA_IS_TOO_LARGE;
                 break;
               case 34:
-                fieldValue = global::NetMessages.Status.FAIL_NOT_ACCOUNT_OWNER;
+                fieldValue = global::NetMessages.Status.ACCOUNT_IS_NOT_A_GROUP_MEMBER;
                 break;
               case 35:
-                fieldValue = global::NetMessages.Status.FAIL_RAW_PERIOD_CHARACTER;
+                fieldValue = global::NetMessages.Status.GROUP_ID_IS_INVALID;
                 break;
               case 36:
-                fieldValue = global::NetMessages.Status.USERNAME_SHORT;
+                fieldValue = global::NetMessages.Status.INVITATION_CREATION_HAS_FAILED;
                 break;
               case 37:
-                fieldValue = global::NetMessages.Status.USERNAME_INVALID;
+                fieldValue = global::NetMessages.Status.INVITATION_HAS_BEEN_ANSWERED;
                 break;
               case 38:
-                fieldValue = global::NetMessages.Status.USERNAME_CONTAINS_BANNED_WORD;
+                fieldValue = global::NetMessages.Status.INVITATION_DOES_NOT_EXIST;
                 break;
               case 39:
-                fieldValue = global::NetMessages.Status.USERNAME_LINK_ATTEMPT;
+                fieldValue = global::NetMessages.Status.INVITATION_GUEST_IS_HOST;
                 break;
               case 40:
-                fieldValue = global::NetMessages.Status.SHORT_FLIGHT;
+                fieldValue = global::NetMessages.Status.RESOURCE_ID_IS_INVALID;
                 break;
               case 41:
-                fieldValue = global::NetMessages.Status.INVALID_FLIGHT;
+                fieldValue = global::NetMessages.Status.RESOURCE_VERSION_IS_INVALID;
                 break;
               case 42:
-                fieldValue = global::NetMessages.Status.NO_FLIGHT_PLANS_SUBMITTED;
+                fieldValue = global::NetMessages.Status.DOWNLOAD_AUTHORIZATION_IS_INVALID;
                 break;
               case 43:
-                fieldValue = global::NetMessages.Status.TSA_BLOCK;
+                fieldValue = global::NetMessages.Status.REQUESTED_BYTE_INDEX_IS_INVALID;
                 break;
               case 44:
-                fieldValue = global::NetMessages.Status.TSA_NOT_VERIFIED;
+                fieldValue = global::NetMessages.Status.RATING_ID_IS_INVALID;
                 break;
               case 45:
-                fieldValue = global::NetMessages.Status.INTL_REQD;
+                fieldValue = global::NetMessages.Status.RATING_FILTER_IS_INVALID;
                 break;
               case 46:
-                fieldValue = global::NetMessages.Status.INVALID_FLT;
+                fieldValue = global::NetMessages.Status.RATING_LIMIT_IS_INVALID;
                 break;
               case 47:
-                fieldValue = global::NetMessages.Status.UNKNOWN_AIRPORT;
+                fieldValue = global::NetMessages.Status.RATING_ORDER_IS_INVALID;
                 break;
               case 48:
-                fieldValue = global::NetMessages.Status.NO_FLIGHTS;
+                fieldValue = global::NetMessages.Status.RATING_KEY_IS_INVALID;
                 break;
               case 49:
-                fieldValue = global::NetMessages.Status.FLIGHT_EXPIRED;
+                fieldValue = global::NetMessages.Status.RATING_COUNTS_ARE_NOT_AVAILABLE;
                 break;
               case 50:
-                fieldValue = global::NetMessages.Status.NOT_GOV_ISSUED;
+                fieldValue = global::NetMessages.Status.RATING_SUBMISSION_IS_CLOSED;
                 break;
               case 51:
-                fieldValue = global::NetMessages.Status.USERNAME_NOT_AVAILABLE;
+                fieldValue = global::NetMessages.Status.RATING_VALUE_IS_OUT_OF_RANGE;
                 break;
               case 52:
-                fieldValue = global::NetMessages.Status.INVALID_PASSWORD;
+                fieldValue = global::NetMessages.Status.RATING_COUNTS_MUST_BE_ZERO_OR_POSITIVE;
                 break;
               case 53:
-                fieldValue = global::NetMessages.Status.INVALID_ID_NUMBER;
+                fieldValue = global::NetMessages.Status.RATING_COUNTS_ARE_ALREADY_SUBMITTED;
                 break;
               case 54:
-                fieldValue = global::NetMessages.Status.ID_VERIFIED_DOB_BLOCK;
+                fieldValue = global::NetMessages.Status.RATING_TOO_FEW_COUNTS_WERE_SUBMITTED;
                 break;
               case 55:
-                fieldValue = global::NetMessages.Status.ID_NOT_VERIFIED;
+                fieldValue = global::NetMessages.Status.RATING_TOO_MANY_COUNTS_WERE_SUBMITTED;
                 break;
               case 56:
-                fieldValue = global::NetMessages.Status.DEPRECATED_ID_TYPE;
+                fieldValue = global::NetMessages.Status.TWITTER_API_IS_UNAVAILABLE;
                 break;
               case 57:
-                fieldValue = global::NetMessages.Status.ID_TYPE_NOT_SUPPORTED_FOR_CREDENTIAL_VALIDATION;
+                fieldValue = global::NetMessages.Status.COIN_BALANCE_IS_INSUFFICIENT;
                 break;
               case 58:
-                fieldValue = global::NetMessages.Status.INTL_UNSUPPORTED_PASSPORT;
+                fieldValue = global::NetMessages.Status.TOURNAMENT_SCHEDULE_GENRE_INVALID;
                 break;
               case 59:
-                fieldValue = global::NetMessages.Status.INVALID_USERNAME_PASSWORD;
+                fieldValue = global::NetMessages.Status.TOURNAMENT_SCHEDULE_NAME_INVALID;
                 break;
               case 60:
-                fieldValue = global::NetMessages.Status.PARENTAL_EMAIL_PENDING;
+                fieldValue = global::NetMessages.Status.TOURNAMENT_SCHEDULE_TIME_INVALID;
                 break;
               case 61:
-                fieldValue = global::NetMessages.Status.PARENTAL_EMAIL_ALREADY_APPROVED;
+                fieldValue = global::NetMessages.Status.ACCOUNT_ID_ALREADY_EXISTS;
                 break;
               case 62:
-                fieldValue = global::NetMessages.Status.UNABLE_TO_PROCESS_REQUEST;
+                fieldValue = global::NetMessages.Status.REPOSITORY_DATA_NOT_FOUND;
                 break;
               case 63:
-                fieldValue = global::NetMessages.Status.UNACCEPTABLE_ID_TYPE;
+                fieldValue = global::NetMessages.Status.REPOSITORY_ATTRIBUTES_MISSING;
                 break;
               case 64:
-                fieldValue = global::NetMessages.Status.UNVERIFIED_USER;
+                fieldValue = global::NetMessages.Status.REPOSITORY_TYPE_CONFLICT;
                 break;
               case 65:
-                fieldValue = global::NetMessages.Status.UNKNOWN_USER;
+                fieldValue = global::NetMessages.Status.TOURNAMENT_SCHEDULE_ID_INVALID;
                 break;
               case 66:
-                fieldValue = global::NetMessages.Status.INVALID_DOB;
+                fieldValue = global::NetMessages.Status.TOURNAMENT_SCHEDULE_NOT_ACTIVE;
                 break;
               case 67:
-                fieldValue = global::NetMessages.Status.VERIFIED_USER;
+                fieldValue = global::NetMessages.Status.REPOSITORY_YOU_ALREADY_HAVE_LATEST;
                 break;
               case 68:
-                fieldValue = global::NetMessages.Status.NO_ID_ON_FILE;
+                fieldValue = global::NetMessages.Status.TOURNAMENT_PLAYER_RECORD_MISSING;
                 break;
               case 69:
-                fieldValue = global::NetMessages.Status.BAD_ID_NUMBER;
+                fieldValue = global::NetMessages.Status.TOURNAMENT_NOT_ENTER;
                 break;
               case 70:
-                fieldValue = global::NetMessages.Status.SEARCH_FAIL_USERNAME;
+                fieldValue = global::NetMessages.Status.TOURNAMENT_CONFIG_SYNTAX_ERROR;
                 break;
               case 71:
-                fieldValue = global::NetMessages.Status.SEARCH_FAIL_EMAIL;
+                fieldValue = global::NetMessages.Status.TOURNAMENT_CONFIG_FIELD_MISSING;
                 break;
               case 72:
-                fieldValue = global::NetMessages.Status.INVALID_FIRST_NAME;
+                fieldValue = global::NetMessages.Status.TOURNAMENT_CONFIG_INVALID_VALUE;
                 break;
               case 73:
-                fieldValue = global::NetMessages.Status.INVALID_LAST_NAME;
+                fieldValue = global::NetMessages.Status.TOURNAMENT_CONFIG_WRONG_ACTION;
                 break;
               case 74:
-                fieldValue = global::NetMessages.Status.INVALID_EMAIL_ADDRESS;
+                fieldValue = global::NetMessages.Status.VALIDATOR_SERVER_IS_NOT_AVAILABLE;
                 break;
               case 75:
-                fieldValue = global::NetMessages.Status.INVALID_COUNTRY_CODE;
+                fieldValue = global::NetMessages.Status.VALIDATOR_SERVER_HAS_BAD_CERTIFICATE;
                 break;
               case 76:
-                fieldValue = global::NetMessages.Status.NO_CHANGE;
+                fieldValue = global::NetMessages.Status.VALIDATOR_SERVER_RETURNS_GIBBERISH;
                 break;
               case 77:
-                fieldValue = global::NetMessages.Status.DEPRECATED_FIELD;
+                fieldValue = global::NetMessages.Status.VALIDATOR_APPLE_REJECTS_JSON;
                 break;
               case 78:
-                fieldValue = global::NetMessages.Status.PASSWORD_TOO_SHORT;
+                fieldValue = global::NetMessages.Status.VALIDATOR_APPLE_REJECTS_RECEIPT_DATA;
                 break;
               case 79:
-                fieldValue = global::NetMessages.Status.PASSWORD_TOO_WEAK;
+                fieldValue = global::NetMessages.Status.VALIDATOR_APPLE_REJECTS_RECEIPT;
                 break;
               case 80:
-                fieldValue = global::NetMessages.Status.INVALID_MOBILE_TYPE;
+                fieldValue = global::NetMessages.Status.VALIDATOR_APPLE_REJECTS_SHARED_SECRET;
                 break;
               case 81:
-                fieldValue = global::NetMessages.Status.INVALID_OS_VERSION;
+                fieldValue = global::NetMessages.Status.VALIDATOR_APPLE_SERVER_IS_NOT_AVAILABLE;
                 break;
               case 82:
-                fieldValue = global::NetMessages.Status.DEPRECATED_MOBILE_NUMBER;
+                fieldValue = global::NetMessages.Status.VALIDATOR_SUBSCRIPTION_IS_EXPIRED;
                 break;
               case 83:
-                fieldValue = global::NetMessages.Status.INVALID_GROUP_NAME;
+                fieldValue = global::NetMessages.Status.VALIDATOR_RECEIPT_CAME_FROM_SANDBOX;
                 break;
               case 84:
-                fieldValue = global::NetMessages.Status.TSA_SERVER_FAIL;
+                fieldValue = global::NetMessages.Status.VALIDATOR_RECEIPT_CAME_FROM_PRODUCTION;
                 break;
               case 85:
-                fieldValue = global::NetMessages.Status.AMEX_SERVER_FAIL;
+                fieldValue = global::NetMessages.Status.FOREIGN_CREATE_ACCOUNT_FAILURE;
                 break;
               case 86:
-                fieldValue = global::NetMessages.Status.HIPAA_OVER_13;
+                fieldValue = global::NetMessages.Status.FOREIGN_LOGIN_FAILURE;
                 break;
               case 87:
-                fieldValue = global::NetMessages.Status.USERNAME_BLOCKED;
+                fieldValue = global::NetMessages.Status.NOTIFICATION_NEW_SWITCH_SETTINGS_ADDED;
                 break;
               case 88:
-                fieldValue = global::NetMessages.Status.PASSPORT_MISSING_COUNTRY_OF_ISSUANCE;
+                fieldValue = global::NetMessages.Status.ACCOUNT_NEW_TOKEN_ADDED;
                 break;
               case 89:
-                fieldValue = global::NetMessages.Status.USERNAME_RCD_REQUIRED;
+                fieldValue = global::NetMessages.Status.NOTIFICATION_INVALID_SCHEDULE;
                 break;
               case 90:
-                fieldValue = global::NetMessages.Status.HMS_TSA_SERVER_FAIL;
+                fieldValue = global::NetMessages.Status.AMP_INVALID_MATCH_ID;
                 break;
               case 91:
-                fieldValue = global::NetMessages.Status.TSA_NO_RECORD_OF_CHILD;
+                fieldValue = global::NetMessages.Status.AMP_COIN_ACCOUNT_MISSING;
                 break;
               case 92:
-                fieldValue = global::NetMessages.Status.LIMITED_BETA_GROUP_BLOCK;
+                fieldValue = global::NetMessages.Status.AMP_MATCH_RECORD_ALREADY_POSTED;
                 break;
               case 93:
-                fieldValue = global::NetMessages.Status.INVALID_REFERRAL_CODE;
+                fieldValue = global::NetMessages.Status.AMP_INVALID_MAX_PROGRESS;
                 break;
               case 94:
-                fieldValue = global::NetMessages.Status.GROUP_MEMBER_FETCH_NOT_ALLOWED;
+                fieldValue = global::NetMessages.Status.AMP_USER_NAME_MISSING;
                 break;
               case 95:
-                fieldValue = global::NetMessages.Status.HMS_UNABLE_TO_AUTHENTICATE;
+                fieldValue = global::NetMessages.Status.AMP_HAS_NOT_REGISTERED;
                 break;
               case 96:
-                fieldValue = global::NetMessages.Status.HMS_GPC_INVALID;
+                fieldValue = global::NetMessages.Status.AMP_HIT_ACTIVE_GAME_LIMIT;
                 break;
               case 97:
-                fieldValue = global::NetMessages.Status.FACEBOOK_AUTH_INVALID;
+                fieldValue = global::NetMessages.Status.AMP_CHALLENGE_ACCOUNT_ID_IS_INVALID;
                 break;
               case 98:
-                fieldValue = global::NetMessages.Status.FACEBOOK_AUTH_MISSING;
+                fieldValue = global::NetMessages.Status.AMP_PROGRESS_ALREADY_UPDATED;
                 break;
               case 100:
-                fieldValue = global::NetMessages.Status.UNDERAGE;
+                fieldValue = global::NetMessages.Status.INVALID_CLIENT_VERSION;
                 break;
               case 101:
-                fieldValue = global::NetMessages.Status.ONLY_CHILD;
+                fieldValue = global::NetMessages.Status.SUCCESS_NUM_DAYS_TO_EXPIRE;
                 break;
               default:
                 // Wire numbers not listed above are rejected through the reader rather than
@@ -514,7 +514,7 @@ namespace Merge.Blade {
       {
         bool val = source.include_me;
         // Booleans go as varints: false is 0 and true is 1, one byte each.
-        pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Varint, dest);
+        pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, dest);
         pb::ProtoWriter.WriteBoolean(val, dest);
       }
       {
@@ -687,7 +687,7 @@ namespace Merge.Blade {
           // nothing, so the two are indistinguishable on the wire.
           foreach (uint item in repeated)
           {
-            pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Varint, dest);
+            pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, dest);
             pb::ProtoWriter.WriteUInt32(item, dest);
           }
         }
@@ -697,7 +697,7 @@ namespace Merge.Blade {
         bool val = source.include_me;
         // include_me is field 2 here, while in GetAllMyGroupsAndMembersRequest it is field 1; each
         // number must match its own message's definition.
-        pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.Varint, dest);
+        pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.Variant, dest);
         pb::ProtoWriter.WriteBoolean(val, dest);
       }
       {
@@ -727,7 +727,7 @@ namespace Merge.Blade {
             // list.
             if (source.WireType == pb::WireType.String) {
               pb::SubItemToken token = pb::ProtoReader.StartSubItem(source);
-              while (pb::ProtoReader.HasSubValue(pb::WireType.Varint, source)) tmpRepeated.Add(source.ReadUInt32());
+              while (pb::ProtoReader.HasSubValue(pb::WireType.Variant, source)) tmpRepeated.Add(source.ReadUInt32());
               pb::ProtoReader.EndSubItem(token, source);
             } else { int __fieldNumber = source.FieldNumber;
               // Unpacked form: the first element's header has already been read, so a value is

@@ -434,292 +434,292 @@ namespace Merge.Blade
 			// written.
 			switch (status)
 			{
-			case global::NetMessages.Status.OK:
+			case global::NetMessages.Status.SUCCESS:
 				ProtoWriter.WriteInt32(0, dest);
 				break;
-			case global::NetMessages.Status.AKA_DUP_NAME:
+			case global::NetMessages.Status.USER_NAME_IS_TOO_SHORT:
 				ProtoWriter.WriteInt32(1, dest);
 				break;
-			case global::NetMessages.Status.ALREADY_EXISTS:
+			case global::NetMessages.Status.USER_NAME_IS_TOO_LONG:
 				ProtoWriter.WriteInt32(2, dest);
 				break;
-			case global::NetMessages.Status.BROKEN:
+			case global::NetMessages.Status.USER_NAME_HAS_ILLEGAL_CHARACTERS:
 				ProtoWriter.WriteInt32(3, dest);
 				break;
-			case global::NetMessages.Status.CAMPAIGN_ID_UNDEFINED:
+			case global::NetMessages.Status.USER_NAME_FILTER_IS_NOT_AVAILABLE:
 				ProtoWriter.WriteInt32(4, dest);
 				break;
-			case global::NetMessages.Status.EResponseEmpty:
+			case global::NetMessages.Status.ACCOUNT_ID_IS_INVALID:
 				ProtoWriter.WriteInt32(9, dest);
 				break;
-			case global::NetMessages.Status.EResponseMessageTooBig:
+			case global::NetMessages.Status.OS_VERSION_IS_TOO_SHORT:
 				ProtoWriter.WriteInt32(11, dest);
 				break;
-			case global::NetMessages.Status.EResponseMissingUserID:
+			case global::NetMessages.Status.OS_VERSION_IS_TOO_LONG:
 				ProtoWriter.WriteInt32(12, dest);
 				break;
-			case global::NetMessages.Status.EResponseTimeStamp:
+			case global::NetMessages.Status.OS_VERSION_HAS_ILLEGAL_CHARACTERS:
 				ProtoWriter.WriteInt32(13, dest);
 				break;
-			case global::NetMessages.Status.EResponseUserAuthFailed:
+			case global::NetMessages.Status.HW_VERSION_IS_TOO_SHORT:
 				ProtoWriter.WriteInt32(14, dest);
 				break;
-			case global::NetMessages.Status.EResponseParseFailure:
+			case global::NetMessages.Status.HW_VERSION_IS_TOO_LONG:
 				ProtoWriter.WriteInt32(15, dest);
 				break;
-			case global::NetMessages.Status.ERequestUnhandled:
+			case global::NetMessages.Status.HW_VERSION_HAS_ILLEGAL_CHARACTERS:
 				ProtoWriter.WriteInt32(16, dest);
 				break;
-			case global::NetMessages.Status.EResponseInvalidMessageType:
+			case global::NetMessages.Status.DEVICE_ID_IS_TOO_SHORT:
 				ProtoWriter.WriteInt32(17, dest);
 				break;
-			case global::NetMessages.Status.EResponseActionMissingUserID:
+			case global::NetMessages.Status.DEVICE_ID_IS_TOO_LONG:
 				ProtoWriter.WriteInt32(18, dest);
 				break;
-			case global::NetMessages.Status.EResponseActionAtWrongServer:
+			case global::NetMessages.Status.DEVICE_ID_HAS_ILLEGAL_CHARACTERS:
 				ProtoWriter.WriteInt32(19, dest);
 				break;
-			case global::NetMessages.Status.EResponseBerkeleyDBException:
+			case global::NetMessages.Status.PRODUCT_NAME_IS_TOO_SHORT:
 				ProtoWriter.WriteInt32(20, dest);
 				break;
-			case global::NetMessages.Status.EResponseSessionNotFound:
+			case global::NetMessages.Status.PRODUCT_NAME_IS_TOO_LONG:
 				ProtoWriter.WriteInt32(21, dest);
 				break;
-			case global::NetMessages.Status.EResponseConnectionNotFound:
+			case global::NetMessages.Status.PRODUCT_NAME_HAS_ILLEGAL_CHARACTERS:
 				ProtoWriter.WriteInt32(22, dest);
 				break;
-			case global::NetMessages.Status.EResponseConnectionBeingClosed:
+			case global::NetMessages.Status.PRODUCT_VERSION_IS_TOO_SHORT:
 				ProtoWriter.WriteInt32(23, dest);
 				break;
-			case global::NetMessages.Status.EResponseUsernameUndefined:
+			case global::NetMessages.Status.PRODUCT_VERSION_IS_TOO_LONG:
 				ProtoWriter.WriteInt32(24, dest);
 				break;
-			case global::NetMessages.Status.EResponseGroupIdUndefined:
+			case global::NetMessages.Status.PRODUCT_VERSION_HAS_ILLEGAL_CHARACTERS:
 				ProtoWriter.WriteInt32(25, dest);
 				break;
-			case global::NetMessages.Status.EResponseUnexpectedVersion:
+			case global::NetMessages.Status.FACEBOOK_UID_IS_INVALID:
 				ProtoWriter.WriteInt32(26, dest);
 				break;
-			case global::NetMessages.Status.EResponseOutOfOrder:
+			case global::NetMessages.Status.FACEBOOK_SESSION_KEY_IS_INVALID:
 				ProtoWriter.WriteInt32(27, dest);
 				break;
-			case global::NetMessages.Status.EResponseIncompleteConnection:
+			case global::NetMessages.Status.FACEBOOK_REQUIRED_PERMISSION_IS_MISSING:
 				ProtoWriter.WriteInt32(28, dest);
 				break;
-			case global::NetMessages.Status.EResponseConnectionAlreadyExists:
+			case global::NetMessages.Status.FACEBOOK_ACCOUNT_IS_NOT_SET:
 				ProtoWriter.WriteInt32(29, dest);
 				break;
-			case global::NetMessages.Status.EResponseUnexpectedResponseConnectId:
+			case global::NetMessages.Status.FACEBOOK_API_IS_BORKEN:
 				ProtoWriter.WriteInt32(30, dest);
 				break;
-			case global::NetMessages.Status.EResponseImplementationDefinedResponse:
+			case global::NetMessages.Status.EVENT_IS_INVALID_FOR_PRODUCT:
 				ProtoWriter.WriteInt32(31, dest);
 				break;
-			case global::NetMessages.Status.EResponseUsernameMalformed:
+			case global::NetMessages.Status.EVENT_NAME_IS_TOO_LONG:
 				ProtoWriter.WriteInt32(32, dest);
 				break;
-			case global::NetMessages.Status.EResponsePasswordInSeedFileRejected:
+			case global::NetMessages.Status.EVENT_DATA_IS_TOO_LARGE:
 				ProtoWriter.WriteInt32(33, dest);
 				break;
-			case global::NetMessages.Status.EResponseRegistrationRetryThresholdExceeded:
+			case global::NetMessages.Status.ACCOUNT_IS_NOT_A_GROUP_MEMBER:
 				ProtoWriter.WriteInt32(34, dest);
 				break;
-			case global::NetMessages.Status.EResponseRegistrationFailure:
+			case global::NetMessages.Status.GROUP_ID_IS_INVALID:
 				ProtoWriter.WriteInt32(35, dest);
 				break;
-			case global::NetMessages.Status.EResponseFieldValueOutOfRange:
+			case global::NetMessages.Status.INVITATION_CREATION_HAS_FAILED:
 				ProtoWriter.WriteInt32(36, dest);
 				break;
-			case global::NetMessages.Status.EResponseFieldMissing:
+			case global::NetMessages.Status.INVITATION_HAS_BEEN_ANSWERED:
 				ProtoWriter.WriteInt32(37, dest);
 				break;
-			case global::NetMessages.Status.EResponseFieldUndefined:
+			case global::NetMessages.Status.INVITATION_DOES_NOT_EXIST:
 				ProtoWriter.WriteInt32(38, dest);
 				break;
-			case global::NetMessages.Status.EResponseFieldMalformed:
+			case global::NetMessages.Status.INVITATION_GUEST_IS_HOST:
 				ProtoWriter.WriteInt32(39, dest);
 				break;
-			case global::NetMessages.Status.EResponseWrongPassword:
+			case global::NetMessages.Status.RESOURCE_ID_IS_INVALID:
 				ProtoWriter.WriteInt32(40, dest);
 				break;
-			case global::NetMessages.Status.EResponseNoSuchUsername:
+			case global::NetMessages.Status.RESOURCE_VERSION_IS_INVALID:
 				ProtoWriter.WriteInt32(41, dest);
 				break;
-			case global::NetMessages.Status.EResponseAkaNameNotFound:
+			case global::NetMessages.Status.DOWNLOAD_AUTHORIZATION_IS_INVALID:
 				ProtoWriter.WriteInt32(42, dest);
 				break;
-			case global::NetMessages.Status.EResponseNoSuchGroup:
+			case global::NetMessages.Status.REQUESTED_BYTE_INDEX_IS_INVALID:
 				ProtoWriter.WriteInt32(43, dest);
 				break;
-			case global::NetMessages.Status.EResponseNoSuchGroupShareRequest:
+			case global::NetMessages.Status.RATING_ID_IS_INVALID:
 				ProtoWriter.WriteInt32(44, dest);
 				break;
-			case global::NetMessages.Status.EResponseOutOfDiskspace:
+			case global::NetMessages.Status.RATING_FILTER_IS_INVALID:
 				ProtoWriter.WriteInt32(45, dest);
 				break;
-			case global::NetMessages.Status.EResponsePasswordOutdated:
+			case global::NetMessages.Status.RATING_LIMIT_IS_INVALID:
 				ProtoWriter.WriteInt32(46, dest);
 				break;
-			case global::NetMessages.Status.EResponseFactorValueOutOfRange:
+			case global::NetMessages.Status.RATING_ORDER_IS_INVALID:
 				ProtoWriter.WriteInt32(47, dest);
 				break;
-			case global::NetMessages.Status.EResponsePartialUpdateDisabled:
+			case global::NetMessages.Status.RATING_KEY_IS_INVALID:
 				ProtoWriter.WriteInt32(48, dest);
 				break;
-			case global::NetMessages.Status.EResponseUseLargeSeedFile:
+			case global::NetMessages.Status.RATING_COUNTS_ARE_NOT_AVAILABLE:
 				ProtoWriter.WriteInt32(49, dest);
 				break;
-			case global::NetMessages.Status.EResponseSeedFileConstraintsUnsatisfied:
+			case global::NetMessages.Status.RATING_SUBMISSION_IS_CLOSED:
 				ProtoWriter.WriteInt32(50, dest);
 				break;
-			case global::NetMessages.Status.EResponseSeedFileArraySizeViolation:
+			case global::NetMessages.Status.RATING_VALUE_IS_OUT_OF_RANGE:
 				ProtoWriter.WriteInt32(51, dest);
 				break;
-			case global::NetMessages.Status.EResponseSeedFileEmpty:
+			case global::NetMessages.Status.RATING_COUNTS_MUST_BE_ZERO_OR_POSITIVE:
 				ProtoWriter.WriteInt32(52, dest);
 				break;
-			case global::NetMessages.Status.EResponsePrivateKeyNotSet:
+			case global::NetMessages.Status.RATING_COUNTS_ARE_ALREADY_SUBMITTED:
 				ProtoWriter.WriteInt32(53, dest);
 				break;
-			case global::NetMessages.Status.EResponseGroupAlreadyDefined:
+			case global::NetMessages.Status.RATING_TOO_FEW_COUNTS_WERE_SUBMITTED:
 				ProtoWriter.WriteInt32(54, dest);
 				break;
-			case global::NetMessages.Status.EResponseUnrecognizedField:
+			case global::NetMessages.Status.RATING_TOO_MANY_COUNTS_WERE_SUBMITTED:
 				ProtoWriter.WriteInt32(55, dest);
 				break;
-			case global::NetMessages.Status.EResponseBinaryVersionAhead:
+			case global::NetMessages.Status.TWITTER_API_IS_UNAVAILABLE:
 				ProtoWriter.WriteInt32(56, dest);
 				break;
-			case global::NetMessages.Status.EResponseNoSuchRequest:
+			case global::NetMessages.Status.COIN_BALANCE_IS_INSUFFICIENT:
 				ProtoWriter.WriteInt32(57, dest);
 				break;
-			case global::NetMessages.Status.EResponseArguementMismatch:
+			case global::NetMessages.Status.TOURNAMENT_SCHEDULE_GENRE_INVALID:
 				ProtoWriter.WriteInt32(58, dest);
 				break;
-			case global::NetMessages.Status.EResponseMalformedSecondary:
+			case global::NetMessages.Status.TOURNAMENT_SCHEDULE_NAME_INVALID:
 				ProtoWriter.WriteInt32(59, dest);
 				break;
-			case global::NetMessages.Status.EResponseObjectNotLoaded:
+			case global::NetMessages.Status.TOURNAMENT_SCHEDULE_TIME_INVALID:
 				ProtoWriter.WriteInt32(60, dest);
 				break;
-			case global::NetMessages.Status.EResponseObjectAlreadyLoaded:
+			case global::NetMessages.Status.ACCOUNT_ID_ALREADY_EXISTS:
 				ProtoWriter.WriteInt32(61, dest);
 				break;
-			case global::NetMessages.Status.EResponseGroupNotAccepted:
+			case global::NetMessages.Status.REPOSITORY_DATA_NOT_FOUND:
 				ProtoWriter.WriteInt32(62, dest);
 				break;
-			case global::NetMessages.Status.EResponseGroupNameAlreadyDefined:
+			case global::NetMessages.Status.REPOSITORY_ATTRIBUTES_MISSING:
 				ProtoWriter.WriteInt32(63, dest);
 				break;
-			case global::NetMessages.Status.EResponseUsageViolation:
+			case global::NetMessages.Status.REPOSITORY_TYPE_CONFLICT:
 				ProtoWriter.WriteInt32(64, dest);
 				break;
-			case global::NetMessages.Status.EResponseSeedFileOutOfDate:
+			case global::NetMessages.Status.TOURNAMENT_SCHEDULE_ID_INVALID:
 				ProtoWriter.WriteInt32(65, dest);
 				break;
-			case global::NetMessages.Status.EResponseConnectionReceiveTimeout:
+			case global::NetMessages.Status.TOURNAMENT_SCHEDULE_NOT_ACTIVE:
 				ProtoWriter.WriteInt32(66, dest);
 				break;
-			case global::NetMessages.Status.EResponseConnectionSendTimeout:
+			case global::NetMessages.Status.REPOSITORY_YOU_ALREADY_HAVE_LATEST:
 				ProtoWriter.WriteInt32(67, dest);
 				break;
-			case global::NetMessages.Status.EResponseConnectionSerializtionException:
+			case global::NetMessages.Status.TOURNAMENT_PLAYER_RECORD_MISSING:
 				ProtoWriter.WriteInt32(68, dest);
 				break;
-			case global::NetMessages.Status.EResponseConnectionConnectionFailure:
+			case global::NetMessages.Status.TOURNAMENT_NOT_ENTER:
 				ProtoWriter.WriteInt32(69, dest);
 				break;
-			case global::NetMessages.Status.EResponseObjectiveAlreadyLoaded:
+			case global::NetMessages.Status.TOURNAMENT_CONFIG_SYNTAX_ERROR:
 				ProtoWriter.WriteInt32(70, dest);
 				break;
-			case global::NetMessages.Status.EResponseDatabaseAlreadyClosed:
+			case global::NetMessages.Status.TOURNAMENT_CONFIG_FIELD_MISSING:
 				ProtoWriter.WriteInt32(71, dest);
 				break;
-			case global::NetMessages.Status.EResponseShuttingDown:
+			case global::NetMessages.Status.TOURNAMENT_CONFIG_INVALID_VALUE:
 				ProtoWriter.WriteInt32(72, dest);
 				break;
-			case global::NetMessages.Status.EResponseGroupAlreadyShared:
+			case global::NetMessages.Status.TOURNAMENT_CONFIG_WRONG_ACTION:
 				ProtoWriter.WriteInt32(73, dest);
 				break;
-			case global::NetMessages.Status.EResponseSeedFileReadOnly:
+			case global::NetMessages.Status.VALIDATOR_SERVER_IS_NOT_AVAILABLE:
 				ProtoWriter.WriteInt32(74, dest);
 				break;
-			case global::NetMessages.Status.EResponseTargetFileReadOnly:
+			case global::NetMessages.Status.VALIDATOR_SERVER_HAS_BAD_CERTIFICATE:
 				ProtoWriter.WriteInt32(75, dest);
 				break;
-			case global::NetMessages.Status.EResponseOutputFileMissing:
+			case global::NetMessages.Status.VALIDATOR_SERVER_RETURNS_GIBBERISH:
 				ProtoWriter.WriteInt32(76, dest);
 				break;
-			case global::NetMessages.Status.EResponseInputFileMissing:
+			case global::NetMessages.Status.VALIDATOR_APPLE_REJECTS_JSON:
 				ProtoWriter.WriteInt32(77, dest);
 				break;
-			case global::NetMessages.Status.EResponseFeatureDisable:
+			case global::NetMessages.Status.VALIDATOR_APPLE_REJECTS_RECEIPT_DATA:
 				ProtoWriter.WriteInt32(78, dest);
 				break;
-			case global::NetMessages.Status.ETaskParserHandshakeFail:
+			case global::NetMessages.Status.VALIDATOR_APPLE_REJECTS_RECEIPT:
 				ProtoWriter.WriteInt32(79, dest);
 				break;
-			case global::NetMessages.Status.ETaskParserExceptionErrorParsing:
+			case global::NetMessages.Status.VALIDATOR_APPLE_REJECTS_SHARED_SECRET:
 				ProtoWriter.WriteInt32(80, dest);
 				break;
-			case global::NetMessages.Status.ETaskParserInvalidMessage:
+			case global::NetMessages.Status.VALIDATOR_APPLE_SERVER_IS_NOT_AVAILABLE:
 				ProtoWriter.WriteInt32(81, dest);
 				break;
-			case global::NetMessages.Status.ETaskParserInvalidSubmission:
+			case global::NetMessages.Status.VALIDATOR_SUBSCRIPTION_IS_EXPIRED:
 				ProtoWriter.WriteInt32(82, dest);
 				break;
-			case global::NetMessages.Status.EResponseSubmissionQuotaExceeded:
+			case global::NetMessages.Status.VALIDATOR_RECEIPT_CAME_FROM_SANDBOX:
 				ProtoWriter.WriteInt32(83, dest);
 				break;
-			case global::NetMessages.Status.EResponseTaskLockNotAcquired:
+			case global::NetMessages.Status.VALIDATOR_RECEIPT_CAME_FROM_PRODUCTION:
 				ProtoWriter.WriteInt32(84, dest);
 				break;
-			case global::NetMessages.Status.EResponseSubmittedObjectiveAggregationSerializationException:
+			case global::NetMessages.Status.FOREIGN_CREATE_ACCOUNT_FAILURE:
 				ProtoWriter.WriteInt32(85, dest);
 				break;
-			case global::NetMessages.Status.EResponseSubmittedTaskAggregationSerializationException:
+			case global::NetMessages.Status.FOREIGN_LOGIN_FAILURE:
 				ProtoWriter.WriteInt32(86, dest);
 				break;
-			case global::NetMessages.Status.EResponseTaskGroupNotSubmitted:
+			case global::NetMessages.Status.NOTIFICATION_NEW_SWITCH_SETTINGS_ADDED:
 				ProtoWriter.WriteInt32(87, dest);
 				break;
-			case global::NetMessages.Status.EResponseTaskNotSubmitted:
+			case global::NetMessages.Status.ACCOUNT_NEW_TOKEN_ADDED:
 				ProtoWriter.WriteInt32(88, dest);
 				break;
-			case global::NetMessages.Status.EResponseFragmentClassParserHandshakeFail:
+			case global::NetMessages.Status.NOTIFICATION_INVALID_SCHEDULE:
 				ProtoWriter.WriteInt32(89, dest);
 				break;
-			case global::NetMessages.Status.EResponseFragmentClassParserInvalidMessage:
+			case global::NetMessages.Status.AMP_INVALID_MATCH_ID:
 				ProtoWriter.WriteInt32(90, dest);
 				break;
-			case global::NetMessages.Status.EResponseFragmentClassParserExceptionErrorParsing:
+			case global::NetMessages.Status.AMP_COIN_ACCOUNT_MISSING:
 				ProtoWriter.WriteInt32(91, dest);
 				break;
-			case global::NetMessages.Status.EResponseFragmentClassParserMissingFragment_id:
+			case global::NetMessages.Status.AMP_MATCH_RECORD_ALREADY_POSTED:
 				ProtoWriter.WriteInt32(92, dest);
 				break;
-			case global::NetMessages.Status.EResponseFragmentClassParserMissingFragmentClass:
+			case global::NetMessages.Status.AMP_INVALID_MAX_PROGRESS:
 				ProtoWriter.WriteInt32(93, dest);
 				break;
-			case global::NetMessages.Status.EResponseFragmentClassParserMissingConverter:
+			case global::NetMessages.Status.AMP_USER_NAME_MISSING:
 				ProtoWriter.WriteInt32(94, dest);
 				break;
-			case global::NetMessages.Status.EResponseFragmentClassParserMissingSkipDBConnect:
+			case global::NetMessages.Status.AMP_HAS_NOT_REGISTERED:
 				ProtoWriter.WriteInt32(95, dest);
 				break;
-			case global::NetMessages.Status.EResponseFragmentClassParserMissingDBInfo:
+			case global::NetMessages.Status.AMP_HIT_ACTIVE_GAME_LIMIT:
 				ProtoWriter.WriteInt32(96, dest);
 				break;
-			case global::NetMessages.Status.EResponseFragmentClassParserMissingDBInfoType:
+			case global::NetMessages.Status.AMP_CHALLENGE_ACCOUNT_ID_IS_INVALID:
 				ProtoWriter.WriteInt32(97, dest);
 				break;
-			case global::NetMessages.Status.EResponseFragmentClassParserMissingDBInfoFile:
+			case global::NetMessages.Status.AMP_PROGRESS_ALREADY_UPDATED:
 				ProtoWriter.WriteInt32(98, dest);
 				break;
-			case global::NetMessages.Status.EResponseQueryComponentMissing:
+			case global::NetMessages.Status.INVALID_CLIENT_VERSION:
 				ProtoWriter.WriteInt32(100, dest);
 				break;
-			case global::NetMessages.Status.EResponseInvalidQuery:
+			case global::NetMessages.Status.SUCCESS_NUM_DAYS_TO_EXPIRE:
 				ProtoWriter.WriteInt32(101, dest);
 				break;
 			default:

@@ -37,292 +37,292 @@ namespace Merge.Blade {
                         // aborts the read. The value is not stored and not kept as extension data.
                         switch (enumVal) {
                             case 0:
-                                var_status = global::NetMessages.Status.Ok;
+                                var_status = global::NetMessages.Status.SUCCESS;
                                 break;
                             case 1:
-                                var_status = global::NetMessages.Status.Error;
+                                var_status = global::NetMessages.Status.USER_NAME_IS_TOO_SHORT;
                                 break;
                             case 2:
-                                var_status = global::NetMessages.Status.BzidIsEmpty;
+                                var_status = global::NetMessages.Status.USER_NAME_IS_TOO_LONG;
                                 break;
                             case 3:
-                                var_status = global::NetMessages.Status.BzidIsGuid;
+                                var_status = global::NetMessages.Status.USER_NAME_HAS_ILLEGAL_CHARACTERS;
                                 break;
                             case 4:
-                                var_status = global::NetMessages.Status.AuthTokenIsNullOrEmpty;
+                                var_status = global::NetMessages.Status.USER_NAME_FILTER_IS_NOT_AVAILABLE;
                                 break;
                             case 9:
-                                var_status = global::NetMessages.Status.BzidIsNotGuidAndNotInt;
+                                var_status = global::NetMessages.Status.ACCOUNT_ID_IS_INVALID;
                                 break;
                             case 11:
-                                var_status = global::NetMessages.Status.CompileUnitIsEmpty;
+                                var_status = global::NetMessages.Status.OS_VERSION_IS_TOO_SHORT;
                                 break;
                             case 12:
-                                var_status = global::NetMessages.Status.CompileUnitIsNotValid;
+                                var_status = global::NetMessages.Status.OS_VERSION_IS_TOO_LONG;
                                 break;
                             case 13:
-                                var_status = global::NetMessages.Status.NormalizedNameIsEmpty;
+                                var_status = global::NetMessages.Status.OS_VERSION_HAS_ILLEGAL_CHARACTERS;
                                 break;
                             case 14:
-                                var_status = global::NetMessages.Status.NormalizedNameIsNotEmpty;
+                                var_status = global::NetMessages.Status.HW_VERSION_IS_TOO_SHORT;
                                 break;
                             case 15:
-                                var_status = global::NetMessages.Status.NormalizedNameIsNotValid;
+                                var_status = global::NetMessages.Status.HW_VERSION_IS_TOO_LONG;
                                 break;
                             case 16:
-                                var_status = global::NetMessages.Status.BzidIsInvalid;
+                                var_status = global::NetMessages.Status.HW_VERSION_HAS_ILLEGAL_CHARACTERS;
                                 break;
                             case 17:
-                                var_status = global::NetMessages.Status.Stub;
+                                var_status = global::NetMessages.Status.DEVICE_ID_IS_TOO_SHORT;
                                 break;
                             case 18:
-                                var_status = global::NetMessages.Status.VersionIsEmpty;
+                                var_status = global::NetMessages.Status.DEVICE_ID_IS_TOO_LONG;
                                 break;
                             case 19:
-                                var_status = global::NetMessages.Status.VersionIsNotValid;
+                                var_status = global::NetMessages.Status.DEVICE_ID_HAS_ILLEGAL_CHARACTERS;
                                 break;
                             case 20:
-                                var_status = global::NetMessages.Status.DuplicatedRating;
+                                var_status = global::NetMessages.Status.PRODUCT_NAME_IS_TOO_SHORT;
                                 break;
                             case 21:
-                                var_status = global::NetMessages.Status.PointsIsEmpty;
+                                var_status = global::NetMessages.Status.PRODUCT_NAME_IS_TOO_LONG;
                                 break;
                             case 22:
-                                var_status = global::NetMessages.Status.PointsIsNotValid;
+                                var_status = global::NetMessages.Status.PRODUCT_NAME_HAS_ILLEGAL_CHARACTERS;
                                 break;
                             case 23:
-                                var_status = global::NetMessages.Status.SenderDeviceIdIsEmpty;
+                                var_status = global::NetMessages.Status.PRODUCT_VERSION_IS_TOO_SHORT;
                                 break;
                             case 24:
-                                var_status = global::NetMessages.Status.AuthTokenIsEmpty;
+                                var_status = global::NetMessages.Status.PRODUCT_VERSION_IS_TOO_LONG;
                                 break;
                             case 25:
-                                var_status = global::NetMessages.Status.BzidIsNotInt;
+                                var_status = global::NetMessages.Status.PRODUCT_VERSION_HAS_ILLEGAL_CHARACTERS;
                                 break;
                             case 26:
-                                var_status = global::NetMessages.Status.StartDateIsEmpty;
+                                var_status = global::NetMessages.Status.FACEBOOK_UID_IS_INVALID;
                                 break;
                             case 27:
-                                var_status = global::NetMessages.Status.StartDateIsNotValid;
+                                var_status = global::NetMessages.Status.FACEBOOK_SESSION_KEY_IS_INVALID;
                                 break;
                             case 28:
-                                var_status = global::NetMessages.Status.EndDateIsEmpty;
+                                var_status = global::NetMessages.Status.FACEBOOK_REQUIRED_PERMISSION_IS_MISSING;
                                 break;
                             case 29:
-                                var_status = global::NetMessages.Status.EndDateIsNotValid;
+                                var_status = global::NetMessages.Status.FACEBOOK_ACCOUNT_IS_NOT_SET;
                                 break;
                             case 30:
-                                var_status = global::NetMessages.Status.ValueIsEmpty;
+                                var_status = global::NetMessages.Status.FACEBOOK_API_IS_BORKEN;
                                 break;
                             case 31:
-                                var_status = global::NetMessages.Status.ValueIsNotValid;
+                                var_status = global::NetMessages.Status.EVENT_IS_INVALID_FOR_PRODUCT;
                                 break;
                             case 32:
-                                var_status = global::NetMessages.Status.FilterTypeIsNotValid;
+                                var_status = global::NetMessages.Status.EVENT_NAME_IS_TOO_LONG;
                                 break;
                             case 33:
-                                var_status = global::NetMessages.Status.CompileUnitOrFilterTypeAreNotValid;
+                                var_status = global::NetMessages.Status.EVENT_DATA_IS_TOO_LARGE;
                                 break;
                             case 34:
-                                var_status = global::NetMessages.Status.BzIdIsInvalid;
+                                var_status = global::NetMessages.Status.ACCOUNT_IS_NOT_A_GROUP_MEMBER;
                                 break;
                             case 35:
-                                var_status = global::NetMessages.Status.DisplayNameIsEmpty;
+                                var_status = global::NetMessages.Status.GROUP_ID_IS_INVALID;
                                 break;
                             case 36:
-                                var_status = global::NetMessages.Status.DisplayNameIsNotValid;
+                                var_status = global::NetMessages.Status.INVITATION_CREATION_HAS_FAILED;
                                 break;
                             case 37:
-                                var_status = global::NetMessages.Status.NotforpublishingIsEmpty;
+                                var_status = global::NetMessages.Status.INVITATION_HAS_BEEN_ANSWERED;
                                 break;
                             case 38:
-                                var_status = global::NetMessages.Status.NotforpublishingIsNotValid;
+                                var_status = global::NetMessages.Status.INVITATION_DOES_NOT_EXIST;
                                 break;
                             case 39:
-                                var_status = global::NetMessages.Status.PlacementxIsEmpty;
+                                var_status = global::NetMessages.Status.INVITATION_GUEST_IS_HOST;
                                 break;
                             case 40:
-                                var_status = global::NetMessages.Status.PlacementxIsNotValid;
+                                var_status = global::NetMessages.Status.RESOURCE_ID_IS_INVALID;
                                 break;
                             case 41:
-                                var_status = global::NetMessages.Status.PlacementyIsEmpty;
+                                var_status = global::NetMessages.Status.RESOURCE_VERSION_IS_INVALID;
                                 break;
                             case 42:
-                                var_status = global::NetMessages.Status.PlacementyIsNotValid;
+                                var_status = global::NetMessages.Status.DOWNLOAD_AUTHORIZATION_IS_INVALID;
                                 break;
                             case 43:
-                                var_status = global::NetMessages.Status.AuthorNicknameIsEmpty;
+                                var_status = global::NetMessages.Status.REQUESTED_BYTE_INDEX_IS_INVALID;
                                 break;
                             case 44:
-                                var_status = global::NetMessages.Status.AuthorNicknameIsNotValid;
+                                var_status = global::NetMessages.Status.RATING_ID_IS_INVALID;
                                 break;
                             case 45:
-                                var_status = global::NetMessages.Status.ArchetypeIsEmpty;
+                                var_status = global::NetMessages.Status.RATING_FILTER_IS_INVALID;
                                 break;
                             case 46:
-                                var_status = global::NetMessages.Status.ArchetypeIsAlreadyExists;
+                                var_status = global::NetMessages.Status.RATING_LIMIT_IS_INVALID;
                                 break;
                             case 47:
-                                var_status = global::NetMessages.Status.AuthorBzIdIsEmpty;
+                                var_status = global::NetMessages.Status.RATING_ORDER_IS_INVALID;
                                 break;
                             case 48:
-                                var_status = global::NetMessages.Status.AuthorBzIdIsNotValid;
+                                var_status = global::NetMessages.Status.RATING_KEY_IS_INVALID;
                                 break;
                             case 49:
-                                var_status = global::NetMessages.Status.TileNameIsEmpty;
+                                var_status = global::NetMessages.Status.RATING_COUNTS_ARE_NOT_AVAILABLE;
                                 break;
                             case 50:
-                                var_status = global::NetMessages.Status.TileNameIsNotValid;
+                                var_status = global::NetMessages.Status.RATING_SUBMISSION_IS_CLOSED;
                                 break;
                             case 51:
-                                var_status = global::NetMessages.Status.SubmittedTimeIsEmpty;
+                                var_status = global::NetMessages.Status.RATING_VALUE_IS_OUT_OF_RANGE;
                                 break;
                             case 52:
-                                var_status = global::NetMessages.Status.SubmittedTimeIsNotValid;
+                                var_status = global::NetMessages.Status.RATING_COUNTS_MUST_BE_ZERO_OR_POSITIVE;
                                 break;
                             case 53:
-                                var_status = global::NetMessages.Status.FirstElementIdIsEmpty;
+                                var_status = global::NetMessages.Status.RATING_COUNTS_ARE_ALREADY_SUBMITTED;
                                 break;
                             case 54:
-                                var_status = global::NetMessages.Status.FirstElementIdIsLessThanZero;
+                                var_status = global::NetMessages.Status.RATING_TOO_FEW_COUNTS_WERE_SUBMITTED;
                                 break;
                             case 55:
-                                var_status = global::NetMessages.Status.SecondElementIdIsEmpty;
+                                var_status = global::NetMessages.Status.RATING_TOO_MANY_COUNTS_WERE_SUBMITTED;
                                 break;
                             case 56:
-                                var_status = global::NetMessages.Status.SecondElementIdIsLessThanZero;
+                                var_status = global::NetMessages.Status.TWITTER_API_IS_UNAVAILABLE;
                                 break;
                             case 57:
-                                var_status = global::NetMessages.Status.BzIdIsEmpty;
+                                var_status = global::NetMessages.Status.COIN_BALANCE_IS_INSUFFICIENT;
                                 break;
                             case 58:
-                                var_status = global::NetMessages.Status.BzIdIsLessThanZero;
+                                var_status = global::NetMessages.Status.TOURNAMENT_SCHEDULE_GENRE_INVALID;
                                 break;
                             case 59:
-                                var_status = global::NetMessages.Status.CompileUnitAndReferenceIdAreNotMatch;
+                                var_status = global::NetMessages.Status.TOURNAMENT_SCHEDULE_NAME_INVALID;
                                 break;
                             case 60:
-                                var_status = global::NetMessages.Status.IdIsEmpty;
+                                var_status = global::NetMessages.Status.TOURNAMENT_SCHEDULE_TIME_INVALID;
                                 break;
                             case 61:
-                                var_status = global::NetMessages.Status.IdIsLessThanZero;
+                                var_status = global::NetMessages.Status.ACCOUNT_ID_ALREADY_EXISTS;
                                 break;
                             case 62:
-                                var_status = global::NetMessages.Status.GuidIsEmpty;
+                                var_status = global::NetMessages.Status.REPOSITORY_DATA_NOT_FOUND;
                                 break;
                             case 63:
-                                var_status = global::NetMessages.Status.CompileUnitAndRequestIdAreNotMatch;
+                                var_status = global::NetMessages.Status.REPOSITORY_ATTRIBUTES_MISSING;
                                 break;
                             case 64:
-                                var_status = global::NetMessages.Status.ElementIdIsEmpty;
+                                var_status = global::NetMessages.Status.REPOSITORY_TYPE_CONFLICT;
                                 break;
                             case 65:
-                                var_status = global::NetMessages.Status.ElementIdIsLessThanZero;
+                                var_status = global::NetMessages.Status.TOURNAMENT_SCHEDULE_ID_INVALID;
                                 break;
                             case 66:
-                                var_status = global::NetMessages.Status.InvalidNumberOfFirstElementPages;
+                                var_status = global::NetMessages.Status.TOURNAMENT_SCHEDULE_NOT_ACTIVE;
                                 break;
                             case 67:
-                                var_status = global::NetMessages.Status.InvalidNumberOfSecondElementPages;
+                                var_status = global::NetMessages.Status.REPOSITORY_YOU_ALREADY_HAVE_LATEST;
                                 break;
                             case 68:
-                                var_status = global::NetMessages.Status.BzIdIsNotValid;
+                                var_status = global::NetMessages.Status.TOURNAMENT_PLAYER_RECORD_MISSING;
                                 break;
                             case 69:
-                                var_status = global::NetMessages.Status.ElementIdIsNotValid;
+                                var_status = global::NetMessages.Status.TOURNAMENT_NOT_ENTER;
                                 break;
                             case 70:
-                                var_status = global::NetMessages.Status.CompileUnitAndElementIdAreNotMatch;
+                                var_status = global::NetMessages.Status.TOURNAMENT_CONFIG_SYNTAX_ERROR;
                                 break;
                             case 71:
-                                var_status = global::NetMessages.Status.NameIsEmpty;
+                                var_status = global::NetMessages.Status.TOURNAMENT_CONFIG_FIELD_MISSING;
                                 break;
                             case 72:
-                                var_status = global::NetMessages.Status.TypeIsEmpty;
+                                var_status = global::NetMessages.Status.TOURNAMENT_CONFIG_INVALID_VALUE;
                                 break;
                             case 73:
-                                var_status = global::NetMessages.Status.ValueIsLessOrEqualToZero;
+                                var_status = global::NetMessages.Status.TOURNAMENT_CONFIG_WRONG_ACTION;
                                 break;
                             case 74:
-                                var_status = global::NetMessages.Status.CompileUnitAndTargetIdAreNotMatch;
+                                var_status = global::NetMessages.Status.VALIDATOR_SERVER_IS_NOT_AVAILABLE;
                                 break;
                             case 75:
-                                var_status = global::NetMessages.Status.NameIsNotValid;
+                                var_status = global::NetMessages.Status.VALIDATOR_SERVER_HAS_BAD_CERTIFICATE;
                                 break;
                             case 76:
-                                var_status = global::NetMessages.Status.SourceTypeIsEmpty;
+                                var_status = global::NetMessages.Status.VALIDATOR_SERVER_RETURNS_GIBBERISH;
                                 break;
                             case 77:
-                                var_status = global::NetMessages.Status.CatalogTypeIsEmpty;
+                                var_status = global::NetMessages.Status.VALIDATOR_APPLE_REJECTS_JSON;
                                 break;
                             case 78:
-                                var_status = global::NetMessages.Status.NormalizedNameIsNotFromCatalog;
+                                var_status = global::NetMessages.Status.VALIDATOR_APPLE_REJECTS_RECEIPT_DATA;
                                 break;
                             case 79:
-                                var_status = global::NetMessages.Status.SummIsEmpty;
+                                var_status = global::NetMessages.Status.VALIDATOR_APPLE_REJECTS_RECEIPT;
                                 break;
                             case 80:
-                                var_status = global::NetMessages.Status.SummIsNotValid;
+                                var_status = global::NetMessages.Status.VALIDATOR_APPLE_REJECTS_SHARED_SECRET;
                                 break;
                             case 81:
-                                var_status = global::NetMessages.Status.AchievementValueIsEmpty;
+                                var_status = global::NetMessages.Status.VALIDATOR_APPLE_SERVER_IS_NOT_AVAILABLE;
                                 break;
                             case 82:
-                                var_status = global::NetMessages.Status.AchievementValueIsNotValid;
+                                var_status = global::NetMessages.Status.VALIDATOR_SUBSCRIPTION_IS_EXPIRED;
                                 break;
                             case 83:
-                                var_status = global::NetMessages.Status.CookieIsEmpty;
+                                var_status = global::NetMessages.Status.VALIDATOR_RECEIPT_CAME_FROM_SANDBOX;
                                 break;
                             case 84:
-                                var_status = global::NetMessages.Status.CookieIsNotValid;
+                                var_status = global::NetMessages.Status.VALIDATOR_RECEIPT_CAME_FROM_PRODUCTION;
                                 break;
                             case 85:
-                                var_status = global::NetMessages.Status.SenderDeviceIdIsNotValid;
+                                var_status = global::NetMessages.Status.FOREIGN_CREATE_ACCOUNT_FAILURE;
                                 break;
                             case 86:
-                                var_status = global::NetMessages.Status.UnknownCompileUnit;
+                                var_status = global::NetMessages.Status.FOREIGN_LOGIN_FAILURE;
                                 break;
                             case 87:
-                                var_status = global::NetMessages.Status.RequestedParameterIsEmpty;
+                                var_status = global::NetMessages.Status.NOTIFICATION_NEW_SWITCH_SETTINGS_ADDED;
                                 break;
                             case 88:
-                                var_status = global::NetMessages.Status.RequestedParameterIsWrong;
+                                var_status = global::NetMessages.Status.ACCOUNT_NEW_TOKEN_ADDED;
                                 break;
                             case 89:
-                                var_status = global::NetMessages.Status.Duplicate;
+                                var_status = global::NetMessages.Status.NOTIFICATION_INVALID_SCHEDULE;
                                 break;
                             case 90:
-                                var_status = global::NetMessages.Status.BzAndAuthenticationServiceIdsAreNotMatch;
+                                var_status = global::NetMessages.Status.AMP_INVALID_MATCH_ID;
                                 break;
                             case 91:
-                                var_status = global::NetMessages.Status.WrongLogin;
+                                var_status = global::NetMessages.Status.AMP_COIN_ACCOUNT_MISSING;
                                 break;
                             case 92:
-                                var_status = global::NetMessages.Status.WrongPassword;
+                                var_status = global::NetMessages.Status.AMP_MATCH_RECORD_ALREADY_POSTED;
                                 break;
                             case 93:
-                                var_status = global::NetMessages.Status.NameAlreadyExist;
+                                var_status = global::NetMessages.Status.AMP_INVALID_MAX_PROGRESS;
                                 break;
                             case 94:
-                                var_status = global::NetMessages.Status.GuidAlreadyExist;
+                                var_status = global::NetMessages.Status.AMP_USER_NAME_MISSING;
                                 break;
                             case 95:
-                                var_status = global::NetMessages.Status.WrongServiceIdUsingGuid;
+                                var_status = global::NetMessages.Status.AMP_HAS_NOT_REGISTERED;
                                 break;
                             case 96:
-                                var_status = global::NetMessages.Status.PasswordIsEmpty;
+                                var_status = global::NetMessages.Status.AMP_HIT_ACTIVE_GAME_LIMIT;
                                 break;
                             case 97:
-                                var_status = global::NetMessages.Status.PlatformIsEmpty;
+                                var_status = global::NetMessages.Status.AMP_CHALLENGE_ACCOUNT_ID_IS_INVALID;
                                 break;
                             case 98:
-                                var_status = global::NetMessages.Status.PortIsEmpty;
+                                var_status = global::NetMessages.Status.AMP_PROGRESS_ALREADY_UPDATED;
                                 break;
                             case 100:
-                                var_status = global::NetMessages.Status.EmailIsNotValid;
+                                var_status = global::NetMessages.Status.INVALID_CLIENT_VERSION;
                                 break;
                             case 101:
-                                var_status = global::NetMessages.Status.NumberOfFirstElementPagesIsLessThanZero;
+                                var_status = global::NetMessages.Status.SUCCESS_NUM_DAYS_TO_EXPIRE;
                                 break;
                             default:
                                 // ThrowEnumException throws, so the break is never reached and the
@@ -414,7 +414,7 @@ namespace Merge.Blade {
                         // Each id gets its own header. The header is (1 << 3) | 0 = 8, so id 300
                         // is written as 08 AC 02. A negative id is sign-extended to a 10-byte
                         // varint.
-                        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+                        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                         ProtoBuf.ProtoWriter.WriteInt32(__ids_list_item, dest);
                     }
                 }
@@ -455,7 +455,7 @@ namespace Merge.Blade {
                             ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
                             // HasSubValue stays true while bytes remain inside the packed block.
                             // Each remaining varint is read as one id.
-                            while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, source)) {
+                            while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source)) {
                                 __ids_list.Add(source.ReadInt32());
                             }
                             ProtoBuf.ProtoReader.EndSubItem(token, source);
@@ -508,298 +508,298 @@ namespace Merge.Blade {
             // The header goes out before the value and is never skipped, so even Ok is sent. Ok is
             // written as 08 00: header (1 << 3) | 0 = 8, then the varint 0. A receiver therefore
             // always sees the status explicitly and does not rely on a default.
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             // Each status member is written under the number listed here. The Read table for
             // Status must list the same numbers, or a value would round-trip to a different member
             // or fail. A new Status member needs a case added in both switches. Without one,
             // writing it ends in ThrowEnumException.
             switch (__status) {
-                case global::NetMessages.Status.Ok:
+                case global::NetMessages.Status.SUCCESS:
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(0)), dest);
                     break;
-                case global::NetMessages.Status.Error:
+                case global::NetMessages.Status.USER_NAME_IS_TOO_SHORT:
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(1)), dest);
                     break;
-                case global::NetMessages.Status.BzidIsEmpty:
+                case global::NetMessages.Status.USER_NAME_IS_TOO_LONG:
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(2)), dest);
                     break;
-                case global::NetMessages.Status.BzidIsGuid:
+                case global::NetMessages.Status.USER_NAME_HAS_ILLEGAL_CHARACTERS:
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(3)), dest);
                     break;
-                case global::NetMessages.Status.AuthTokenIsNullOrEmpty:
+                case global::NetMessages.Status.USER_NAME_FILTER_IS_NOT_AVAILABLE:
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(4)), dest);
                     break;
-                case global::NetMessages.Status.BzidIsNotGuidAndNotInt:
+                case global::NetMessages.Status.ACCOUNT_ID_IS_INVALID:
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(9)), dest);
                     break;
-                case global::NetMessages.Status.CompileUnitIsEmpty:
+                case global::NetMessages.Status.OS_VERSION_IS_TOO_SHORT:
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(11)), dest);
                     break;
-                case global::NetMessages.Status.CompileUnitIsNotValid:
+                case global::NetMessages.Status.OS_VERSION_IS_TOO_LONG:
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(12)), dest);
                     break;
-                case global::NetMessages.Status.NormalizedNameIsEmpty:
+                case global::NetMessages.Status.OS_VERSION_HAS_ILLEGAL_CHARACTERS:
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(13)), dest);
                     break;
-                case global::NetMessages.Status.NormalizedNameIsNotEmpty:
+                case global::NetMessages.Status.HW_VERSION_IS_TOO_SHORT:
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(14)), dest);
                     break;
-                case global::NetMessages.Status.NormalizedNameIsNotValid:
+                case global::NetMessages.Status.HW_VERSION_IS_TOO_LONG:
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(15)), dest);
                     break;
-                case global::NetMessages.Status.BzidIsInvalid:
+                case global::NetMessages.Status.HW_VERSION_HAS_ILLEGAL_CHARACTERS:
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(16)), dest);
                     break;
-                case global::NetMessages.Status.Stub:
+                case global::NetMessages.Status.DEVICE_ID_IS_TOO_SHORT:
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(17)), dest);
                     break;
-                case global::NetMessages.Status.VersionIsEmpty:
+                case global::NetMessages.Status.DEVICE_ID_IS_TOO_LONG:
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(18)), dest);
                     break;
-                case global::NetMessages.Status.VersionIsNotValid:
+                case global::NetMessages.Status.DEVICE_ID_HAS_ILLEGAL_CHARACTERS:
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(19)), dest);
                     break;
-                case global::NetMessages.Status.DuplicatedRating:
+                case global::NetMessages.Status.PRODUCT_NAME_IS_TOO_SHORT:
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(20)), dest);
                     break;
-                case global::NetMessages.Status.PointsIsEmpty:
+                case global::NetMessages.Status.PRODUCT_NAME_IS_TOO_LONG:
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(21)), dest);
                     break;
-                case global::NetMessages.Status.PointsIsNotValid:
+                case global::NetMessages.Status.PRODUCT_NAME_HAS_ILLEGAL_CHARACTERS:
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(22)), dest);
                     break;
-                case global::NetMessages.Status.SenderDeviceIdIsEmpty:
+                case global::NetMessages.Status.PRODUCT_VERSION_IS_TOO_SHORT:
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(23)), dest);
                     break;
-                case global::NetMessages.Status.AuthTokenIsEmpty:
+                case global::NetMessages.Status.PRODUCT_VERSION_IS_TOO_LONG:
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(24)), dest);
                     break;
-                case global::NetMessages.Status.BzidIsNotInt:
+                case global::NetMessages.Status.PRODUCT_VERSION_HAS_ILLEGAL_CHARACTERS:
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(25)), dest);
                     break;
-                case global::NetMessages.Status.StartDateIsEmpty:
+                case global::NetMessages.Status.FACEBOOK_UID_IS_INVALID:
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(26)), dest);
                     break;
-                case global::NetMessages.Status.StartDateIsNotValid:
+                case global::NetMessages.Status.FACEBOOK_SESSION_KEY_IS_INVALID:
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(27)), dest);
                     break;
-                case global::NetMessages.Status.EndDateIsEmpty:
+                case global::NetMessages.Status.FACEBOOK_REQUIRED_PERMISSION_IS_MISSING:
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(28)), dest);
                     break;
-                case global::NetMessages.Status.EndDateIsNotValid:
+                case global::NetMessages.Status.FACEBOOK_ACCOUNT_IS_NOT_SET:
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(29)), dest);
                     break;
-                case global::NetMessages.Status.ValueIsEmpty:
+                case global::NetMessages.Status.FACEBOOK_API_IS_BORKEN:
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(30)), dest);
                     break;
-                case global::NetMessages.Status.ValueIsNotValid:
+                case global::NetMessages.Status.EVENT_IS_INVALID_FOR_PRODUCT:
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(31)), dest);
                     break;
-                case global::NetMessages.Status.FilterTypeIsNotValid:
+                case global::NetMessages.Status.EVENT_NAME_IS_TOO_LONG:
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(32)), dest);
                     break;
-                case global::NetMessages.Status.CompileUnitOrFilterTypeAreNotValid:
+                case global::NetMessages.Status.EVENT_DATA_IS_TOO_LARGE:
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(33)), dest);
                     break;
-                case global::NetMessages.Status.BzIdIsInvalid:
+                case global::NetMessages.Status.ACCOUNT_IS_NOT_A_GROUP_MEMBER:
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(34)), dest);
                     break;
-                case global::NetMessages.Status.DisplayNameIsEmpty:
+                case global::NetMessages.Status.GROUP_ID_IS_INVALID:
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(35)), dest);
                     break;
-                case global::NetMessages.Status.DisplayNameIsNotValid:
+                case global::NetMessages.Status.INVITATION_CREATION_HAS_FAILED:
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(36)), dest);
                     break;
-                case global::NetMessages.Status.NotforpublishingIsEmpty:
+                case global::NetMessages.Status.INVITATION_HAS_BEEN_ANSWERED:
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(37)), dest);
                     break;
-                case global::NetMessages.Status.NotforpublishingIsNotValid:
+                case global::NetMessages.Status.INVITATION_DOES_NOT_EXIST:
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(38)), dest);
                     break;
-                case global::NetMessages.Status.PlacementxIsEmpty:
+                case global::NetMessages.Status.INVITATION_GUEST_IS_HOST:
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(39)), dest);
                     break;
-                case global::NetMessages.Status.PlacementxIsNotValid:
+                case global::NetMessages.Status.RESOURCE_ID_IS_INVALID:
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(40)), dest);
                     break;
-                case global::NetMessages.Status.PlacementyIsEmpty:
+                case global::NetMessages.Status.RESOURCE_VERSION_IS_INVALID:
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(41)), dest);
                     break;
-                case global::NetMessages.Status.PlacementyIsNotValid:
+                case global::NetMessages.Status.DOWNLOAD_AUTHORIZATION_IS_INVALID:
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(42)), dest);
                     break;
-                case global::NetMessages.Status.AuthorNicknameIsEmpty:
+                case global::NetMessages.Status.REQUESTED_BYTE_INDEX_IS_INVALID:
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(43)), dest);
                     break;
-                case global::NetMessages.Status.AuthorNicknameIsNotValid:
+                case global::NetMessages.Status.RATING_ID_IS_INVALID:
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(44)), dest);
                     break;
-                case global::NetMessages.Status.ArchetypeIsEmpty:
+                case global::NetMessages.Status.RATING_FILTER_IS_INVALID:
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(45)), dest);
                     break;
-                case global::NetMessages.Status.ArchetypeIsAlreadyExists:
+                case global::NetMessages.Status.RATING_LIMIT_IS_INVALID:
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(46)), dest);
                     break;
-                case global::NetMessages.Status.AuthorBzIdIsEmpty:
+                case global::NetMessages.Status.RATING_ORDER_IS_INVALID:
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(47)), dest);
                     break;
-                case global::NetMessages.Status.AuthorBzIdIsNotValid:
+                case global::NetMessages.Status.RATING_KEY_IS_INVALID:
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(48)), dest);
                     break;
-                case global::NetMessages.Status.TileNameIsEmpty:
+                case global::NetMessages.Status.RATING_COUNTS_ARE_NOT_AVAILABLE:
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(49)), dest);
                     break;
-                case global::NetMessages.Status.TileNameIsNotValid:
+                case global::NetMessages.Status.RATING_SUBMISSION_IS_CLOSED:
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(50)), dest);
                     break;
-                case global::NetMessages.Status.SubmittedTimeIsEmpty:
+                case global::NetMessages.Status.RATING_VALUE_IS_OUT_OF_RANGE:
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(51)), dest);
                     break;
-                case global::NetMessages.Status.SubmittedTimeIsNotValid:
+                case global::NetMessages.Status.RATING_COUNTS_MUST_BE_ZERO_OR_POSITIVE:
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(52)), dest);
                     break;
-                case global::NetMessages.Status.FirstElementIdIsEmpty:
+                case global::NetMessages.Status.RATING_COUNTS_ARE_ALREADY_SUBMITTED:
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(53)), dest);
                     break;
-                case global::NetMessages.Status.FirstElementIdIsLessThanZero:
+                case global::NetMessages.Status.RATING_TOO_FEW_COUNTS_WERE_SUBMITTED:
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(54)), dest);
                     break;
-                case global::NetMessages.Status.SecondElementIdIsEmpty:
+                case global::NetMessages.Status.RATING_TOO_MANY_COUNTS_WERE_SUBMITTED:
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(55)), dest);
                     break;
-                case global::NetMessages.Status.SecondElementIdIsLessThanZero:
+                case global::NetMessages.Status.TWITTER_API_IS_UNAVAILABLE:
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(56)), dest);
                     break;
-                case global::NetMessages.Status.BzIdIsEmpty:
+                case global::NetMessages.Status.COIN_BALANCE_IS_INSUFFICIENT:
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(57)), dest);
                     break;
-                case global::NetMessages.Status.BzIdIsLessThanZero:
+                case global::NetMessages.Status.TOURNAMENT_SCHEDULE_GENRE_INVALID:
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(58)), dest);
                     break;
-                case global::NetMessages.Status.CompileUnitAndReferenceIdAreNotMatch:
+                case global::NetMessages.Status.TOURNAMENT_SCHEDULE_NAME_INVALID:
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(59)), dest);
                     break;
-                case global::NetMessages.Status.IdIsEmpty:
+                case global::NetMessages.Status.TOURNAMENT_SCHEDULE_TIME_INVALID:
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(60)), dest);
                     break;
-                case global::NetMessages.Status.IdIsLessThanZero:
+                case global::NetMessages.Status.ACCOUNT_ID_ALREADY_EXISTS:
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(61)), dest);
                     break;
-                case global::NetMessages.Status.GuidIsEmpty:
+                case global::NetMessages.Status.REPOSITORY_DATA_NOT_FOUND:
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(62)), dest);
                     break;
-                case global::NetMessages.Status.CompileUnitAndRequestIdAreNotMatch:
+                case global::NetMessages.Status.REPOSITORY_ATTRIBUTES_MISSING:
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(63)), dest);
                     break;
-                case global::NetMessages.Status.ElementIdIsEmpty:
+                case global::NetMessages.Status.REPOSITORY_TYPE_CONFLICT:
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(64)), dest);
                     break;
-                case global::NetMessages.Status.ElementIdIsLessThanZero:
+                case global::NetMessages.Status.TOURNAMENT_SCHEDULE_ID_INVALID:
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(65)), dest);
                     break;
-                case global::NetMessages.Status.InvalidNumberOfFirstElementPages:
+                case global::NetMessages.Status.TOURNAMENT_SCHEDULE_NOT_ACTIVE:
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(66)), dest);
                     break;
-                case global::NetMessages.Status.InvalidNumberOfSecondElementPages:
+                case global::NetMessages.Status.REPOSITORY_YOU_ALREADY_HAVE_LATEST:
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(67)), dest);
                     break;
-                case global::NetMessages.Status.BzIdIsNotValid:
+                case global::NetMessages.Status.TOURNAMENT_PLAYER_RECORD_MISSING:
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(68)), dest);
                     break;
-                case global::NetMessages.Status.ElementIdIsNotValid:
+                case global::NetMessages.Status.TOURNAMENT_NOT_ENTER:
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(69)), dest);
                     break;
-                case global::NetMessages.Status.CompileUnitAndElementIdAreNotMatch:
+                case global::NetMessages.Status.TOURNAMENT_CONFIG_SYNTAX_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(70)), dest);
                     break;
-                case global::NetMessages.Status.NameIsEmpty:
+                case global::NetMessages.Status.TOURNAMENT_CONFIG_FIELD_MISSING:
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(71)), dest);
                     break;
-                case global::NetMessages.Status.TypeIsEmpty:
+                case global::NetMessages.Status.TOURNAMENT_CONFIG_INVALID_VALUE:
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(72)), dest);
                     break;
-                case global::NetMessages.Status.ValueIsLessOrEqualToZero:
+                case global::NetMessages.Status.TOURNAMENT_CONFIG_WRONG_ACTION:
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(73)), dest);
                     break;
-                case global::NetMessages.Status.CompileUnitAndTargetIdAreNotMatch:
+                case global::NetMessages.Status.VALIDATOR_SERVER_IS_NOT_AVAILABLE:
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(74)), dest);
                     break;
-                case global::NetMessages.Status.NameIsNotValid:
+                case global::NetMessages.Status.VALIDATOR_SERVER_HAS_BAD_CERTIFICATE:
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(75)), dest);
                     break;
-                case global::NetMessages.Status.SourceTypeIsEmpty:
+                case global::NetMessages.Status.VALIDATOR_SERVER_RETURNS_GIBBERISH:
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(76)), dest);
                     break;
-                case global::NetMessages.Status.CatalogTypeIsEmpty:
+                case global::NetMessages.Status.VALIDATOR_APPLE_REJECTS_JSON:
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(77)), dest);
                     break;
-                case global::NetMessages.Status.NormalizedNameIsNotFromCatalog:
+                case global::NetMessages.Status.VALIDATOR_APPLE_REJECTS_RECEIPT_DATA:
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(78)), dest);
                     break;
-                case global::NetMessages.Status.SummIsEmpty:
+                case global::NetMessages.Status.VALIDATOR_APPLE_REJECTS_RECEIPT:
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(79)), dest);
                     break;
-                case global::NetMessages.Status.SummIsNotValid:
+                case global::NetMessages.Status.VALIDATOR_APPLE_REJECTS_SHARED_SECRET:
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(80)), dest);
                     break;
-                case global::NetMessages.Status.AchievementValueIsEmpty:
+                case global::NetMessages.Status.VALIDATOR_APPLE_SERVER_IS_NOT_AVAILABLE:
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(81)), dest);
                     break;
-                case global::NetMessages.Status.AchievementValueIsNotValid:
+                case global::NetMessages.Status.VALIDATOR_SUBSCRIPTION_IS_EXPIRED:
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(82)), dest);
                     break;
-                case global::NetMessages.Status.CookieIsEmpty:
+                case global::NetMessages.Status.VALIDATOR_RECEIPT_CAME_FROM_SANDBOX:
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(83)), dest);
                     break;
-                case global::NetMessages.Status.CookieIsNotValid:
+                case global::NetMessages.Status.VALIDATOR_RECEIPT_CAME_FROM_PRODUCTION:
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(84)), dest);
                     break;
-                case global::NetMessages.Status.SenderDeviceIdIsNotValid:
+                case global::NetMessages.Status.FOREIGN_CREATE_ACCOUNT_FAILURE:
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(85)), dest);
                     break;
-                case global::NetMessages.Status.UnknownCompileUnit:
+                case global::NetMessages.Status.FOREIGN_LOGIN_FAILURE:
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(86)), dest);
                     break;
-                case global::NetMessages.Status.RequestedParameterIsEmpty:
+                case global::NetMessages.Status.NOTIFICATION_NEW_SWITCH_SETTINGS_ADDED:
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(87)), dest);
                     break;
-                case global::NetMessages.Status.RequestedParameterIsWrong:
+                case global::NetMessages.Status.ACCOUNT_NEW_TOKEN_ADDED:
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(88)), dest);
                     break;
-                case global::NetMessages.Status.Duplicate:
+                case global::NetMessages.Status.NOTIFICATION_INVALID_SCHEDULE:
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(89)), dest);
                     break;
-                case global::NetMessages.Status.BzAndAuthenticationServiceIdsAreNotMatch:
+                case global::NetMessages.Status.AMP_INVALID_MATCH_ID:
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(90)), dest);
                     break;
-                case global::NetMessages.Status.WrongLogin:
+                case global::NetMessages.Status.AMP_COIN_ACCOUNT_MISSING:
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(91)), dest);
                     break;
-                case global::NetMessages.Status.WrongPassword:
+                case global::NetMessages.Status.AMP_MATCH_RECORD_ALREADY_POSTED:
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(92)), dest);
                     break;
-                case global::NetMessages.Status.NameAlreadyExist:
+                case global::NetMessages.Status.AMP_INVALID_MAX_PROGRESS:
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(93)), dest);
                     break;
-                case global::NetMessages.Status.GuidAlreadyExist:
+                case global::NetMessages.Status.AMP_USER_NAME_MISSING:
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(94)), dest);
                     break;
-                case global::NetMessages.Status.WrongServiceIdUsingGuid:
+                case global::NetMessages.Status.AMP_HAS_NOT_REGISTERED:
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(95)), dest);
                     break;
-                case global::NetMessages.Status.PasswordIsEmpty:
+                case global::NetMessages.Status.AMP_HIT_ACTIVE_GAME_LIMIT:
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(96)), dest);
                     break;
-                case global::NetMessages.Status.PlatformIsEmpty:
+                case global::NetMessages.Status.AMP_CHALLENGE_ACCOUNT_ID_IS_INVALID:
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(97)), dest);
                     break;
-                case global::NetMessages.Status.PortIsEmpty:
+                case global::NetMessages.Status.AMP_PROGRESS_ALREADY_UPDATED:
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(98)), dest);
                     break;
-                case global::NetMessages.Status.EmailIsNotValid:
+                case global::NetMessages.Status.INVALID_CLIENT_VERSION:
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(100)), dest);
                     break;
-                case global::NetMessages.Status.NumberOfFirstElementPagesIsLessThanZero:
+                case global::NetMessages.Status.SUCCESS_NUM_DAYS_TO_EXPIRE:
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(101)), dest);
                     break;
                 default:

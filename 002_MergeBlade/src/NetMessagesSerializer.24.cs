@@ -36,102 +36,102 @@ namespace Merge.Blade
 							// unknown status.
 							switch (token)
 							{
-								case (int)global::NetMessages.Status.IMeANiceStatus:
-								case (int)global::NetMessages.Status.CCNestDebility:
-								case (int)global::NetMessages.Status.UnrehearsedFixture:
-								case (int)global::NetMessages.Status.AsynchronousOutcries:
-								case (int)global::NetMessages.Status.FatigueSunderings:
-								case (int)global::NetMessages.Status.CounterproductiveUnaccepted:
-								case (int)global::NetMessages.Status.WonThisNomination:
-								case (int)global::NetMessages.Status.AssumingConvenientsName:
-								case (int)global::NetMessages.Status.ForeknowsCarelessInnards:
-								case (int)global::NetMessages.Status.FaroesHouseFires:
-								case (int)global::NetMessages.Status.DevaluesTransectionalLandfall:
-								case (int)global::NetMessages.Status.StatutorianSupernovae:
-								case (int)global::NetMessages.Status.QuenchesDelicaciesSenselessly:
-								case (int)global::NetMessages.Status.TreatingIdleFluoridationMitochondrion:
-								case (int)global::NetMessages.Status.SpoofDiabolicalPickySanitizer:
-								case (int)global::NetMessages.Status.GiveThisSheepASeat:
-								case (int)global::NetMessages.Status.MapRewriteMasqueradesStopPressRavage:
-								case (int)global::NetMessages.Status.NambiaEspressoSometimes:
-								case (int)global::NetMessages.Status.GuardupHypertexts:
-								case (int)global::NetMessages.Status.DoMysteriouslyAdviseUnreceivingAweSet:
-								case (int)global::NetMessages.Status.SchemeUrinatesHoneywellWindow:
-								case (int)global::NetMessages.Status.PreoccupiesSettledCaloricNawab:
-								case (int)global::NetMessages.Status.UnsaneUnhandHeartlessSedativeJitterbugger:
-								case (int)global::NetMessages.Status.DutiesViolableNursery:
-								case (int)global::NetMessages.Status.DeodorantOvergrowthFletchers:
-								case (int)global::NetMessages.Status.DidntOverratesOilmanCheckedMessily:
-								case (int)global::NetMessages.Status.CrateringOrderableVociferousTackle:
-								case (int)global::NetMessages.Status.HubbubExitedDiffusersUnscrawled:
-								case (int)global::NetMessages.Status.ZeroSuppressionBeleaguersCoitus:
-								case (int)global::NetMessages.Status.MoorcockObsoletedMajorCalendared:
-								case (int)global::NetMessages.Status.EffectiveContraltoTyphoons:
-								case (int)global::NetMessages.Status.ScrensBenevolenceHydrolysesWästerGlobules:
-								case (int)global::NetMessages.Status.PatronizeLatteMacadamizedImprimaturs:
-								case (int)global::NetMessages.Status.DiscourteousRipperAssembleCaltropsGalipotsDrumheads:
-								case (int)global::NetMessages.Status.FoulborneSnortingParensLaudatory:
-								case (int)global::NetMessages.Status.BushelingCarbonationTripodsReprising:
-								case (int)global::NetMessages.Status.ReassigningEchoedLeninistPestiferous:
-								case (int)global::NetMessages.Status.SpangHatboxDistractingEwesApeak:
-								case (int)global::NetMessages.Status.DiplomatFusanBaptismalPresentments:
-								case (int)global::NetMessages.Status.IllusorinessSlalomingKalsomineSubawards:
-								case (int)global::NetMessages.Status.BlubberingSeasoningsFestalMessagingsDyers:
-								case (int)global::NetMessages.Status.DefendsRazzedCrocodileLumpers:
-								case (int)global::NetMessages.Status.UnimaginableRampartingHungary:
-								case (int)global::NetMessages.Status.MarginalizationDegeneracyNavigation:
-								case (int)global::NetMessages.Status.SpurtsFoulardAnecdoteCheka:
-								case (int)global::NetMessages.Status.DespoilBallpointsWithdrawingHydrogenated:
-								case (int)global::NetMessages.Status.VitalizingRondoIceboatDarkeningMissettings:
-								case (int)global::NetMessages.Status.SpindryWyomingIrritatedKindles:
-								case (int)global::NetMessages.Status.UnpurifiedDiabolicalnessSolaceSafetyPin:
-								case (int)global::NetMessages.Status.FloughGoScoldedTurbojet:
-								case (int)global::NetMessages.Status.MelodyAlteratedPutscher:
-								case (int)global::NetMessages.Status.StaunchOccurringGeiger:
-								case (int)global::NetMessages.Status.ConjugatedZamboniHolbornCelluloid:
-								case (int)global::NetMessages.Status.NoTherapyCensureMuskellunge:
-								case (int)global::NetMessages.Status.RisottoAmnestyingMealies:
-								case (int)global::NetMessages.Status.FreqBeltSources:
-								case (int)global::NetMessages.Status.FrigidnessHarlotBewitchContortionist:
-								case (int)global::NetMessages.Status.IndexingsNovaeSystolic:
-								case (int)global::NetMessages.Status.FloriculturalGarbanzoSpermatozoidParaplegias:
-								case (int)global::NetMessages.Status.DishiWickedlyGooneybird:
-								case (int)global::NetMessages.Status.HickeySlidewayPainstakingness:
-								case (int)global::NetMessages.Status.PartonChorographyRevile:
-								case (int)global::NetMessages.Status.AgonyCornetoBesoms:
-								case (int)global::NetMessages.Status.FoxtrotSmilesBakuIndia:
-								case (int)global::NetMessages.Status.NihilisticHusbandryFizzledWholeheartedness:
-								case (int)global::NetMessages.Status.NepheliteTecunsehElysianly:
-								case (int)global::NetMessages.Status.ValenceMisuseCalvino:
-								case (int)global::NetMessages.Status.MudroomsGarbageThyristorDecennary:
-								case (int)global::NetMessages.Status.YokedVividlyDuikers:
-								case (int)global::NetMessages.Status.CarsickVocabularyReconfigurationsSortable:
-								case (int)global::NetMessages.Status.ZydecoSplashGroschensBudgetwise:
-								case (int)global::NetMessages.Status.NonsyntacticalWinningGreenleaf:
-								case (int)global::NetMessages.Status.AbuleparabolaManometries:
-								case (int)global::NetMessages.Status.BrisketAbstractionalGosport:
-								case (int)global::NetMessages.Status.MirrorError:
-								case (int)global::NetMessages.Status.MainsailDodecanse:
-								case (int)global::NetMessages.Status.DefanCellarsCoachmanship:
-								case (int)global::NetMessages.Status.TemperatingCornetsUnitizing:
-								case (int)global::NetMessages.Status.ShadenfreudeInternuncioDegaussed:
-								case (int)global::NetMessages.Status.CocklandEarliestImpaleSpectated:
-								case (int)global::NetMessages.Status.DisenchantsUndispatchedImplementVassalage:
-								case (int)global::NetMessages.Status.FlintinessTruncationTailships:
-								case (int)global::NetMessages.Status.QuadrangleTechnologicalBonefish:
-								case (int)global::NetMessages.Status.StatusCriticalSubscripting:
-								case (int)global::NetMessages.Status.MoistensVampingHorizontal:
-								case (int)global::NetMessages.Status.ArtisanatToterIlokano:
-								case (int)global::NetMessages.Status.RackesIrrelevanceAggress:
-								case (int)global::NetMessages.Status.PrimogenitorWithdrawersNoBiggie:
-								case (int)global::NetMessages.Status.PiratingSuborbitalElitism:
-								case (int)global::NetMessages.Status.TerrorizerStuntingManicurist:
-								case (int)global::NetMessages.Status.CalendarCurvilinearDulce:
-								case (int)global::NetMessages.Status.UnderwingNettlesomeUnderpinnings:
-								case (int)global::NetMessages.Status.SemanticGrowerHusbandedDigestibilities:
-								case (int)global::NetMessages.Status.SplutterMoneyBagsParthia:
-								case (int)global::NetMessages.Status.PageNotFound:
-								case (int)global::NetMessages.Status.AppReviewsRequireTpgUpdating:
+								case (int)global::NetMessages.Status.SUCCESS:
+								case (int)global::NetMessages.Status.USER_NAME_IS_TOO_SHORT:
+								case (int)global::NetMessages.Status.USER_NAME_IS_TOO_LONG:
+								case (int)global::NetMessages.Status.USER_NAME_HAS_ILLEGAL_CHARACTERS:
+								case (int)global::NetMessages.Status.USER_NAME_FILTER_IS_NOT_AVAILABLE:
+								case (int)global::NetMessages.Status.ACCOUNT_ID_IS_INVALID:
+								case (int)global::NetMessages.Status.OS_VERSION_IS_TOO_SHORT:
+								case (int)global::NetMessages.Status.OS_VERSION_IS_TOO_LONG:
+								case (int)global::NetMessages.Status.OS_VERSION_HAS_ILLEGAL_CHARACTERS:
+								case (int)global::NetMessages.Status.HW_VERSION_IS_TOO_SHORT:
+								case (int)global::NetMessages.Status.HW_VERSION_IS_TOO_LONG:
+								case (int)global::NetMessages.Status.HW_VERSION_HAS_ILLEGAL_CHARACTERS:
+								case (int)global::NetMessages.Status.DEVICE_ID_IS_TOO_SHORT:
+								case (int)global::NetMessages.Status.DEVICE_ID_IS_TOO_LONG:
+								case (int)global::NetMessages.Status.DEVICE_ID_HAS_ILLEGAL_CHARACTERS:
+								case (int)global::NetMessages.Status.PRODUCT_NAME_IS_TOO_SHORT:
+								case (int)global::NetMessages.Status.PRODUCT_NAME_IS_TOO_LONG:
+								case (int)global::NetMessages.Status.PRODUCT_NAME_HAS_ILLEGAL_CHARACTERS:
+								case (int)global::NetMessages.Status.PRODUCT_VERSION_IS_TOO_SHORT:
+								case (int)global::NetMessages.Status.PRODUCT_VERSION_IS_TOO_LONG:
+								case (int)global::NetMessages.Status.PRODUCT_VERSION_HAS_ILLEGAL_CHARACTERS:
+								case (int)global::NetMessages.Status.FACEBOOK_UID_IS_INVALID:
+								case (int)global::NetMessages.Status.FACEBOOK_SESSION_KEY_IS_INVALID:
+								case (int)global::NetMessages.Status.FACEBOOK_REQUIRED_PERMISSION_IS_MISSING:
+								case (int)global::NetMessages.Status.FACEBOOK_ACCOUNT_IS_NOT_SET:
+								case (int)global::NetMessages.Status.FACEBOOK_API_IS_BORKEN:
+								case (int)global::NetMessages.Status.EVENT_IS_INVALID_FOR_PRODUCT:
+								case (int)global::NetMessages.Status.EVENT_NAME_IS_TOO_LONG:
+								case (int)global::NetMessages.Status.EVENT_DATA_IS_TOO_LARGE:
+								case (int)global::NetMessages.Status.ACCOUNT_IS_NOT_A_GROUP_MEMBER:
+								case (int)global::NetMessages.Status.GROUP_ID_IS_INVALID:
+								case (int)global::NetMessages.Status.INVITATION_CREATION_HAS_FAILED:
+								case (int)global::NetMessages.Status.INVITATION_HAS_BEEN_ANSWERED:
+								case (int)global::NetMessages.Status.INVITATION_DOES_NOT_EXIST:
+								case (int)global::NetMessages.Status.INVITATION_GUEST_IS_HOST:
+								case (int)global::NetMessages.Status.RESOURCE_ID_IS_INVALID:
+								case (int)global::NetMessages.Status.RESOURCE_VERSION_IS_INVALID:
+								case (int)global::NetMessages.Status.DOWNLOAD_AUTHORIZATION_IS_INVALID:
+								case (int)global::NetMessages.Status.REQUESTED_BYTE_INDEX_IS_INVALID:
+								case (int)global::NetMessages.Status.RATING_ID_IS_INVALID:
+								case (int)global::NetMessages.Status.RATING_FILTER_IS_INVALID:
+								case (int)global::NetMessages.Status.RATING_LIMIT_IS_INVALID:
+								case (int)global::NetMessages.Status.RATING_ORDER_IS_INVALID:
+								case (int)global::NetMessages.Status.RATING_KEY_IS_INVALID:
+								case (int)global::NetMessages.Status.RATING_COUNTS_ARE_NOT_AVAILABLE:
+								case (int)global::NetMessages.Status.RATING_SUBMISSION_IS_CLOSED:
+								case (int)global::NetMessages.Status.RATING_VALUE_IS_OUT_OF_RANGE:
+								case (int)global::NetMessages.Status.RATING_COUNTS_MUST_BE_ZERO_OR_POSITIVE:
+								case (int)global::NetMessages.Status.RATING_COUNTS_ARE_ALREADY_SUBMITTED:
+								case (int)global::NetMessages.Status.RATING_TOO_FEW_COUNTS_WERE_SUBMITTED:
+								case (int)global::NetMessages.Status.RATING_TOO_MANY_COUNTS_WERE_SUBMITTED:
+								case (int)global::NetMessages.Status.TWITTER_API_IS_UNAVAILABLE:
+								case (int)global::NetMessages.Status.COIN_BALANCE_IS_INSUFFICIENT:
+								case (int)global::NetMessages.Status.TOURNAMENT_SCHEDULE_GENRE_INVALID:
+								case (int)global::NetMessages.Status.TOURNAMENT_SCHEDULE_NAME_INVALID:
+								case (int)global::NetMessages.Status.TOURNAMENT_SCHEDULE_TIME_INVALID:
+								case (int)global::NetMessages.Status.ACCOUNT_ID_ALREADY_EXISTS:
+								case (int)global::NetMessages.Status.REPOSITORY_DATA_NOT_FOUND:
+								case (int)global::NetMessages.Status.REPOSITORY_ATTRIBUTES_MISSING:
+								case (int)global::NetMessages.Status.REPOSITORY_TYPE_CONFLICT:
+								case (int)global::NetMessages.Status.TOURNAMENT_SCHEDULE_ID_INVALID:
+								case (int)global::NetMessages.Status.TOURNAMENT_SCHEDULE_NOT_ACTIVE:
+								case (int)global::NetMessages.Status.REPOSITORY_YOU_ALREADY_HAVE_LATEST:
+								case (int)global::NetMessages.Status.TOURNAMENT_PLAYER_RECORD_MISSING:
+								case (int)global::NetMessages.Status.TOURNAMENT_NOT_ENTER:
+								case (int)global::NetMessages.Status.TOURNAMENT_CONFIG_SYNTAX_ERROR:
+								case (int)global::NetMessages.Status.TOURNAMENT_CONFIG_FIELD_MISSING:
+								case (int)global::NetMessages.Status.TOURNAMENT_CONFIG_INVALID_VALUE:
+								case (int)global::NetMessages.Status.TOURNAMENT_CONFIG_WRONG_ACTION:
+								case (int)global::NetMessages.Status.VALIDATOR_SERVER_IS_NOT_AVAILABLE:
+								case (int)global::NetMessages.Status.VALIDATOR_SERVER_HAS_BAD_CERTIFICATE:
+								case (int)global::NetMessages.Status.VALIDATOR_SERVER_RETURNS_GIBBERISH:
+								case (int)global::NetMessages.Status.VALIDATOR_APPLE_REJECTS_JSON:
+								case (int)global::NetMessages.Status.VALIDATOR_APPLE_REJECTS_RECEIPT_DATA:
+								case (int)global::NetMessages.Status.VALIDATOR_APPLE_REJECTS_RECEIPT:
+								case (int)global::NetMessages.Status.VALIDATOR_APPLE_REJECTS_SHARED_SECRET:
+								case (int)global::NetMessages.Status.VALIDATOR_APPLE_SERVER_IS_NOT_AVAILABLE:
+								case (int)global::NetMessages.Status.VALIDATOR_SUBSCRIPTION_IS_EXPIRED:
+								case (int)global::NetMessages.Status.VALIDATOR_RECEIPT_CAME_FROM_SANDBOX:
+								case (int)global::NetMessages.Status.VALIDATOR_RECEIPT_CAME_FROM_PRODUCTION:
+								case (int)global::NetMessages.Status.FOREIGN_CREATE_ACCOUNT_FAILURE:
+								case (int)global::NetMessages.Status.FOREIGN_LOGIN_FAILURE:
+								case (int)global::NetMessages.Status.NOTIFICATION_NEW_SWITCH_SETTINGS_ADDED:
+								case (int)global::NetMessages.Status.ACCOUNT_NEW_TOKEN_ADDED:
+								case (int)global::NetMessages.Status.NOTIFICATION_INVALID_SCHEDULE:
+								case (int)global::NetMessages.Status.AMP_INVALID_MATCH_ID:
+								case (int)global::NetMessages.Status.AMP_COIN_ACCOUNT_MISSING:
+								case (int)global::NetMessages.Status.AMP_MATCH_RECORD_ALREADY_POSTED:
+								case (int)global::NetMessages.Status.AMP_INVALID_MAX_PROGRESS:
+								case (int)global::NetMessages.Status.AMP_USER_NAME_MISSING:
+								case (int)global::NetMessages.Status.AMP_HAS_NOT_REGISTERED:
+								case (int)global::NetMessages.Status.AMP_HIT_ACTIVE_GAME_LIMIT:
+								case (int)global::NetMessages.Status.AMP_CHALLENGE_ACCOUNT_ID_IS_INVALID:
+								case (int)global::NetMessages.Status.AMP_PROGRESS_ALREADY_UPDATED:
+								case (int)global::NetMessages.Status.INVALID_CLIENT_VERSION:
+								case (int)global::NetMessages.Status.SUCCESS_NUM_DAYS_TO_EXPIRE:
 									_status = (global::NetMessages.Status)token;
 									break;
 								default:
@@ -288,292 +288,292 @@ namespace Merge.Blade
 			// skip 5 to 8, 10 and 99, and no case emits them.
 			switch ((int)_status)
 			{
-				case (int)global::NetMessages.Status.IMeANiceStatus:
+				case (int)global::NetMessages.Status.SUCCESS:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest);
 					break;
-				case (int)global::NetMessages.Status.CCNestDebility:
+				case (int)global::NetMessages.Status.USER_NAME_IS_TOO_SHORT:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
 					break;
-				case (int)global::NetMessages.Status.UnrehearsedFixture:
+				case (int)global::NetMessages.Status.USER_NAME_IS_TOO_LONG:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
 					break;
-				case (int)global::NetMessages.Status.AsynchronousOutcries:
+				case (int)global::NetMessages.Status.USER_NAME_HAS_ILLEGAL_CHARACTERS:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)3, dest);
 					break;
-				case (int)global::NetMessages.Status.FatigueSunderings:
+				case (int)global::NetMessages.Status.USER_NAME_FILTER_IS_NOT_AVAILABLE:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)4, dest);
 					break;
-				case (int)global::NetMessages.Status.CounterproductiveUnaccepted:
+				case (int)global::NetMessages.Status.ACCOUNT_ID_IS_INVALID:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)9, dest);
 					break;
-				case (int)global::NetMessages.Status.WonThisNomination:
+				case (int)global::NetMessages.Status.OS_VERSION_IS_TOO_SHORT:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)11, dest);
 					break;
-				case (int)global::NetMessages.Status.AssumingConvenientsName:
+				case (int)global::NetMessages.Status.OS_VERSION_IS_TOO_LONG:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)12, dest);
 					break;
-				case (int)global::NetMessages.Status.ForeknowsCarelessInnards:
+				case (int)global::NetMessages.Status.OS_VERSION_HAS_ILLEGAL_CHARACTERS:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)13, dest);
 					break;
-				case (int)global::NetMessages.Status.FaroesHouseFires:
+				case (int)global::NetMessages.Status.HW_VERSION_IS_TOO_SHORT:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)14, dest);
 					break;
-				case (int)global::NetMessages.Status.DevaluesTransectionalLandfall:
+				case (int)global::NetMessages.Status.HW_VERSION_IS_TOO_LONG:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)15, dest);
 					break;
-				case (int)global::NetMessages.Status.StatutorianSupernovae:
+				case (int)global::NetMessages.Status.HW_VERSION_HAS_ILLEGAL_CHARACTERS:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)16, dest);
 					break;
-				case (int)global::NetMessages.Status.QuenchesDelicaciesSenselessly:
+				case (int)global::NetMessages.Status.DEVICE_ID_IS_TOO_SHORT:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)17, dest);
 					break;
-				case (int)global::NetMessages.Status.TreatingIdleFluoridationMitochondrion:
+				case (int)global::NetMessages.Status.DEVICE_ID_IS_TOO_LONG:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)18, dest);
 					break;
-				case (int)global::NetMessages.Status.SpoofDiabolicalPickySanitizer:
+				case (int)global::NetMessages.Status.DEVICE_ID_HAS_ILLEGAL_CHARACTERS:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)19, dest);
 					break;
-				case (int)global::NetMessages.Status.GiveThisSheepASeat:
+				case (int)global::NetMessages.Status.PRODUCT_NAME_IS_TOO_SHORT:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)20, dest);
 					break;
-				case (int)global::NetMessages.Status.MapRewriteMasqueradesStopPressRavage:
+				case (int)global::NetMessages.Status.PRODUCT_NAME_IS_TOO_LONG:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)21, dest);
 					break;
-				case (int)global::NetMessages.Status.NambiaEspressoSometimes:
+				case (int)global::NetMessages.Status.PRODUCT_NAME_HAS_ILLEGAL_CHARACTERS:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)22, dest);
 					break;
-				case (int)global::NetMessages.Status.GuardupHypertexts:
+				case (int)global::NetMessages.Status.PRODUCT_VERSION_IS_TOO_SHORT:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)23, dest);
 					break;
-				case (int)global::NetMessages.Status.DoMysteriouslyAdviseUnreceivingAweSet:
+				case (int)global::NetMessages.Status.PRODUCT_VERSION_IS_TOO_LONG:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)24, dest);
 					break;
-				case (int)global::NetMessages.Status.SchemeUrinatesHoneywellWindow:
+				case (int)global::NetMessages.Status.PRODUCT_VERSION_HAS_ILLEGAL_CHARACTERS:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)25, dest);
 					break;
-				case (int)global::NetMessages.Status.PreoccupiesSettledCaloricNawab:
+				case (int)global::NetMessages.Status.FACEBOOK_UID_IS_INVALID:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)26, dest);
 					break;
-				case (int)global::NetMessages.Status.UnsaneUnhandHeartlessSedativeJitterbugger:
+				case (int)global::NetMessages.Status.FACEBOOK_SESSION_KEY_IS_INVALID:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)27, dest);
 					break;
-				case (int)global::NetMessages.Status.DutiesViolableNursery:
+				case (int)global::NetMessages.Status.FACEBOOK_REQUIRED_PERMISSION_IS_MISSING:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)28, dest);
 					break;
-				case (int)global::NetMessages.Status.DeodorantOvergrowthFletchers:
+				case (int)global::NetMessages.Status.FACEBOOK_ACCOUNT_IS_NOT_SET:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)29, dest);
 					break;
-				case (int)global::NetMessages.Status.DidntOverratesOilmanCheckedMessily:
+				case (int)global::NetMessages.Status.FACEBOOK_API_IS_BORKEN:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)30, dest);
 					break;
-				case (int)global::NetMessages.Status.CrateringOrderableVociferousTackle:
+				case (int)global::NetMessages.Status.EVENT_IS_INVALID_FOR_PRODUCT:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)31, dest);
 					break;
-				case (int)global::NetMessages.Status.HubbubExitedDiffusersUnscrawled:
+				case (int)global::NetMessages.Status.EVENT_NAME_IS_TOO_LONG:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)32, dest);
 					break;
-				case (int)global::NetMessages.Status.ZeroSuppressionBeleaguersCoitus:
+				case (int)global::NetMessages.Status.EVENT_DATA_IS_TOO_LARGE:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)33, dest);
 					break;
-				case (int)global::NetMessages.Status.MoorcockObsoletedMajorCalendared:
+				case (int)global::NetMessages.Status.ACCOUNT_IS_NOT_A_GROUP_MEMBER:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)34, dest);
 					break;
-				case (int)global::NetMessages.Status.EffectiveContraltoTyphoons:
+				case (int)global::NetMessages.Status.GROUP_ID_IS_INVALID:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)35, dest);
 					break;
-				case (int)global::NetMessages.Status.ScrensBenevolenceHydrolysesWästerGlobules:
+				case (int)global::NetMessages.Status.INVITATION_CREATION_HAS_FAILED:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)36, dest);
 					break;
-				case (int)global::NetMessages.Status.PatronizeLatteMacadamizedImprimaturs:
+				case (int)global::NetMessages.Status.INVITATION_HAS_BEEN_ANSWERED:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)37, dest);
 					break;
-				case (int)global::NetMessages.Status.DiscourteousRipperAssembleCaltropsGalipotsDrumheads:
+				case (int)global::NetMessages.Status.INVITATION_DOES_NOT_EXIST:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)38, dest);
 					break;
-				case (int)global::NetMessages.Status.FoulborneSnortingParensLaudatory:
+				case (int)global::NetMessages.Status.INVITATION_GUEST_IS_HOST:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)39, dest);
 					break;
-				case (int)global::NetMessages.Status.BushelingCarbonationTripodsReprising:
+				case (int)global::NetMessages.Status.RESOURCE_ID_IS_INVALID:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)40, dest);
 					break;
-				case (int)global::NetMessages.Status.ReassigningEchoedLeninistPestiferous:
+				case (int)global::NetMessages.Status.RESOURCE_VERSION_IS_INVALID:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)41, dest);
 					break;
-				case (int)global::NetMessages.Status.SpangHatboxDistractingEwesApeak:
+				case (int)global::NetMessages.Status.DOWNLOAD_AUTHORIZATION_IS_INVALID:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)42, dest);
 					break;
-				case (int)global::NetMessages.Status.DiplomatFusanBaptismalPresentments:
+				case (int)global::NetMessages.Status.REQUESTED_BYTE_INDEX_IS_INVALID:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)43, dest);
 					break;
-				case (int)global::NetMessages.Status.IllusorinessSlalomingKalsomineSubawards:
+				case (int)global::NetMessages.Status.RATING_ID_IS_INVALID:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)44, dest);
 					break;
-				case (int)global::NetMessages.Status.BlubberingSeasoningsFestalMessagingsDyers:
+				case (int)global::NetMessages.Status.RATING_FILTER_IS_INVALID:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)45, dest);
 					break;
-				case (int)global::NetMessages.Status.DefendsRazzedCrocodileLumpers:
+				case (int)global::NetMessages.Status.RATING_LIMIT_IS_INVALID:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)46, dest);
 					break;
-				case (int)global::NetMessages.Status.UnimaginableRampartingHungary:
+				case (int)global::NetMessages.Status.RATING_ORDER_IS_INVALID:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)47, dest);
 					break;
-				case (int)global::NetMessages.Status.MarginalizationDegeneracyNavigation:
+				case (int)global::NetMessages.Status.RATING_KEY_IS_INVALID:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)48, dest);
 					break;
-				case (int)global::NetMessages.Status.SpurtsFoulardAnecdoteCheka:
+				case (int)global::NetMessages.Status.RATING_COUNTS_ARE_NOT_AVAILABLE:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)49, dest);
 					break;
-				case (int)global::NetMessages.Status.DespoilBallpointsWithdrawingHydrogenated:
+				case (int)global::NetMessages.Status.RATING_SUBMISSION_IS_CLOSED:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)50, dest);
 					break;
-				case (int)global::NetMessages.Status.VitalizingRondoIceboatDarkeningMissettings:
+				case (int)global::NetMessages.Status.RATING_VALUE_IS_OUT_OF_RANGE:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)51, dest);
 					break;
-				case (int)global::NetMessages.Status.SpindryWyomingIrritatedKindles:
+				case (int)global::NetMessages.Status.RATING_COUNTS_MUST_BE_ZERO_OR_POSITIVE:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)52, dest);
 					break;
-				case (int)global::NetMessages.Status.UnpurifiedDiabolicalnessSolaceSafetyPin:
+				case (int)global::NetMessages.Status.RATING_COUNTS_ARE_ALREADY_SUBMITTED:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)53, dest);
 					break;
-				case (int)global::NetMessages.Status.FloughGoScoldedTurbojet:
+				case (int)global::NetMessages.Status.RATING_TOO_FEW_COUNTS_WERE_SUBMITTED:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)54, dest);
 					break;
-				case (int)global::NetMessages.Status.MelodyAlteratedPutscher:
+				case (int)global::NetMessages.Status.RATING_TOO_MANY_COUNTS_WERE_SUBMITTED:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)55, dest);
 					break;
-				case (int)global::NetMessages.Status.StaunchOccurringGeiger:
+				case (int)global::NetMessages.Status.TWITTER_API_IS_UNAVAILABLE:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)56, dest);
 					break;
-				case (int)global::NetMessages.Status.ConjugatedZamboniHolbornCelluloid:
+				case (int)global::NetMessages.Status.COIN_BALANCE_IS_INSUFFICIENT:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)57, dest);
 					break;
-				case (int)global::NetMessages.Status.NoTherapyCensureMuskellunge:
+				case (int)global::NetMessages.Status.TOURNAMENT_SCHEDULE_GENRE_INVALID:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)58, dest);
 					break;
-				case (int)global::NetMessages.Status.RisottoAmnestyingMealies:
+				case (int)global::NetMessages.Status.TOURNAMENT_SCHEDULE_NAME_INVALID:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)59, dest);
 					break;
-				case (int)global::NetMessages.Status.FreqBeltSources:
+				case (int)global::NetMessages.Status.TOURNAMENT_SCHEDULE_TIME_INVALID:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)60, dest);
 					break;
-				case (int)global::NetMessages.Status.FrigidnessHarlotBewitchContortionist:
+				case (int)global::NetMessages.Status.ACCOUNT_ID_ALREADY_EXISTS:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)61, dest);
 					break;
-				case (int)global::NetMessages.Status.IndexingsNovaeSystolic:
+				case (int)global::NetMessages.Status.REPOSITORY_DATA_NOT_FOUND:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)62, dest);
 					break;
-				case (int)global::NetMessages.Status.FloriculturalGarbanzoSpermatozoidParaplegias:
+				case (int)global::NetMessages.Status.REPOSITORY_ATTRIBUTES_MISSING:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)63, dest);
 					break;
-				case (int)global::NetMessages.Status.DishiWickedlyGooneybird:
+				case (int)global::NetMessages.Status.REPOSITORY_TYPE_CONFLICT:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)64, dest);
 					break;
-				case (int)global::NetMessages.Status.HickeySlidewayPainstakingness:
+				case (int)global::NetMessages.Status.TOURNAMENT_SCHEDULE_ID_INVALID:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)65, dest);
 					break;
-				case (int)global::NetMessages.Status.PartonChorographyRevile:
+				case (int)global::NetMessages.Status.TOURNAMENT_SCHEDULE_NOT_ACTIVE:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)66, dest);
 					break;
-				case (int)global::NetMessages.Status.AgonyCornetoBesoms:
+				case (int)global::NetMessages.Status.REPOSITORY_YOU_ALREADY_HAVE_LATEST:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)67, dest);
 					break;
-				case (int)global::NetMessages.Status.FoxtrotSmilesBakuIndia:
+				case (int)global::NetMessages.Status.TOURNAMENT_PLAYER_RECORD_MISSING:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)68, dest);
 					break;
-				case (int)global::NetMessages.Status.NihilisticHusbandryFizzledWholeheartedness:
+				case (int)global::NetMessages.Status.TOURNAMENT_NOT_ENTER:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)69, dest);
 					break;
-				case (int)global::NetMessages.Status.NepheliteTecunsehElysianly:
+				case (int)global::NetMessages.Status.TOURNAMENT_CONFIG_SYNTAX_ERROR:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)70, dest);
 					break;
-				case (int)global::NetMessages.Status.ValenceMisuseCalvino:
+				case (int)global::NetMessages.Status.TOURNAMENT_CONFIG_FIELD_MISSING:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)71, dest);
 					break;
-				case (int)global::NetMessages.Status.MudroomsGarbageThyristorDecennary:
+				case (int)global::NetMessages.Status.TOURNAMENT_CONFIG_INVALID_VALUE:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)72, dest);
 					break;
-				case (int)global::NetMessages.Status.YokedVividlyDuikers:
+				case (int)global::NetMessages.Status.TOURNAMENT_CONFIG_WRONG_ACTION:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)73, dest);
 					break;
-				case (int)global::NetMessages.Status.CarsickVocabularyReconfigurationsSortable:
+				case (int)global::NetMessages.Status.VALIDATOR_SERVER_IS_NOT_AVAILABLE:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)74, dest);
 					break;
-				case (int)global::NetMessages.Status.ZydecoSplashGroschensBudgetwise:
+				case (int)global::NetMessages.Status.VALIDATOR_SERVER_HAS_BAD_CERTIFICATE:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)75, dest);
 					break;
-				case (int)global::NetMessages.Status.NonsyntacticalWinningGreenleaf:
+				case (int)global::NetMessages.Status.VALIDATOR_SERVER_RETURNS_GIBBERISH:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)76, dest);
 					break;
-				case (int)global::NetMessages.Status.AbuleparabolaManometries:
+				case (int)global::NetMessages.Status.VALIDATOR_APPLE_REJECTS_JSON:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)77, dest);
 					break;
-				case (int)global::NetMessages.Status.BrisketAbstractionalGosport:
+				case (int)global::NetMessages.Status.VALIDATOR_APPLE_REJECTS_RECEIPT_DATA:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)78, dest);
 					break;
-				case (int)global::NetMessages.Status.MirrorError:
+				case (int)global::NetMessages.Status.VALIDATOR_APPLE_REJECTS_RECEIPT:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)79, dest);
 					break;
-				case (int)global::NetMessages.Status.MainsailDodecanse:
+				case (int)global::NetMessages.Status.VALIDATOR_APPLE_REJECTS_SHARED_SECRET:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)80, dest);
 					break;
-				case (int)global::NetMessages.Status.DefanCellarsCoachmanship:
+				case (int)global::NetMessages.Status.VALIDATOR_APPLE_SERVER_IS_NOT_AVAILABLE:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)81, dest);
 					break;
-				case (int)global::NetMessages.Status.TemperatingCornetsUnitizing:
+				case (int)global::NetMessages.Status.VALIDATOR_SUBSCRIPTION_IS_EXPIRED:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)82, dest);
 					break;
-				case (int)global::NetMessages.Status.ShadenfreudeInternuncioDegaussed:
+				case (int)global::NetMessages.Status.VALIDATOR_RECEIPT_CAME_FROM_SANDBOX:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)83, dest);
 					break;
-				case (int)global::NetMessages.Status.CocklandEarliestImpaleSpectated:
+				case (int)global::NetMessages.Status.VALIDATOR_RECEIPT_CAME_FROM_PRODUCTION:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)84, dest);
 					break;
-				case (int)global::NetMessages.Status.DisenchantsUndispatchedImplementVassalage:
+				case (int)global::NetMessages.Status.FOREIGN_CREATE_ACCOUNT_FAILURE:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)85, dest);
 					break;
-				case (int)global::NetMessages.Status.FlintinessTruncationTailships:
+				case (int)global::NetMessages.Status.FOREIGN_LOGIN_FAILURE:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)86, dest);
 					break;
-				case (int)global::NetMessages.Status.QuadrangleTechnologicalBonefish:
+				case (int)global::NetMessages.Status.NOTIFICATION_NEW_SWITCH_SETTINGS_ADDED:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)87, dest);
 					break;
-				case (int)global::NetMessages.Status.StatusCriticalSubscripting:
+				case (int)global::NetMessages.Status.ACCOUNT_NEW_TOKEN_ADDED:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)88, dest);
 					break;
-				case (int)global::NetMessages.Status.MoistensVampingHorizontal:
+				case (int)global::NetMessages.Status.NOTIFICATION_INVALID_SCHEDULE:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)89, dest);
 					break;
-				case (int)global::NetMessages.Status.ArtisanatToterIlokano:
+				case (int)global::NetMessages.Status.AMP_INVALID_MATCH_ID:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)90, dest);
 					break;
-				case (int)global::NetMessages.Status.RackesIrrelevanceAggress:
+				case (int)global::NetMessages.Status.AMP_COIN_ACCOUNT_MISSING:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)91, dest);
 					break;
-				case (int)global::NetMessages.Status.PrimogenitorWithdrawersNoBiggie:
+				case (int)global::NetMessages.Status.AMP_MATCH_RECORD_ALREADY_POSTED:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)92, dest);
 					break;
-				case (int)global::NetMessages.Status.PiratingSuborbitalElitism:
+				case (int)global::NetMessages.Status.AMP_INVALID_MAX_PROGRESS:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)93, dest);
 					break;
-				case (int)global::NetMessages.Status.TerrorizerStuntingManicurist:
+				case (int)global::NetMessages.Status.AMP_USER_NAME_MISSING:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)94, dest);
 					break;
-				case (int)global::NetMessages.Status.CalendarCurvilinearDulce:
+				case (int)global::NetMessages.Status.AMP_HAS_NOT_REGISTERED:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)95, dest);
 					break;
-				case (int)global::NetMessages.Status.UnderwingNettlesomeUnderpinnings:
+				case (int)global::NetMessages.Status.AMP_HIT_ACTIVE_GAME_LIMIT:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)96, dest);
 					break;
-				case (int)global::NetMessages.Status.SemanticGrowerHusbandedDigestibilities:
+				case (int)global::NetMessages.Status.AMP_CHALLENGE_ACCOUNT_ID_IS_INVALID:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)97, dest);
 					break;
-				case (int)global::NetMessages.Status.SplutterMoneyBagsParthia:
+				case (int)global::NetMessages.Status.AMP_PROGRESS_ALREADY_UPDATED:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)98, dest);
 					break;
-				case (int)global::NetMessages.Status.PageNotFound:
+				case (int)global::NetMessages.Status.INVALID_CLIENT_VERSION:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)100, dest);
 					break;
-				case (int)global::NetMessages.Status.AppReviewsRequireTpgUpdating:
+				case (int)global::NetMessages.Status.SUCCESS_NUM_DAYS_TO_EXPIRE:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)101, dest);
 					break;
 				// A status not listed above, including an undefined integer cast to Status, throws

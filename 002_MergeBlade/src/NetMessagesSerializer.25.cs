@@ -217,7 +217,7 @@ namespace Merge.Blade
             if (message.filterSpecified)
             {
                 var filter = message.filter;
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
                 // Enum members are mapped one by one so that a value outside the known set throws
                 // instead of being written as a bare number. FilterType accepts 0 to 2.
                 switch ((int)filter)
@@ -240,7 +240,7 @@ namespace Merge.Blade
             if (message.limitSpecified)
             {
                 int limit = message.limit;
-                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
                 // Any Int32 is written unchecked. A negative limit is sign-extended to a 10-byte
                 // varint under the standard protobuf Int32 encoding.
                 ProtoBuf.ProtoWriter.WriteInt32(limit, writer);
@@ -249,7 +249,7 @@ namespace Merge.Blade
             if (message.orderSpecified)
             {
                 var order = message.order;
-                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
                 // OrderType accepts 0 and 1 only.
                 switch ((int)order)
                 {
@@ -268,7 +268,7 @@ namespace Merge.Blade
             if (message.keySpecified)
             {
                 var key = message.key;
-                ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
                 // KeyType has a single accepted value, 0.
                 switch ((int)key)
                 {
@@ -420,7 +420,7 @@ namespace Merge.Blade
         /// </summary>
         private static void Write(NetMessages.GetRatingsByFilterRequest.FilterType value, ProtoBuf.ProtoWriter writer)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             switch ((int)value)
             {
                 case 0:
@@ -467,7 +467,7 @@ namespace Merge.Blade
         /// </summary>
         private static void Write(NetMessages.GetRatingsByFilterRequest.KeyType value, ProtoBuf.ProtoWriter writer)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             switch ((int)value)
             {
                 case 0:
@@ -505,7 +505,7 @@ namespace Merge.Blade
         /// </summary>
         private static void Write(NetMessages.GetRatingsByFilterRequest.OrderType value, ProtoBuf.ProtoWriter writer)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             switch ((int)value)
             {
                 case 0:

@@ -23,488 +23,488 @@ namespace Merge.Blade
 			// The status is always written, even for Ok, so field 1 is present in every encoded
 			// response. Example: Ok encodes as the header byte 0x08 ((1 << 3) | 0 for varint)
 			// followed by 0x00.
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 			// These wire numbers must match the read switch below and any peer's decoder exactly.
 			// Renumbering a case breaks messages already exchanged. Numbers 5 to 8, 10 and 99 have
 			// no member, and a status outside these cases throws rather than writing a raw number.
 			switch (status)
 			{
-			case Status.Ok:
+			case Status.SUCCESS:
 			{
 				ProtoWriter.WriteInt32(0, b);
 				break;
 			}
-			case Status.InvalidRequest:
+			case Status.USER_NAME_IS_TOO_SHORT:
 			{
 				ProtoWriter.WriteInt32(1, b);
 				break;
 			}
-			case Status.RequestTimedOut:
+			case Status.USER_NAME_IS_TOO_LONG:
 			{
 				ProtoWriter.WriteInt32(2, b);
 				break;
 			}
-			case Status.ResourceIdTooLong:
+			case Status.USER_NAME_HAS_ILLEGAL_CHARACTERS:
 			{
 				ProtoWriter.WriteInt32(3, b);
 				break;
 			}
-			case Status.RateLimited:
+			case Status.USER_NAME_FILTER_IS_NOT_AVAILABLE:
 			{
 				ProtoWriter.WriteInt32(4, b);
 				break;
 			}
-			case Status.InternalError:
+			case Status.ACCOUNT_ID_IS_INVALID:
 			{
 				ProtoWriter.WriteInt32(9, b);
 				break;
 			}
-			case Status.ResourceNotFound:
+			case Status.OS_VERSION_IS_TOO_SHORT:
 			{
 				ProtoWriter.WriteInt32(11, b);
 				break;
 			}
-			case Status.PriceExceeded:
+			case Status.OS_VERSION_IS_TOO_LONG:
 			{
 				ProtoWriter.WriteInt32(12, b);
 				break;
 			}
-			case Status.InsufficientBalance:
+			case Status.OS_VERSION_HAS_ILLEGAL_CHARACTERS:
 			{
 				ProtoWriter.WriteInt32(13, b);
 				break;
 			}
-			case Status.ResourceExists:
+			case Status.HW_VERSION_IS_TOO_SHORT:
 			{
 				ProtoWriter.WriteInt32(14, b);
 				break;
 			}
-			case Status.PublisherExists:
+			case Status.HW_VERSION_IS_TOO_LONG:
 			{
 				ProtoWriter.WriteInt32(15, b);
 				break;
 			}
-			case Status.TransactionFailed:
+			case Status.HW_VERSION_HAS_ILLEGAL_CHARACTERS:
 			{
 				ProtoWriter.WriteInt32(16, b);
 				break;
 			}
-			case Status.SorobanUnavailable:
+			case Status.DEVICE_ID_IS_TOO_SHORT:
 			{
 				ProtoWriter.WriteInt32(17, b);
 				break;
 			}
-			case Status.ArgumentInvalid:
+			case Status.DEVICE_ID_IS_TOO_LONG:
 			{
 				ProtoWriter.WriteInt32(18, b);
 				break;
 			}
-			case Status.ResourceKindMismatch:
+			case Status.DEVICE_ID_HAS_ILLEGAL_CHARACTERS:
 			{
 				ProtoWriter.WriteInt32(19, b);
 				break;
 			}
-			case Status.ResourceNotOwned:
+			case Status.PRODUCT_NAME_IS_TOO_SHORT:
 			{
 				ProtoWriter.WriteInt32(20, b);
 				break;
 			}
-			case Status.AmountTooSmall:
+			case Status.PRODUCT_NAME_IS_TOO_LONG:
 			{
 				ProtoWriter.WriteInt32(21, b);
 				break;
 			}
-			case Status.TransactionCanceled:
+			case Status.PRODUCT_NAME_HAS_ILLEGAL_CHARACTERS:
 			{
 				ProtoWriter.WriteInt32(22, b);
 				break;
 			}
-			case Status.PublishKeyMismatch:
+			case Status.PRODUCT_VERSION_IS_TOO_SHORT:
 			{
 				ProtoWriter.WriteInt32(23, b);
 				break;
 			}
-			case Status.NetworkServerError:
+			case Status.PRODUCT_VERSION_IS_TOO_LONG:
 			{
 				ProtoWriter.WriteInt32(24, b);
 				break;
 			}
-			case Status.TransactionError:
+			case Status.PRODUCT_VERSION_HAS_ILLEGAL_CHARACTERS:
 			{
 				ProtoWriter.WriteInt32(25, b);
 				break;
 			}
-			case Status.DuplicateRating:
+			case Status.FACEBOOK_UID_IS_INVALID:
 			{
 				ProtoWriter.WriteInt32(26, b);
 				break;
 			}
-			case Status.RatingNotFound:
+			case Status.FACEBOOK_SESSION_KEY_IS_INVALID:
 			{
 				ProtoWriter.WriteInt32(27, b);
 				break;
 			}
-			case Status.ResourceDeleted:
+			case Status.FACEBOOK_REQUIRED_PERMISSION_IS_MISSING:
 			{
 				ProtoWriter.WriteInt32(28, b);
 				break;
 			}
-			case Status.ResourceNotDeleted:
+			case Status.FACEBOOK_ACCOUNT_IS_NOT_SET:
 			{
 				ProtoWriter.WriteInt32(29, b);
 				break;
 			}
-			case Status.DestinationNotFound:
+			case Status.FACEBOOK_API_IS_BORKEN:
 			{
 				ProtoWriter.WriteInt32(30, b);
 				break;
 			}
-			case Status.RetirementPriceMissing:
+			case Status.EVENT_IS_INVALID_FOR_PRODUCT:
 			{
 				ProtoWriter.WriteInt32(31, b);
 				break;
 			}
-			case Status.AuctionNotFound:
+			case Status.EVENT_NAME_IS_TOO_LONG:
 			{
 				ProtoWriter.WriteInt32(32, b);
 				break;
 			}
-			case Status.AuctionOwnedBySeller:
+			case Status.EVENT_DATA_IS_TOO_LARGE:
 			{
 				ProtoWriter.WriteInt32(33, b);
 				break;
 			}
-			case Status.AuctionNotOngoing:
+			case Status.ACCOUNT_IS_NOT_A_GROUP_MEMBER:
 			{
 				ProtoWriter.WriteInt32(34, b);
 				break;
 			}
-			case Status.BidTooLow:
+			case Status.GROUP_ID_IS_INVALID:
 			{
 				ProtoWriter.WriteInt32(35, b);
 				break;
 			}
-			case Status.AllowanceTooLow:
+			case Status.INVITATION_CREATION_HAS_FAILED:
 			{
 				ProtoWriter.WriteInt32(36, b);
 				break;
 			}
-			case Status.SellerNotVerified:
+			case Status.INVITATION_HAS_BEEN_ANSWERED:
 			{
 				ProtoWriter.WriteInt32(37, b);
 				break;
 			}
-			case Status.CannotBidOwnAuction:
+			case Status.INVITATION_DOES_NOT_EXIST:
 			{
 				ProtoWriter.WriteInt32(38, b);
 				break;
 			}
-			case Status.BidNotFound:
+			case Status.INVITATION_GUEST_IS_HOST:
 			{
 				ProtoWriter.WriteInt32(39, b);
 				break;
 			}
-			case Status.AuctionNotExpired:
+			case Status.RESOURCE_ID_IS_INVALID:
 			{
 				ProtoWriter.WriteInt32(40, b);
 				break;
 			}
-			case Status.AuthorTooBlocked:
+			case Status.RESOURCE_VERSION_IS_INVALID:
 			{
 				ProtoWriter.WriteInt32(41, b);
 				break;
 			}
-			case Status.AuctionUnseller:
+			case Status.DOWNLOAD_AUTHORIZATION_IS_INVALID:
 			{
 				ProtoWriter.WriteInt32(42, b);
 				break;
 			}
-			case Status.AuctionNotPending:
+			case Status.REQUESTED_BYTE_INDEX_IS_INVALID:
 			{
 				ProtoWriter.WriteInt32(43, b);
 				break;
 			}
-			case Status.SaleOwnedByBuyer:
+			case Status.RATING_ID_IS_INVALID:
 			{
 				ProtoWriter.WriteInt32(44, b);
 				break;
 			}
-			case Status.SaleNotFound:
+			case Status.RATING_FILTER_IS_INVALID:
 			{
 				ProtoWriter.WriteInt32(45, b);
 				break;
 			}
-			case Status.SaleOwnedBySeller:
+			case Status.RATING_LIMIT_IS_INVALID:
 			{
 				ProtoWriter.WriteInt32(46, b);
 				break;
 			}
-			case Status.SaleNotPending:
+			case Status.RATING_ORDER_IS_INVALID:
 			{
 				ProtoWriter.WriteInt32(47, b);
 				break;
 			}
-			case Status.SaleAlreadyOngoing:
+			case Status.RATING_KEY_IS_INVALID:
 			{
 				ProtoWriter.WriteInt32(48, b);
 				break;
 			}
-			case Status.SaleConfirmed:
+			case Status.RATING_COUNTS_ARE_NOT_AVAILABLE:
 			{
 				ProtoWriter.WriteInt32(49, b);
 				break;
 			}
-			case Status.SaleUnderReview:
+			case Status.RATING_SUBMISSION_IS_CLOSED:
 			{
 				ProtoWriter.WriteInt32(50, b);
 				break;
 			}
-			case Status.SaleResolved:
+			case Status.RATING_VALUE_IS_OUT_OF_RANGE:
 			{
 				ProtoWriter.WriteInt32(51, b);
 				break;
 			}
-			case Status.SaleExpired:
+			case Status.RATING_COUNTS_MUST_BE_ZERO_OR_POSITIVE:
 			{
 				ProtoWriter.WriteInt32(52, b);
 				break;
 			}
-			case Status.SaleCancelled:
+			case Status.RATING_COUNTS_ARE_ALREADY_SUBMITTED:
 			{
 				ProtoWriter.WriteInt32(53, b);
 				break;
 			}
-			case Status.SaleFunded:
+			case Status.RATING_TOO_FEW_COUNTS_WERE_SUBMITTED:
 			{
 				ProtoWriter.WriteInt32(54, b);
 				break;
 			}
-			case Status.SaleNotFunded:
+			case Status.RATING_TOO_MANY_COUNTS_WERE_SUBMITTED:
 			{
 				ProtoWriter.WriteInt32(55, b);
 				break;
 			}
-			case Status.ResourceLimitReached:
+			case Status.TWITTER_API_IS_UNAVAILABLE:
 			{
 				ProtoWriter.WriteInt32(56, b);
 				break;
 			}
-			case Status.PublisherNotFound:
+			case Status.COIN_BALANCE_IS_INSUFFICIENT:
 			{
 				ProtoWriter.WriteInt32(57, b);
 				break;
 			}
-			case Status.CommentsOffset:
+			case Status.TOURNAMENT_SCHEDULE_GENRE_INVALID:
 			{
 				ProtoWriter.WriteInt32(58, b);
 				break;
 			}
-			case Status.CommentsLimit:
+			case Status.TOURNAMENT_SCHEDULE_NAME_INVALID:
 			{
 				ProtoWriter.WriteInt32(59, b);
 				break;
 			}
-			case Status.CommentsBodyKey:
+			case Status.TOURNAMENT_SCHEDULE_TIME_INVALID:
 			{
 				ProtoWriter.WriteInt32(60, b);
 				break;
 			}
-			case Status.CommentsPagingToken:
+			case Status.ACCOUNT_ID_ALREADY_EXISTS:
 			{
 				ProtoWriter.WriteInt32(61, b);
 				break;
 			}
-			case Status.CommentsCreationDate:
+			case Status.REPOSITORY_DATA_NOT_FOUND:
 			{
 				ProtoWriter.WriteInt32(62, b);
 				break;
 			}
-			case Status.CommentsCreationDateKey:
+			case Status.REPOSITORY_ATTRIBUTES_MISSING:
 			{
 				ProtoWriter.WriteInt32(63, b);
 				break;
 			}
-			case Status.QueryCursor:
+			case Status.REPOSITORY_TYPE_CONFLICT:
 			{
 				ProtoWriter.WriteInt32(64, b);
 				break;
 			}
-			case Status.QueryDirection:
+			case Status.TOURNAMENT_SCHEDULE_ID_INVALID:
 			{
 				ProtoWriter.WriteInt32(65, b);
 				break;
 			}
-			case Status.QueryLimit:
+			case Status.TOURNAMENT_SCHEDULE_NOT_ACTIVE:
 			{
 				ProtoWriter.WriteInt32(66, b);
 				break;
 			}
-			case Status.ResourceRatingNotFound:
+			case Status.REPOSITORY_YOU_ALREADY_HAVE_LATEST:
 			{
 				ProtoWriter.WriteInt32(67, b);
 				break;
 			}
-			case Status.ResourceRatingOnSelf:
+			case Status.TOURNAMENT_PLAYER_RECORD_MISSING:
 			{
 				ProtoWriter.WriteInt32(68, b);
 				break;
 			}
-			case Status.NotFollower:
+			case Status.TOURNAMENT_NOT_ENTER:
 			{
 				ProtoWriter.WriteInt32(69, b);
 				break;
 			}
-			case Status.DestinationInvalid:
+			case Status.TOURNAMENT_CONFIG_SYNTAX_ERROR:
 			{
 				ProtoWriter.WriteInt32(70, b);
 				break;
 			}
-			case Status.InsufficientUsageBalanceForTransferOps:
+			case Status.TOURNAMENT_CONFIG_FIELD_MISSING:
 			{
 				ProtoWriter.WriteInt32(71, b);
 				break;
 			}
-			case Status.InsufficientUsageBalanceForBurnOps:
+			case Status.TOURNAMENT_CONFIG_INVALID_VALUE:
 			{
 				ProtoWriter.WriteInt32(72, b);
 				break;
 			}
-			case Status.TransactionTimedOut:
+			case Status.TOURNAMENT_CONFIG_WRONG_ACTION:
 			{
 				ProtoWriter.WriteInt32(73, b);
 				break;
 			}
-			case Status.InvalidParameterFormat:
+			case Status.VALIDATOR_SERVER_IS_NOT_AVAILABLE:
 			{
 				ProtoWriter.WriteInt32(74, b);
 				break;
 			}
-			case Status.InvalidSorobanResponse:
+			case Status.VALIDATOR_SERVER_HAS_BAD_CERTIFICATE:
 			{
 				ProtoWriter.WriteInt32(75, b);
 				break;
 			}
-			case Status.AuctionOperationInProgress:
+			case Status.VALIDATOR_SERVER_RETURNS_GIBBERISH:
 			{
 				ProtoWriter.WriteInt32(76, b);
 				break;
 			}
-			case Status.BalanceNotFound:
+			case Status.VALIDATOR_APPLE_REJECTS_JSON:
 			{
 				ProtoWriter.WriteInt32(77, b);
 				break;
 			}
-			case Status.RewardsNotFound:
+			case Status.VALIDATOR_APPLE_REJECTS_RECEIPT_DATA:
 			{
 				ProtoWriter.WriteInt32(78, b);
 				break;
 			}
-			case Status.RewardNotFound:
+			case Status.VALIDATOR_APPLE_REJECTS_RECEIPT:
 			{
 				ProtoWriter.WriteInt32(79, b);
 				break;
 			}
-			case Status.UserNotFound:
+			case Status.VALIDATOR_APPLE_REJECTS_SHARED_SECRET:
 			{
 				ProtoWriter.WriteInt32(80, b);
 				break;
 			}
-			case Status.AccountNotActivated:
+			case Status.VALIDATOR_APPLE_SERVER_IS_NOT_AVAILABLE:
 			{
 				ProtoWriter.WriteInt32(81, b);
 				break;
 			}
-			case Status.AccountBalanceNotFound:
+			case Status.VALIDATOR_SUBSCRIPTION_IS_EXPIRED:
 			{
 				ProtoWriter.WriteInt32(82, b);
 				break;
 			}
-			case Status.AccountCreationFailed:
+			case Status.VALIDATOR_RECEIPT_CAME_FROM_SANDBOX:
 			{
 				ProtoWriter.WriteInt32(83, b);
 				break;
 			}
-			case Status.AccountNotFound:
+			case Status.VALIDATOR_RECEIPT_CAME_FROM_PRODUCTION:
 			{
 				ProtoWriter.WriteInt32(84, b);
 				break;
 			}
-			case Status.BalanceLocked:
+			case Status.FOREIGN_CREATE_ACCOUNT_FAILURE:
 			{
 				ProtoWriter.WriteInt32(85, b);
 				break;
 			}
-			case Status.InsufficientAvailableBalance:
+			case Status.FOREIGN_LOGIN_FAILURE:
 			{
 				ProtoWriter.WriteInt32(86, b);
 				break;
 			}
-			case Status.PendingTransfersExceeded:
+			case Status.NOTIFICATION_NEW_SWITCH_SETTINGS_ADDED:
 			{
 				ProtoWriter.WriteInt32(87, b);
 				break;
 			}
-			case Status.IndexTransferLimitExceeded:
+			case Status.ACCOUNT_NEW_TOKEN_ADDED:
 			{
 				ProtoWriter.WriteInt32(88, b);
 				break;
 			}
-			case Status.AccountTransferLimitExceeded:
+			case Status.NOTIFICATION_INVALID_SCHEDULE:
 			{
 				ProtoWriter.WriteInt32(89, b);
 				break;
 			}
-			case Status.SellerNotFound:
+			case Status.AMP_INVALID_MATCH_ID:
 			{
 				ProtoWriter.WriteInt32(90, b);
 				break;
 			}
-			case Status.SellerOwnedByPublisher:
+			case Status.AMP_COIN_ACCOUNT_MISSING:
 			{
 				ProtoWriter.WriteInt32(91, b);
 				break;
 			}
-			case Status.BurnDirectionInvalid:
+			case Status.AMP_MATCH_RECORD_ALREADY_POSTED:
 			{
 				ProtoWriter.WriteInt32(92, b);
 				break;
 			}
-			case Status.BurnStakeReleaseDayInvalid:
+			case Status.AMP_INVALID_MAX_PROGRESS:
 			{
 				ProtoWriter.WriteInt32(93, b);
 				break;
 			}
-			case Status.BurnTransferOutNotAllowed:
+			case Status.AMP_USER_NAME_MISSING:
 			{
 				ProtoWriter.WriteInt32(94, b);
 				break;
 			}
-			case Status.BurnStakeNotFound:
+			case Status.AMP_HAS_NOT_REGISTERED:
 			{
 				ProtoWriter.WriteInt32(95, b);
 				break;
 			}
-			case Status.BurnStakeAlreadyReleased:
+			case Status.AMP_HIT_ACTIVE_GAME_LIMIT:
 			{
 				ProtoWriter.WriteInt32(96, b);
 				break;
 			}
-			case Status.BurnStakeStillLocked:
+			case Status.AMP_CHALLENGE_ACCOUNT_ID_IS_INVALID:
 			{
 				ProtoWriter.WriteInt32(97, b);
 				break;
 			}
-			case Status.BurnStakeNotOwned:
+			case Status.AMP_PROGRESS_ALREADY_UPDATED:
 			{
 				ProtoWriter.WriteInt32(98, b);
 				break;
 			}
-			case Status.WalletCreationFailed:
+			case Status.INVALID_CLIENT_VERSION:
 			{
 				ProtoWriter.WriteInt32(100, b);
 				break;
 			}
-			case Status.WalletNotFound:
+			case Status.SUCCESS_NUM_DAYS_TO_EXPIRE:
 			{
 				ProtoWriter.WriteInt32(101, b);
 				break;
@@ -596,7 +596,7 @@ namespace Merge.Blade
 							SubItemToken token = ProtoReader.StartSubItem(b);
 							// Passing null makes the rating reader build a fresh object for each
 							// entry.
-							Rating b2 = NetMessagesSerializer.Read(null, b);
+							Rating b2 = NetMessagesSerializer.Read((Rating)null, b);
 							ProtoReader.EndSubItem(token, b);
 							list2.Add(b2);
 							fieldNumber = b.FieldNumber;
@@ -619,482 +619,482 @@ namespace Merge.Blade
 					{
 					case 0:
 					{
-						status = Status.Ok;
+						status = Status.SUCCESS;
 						break;
 					}
 					case 1:
 					{
-						status = Status.InvalidRequest;
+						status = Status.USER_NAME_IS_TOO_SHORT;
 						break;
 					}
 					case 2:
 					{
-						status = Status.RequestTimedOut;
+						status = Status.USER_NAME_IS_TOO_LONG;
 						break;
 					}
 					case 3:
 					{
-						status = Status.ResourceIdTooLong;
+						status = Status.USER_NAME_HAS_ILLEGAL_CHARACTERS;
 						break;
 					}
 					case 4:
 					{
-						status = Status.RateLimited;
+						status = Status.USER_NAME_FILTER_IS_NOT_AVAILABLE;
 						break;
 					}
 					case 9:
 					{
-						status = Status.InternalError;
+						status = Status.ACCOUNT_ID_IS_INVALID;
 						break;
 					}
 					case 11:
 					{
-						status = Status.ResourceNotFound;
+						status = Status.OS_VERSION_IS_TOO_SHORT;
 						break;
 					}
 					case 12:
 					{
-						status = Status.PriceExceeded;
+						status = Status.OS_VERSION_IS_TOO_LONG;
 						break;
 					}
 					case 13:
 					{
-						status = Status.InsufficientBalance;
+						status = Status.OS_VERSION_HAS_ILLEGAL_CHARACTERS;
 						break;
 					}
 					case 14:
 					{
-						status = Status.ResourceExists;
+						status = Status.HW_VERSION_IS_TOO_SHORT;
 						break;
 					}
 					case 15:
 					{
-						status = Status.PublisherExists;
+						status = Status.HW_VERSION_IS_TOO_LONG;
 						break;
 					}
 					case 16:
 					{
-						status = Status.TransactionFailed;
+						status = Status.HW_VERSION_HAS_ILLEGAL_CHARACTERS;
 						break;
 					}
 					case 17:
 					{
-						status = Status.SorobanUnavailable;
+						status = Status.DEVICE_ID_IS_TOO_SHORT;
 						break;
 					}
 					case 18:
 					{
-						status = Status.ArgumentInvalid;
+						status = Status.DEVICE_ID_IS_TOO_LONG;
 						break;
 					}
 					case 19:
 					{
-						status = Status.ResourceKindMismatch;
+						status = Status.DEVICE_ID_HAS_ILLEGAL_CHARACTERS;
 						break;
 					}
 					case 20:
 					{
-						status = Status.ResourceNotOwned;
+						status = Status.PRODUCT_NAME_IS_TOO_SHORT;
 						break;
 					}
 					case 21:
 					{
-						status = Status.AmountTooSmall;
+						status = Status.PRODUCT_NAME_IS_TOO_LONG;
 						break;
 					}
 					case 22:
 					{
-						status = Status.TransactionCanceled;
+						status = Status.PRODUCT_NAME_HAS_ILLEGAL_CHARACTERS;
 						break;
 					}
 					case 23:
 					{
-						status = Status.PublishKeyMismatch;
+						status = Status.PRODUCT_VERSION_IS_TOO_SHORT;
 						break;
 					}
 					case 24:
 					{
-						status = Status.NetworkServerError;
+						status = Status.PRODUCT_VERSION_IS_TOO_LONG;
 						break;
 					}
 					case 25:
 					{
-						status = Status.TransactionError;
+						status = Status.PRODUCT_VERSION_HAS_ILLEGAL_CHARACTERS;
 						break;
 					}
 					case 26:
 					{
-						status = Status.DuplicateRating;
+						status = Status.FACEBOOK_UID_IS_INVALID;
 						break;
 					}
 					case 27:
 					{
-						status = Status.RatingNotFound;
+						status = Status.FACEBOOK_SESSION_KEY_IS_INVALID;
 						break;
 					}
 					case 28:
 					{
-						status = Status.ResourceDeleted;
+						status = Status.FACEBOOK_REQUIRED_PERMISSION_IS_MISSING;
 						break;
 					}
 					case 29:
 					{
-						status = Status.ResourceNotDeleted;
+						status = Status.FACEBOOK_ACCOUNT_IS_NOT_SET;
 						break;
 					}
 					case 30:
 					{
-						status = Status.DestinationNotFound;
+						status = Status.FACEBOOK_API_IS_BORKEN;
 						break;
 					}
 					case 31:
 					{
-						status = Status.RetirementPriceMissing;
+						status = Status.EVENT_IS_INVALID_FOR_PRODUCT;
 						break;
 					}
 					case 32:
 					{
-						status = Status.AuctionNotFound;
+						status = Status.EVENT_NAME_IS_TOO_LONG;
 						break;
 					}
 					case 33:
 					{
-						status = Status.AuctionOwnedBySeller;
+						status = Status.EVENT_DATA_IS_TOO_LARGE;
 						break;
 					}
 					case 34:
 					{
-						status = Status.AuctionNotOngoing;
+						status = Status.ACCOUNT_IS_NOT_A_GROUP_MEMBER;
 						break;
 					}
 					case 35:
 					{
-						status = Status.BidTooLow;
+						status = Status.GROUP_ID_IS_INVALID;
 						break;
 					}
 					case 36:
 					{
-						status = Status.AllowanceTooLow;
+						status = Status.INVITATION_CREATION_HAS_FAILED;
 						break;
 					}
 					case 37:
 					{
-						status = Status.SellerNotVerified;
+						status = Status.INVITATION_HAS_BEEN_ANSWERED;
 						break;
 					}
 					case 38:
 					{
-						status = Status.CannotBidOwnAuction;
+						status = Status.INVITATION_DOES_NOT_EXIST;
 						break;
 					}
 					case 39:
 					{
-						status = Status.BidNotFound;
+						status = Status.INVITATION_GUEST_IS_HOST;
 						break;
 					}
 					case 40:
 					{
-						status = Status.AuctionNotExpired;
+						status = Status.RESOURCE_ID_IS_INVALID;
 						break;
 					}
 					case 41:
 					{
-						status = Status.AuthorTooBlocked;
+						status = Status.RESOURCE_VERSION_IS_INVALID;
 						break;
 					}
 					case 42:
 					{
-						status = Status.AuctionUnseller;
+						status = Status.DOWNLOAD_AUTHORIZATION_IS_INVALID;
 						break;
 					}
 					case 43:
 					{
-						status = Status.AuctionNotPending;
+						status = Status.REQUESTED_BYTE_INDEX_IS_INVALID;
 						break;
 					}
 					case 44:
 					{
-						status = Status.SaleOwnedByBuyer;
+						status = Status.RATING_ID_IS_INVALID;
 						break;
 					}
 					case 45:
 					{
-						status = Status.SaleNotFound;
+						status = Status.RATING_FILTER_IS_INVALID;
 						break;
 					}
 					case 46:
 					{
-						status = Status.SaleOwnedBySeller;
+						status = Status.RATING_LIMIT_IS_INVALID;
 						break;
 					}
 					case 47:
 					{
-						status = Status.SaleNotPending;
+						status = Status.RATING_ORDER_IS_INVALID;
 						break;
 					}
 					case 48:
 					{
-						status = Status.SaleAlreadyOngoing;
+						status = Status.RATING_KEY_IS_INVALID;
 						break;
 					}
 					case 49:
 					{
-						status = Status.SaleConfirmed;
+						status = Status.RATING_COUNTS_ARE_NOT_AVAILABLE;
 						break;
 					}
 					case 50:
 					{
-						status = Status.SaleUnderReview;
+						status = Status.RATING_SUBMISSION_IS_CLOSED;
 						break;
 					}
 					case 51:
 					{
-						status = Status.SaleResolved;
+						status = Status.RATING_VALUE_IS_OUT_OF_RANGE;
 						break;
 					}
 					case 52:
 					{
-						status = Status.SaleExpired;
+						status = Status.RATING_COUNTS_MUST_BE_ZERO_OR_POSITIVE;
 						break;
 					}
 					case 53:
 					{
-						status = Status.SaleCancelled;
+						status = Status.RATING_COUNTS_ARE_ALREADY_SUBMITTED;
 						break;
 					}
 					case 54:
 					{
-						status = Status.SaleFunded;
+						status = Status.RATING_TOO_FEW_COUNTS_WERE_SUBMITTED;
 						break;
 					}
 					case 55:
 					{
-						status = Status.SaleNotFunded;
+						status = Status.RATING_TOO_MANY_COUNTS_WERE_SUBMITTED;
 						break;
 					}
 					case 56:
 					{
-						status = Status.ResourceLimitReached;
+						status = Status.TWITTER_API_IS_UNAVAILABLE;
 						break;
 					}
 					case 57:
 					{
-						status = Status.PublisherNotFound;
+						status = Status.COIN_BALANCE_IS_INSUFFICIENT;
 						break;
 					}
 					case 58:
 					{
-						status = Status.CommentsOffset;
+						status = Status.TOURNAMENT_SCHEDULE_GENRE_INVALID;
 						break;
 					}
 					case 59:
 					{
-						status = Status.CommentsLimit;
+						status = Status.TOURNAMENT_SCHEDULE_NAME_INVALID;
 						break;
 					}
 					case 60:
 					{
-						status = Status.CommentsBodyKey;
+						status = Status.TOURNAMENT_SCHEDULE_TIME_INVALID;
 						break;
 					}
 					case 61:
 					{
-						status = Status.CommentsPagingToken;
+						status = Status.ACCOUNT_ID_ALREADY_EXISTS;
 						break;
 					}
 					case 62:
 					{
-						status = Status.CommentsCreationDate;
+						status = Status.REPOSITORY_DATA_NOT_FOUND;
 						break;
 					}
 					case 63:
 					{
-						status = Status.CommentsCreationDateKey;
+						status = Status.REPOSITORY_ATTRIBUTES_MISSING;
 						break;
 					}
 					case 64:
 					{
-						status = Status.QueryCursor;
+						status = Status.REPOSITORY_TYPE_CONFLICT;
 						break;
 					}
 					case 65:
 					{
-						status = Status.QueryDirection;
+						status = Status.TOURNAMENT_SCHEDULE_ID_INVALID;
 						break;
 					}
 					case 66:
 					{
-						status = Status.QueryLimit;
+						status = Status.TOURNAMENT_SCHEDULE_NOT_ACTIVE;
 						break;
 					}
 					case 67:
 					{
-						status = Status.ResourceRatingNotFound;
+						status = Status.REPOSITORY_YOU_ALREADY_HAVE_LATEST;
 						break;
 					}
 					case 68:
 					{
-						status = Status.ResourceRatingOnSelf;
+						status = Status.TOURNAMENT_PLAYER_RECORD_MISSING;
 						break;
 					}
 					case 69:
 					{
-						status = Status.NotFollower;
+						status = Status.TOURNAMENT_NOT_ENTER;
 						break;
 					}
 					case 70:
 					{
-						status = Status.DestinationInvalid;
+						status = Status.TOURNAMENT_CONFIG_SYNTAX_ERROR;
 						break;
 					}
 					case 71:
 					{
-						status = Status.InsufficientUsageBalanceForTransferOps;
+						status = Status.TOURNAMENT_CONFIG_FIELD_MISSING;
 						break;
 					}
 					case 72:
 					{
-						status = Status.InsufficientUsageBalanceForBurnOps;
+						status = Status.TOURNAMENT_CONFIG_INVALID_VALUE;
 						break;
 					}
 					case 73:
 					{
-						status = Status.TransactionTimedOut;
+						status = Status.TOURNAMENT_CONFIG_WRONG_ACTION;
 						break;
 					}
 					case 74:
 					{
-						status = Status.InvalidParameterFormat;
+						status = Status.VALIDATOR_SERVER_IS_NOT_AVAILABLE;
 						break;
 					}
 					case 75:
 					{
-						status = Status.InvalidSorobanResponse;
+						status = Status.VALIDATOR_SERVER_HAS_BAD_CERTIFICATE;
 						break;
 					}
 					case 76:
 					{
-						status = Status.AuctionOperationInProgress;
+						status = Status.VALIDATOR_SERVER_RETURNS_GIBBERISH;
 						break;
 					}
 					case 77:
 					{
-						status = Status.BalanceNotFound;
+						status = Status.VALIDATOR_APPLE_REJECTS_JSON;
 						break;
 					}
 					case 78:
 					{
-						status = Status.RewardsNotFound;
+						status = Status.VALIDATOR_APPLE_REJECTS_RECEIPT_DATA;
 						break;
 					}
 					case 79:
 					{
-						status = Status.RewardNotFound;
+						status = Status.VALIDATOR_APPLE_REJECTS_RECEIPT;
 						break;
 					}
 					case 80:
 					{
-						status = Status.UserNotFound;
+						status = Status.VALIDATOR_APPLE_REJECTS_SHARED_SECRET;
 						break;
 					}
 					case 81:
 					{
-						status = Status.AccountNotActivated;
+						status = Status.VALIDATOR_APPLE_SERVER_IS_NOT_AVAILABLE;
 						break;
 					}
 					case 82:
 					{
-						status = Status.AccountBalanceNotFound;
+						status = Status.VALIDATOR_SUBSCRIPTION_IS_EXPIRED;
 						break;
 					}
 					case 83:
 					{
-						status = Status.AccountCreationFailed;
+						status = Status.VALIDATOR_RECEIPT_CAME_FROM_SANDBOX;
 						break;
 					}
 					case 84:
 					{
-						status = Status.AccountNotFound;
+						status = Status.VALIDATOR_RECEIPT_CAME_FROM_PRODUCTION;
 						break;
 					}
 					case 85:
 					{
-						status = Status.BalanceLocked;
+						status = Status.FOREIGN_CREATE_ACCOUNT_FAILURE;
 						break;
 					}
 					case 86:
 					{
-						status = Status.InsufficientAvailableBalance;
+						status = Status.FOREIGN_LOGIN_FAILURE;
 						break;
 					}
 					case 87:
 					{
-						status = Status.PendingTransfersExceeded;
+						status = Status.NOTIFICATION_NEW_SWITCH_SETTINGS_ADDED;
 						break;
 					}
 					case 88:
 					{
-						status = Status.IndexTransferLimitExceeded;
+						status = Status.ACCOUNT_NEW_TOKEN_ADDED;
 						break;
 					}
 					case 89:
 					{
-						status = Status.AccountTransferLimitExceeded;
+						status = Status.NOTIFICATION_INVALID_SCHEDULE;
 						break;
 					}
 					case 90:
 					{
-						status = Status.SellerNotFound;
+						status = Status.AMP_INVALID_MATCH_ID;
 						break;
 					}
 					case 91:
 					{
-						status = Status.SellerOwnedByPublisher;
+						status = Status.AMP_COIN_ACCOUNT_MISSING;
 						break;
 					}
 					case 92:
 					{
-						status = Status.BurnDirectionInvalid;
+						status = Status.AMP_MATCH_RECORD_ALREADY_POSTED;
 						break;
 					}
 					case 93:
 					{
-						status = Status.BurnStakeReleaseDayInvalid;
+						status = Status.AMP_INVALID_MAX_PROGRESS;
 						break;
 					}
 					case 94:
 					{
-						status = Status.BurnTransferOutNotAllowed;
+						status = Status.AMP_USER_NAME_MISSING;
 						break;
 					}
 					case 95:
 					{
-						status = Status.BurnStakeNotFound;
+						status = Status.AMP_HAS_NOT_REGISTERED;
 						break;
 					}
 					case 96:
 					{
-						status = Status.BurnStakeAlreadyReleased;
+						status = Status.AMP_HIT_ACTIVE_GAME_LIMIT;
 						break;
 					}
 					case 97:
 					{
-						status = Status.BurnStakeStillLocked;
+						status = Status.AMP_CHALLENGE_ACCOUNT_ID_IS_INVALID;
 						break;
 					}
 					case 98:
 					{
-						status = Status.BurnStakeNotOwned;
+						status = Status.AMP_PROGRESS_ALREADY_UPDATED;
 						break;
 					}
 					case 100:
 					{
-						status = Status.WalletCreationFailed;
+						status = Status.INVALID_CLIENT_VERSION;
 						break;
 					}
 					case 101:
 					{
-						status = Status.WalletNotFound;
+						status = Status.SUCCESS_NUM_DAYS_TO_EXPIRE;
 						break;
 					}
 					default:

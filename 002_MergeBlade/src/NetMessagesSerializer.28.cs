@@ -21,294 +21,294 @@ namespace Merge.Blade {
             #line 1 "NetMessages.proto"
             global::NetMessages.Status c1 = a.status;
             #line hidden
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
             switch (c1) {
-                case global::NetMessages.Status.NeedsUpdate:
+                case global::NetMessages.Status.SUCCESS:
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(0)), b);
                     break;
-                case global::NetMessages.Status.Complete:
+                case global::NetMessages.Status.USER_NAME_IS_TOO_SHORT:
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(1)), b);
                     break;
-                case global::NetMessages.Status.InProgress:
+                case global::NetMessages.Status.USER_NAME_IS_TOO_LONG:
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(2)), b);
                     break;
-                case global::NetMessages.Status.Ready:
+                case global::NetMessages.Status.USER_NAME_HAS_ILLEGAL_CHARACTERS:
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(3)), b);
                     break;
-                case global::NetMessages.Status.Refused:
+                case global::NetMessages.Status.USER_NAME_FILTER_IS_NOT_AVAILABLE:
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(4)), b);
                     break;
-                case global::NetMessages.Status.ErrCouldNotWriteFile:
+                case global::NetMessages.Status.ACCOUNT_ID_IS_INVALID:
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(9)), b);
                     break;
-                case global::NetMessages.Status.ErrThreadsafeAdditionFileAdd:
+                case global::NetMessages.Status.OS_VERSION_IS_TOO_SHORT:
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(11)), b);
                     break;
-                case global::NetMessages.Status.ErrThreadsafeAdditionFileToken:
+                case global::NetMessages.Status.OS_VERSION_IS_TOO_LONG:
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(12)), b);
                     break;
-                case global::NetMessages.Status.ErrThreadsafeAdditionUnexpectedState:
+                case global::NetMessages.Status.OS_VERSION_HAS_ILLEGAL_CHARACTERS:
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(13)), b);
                     break;
-                case global::NetMessages.Status.ErrMalicious:
+                case global::NetMessages.Status.HW_VERSION_IS_TOO_SHORT:
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(14)), b);
                     break;
-                case global::NetMessages.Status.ErrNoSuchUser:
+                case global::NetMessages.Status.HW_VERSION_IS_TOO_LONG:
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(15)), b);
                     break;
-                case global::NetMessages.Status.ErrInvalid:
+                case global::NetMessages.Status.HW_VERSION_HAS_ILLEGAL_CHARACTERS:
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(16)), b);
                     break;
-                case global::NetMessages.Status.SyncError:
+                case global::NetMessages.Status.DEVICE_ID_IS_TOO_SHORT:
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(17)), b);
                     break;
-                case global::NetMessages.Status.ErrShardUnreachable:
+                case global::NetMessages.Status.DEVICE_ID_IS_TOO_LONG:
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(18)), b);
                     break;
-                case global::NetMessages.Status.ErrAuth:
+                case global::NetMessages.Status.DEVICE_ID_HAS_ILLEGAL_CHARACTERS:
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(19)), b);
                     break;
-                case global::NetMessages.Status.ErrInvalidAuth:
+                case global::NetMessages.Status.PRODUCT_NAME_IS_TOO_SHORT:
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(20)), b);
                     break;
-                case global::NetMessages.Status.ErrMintRewardsWait:
+                case global::NetMessages.Status.PRODUCT_NAME_IS_TOO_LONG:
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(21)), b);
                     break;
-                case global::NetMessages.Status.AlreadyHaveBlades:
+                case global::NetMessages.Status.PRODUCT_NAME_HAS_ILLEGAL_CHARACTERS:
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(22)), b);
                     break;
-                case global::NetMessages.Status.PlayerNeedsSynchronization:
+                case global::NetMessages.Status.PRODUCT_VERSION_IS_TOO_SHORT:
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(23)), b);
                     break;
-                case global::NetMessages.Status.ErrBlacklisted:
+                case global::NetMessages.Status.PRODUCT_VERSION_IS_TOO_LONG:
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(24)), b);
                     break;
-                case global::NetMessages.Status.PlayerIsProcessingShardUpdate:
+                case global::NetMessages.Status.PRODUCT_VERSION_HAS_ILLEGAL_CHARACTERS:
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(25)), b);
                     break;
-                case global::NetMessages.Status.ErrMarketOperation:
+                case global::NetMessages.Status.FACEBOOK_UID_IS_INVALID:
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(26)), b);
                     break;
-                case global::NetMessages.Status.ErrPathEngine:
+                case global::NetMessages.Status.FACEBOOK_SESSION_KEY_IS_INVALID:
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(27)), b);
                     break;
-                case global::NetMessages.Status.Demographics:
+                case global::NetMessages.Status.FACEBOOK_REQUIRED_PERMISSION_IS_MISSING:
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(28)), b);
                     break;
-                case global::NetMessages.Status.ErrShardUnfinished:
+                case global::NetMessages.Status.FACEBOOK_ACCOUNT_IS_NOT_SET:
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(29)), b);
                     break;
-                case global::NetMessages.Status.ErrPaymentTransaction:
+                case global::NetMessages.Status.FACEBOOK_API_IS_BORKEN:
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(30)), b);
                     break;
-                case global::NetMessages.Status.ErrPaymentGoogleToken:
+                case global::NetMessages.Status.EVENT_IS_INVALID_FOR_PRODUCT:
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(31)), b);
                     break;
-                case global::NetMessages.Status.ErrPaymentGoogleRequest:
+                case global::NetMessages.Status.EVENT_NAME_IS_TOO_LONG:
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(32)), b);
                     break;
-                case global::NetMessages.Status.ErrPaymentGoogleRefund:
+                case global::NetMessages.Status.EVENT_DATA_IS_TOO_LARGE:
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(33)), b);
                     break;
-                case global::NetMessages.Status.ErrTangoMessage:
+                case global::NetMessages.Status.ACCOUNT_IS_NOT_A_GROUP_MEMBER:
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(34)), b);
                     break;
-                case global::NetMessages.Status.ErrPublisherId:
+                case global::NetMessages.Status.GROUP_ID_IS_INVALID:
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(35)), b);
                     break;
-                case global::NetMessages.Status.ErrConsumableType:
+                case global::NetMessages.Status.INVITATION_CREATION_HAS_FAILED:
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(36)), b);
                     break;
-                case global::NetMessages.Status.ErrInsufficientFunds:
+                case global::NetMessages.Status.INVITATION_HAS_BEEN_ANSWERED:
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(37)), b);
                     break;
-                case global::NetMessages.Status.ErrConsumableCount:
+                case global::NetMessages.Status.INVITATION_DOES_NOT_EXIST:
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(38)), b);
                     break;
-                case global::NetMessages.Status.ErrLabTimeRemaining:
+                case global::NetMessages.Status.INVITATION_GUEST_IS_HOST:
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(39)), b);
                     break;
-                case global::NetMessages.Status.ErrPaymentLimit:
+                case global::NetMessages.Status.RESOURCE_ID_IS_INVALID:
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(40)), b);
                     break;
-                case global::NetMessages.Status.ErrPaymentAppleUnavailable:
+                case global::NetMessages.Status.RESOURCE_VERSION_IS_INVALID:
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(41)), b);
                     break;
-                case global::NetMessages.Status.ErrPaymentAppleReceipt:
+                case global::NetMessages.Status.DOWNLOAD_AUTHORIZATION_IS_INVALID:
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(42)), b);
                     break;
-                case global::NetMessages.Status.ErrPaymentAppleRequest:
+                case global::NetMessages.Status.REQUESTED_BYTE_INDEX_IS_INVALID:
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(43)), b);
                     break;
-                case global::NetMessages.Status.SyncErrorDueToMeta:
+                case global::NetMessages.Status.RATING_ID_IS_INVALID:
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(44)), b);
                     break;
-                case global::NetMessages.Status.ErrPostSyncStatus:
+                case global::NetMessages.Status.RATING_FILTER_IS_INVALID:
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(45)), b);
                     break;
-                case global::NetMessages.Status.ErrPlayerNeedsMigration:
+                case global::NetMessages.Status.RATING_LIMIT_IS_INVALID:
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(46)), b);
                     break;
-                case global::NetMessages.Status.ErrReqBodyMissing:
+                case global::NetMessages.Status.RATING_ORDER_IS_INVALID:
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(47)), b);
                     break;
-                case global::NetMessages.Status.ErrReqSignatureHdrMissing:
+                case global::NetMessages.Status.RATING_KEY_IS_INVALID:
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(48)), b);
                     break;
-                case global::NetMessages.Status.ErrReqBodyTypeGzip:
+                case global::NetMessages.Status.RATING_COUNTS_ARE_NOT_AVAILABLE:
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(49)), b);
                     break;
-                case global::NetMessages.Status.ErrReqAcyncSignatureHdrMissing:
+                case global::NetMessages.Status.RATING_SUBMISSION_IS_CLOSED:
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(50)), b);
                     break;
-                case global::NetMessages.Status.ErrReqBodyTypeGzipDecompress:
+                case global::NetMessages.Status.RATING_VALUE_IS_OUT_OF_RANGE:
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(51)), b);
                     break;
-                case global::NetMessages.Status.ErrReqBodyTypeNullDecompress:
+                case global::NetMessages.Status.RATING_COUNTS_MUST_BE_ZERO_OR_POSITIVE:
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(52)), b);
                     break;
-                case global::NetMessages.Status.ErrReqBodyTypeAesDecrypt:
+                case global::NetMessages.Status.RATING_COUNTS_ARE_ALREADY_SUBMITTED:
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(53)), b);
                     break;
-                case global::NetMessages.Status.ErrMarketUnsynced:
+                case global::NetMessages.Status.RATING_TOO_FEW_COUNTS_WERE_SUBMITTED:
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(54)), b);
                     break;
-                case global::NetMessages.Status.ErrMaintenanceWindow:
+                case global::NetMessages.Status.RATING_TOO_MANY_COUNTS_WERE_SUBMITTED:
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(55)), b);
                     break;
-                case global::NetMessages.Status.ErrNotFound:
+                case global::NetMessages.Status.TWITTER_API_IS_UNAVAILABLE:
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(56)), b);
                     break;
-                case global::NetMessages.Status.ErrResourceNotFound:
+                case global::NetMessages.Status.COIN_BALANCE_IS_INSUFFICIENT:
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(57)), b);
                     break;
-                case global::NetMessages.Status.ErrParamInvalid:
+                case global::NetMessages.Status.TOURNAMENT_SCHEDULE_GENRE_INVALID:
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(58)), b);
                     break;
-                case global::NetMessages.Status.ErrParamMissing:
+                case global::NetMessages.Status.TOURNAMENT_SCHEDULE_NAME_INVALID:
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(59)), b);
                     break;
-                case global::NetMessages.Status.ErrTooEarly:
+                case global::NetMessages.Status.TOURNAMENT_SCHEDULE_TIME_INVALID:
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(60)), b);
                     break;
-                case global::NetMessages.Status.ErrNotAllowed:
+                case global::NetMessages.Status.ACCOUNT_ID_ALREADY_EXISTS:
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(61)), b);
                     break;
-                case global::NetMessages.Status.ErrCheatDetected:
+                case global::NetMessages.Status.REPOSITORY_DATA_NOT_FOUND:
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(62)), b);
                     break;
-                case global::NetMessages.Status.ErrInvalidHeader:
+                case global::NetMessages.Status.REPOSITORY_ATTRIBUTES_MISSING:
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(63)), b);
                     break;
-                case global::NetMessages.Status.AttackingAlreadyHaveRequest:
+                case global::NetMessages.Status.REPOSITORY_TYPE_CONFLICT:
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(64)), b);
                     break;
-                case global::NetMessages.Status.ErrPurchaseFailed:
+                case global::NetMessages.Status.TOURNAMENT_SCHEDULE_ID_INVALID:
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(65)), b);
                     break;
-                case global::NetMessages.Status.ErrTypoErr:
+                case global::NetMessages.Status.TOURNAMENT_SCHEDULE_NOT_ACTIVE:
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(66)), b);
                     break;
-                case global::NetMessages.Status.ErrThreadsafeVariableInitialParams:
+                case global::NetMessages.Status.REPOSITORY_YOU_ALREADY_HAVE_LATEST:
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(67)), b);
                     break;
-                case global::NetMessages.Status.ErrThreadsafeVariableMaxInitialAmount:
+                case global::NetMessages.Status.TOURNAMENT_PLAYER_RECORD_MISSING:
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(68)), b);
                     break;
-                case global::NetMessages.Status.ErrThreadsafeVariableIncrementAmount:
+                case global::NetMessages.Status.TOURNAMENT_NOT_ENTER:
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(69)), b);
                     break;
-                case global::NetMessages.Status.ErrThreadsafeVariableErrorLimitAmount:
+                case global::NetMessages.Status.TOURNAMENT_CONFIG_SYNTAX_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(70)), b);
                     break;
-                case global::NetMessages.Status.ErrAttackingAlreadyHaveRequest:
+                case global::NetMessages.Status.TOURNAMENT_CONFIG_FIELD_MISSING:
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(71)), b);
                     break;
-                case global::NetMessages.Status.ErrAttackingMaxOutgoingRequests:
+                case global::NetMessages.Status.TOURNAMENT_CONFIG_INVALID_VALUE:
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(72)), b);
                     break;
-                case global::NetMessages.Status.ErrAttackingTryAgainLater:
+                case global::NetMessages.Status.TOURNAMENT_CONFIG_WRONG_ACTION:
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(73)), b);
                     break;
-                case global::NetMessages.Status.ErrAttackingInvalidStartTime:
+                case global::NetMessages.Status.VALIDATOR_SERVER_IS_NOT_AVAILABLE:
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(74)), b);
                     break;
-                case global::NetMessages.Status.ErrAttackingInvalidStateForCleanup:
+                case global::NetMessages.Status.VALIDATOR_SERVER_HAS_BAD_CERTIFICATE:
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(75)), b);
                     break;
-                case global::NetMessages.Status.ErrAttackingInvalidRequestDocument:
+                case global::NetMessages.Status.VALIDATOR_SERVER_RETURNS_GIBBERISH:
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(76)), b);
                     break;
-                case global::NetMessages.Status.ErrAttackingInvalidRequestAccepter:
+                case global::NetMessages.Status.VALIDATOR_APPLE_REJECTS_JSON:
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(77)), b);
                     break;
-                case global::NetMessages.Status.ErrAttackingInvalidRequestAccepterBladeLength:
+                case global::NetMessages.Status.VALIDATOR_APPLE_REJECTS_RECEIPT_DATA:
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(78)), b);
                     break;
-                case global::NetMessages.Status.ErrAttackingInvalidRequestTarget:
+                case global::NetMessages.Status.VALIDATOR_APPLE_REJECTS_RECEIPT:
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(79)), b);
                     break;
-                case global::NetMessages.Status.ErrAttackingInvalidRequestSameTarget:
+                case global::NetMessages.Status.VALIDATOR_APPLE_REJECTS_SHARED_SECRET:
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(80)), b);
                     break;
-                case global::NetMessages.Status.ErrAttackingInvalidState:
+                case global::NetMessages.Status.VALIDATOR_APPLE_SERVER_IS_NOT_AVAILABLE:
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(81)), b);
                     break;
-                case global::NetMessages.Status.ErrAttackingInvalidExtendedAt:
+                case global::NetMessages.Status.VALIDATOR_SUBSCRIPTION_IS_EXPIRED:
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(82)), b);
                     break;
-                case global::NetMessages.Status.ErrFailedValidationTest:
+                case global::NetMessages.Status.VALIDATOR_RECEIPT_CAME_FROM_SANDBOX:
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(83)), b);
                     break;
-                case global::NetMessages.Status.ErrRecoveryOffline:
+                case global::NetMessages.Status.VALIDATOR_RECEIPT_CAME_FROM_PRODUCTION:
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(84)), b);
                     break;
-                case global::NetMessages.Status.ErrRecoveryNoAccount:
+                case global::NetMessages.Status.FOREIGN_CREATE_ACCOUNT_FAILURE:
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(85)), b);
                     break;
-                case global::NetMessages.Status.ErrBetaAccessDenied:
+                case global::NetMessages.Status.FOREIGN_LOGIN_FAILURE:
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(86)), b);
                     break;
-                case global::NetMessages.Status.ErrBetaNotAllowed:
+                case global::NetMessages.Status.NOTIFICATION_NEW_SWITCH_SETTINGS_ADDED:
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(87)), b);
                     break;
-                case global::NetMessages.Status.ErrBetaInvalidEmail:
+                case global::NetMessages.Status.ACCOUNT_NEW_TOKEN_ADDED:
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(88)), b);
                     break;
-                case global::NetMessages.Status.ErrBetaVerificationRequired:
+                case global::NetMessages.Status.NOTIFICATION_INVALID_SCHEDULE:
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(89)), b);
                     break;
-                case global::NetMessages.Status.ErrSqlExceptionRollback:
+                case global::NetMessages.Status.AMP_INVALID_MATCH_ID:
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(90)), b);
                     break;
-                case global::NetMessages.Status.ErrMaliciousSpeedup:
+                case global::NetMessages.Status.AMP_COIN_ACCOUNT_MISSING:
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(91)), b);
                     break;
-                case global::NetMessages.Status.AppAttestFailed:
+                case global::NetMessages.Status.AMP_MATCH_RECORD_ALREADY_POSTED:
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(92)), b);
                     break;
-                case global::NetMessages.Status.PlayIntegrityFailed:
+                case global::NetMessages.Status.AMP_INVALID_MAX_PROGRESS:
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(93)), b);
                     break;
-                case global::NetMessages.Status.ErrReqOriginDenied:
+                case global::NetMessages.Status.AMP_USER_NAME_MISSING:
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(94)), b);
                     break;
-                case global::NetMessages.Status.ErrReqLegacyOriginDenied:
+                case global::NetMessages.Status.AMP_HAS_NOT_REGISTERED:
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(95)), b);
                     break;
-                case global::NetMessages.Status.ErrReqHeaderMissing:
+                case global::NetMessages.Status.AMP_HIT_ACTIVE_GAME_LIMIT:
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(96)), b);
                     break;
-                case global::NetMessages.Status.ErrReqBPTokenMissing:
+                case global::NetMessages.Status.AMP_CHALLENGE_ACCOUNT_ID_IS_INVALID:
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(97)), b);
                     break;
-                case global::NetMessages.Status.ErrSocialAccessLost:
+                case global::NetMessages.Status.AMP_PROGRESS_ALREADY_UPDATED:
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(98)), b);
                     break;
-                case global::NetMessages.Status.ErrReqAttestationExpired:
+                case global::NetMessages.Status.INVALID_CLIENT_VERSION:
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(100)), b);
                     break;
-                case global::NetMessages.Status.ErrReqAttestationHdrMissing:
+                case global::NetMessages.Status.SUCCESS_NUM_DAYS_TO_EXPIRE:
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(101)), b);
                     break;
                 default:
@@ -319,7 +319,7 @@ namespace Merge.Blade {
                 #line 1 "NetMessages.proto"
                 int c2 = a.resource_version;
                 #line hidden
-                ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, b);
                 ProtoBuf.ProtoWriter.WriteInt32(c2, b);
             }
             ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
@@ -338,292 +338,292 @@ namespace Merge.Blade {
                         int c3 = b.ReadInt32();
                         switch (c3) {
                             case 0:
-                                c1 = global::NetMessages.Status.NeedsUpdate;
+                                c1 = global::NetMessages.Status.SUCCESS;
                                 break;
                             case 1:
-                                c1 = global::NetMessages.Status.Complete;
+                                c1 = global::NetMessages.Status.USER_NAME_IS_TOO_SHORT;
                                 break;
                             case 2:
-                                c1 = global::NetMessages.Status.InProgress;
+                                c1 = global::NetMessages.Status.USER_NAME_IS_TOO_LONG;
                                 break;
                             case 3:
-                                c1 = global::NetMessages.Status.Ready;
+                                c1 = global::NetMessages.Status.USER_NAME_HAS_ILLEGAL_CHARACTERS;
                                 break;
                             case 4:
-                                c1 = global::NetMessages.Status.Refused;
+                                c1 = global::NetMessages.Status.USER_NAME_FILTER_IS_NOT_AVAILABLE;
                                 break;
                             case 9:
-                                c1 = global::NetMessages.Status.ErrCouldNotWriteFile;
+                                c1 = global::NetMessages.Status.ACCOUNT_ID_IS_INVALID;
                                 break;
                             case 11:
-                                c1 = global::NetMessages.Status.ErrThreadsafeAdditionFileAdd;
+                                c1 = global::NetMessages.Status.OS_VERSION_IS_TOO_SHORT;
                                 break;
                             case 12:
-                                c1 = global::NetMessages.Status.ErrThreadsafeAdditionFileToken;
+                                c1 = global::NetMessages.Status.OS_VERSION_IS_TOO_LONG;
                                 break;
                             case 13:
-                                c1 = global::NetMessages.Status.ErrThreadsafeAdditionUnexpectedState;
+                                c1 = global::NetMessages.Status.OS_VERSION_HAS_ILLEGAL_CHARACTERS;
                                 break;
                             case 14:
-                                c1 = global::NetMessages.Status.ErrMalicious;
+                                c1 = global::NetMessages.Status.HW_VERSION_IS_TOO_SHORT;
                                 break;
                             case 15:
-                                c1 = global::NetMessages.Status.ErrNoSuchUser;
+                                c1 = global::NetMessages.Status.HW_VERSION_IS_TOO_LONG;
                                 break;
                             case 16:
-                                c1 = global::NetMessages.Status.ErrInvalid;
+                                c1 = global::NetMessages.Status.HW_VERSION_HAS_ILLEGAL_CHARACTERS;
                                 break;
                             case 17:
-                                c1 = global::NetMessages.Status.SyncError;
+                                c1 = global::NetMessages.Status.DEVICE_ID_IS_TOO_SHORT;
                                 break;
                             case 18:
-                                c1 = global::NetMessages.Status.ErrShardUnreachable;
+                                c1 = global::NetMessages.Status.DEVICE_ID_IS_TOO_LONG;
                                 break;
                             case 19:
-                                c1 = global::NetMessages.Status.ErrAuth;
+                                c1 = global::NetMessages.Status.DEVICE_ID_HAS_ILLEGAL_CHARACTERS;
                                 break;
                             case 20:
-                                c1 = global::NetMessages.Status.ErrInvalidAuth;
+                                c1 = global::NetMessages.Status.PRODUCT_NAME_IS_TOO_SHORT;
                                 break;
                             case 21:
-                                c1 = global::NetMessages.Status.ErrMintRewardsWait;
+                                c1 = global::NetMessages.Status.PRODUCT_NAME_IS_TOO_LONG;
                                 break;
                             case 22:
-                                c1 = global::NetMessages.Status.AlreadyHaveBlades;
+                                c1 = global::NetMessages.Status.PRODUCT_NAME_HAS_ILLEGAL_CHARACTERS;
                                 break;
                             case 23:
-                                c1 = global::NetMessages.Status.PlayerNeedsSynchronization;
+                                c1 = global::NetMessages.Status.PRODUCT_VERSION_IS_TOO_SHORT;
                                 break;
                             case 24:
-                                c1 = global::NetMessages.Status.ErrBlacklisted;
+                                c1 = global::NetMessages.Status.PRODUCT_VERSION_IS_TOO_LONG;
                                 break;
                             case 25:
-                                c1 = global::NetMessages.Status.PlayerIsProcessingShardUpdate;
+                                c1 = global::NetMessages.Status.PRODUCT_VERSION_HAS_ILLEGAL_CHARACTERS;
                                 break;
                             case 26:
-                                c1 = global::NetMessages.Status.ErrMarketOperation;
+                                c1 = global::NetMessages.Status.FACEBOOK_UID_IS_INVALID;
                                 break;
                             case 27:
-                                c1 = global::NetMessages.Status.ErrPathEngine;
+                                c1 = global::NetMessages.Status.FACEBOOK_SESSION_KEY_IS_INVALID;
                                 break;
                             case 28:
-                                c1 = global::NetMessages.Status.Demographics;
+                                c1 = global::NetMessages.Status.FACEBOOK_REQUIRED_PERMISSION_IS_MISSING;
                                 break;
                             case 29:
-                                c1 = global::NetMessages.Status.ErrShardUnfinished;
+                                c1 = global::NetMessages.Status.FACEBOOK_ACCOUNT_IS_NOT_SET;
                                 break;
                             case 30:
-                                c1 = global::NetMessages.Status.ErrPaymentTransaction;
+                                c1 = global::NetMessages.Status.FACEBOOK_API_IS_BORKEN;
                                 break;
                             case 31:
-                                c1 = global::NetMessages.Status.ErrPaymentGoogleToken;
+                                c1 = global::NetMessages.Status.EVENT_IS_INVALID_FOR_PRODUCT;
                                 break;
                             case 32:
-                                c1 = global::NetMessages.Status.ErrPaymentGoogleRequest;
+                                c1 = global::NetMessages.Status.EVENT_NAME_IS_TOO_LONG;
                                 break;
                             case 33:
-                                c1 = global::NetMessages.Status.ErrPaymentGoogleRefund;
+                                c1 = global::NetMessages.Status.EVENT_DATA_IS_TOO_LARGE;
                                 break;
                             case 34:
-                                c1 = global::NetMessages.Status.ErrTangoMessage;
+                                c1 = global::NetMessages.Status.ACCOUNT_IS_NOT_A_GROUP_MEMBER;
                                 break;
                             case 35:
-                                c1 = global::NetMessages.Status.ErrPublisherId;
+                                c1 = global::NetMessages.Status.GROUP_ID_IS_INVALID;
                                 break;
                             case 36:
-                                c1 = global::NetMessages.Status.ErrConsumableType;
+                                c1 = global::NetMessages.Status.INVITATION_CREATION_HAS_FAILED;
                                 break;
                             case 37:
-                                c1 = global::NetMessages.Status.ErrInsufficientFunds;
+                                c1 = global::NetMessages.Status.INVITATION_HAS_BEEN_ANSWERED;
                                 break;
                             case 38:
-                                c1 = global::NetMessages.Status.ErrConsumableCount;
+                                c1 = global::NetMessages.Status.INVITATION_DOES_NOT_EXIST;
                                 break;
                             case 39:
-                                c1 = global::NetMessages.Status.ErrLabTimeRemaining;
+                                c1 = global::NetMessages.Status.INVITATION_GUEST_IS_HOST;
                                 break;
                             case 40:
-                                c1 = global::NetMessages.Status.ErrPaymentLimit;
+                                c1 = global::NetMessages.Status.RESOURCE_ID_IS_INVALID;
                                 break;
                             case 41:
-                                c1 = global::NetMessages.Status.ErrPaymentAppleUnavailable;
+                                c1 = global::NetMessages.Status.RESOURCE_VERSION_IS_INVALID;
                                 break;
                             case 42:
-                                c1 = global::NetMessages.Status.ErrPaymentAppleReceipt;
+                                c1 = global::NetMessages.Status.DOWNLOAD_AUTHORIZATION_IS_INVALID;
                                 break;
                             case 43:
-                                c1 = global::NetMessages.Status.ErrPaymentAppleRequest;
+                                c1 = global::NetMessages.Status.REQUESTED_BYTE_INDEX_IS_INVALID;
                                 break;
                             case 44:
-                                c1 = global::NetMessages.Status.SyncErrorDueToMeta;
+                                c1 = global::NetMessages.Status.RATING_ID_IS_INVALID;
                                 break;
                             case 45:
-                                c1 = global::NetMessages.Status.ErrPostSyncStatus;
+                                c1 = global::NetMessages.Status.RATING_FILTER_IS_INVALID;
                                 break;
                             case 46:
-                                c1 = global::NetMessages.Status.ErrPlayerNeedsMigration;
+                                c1 = global::NetMessages.Status.RATING_LIMIT_IS_INVALID;
                                 break;
                             case 47:
-                                c1 = global::NetMessages.Status.ErrReqBodyMissing;
+                                c1 = global::NetMessages.Status.RATING_ORDER_IS_INVALID;
                                 break;
                             case 48:
-                                c1 = global::NetMessages.Status.ErrReqSignatureHdrMissing;
+                                c1 = global::NetMessages.Status.RATING_KEY_IS_INVALID;
                                 break;
                             case 49:
-                                c1 = global::NetMessages.Status.ErrReqBodyTypeGzip;
+                                c1 = global::NetMessages.Status.RATING_COUNTS_ARE_NOT_AVAILABLE;
                                 break;
                             case 50:
-                                c1 = global::NetMessages.Status.ErrReqAcyncSignatureHdrMissing;
+                                c1 = global::NetMessages.Status.RATING_SUBMISSION_IS_CLOSED;
                                 break;
                             case 51:
-                                c1 = global::NetMessages.Status.ErrReqBodyTypeGzipDecompress;
+                                c1 = global::NetMessages.Status.RATING_VALUE_IS_OUT_OF_RANGE;
                                 break;
                             case 52:
-                                c1 = global::NetMessages.Status.ErrReqBodyTypeNullDecompress;
+                                c1 = global::NetMessages.Status.RATING_COUNTS_MUST_BE_ZERO_OR_POSITIVE;
                                 break;
                             case 53:
-                                c1 = global::NetMessages.Status.ErrReqBodyTypeAesDecrypt;
+                                c1 = global::NetMessages.Status.RATING_COUNTS_ARE_ALREADY_SUBMITTED;
                                 break;
                             case 54:
-                                c1 = global::NetMessages.Status.ErrMarketUnsynced;
+                                c1 = global::NetMessages.Status.RATING_TOO_FEW_COUNTS_WERE_SUBMITTED;
                                 break;
                             case 55:
-                                c1 = global::NetMessages.Status.ErrMaintenanceWindow;
+                                c1 = global::NetMessages.Status.RATING_TOO_MANY_COUNTS_WERE_SUBMITTED;
                                 break;
                             case 56:
-                                c1 = global::NetMessages.Status.ErrNotFound;
+                                c1 = global::NetMessages.Status.TWITTER_API_IS_UNAVAILABLE;
                                 break;
                             case 57:
-                                c1 = global::NetMessages.Status.ErrResourceNotFound;
+                                c1 = global::NetMessages.Status.COIN_BALANCE_IS_INSUFFICIENT;
                                 break;
                             case 58:
-                                c1 = global::NetMessages.Status.ErrParamInvalid;
+                                c1 = global::NetMessages.Status.TOURNAMENT_SCHEDULE_GENRE_INVALID;
                                 break;
                             case 59:
-                                c1 = global::NetMessages.Status.ErrParamMissing;
+                                c1 = global::NetMessages.Status.TOURNAMENT_SCHEDULE_NAME_INVALID;
                                 break;
                             case 60:
-                                c1 = global::NetMessages.Status.ErrTooEarly;
+                                c1 = global::NetMessages.Status.TOURNAMENT_SCHEDULE_TIME_INVALID;
                                 break;
                             case 61:
-                                c1 = global::NetMessages.Status.ErrNotAllowed;
+                                c1 = global::NetMessages.Status.ACCOUNT_ID_ALREADY_EXISTS;
                                 break;
                             case 62:
-                                c1 = global::NetMessages.Status.ErrCheatDetected;
+                                c1 = global::NetMessages.Status.REPOSITORY_DATA_NOT_FOUND;
                                 break;
                             case 63:
-                                c1 = global::NetMessages.Status.ErrInvalidHeader;
+                                c1 = global::NetMessages.Status.REPOSITORY_ATTRIBUTES_MISSING;
                                 break;
                             case 64:
-                                c1 = global::NetMessages.Status.AttackingAlreadyHaveRequest;
+                                c1 = global::NetMessages.Status.REPOSITORY_TYPE_CONFLICT;
                                 break;
                             case 65:
-                                c1 = global::NetMessages.Status.ErrPurchaseFailed;
+                                c1 = global::NetMessages.Status.TOURNAMENT_SCHEDULE_ID_INVALID;
                                 break;
                             case 66:
-                                c1 = global::NetMessages.Status.ErrTypoErr;
+                                c1 = global::NetMessages.Status.TOURNAMENT_SCHEDULE_NOT_ACTIVE;
                                 break;
                             case 67:
-                                c1 = global::NetMessages.Status.ErrThreadsafeVariableInitialParams;
+                                c1 = global::NetMessages.Status.REPOSITORY_YOU_ALREADY_HAVE_LATEST;
                                 break;
                             case 68:
-                                c1 = global::NetMessages.Status.ErrThreadsafeVariableMaxInitialAmount;
+                                c1 = global::NetMessages.Status.TOURNAMENT_PLAYER_RECORD_MISSING;
                                 break;
                             case 69:
-                                c1 = global::NetMessages.Status.ErrThreadsafeVariableIncrementAmount;
+                                c1 = global::NetMessages.Status.TOURNAMENT_NOT_ENTER;
                                 break;
                             case 70:
-                                c1 = global::NetMessages.Status.ErrThreadsafeVariableErrorLimitAmount;
+                                c1 = global::NetMessages.Status.TOURNAMENT_CONFIG_SYNTAX_ERROR;
                                 break;
                             case 71:
-                                c1 = global::NetMessages.Status.ErrAttackingAlreadyHaveRequest;
+                                c1 = global::NetMessages.Status.TOURNAMENT_CONFIG_FIELD_MISSING;
                                 break;
                             case 72:
-                                c1 = global::NetMessages.Status.ErrAttackingMaxOutgoingRequests;
+                                c1 = global::NetMessages.Status.TOURNAMENT_CONFIG_INVALID_VALUE;
                                 break;
                             case 73:
-                                c1 = global::NetMessages.Status.ErrAttackingTryAgainLater;
+                                c1 = global::NetMessages.Status.TOURNAMENT_CONFIG_WRONG_ACTION;
                                 break;
                             case 74:
-                                c1 = global::NetMessages.Status.ErrAttackingInvalidStartTime;
+                                c1 = global::NetMessages.Status.VALIDATOR_SERVER_IS_NOT_AVAILABLE;
                                 break;
                             case 75:
-                                c1 = global::NetMessages.Status.ErrAttackingInvalidStateForCleanup;
+                                c1 = global::NetMessages.Status.VALIDATOR_SERVER_HAS_BAD_CERTIFICATE;
                                 break;
                             case 76:
-                                c1 = global::NetMessages.Status.ErrAttackingInvalidRequestDocument;
+                                c1 = global::NetMessages.Status.VALIDATOR_SERVER_RETURNS_GIBBERISH;
                                 break;
                             case 77:
-                                c1 = global::NetMessages.Status.ErrAttackingInvalidRequestAccepter;
+                                c1 = global::NetMessages.Status.VALIDATOR_APPLE_REJECTS_JSON;
                                 break;
                             case 78:
-                                c1 = global::NetMessages.Status.ErrAttackingInvalidRequestAccepterBladeLength;
+                                c1 = global::NetMessages.Status.VALIDATOR_APPLE_REJECTS_RECEIPT_DATA;
                                 break;
                             case 79:
-                                c1 = global::NetMessages.Status.ErrAttackingInvalidRequestTarget;
+                                c1 = global::NetMessages.Status.VALIDATOR_APPLE_REJECTS_RECEIPT;
                                 break;
                             case 80:
-                                c1 = global::NetMessages.Status.ErrAttackingInvalidRequestSameTarget;
+                                c1 = global::NetMessages.Status.VALIDATOR_APPLE_REJECTS_SHARED_SECRET;
                                 break;
                             case 81:
-                                c1 = global::NetMessages.Status.ErrAttackingInvalidState;
+                                c1 = global::NetMessages.Status.VALIDATOR_APPLE_SERVER_IS_NOT_AVAILABLE;
                                 break;
                             case 82:
-                                c1 = global::NetMessages.Status.ErrAttackingInvalidExtendedAt;
+                                c1 = global::NetMessages.Status.VALIDATOR_SUBSCRIPTION_IS_EXPIRED;
                                 break;
                             case 83:
-                                c1 = global::NetMessages.Status.ErrFailedValidationTest;
+                                c1 = global::NetMessages.Status.VALIDATOR_RECEIPT_CAME_FROM_SANDBOX;
                                 break;
                             case 84:
-                                c1 = global::NetMessages.Status.ErrRecoveryOffline;
+                                c1 = global::NetMessages.Status.VALIDATOR_RECEIPT_CAME_FROM_PRODUCTION;
                                 break;
                             case 85:
-                                c1 = global::NetMessages.Status.ErrRecoveryNoAccount;
+                                c1 = global::NetMessages.Status.FOREIGN_CREATE_ACCOUNT_FAILURE;
                                 break;
                             case 86:
-                                c1 = global::NetMessages.Status.ErrBetaAccessDenied;
+                                c1 = global::NetMessages.Status.FOREIGN_LOGIN_FAILURE;
                                 break;
                             case 87:
-                                c1 = global::NetMessages.Status.ErrBetaNotAllowed;
+                                c1 = global::NetMessages.Status.NOTIFICATION_NEW_SWITCH_SETTINGS_ADDED;
                                 break;
                             case 88:
-                                c1 = global::NetMessages.Status.ErrBetaInvalidEmail;
+                                c1 = global::NetMessages.Status.ACCOUNT_NEW_TOKEN_ADDED;
                                 break;
                             case 89:
-                                c1 = global::NetMessages.Status.ErrBetaVerificationRequired;
+                                c1 = global::NetMessages.Status.NOTIFICATION_INVALID_SCHEDULE;
                                 break;
                             case 90:
-                                c1 = global::NetMessages.Status.ErrSqlExceptionRollback;
+                                c1 = global::NetMessages.Status.AMP_INVALID_MATCH_ID;
                                 break;
                             case 91:
-                                c1 = global::NetMessages.Status.ErrMaliciousSpeedup;
+                                c1 = global::NetMessages.Status.AMP_COIN_ACCOUNT_MISSING;
                                 break;
                             case 92:
-                                c1 = global::NetMessages.Status.AppAttestFailed;
+                                c1 = global::NetMessages.Status.AMP_MATCH_RECORD_ALREADY_POSTED;
                                 break;
                             case 93:
-                                c1 = global::NetMessages.Status.PlayIntegrityFailed;
+                                c1 = global::NetMessages.Status.AMP_INVALID_MAX_PROGRESS;
                                 break;
                             case 94:
-                                c1 = global::NetMessages.Status.ErrReqOriginDenied;
+                                c1 = global::NetMessages.Status.AMP_USER_NAME_MISSING;
                                 break;
                             case 95:
-                                c1 = global::NetMessages.Status.ErrReqLegacyOriginDenied;
+                                c1 = global::NetMessages.Status.AMP_HAS_NOT_REGISTERED;
                                 break;
                             case 96:
-                                c1 = global::NetMessages.Status.ErrReqHeaderMissing;
+                                c1 = global::NetMessages.Status.AMP_HIT_ACTIVE_GAME_LIMIT;
                                 break;
                             case 97:
-                                c1 = global::NetMessages.Status.ErrReqBPTokenMissing;
+                                c1 = global::NetMessages.Status.AMP_CHALLENGE_ACCOUNT_ID_IS_INVALID;
                                 break;
                             case 98:
-                                c1 = global::NetMessages.Status.ErrSocialAccessLost;
+                                c1 = global::NetMessages.Status.AMP_PROGRESS_ALREADY_UPDATED;
                                 break;
                             case 100:
-                                c1 = global::NetMessages.Status.ErrReqAttestationExpired;
+                                c1 = global::NetMessages.Status.INVALID_CLIENT_VERSION;
                                 break;
                             case 101:
-                                c1 = global::NetMessages.Status.ErrReqAttestationHdrMissing;
+                                c1 = global::NetMessages.Status.SUCCESS_NUM_DAYS_TO_EXPIRE;
                                 break;
                             default:
                                 b.ThrowEnumException(typeof(global::NetMessages.Status), c3);
@@ -671,7 +671,7 @@ namespace Merge.Blade {
                 #line 1 "NetMessages.proto"
                 int c2 = a.resource_version;
                 #line hidden
-                ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, b);
                 ProtoBuf.ProtoWriter.WriteInt32(c2, b);
             }
             ProtoBuf.ProtoWriter.AppendExtensionData(a, b);

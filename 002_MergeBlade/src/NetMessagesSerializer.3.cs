@@ -31,292 +31,292 @@ namespace Merge.Blade
 			// no Status here.
 			switch (status)
 			{
-			case global::NetMessages.Status.NO_CODE:
+			case global::NetMessages.Status.SUCCESS:
 				ProtoWriter.WriteInt32(0, writer);
 				break;
-			case global::NetMessages.Status.REGISTRATION_FAILED:
+			case global::NetMessages.Status.USER_NAME_IS_TOO_SHORT:
 				ProtoWriter.WriteInt32(1, writer);
 				break;
-			case global::NetMessages.Status.KING_NOT_FOUND:
+			case global::NetMessages.Status.USER_NAME_IS_TOO_LONG:
 				ProtoWriter.WriteInt32(2, writer);
 				break;
-			case global::NetMessages.Status.KING_AI_NOT_FOUND:
+			case global::NetMessages.Status.USER_NAME_HAS_ILLEGAL_CHARACTERS:
 				ProtoWriter.WriteInt32(3, writer);
 				break;
-			case global::NetMessages.Status.TIER_NOT_FOUND:
+			case global::NetMessages.Status.USER_NAME_FILTER_IS_NOT_AVAILABLE:
 				ProtoWriter.WriteInt32(4, writer);
 				break;
-			case global::NetMessages.Status.STAGE_CONFIG_NOT_FOUND:
+			case global::NetMessages.Status.ACCOUNT_ID_IS_INVALID:
 				ProtoWriter.WriteInt32(9, writer);
 				break;
-			case global::NetMessages.Status.NO_MODE:
+			case global::NetMessages.Status.OS_VERSION_IS_TOO_SHORT:
 				ProtoWriter.WriteInt32(11, writer);
 				break;
-			case global::NetMessages.Status.NO_VID:
+			case global::NetMessages.Status.OS_VERSION_IS_TOO_LONG:
 				ProtoWriter.WriteInt32(12, writer);
 				break;
-			case global::NetMessages.Status.NO_DESIRED_SHOP_LIST_ID:
+			case global::NetMessages.Status.OS_VERSION_HAS_ILLEGAL_CHARACTERS:
 				ProtoWriter.WriteInt32(13, writer);
 				break;
-			case global::NetMessages.Status.NO_BASIC_DECK:
+			case global::NetMessages.Status.HW_VERSION_IS_TOO_SHORT:
 				ProtoWriter.WriteInt32(14, writer);
 				break;
-			case global::NetMessages.Status.MMR_NOT_SET:
+			case global::NetMessages.Status.HW_VERSION_IS_TOO_LONG:
 				ProtoWriter.WriteInt32(15, writer);
 				break;
-			case global::NetMessages.Status.ADP_MMR_NOT_SET:
+			case global::NetMessages.Status.HW_VERSION_HAS_ILLEGAL_CHARACTERS:
 				ProtoWriter.WriteInt32(16, writer);
 				break;
-			case global::NetMessages.Status.SEED_NOT_FOUND:
+			case global::NetMessages.Status.DEVICE_ID_IS_TOO_SHORT:
 				ProtoWriter.WriteInt32(17, writer);
 				break;
-			case global::NetMessages.Status.AI_NOT_FOUND:
+			case global::NetMessages.Status.DEVICE_ID_IS_TOO_LONG:
 				ProtoWriter.WriteInt32(18, writer);
 				break;
-			case global::NetMessages.Status.AMPLIFIER_NOT_FOUND:
+			case global::NetMessages.Status.DEVICE_ID_HAS_ILLEGAL_CHARACTERS:
 				ProtoWriter.WriteInt32(19, writer);
 				break;
-			case global::NetMessages.Status.MATCH_NOT_FOUND:
+			case global::NetMessages.Status.PRODUCT_NAME_IS_TOO_SHORT:
 				ProtoWriter.WriteInt32(20, writer);
 				break;
-			case global::NetMessages.Status.PLAYER_NOT_FOUND:
+			case global::NetMessages.Status.PRODUCT_NAME_IS_TOO_LONG:
 				ProtoWriter.WriteInt32(21, writer);
 				break;
-			case global::NetMessages.Status.COLLECTION_NOT_FOUND:
+			case global::NetMessages.Status.PRODUCT_NAME_HAS_ILLEGAL_CHARACTERS:
 				ProtoWriter.WriteInt32(22, writer);
 				break;
-			case global::NetMessages.Status.STAT_NOT_FOUND:
+			case global::NetMessages.Status.PRODUCT_VERSION_IS_TOO_SHORT:
 				ProtoWriter.WriteInt32(23, writer);
 				break;
-			case global::NetMessages.Status.MAX_FROSTLAND_LEVEL_NOT_FOUND:
+			case global::NetMessages.Status.PRODUCT_VERSION_IS_TOO_LONG:
 				ProtoWriter.WriteInt32(24, writer);
 				break;
-			case global::NetMessages.Status.USING_DEFAULT_SEEDS:
+			case global::NetMessages.Status.PRODUCT_VERSION_HAS_ILLEGAL_CHARACTERS:
 				ProtoWriter.WriteInt32(25, writer);
 				break;
-			case global::NetMessages.Status.UNREGISTER_FAILED:
+			case global::NetMessages.Status.FACEBOOK_UID_IS_INVALID:
 				ProtoWriter.WriteInt32(26, writer);
 				break;
-			case global::NetMessages.Status.MATCH_ID_EMPTY:
+			case global::NetMessages.Status.FACEBOOK_SESSION_KEY_IS_INVALID:
 				ProtoWriter.WriteInt32(27, writer);
 				break;
-			case global::NetMessages.Status.CHAMPION_NOT_FOUND:
+			case global::NetMessages.Status.FACEBOOK_REQUIRED_PERMISSION_IS_MISSING:
 				ProtoWriter.WriteInt32(28, writer);
 				break;
-			case global::NetMessages.Status.MATCH_GONE_DURING_START:
+			case global::NetMessages.Status.FACEBOOK_ACCOUNT_IS_NOT_SET:
 				ProtoWriter.WriteInt32(29, writer);
 				break;
-			case global::NetMessages.Status.MATCH_STATE_NOT_FOUND:
+			case global::NetMessages.Status.FACEBOOK_API_IS_BORKEN:
 				ProtoWriter.WriteInt32(30, writer);
 				break;
-			case global::NetMessages.Status.MATCH_STATE_MISSING:
+			case global::NetMessages.Status.EVENT_IS_INVALID_FOR_PRODUCT:
 				ProtoWriter.WriteInt32(31, writer);
 				break;
-			case global::NetMessages.Status.MATCH_SEED_MISSING:
+			case global::NetMessages.Status.EVENT_NAME_IS_TOO_LONG:
 				ProtoWriter.WriteInt32(32, writer);
 				break;
-			case global::NetMessages.Status.CANNOT_CLOSE_MATCH:
+			case global::NetMessages.Status.EVENT_DATA_IS_TOO_LARGE:
 				ProtoWriter.WriteInt32(33, writer);
 				break;
-			case global::NetMessages.Status.COULD_NOT_RECONNECT:
+			case global::NetMessages.Status.ACCOUNT_IS_NOT_A_GROUP_MEMBER:
 				ProtoWriter.WriteInt32(34, writer);
 				break;
-			case global::NetMessages.Status.INVALID_REWARDS:
+			case global::NetMessages.Status.GROUP_ID_IS_INVALID:
 				ProtoWriter.WriteInt32(35, writer);
 				break;
-			case global::NetMessages.Status.MATCH_REWARD_ERROR:
+			case global::NetMessages.Status.INVITATION_CREATION_HAS_FAILED:
 				ProtoWriter.WriteInt32(36, writer);
 				break;
-			case global::NetMessages.Status.FORFEIT_REWARD_ERROR:
+			case global::NetMessages.Status.INVITATION_HAS_BEEN_ANSWERED:
 				ProtoWriter.WriteInt32(37, writer);
 				break;
-			case global::NetMessages.Status.FIN_REWARD_ERROR:
+			case global::NetMessages.Status.INVITATION_DOES_NOT_EXIST:
 				ProtoWriter.WriteInt32(38, writer);
 				break;
-			case global::NetMessages.Status.MATCH_NOT_READY:
+			case global::NetMessages.Status.INVITATION_GUEST_IS_HOST:
 				ProtoWriter.WriteInt32(39, writer);
 				break;
-			case global::NetMessages.Status.MATCH_OVER:
+			case global::NetMessages.Status.RESOURCE_ID_IS_INVALID:
 				ProtoWriter.WriteInt32(40, writer);
 				break;
-			case global::NetMessages.Status.MATCH_IS_DRAW:
+			case global::NetMessages.Status.RESOURCE_VERSION_IS_INVALID:
 				ProtoWriter.WriteInt32(41, writer);
 				break;
-			case global::NetMessages.Status.CANNOT_FORFEIT:
+			case global::NetMessages.Status.DOWNLOAD_AUTHORIZATION_IS_INVALID:
 				ProtoWriter.WriteInt32(42, writer);
 				break;
-			case global::NetMessages.Status.COMMIT_HAS_COMMIT_1:
+			case global::NetMessages.Status.REQUESTED_BYTE_INDEX_IS_INVALID:
 				ProtoWriter.WriteInt32(43, writer);
 				break;
-			case global::NetMessages.Status.COMMIT_HAS_COMMIT_2:
+			case global::NetMessages.Status.RATING_ID_IS_INVALID:
 				ProtoWriter.WriteInt32(44, writer);
 				break;
-			case global::NetMessages.Status.BAD_MATCH_ID:
+			case global::NetMessages.Status.RATING_FILTER_IS_INVALID:
 				ProtoWriter.WriteInt32(45, writer);
 				break;
-			case global::NetMessages.Status.BAD_COMMIT_DATA:
+			case global::NetMessages.Status.RATING_LIMIT_IS_INVALID:
 				ProtoWriter.WriteInt32(46, writer);
 				break;
-			case global::NetMessages.Status.COMMIT_TOO_LATE:
+			case global::NetMessages.Status.RATING_ORDER_IS_INVALID:
 				ProtoWriter.WriteInt32(47, writer);
 				break;
-			case global::NetMessages.Status.COMMIT_CHANGE_NOT_ALLOWED:
+			case global::NetMessages.Status.RATING_KEY_IS_INVALID:
 				ProtoWriter.WriteInt32(48, writer);
 				break;
-			case global::NetMessages.Status.COMMIT_CHANGE_IGNORED:
+			case global::NetMessages.Status.RATING_COUNTS_ARE_NOT_AVAILABLE:
 				ProtoWriter.WriteInt32(49, writer);
 				break;
-			case global::NetMessages.Status.USER_LEFT:
+			case global::NetMessages.Status.RATING_SUBMISSION_IS_CLOSED:
 				ProtoWriter.WriteInt32(50, writer);
 				break;
-			case global::NetMessages.Status.MIGRATION_FAILURE:
+			case global::NetMessages.Status.RATING_VALUE_IS_OUT_OF_RANGE:
 				ProtoWriter.WriteInt32(51, writer);
 				break;
-			case global::NetMessages.Status.USER_CHANGED_MINDS:
+			case global::NetMessages.Status.RATING_COUNTS_MUST_BE_ZERO_OR_POSITIVE:
 				ProtoWriter.WriteInt32(52, writer);
 				break;
-			case global::NetMessages.Status.PLAYER_1_USED_SHIELD:
+			case global::NetMessages.Status.RATING_COUNTS_ARE_ALREADY_SUBMITTED:
 				ProtoWriter.WriteInt32(53, writer);
 				break;
-			case global::NetMessages.Status.PLAYER_2_USED_SHIELD:
+			case global::NetMessages.Status.RATING_TOO_FEW_COUNTS_WERE_SUBMITTED:
 				ProtoWriter.WriteInt32(54, writer);
 				break;
-			case global::NetMessages.Status.PLAYER_3_USED_SHIELD:
+			case global::NetMessages.Status.RATING_TOO_MANY_COUNTS_WERE_SUBMITTED:
 				ProtoWriter.WriteInt32(55, writer);
 				break;
-			case global::NetMessages.Status.DECK_CHALLENGE_NOT_STARTED:
+			case global::NetMessages.Status.TWITTER_API_IS_UNAVAILABLE:
 				ProtoWriter.WriteInt32(56, writer);
 				break;
-			case global::NetMessages.Status.INVALID_DECK_CHALLENGE_NAME:
+			case global::NetMessages.Status.COIN_BALANCE_IS_INSUFFICIENT:
 				ProtoWriter.WriteInt32(57, writer);
 				break;
-			case global::NetMessages.Status.INVALID_RNG_SEED:
+			case global::NetMessages.Status.TOURNAMENT_SCHEDULE_GENRE_INVALID:
 				ProtoWriter.WriteInt32(58, writer);
 				break;
-			case global::NetMessages.Status.INVALID_PLAYER_LOGIN:
+			case global::NetMessages.Status.TOURNAMENT_SCHEDULE_NAME_INVALID:
 				ProtoWriter.WriteInt32(59, writer);
 				break;
-			case global::NetMessages.Status.INVALID_CHALLENGE_TEAM:
+			case global::NetMessages.Status.TOURNAMENT_SCHEDULE_TIME_INVALID:
 				ProtoWriter.WriteInt32(60, writer);
 				break;
-			case global::NetMessages.Status.USER_LEFT_MATCH:
+			case global::NetMessages.Status.ACCOUNT_ID_ALREADY_EXISTS:
 				ProtoWriter.WriteInt32(61, writer);
 				break;
-			case global::NetMessages.Status.ROUND_TIMEOUT:
+			case global::NetMessages.Status.REPOSITORY_DATA_NOT_FOUND:
 				ProtoWriter.WriteInt32(62, writer);
 				break;
-			case global::NetMessages.Status.VID_IS_TOO_OLD:
+			case global::NetMessages.Status.REPOSITORY_ATTRIBUTES_MISSING:
 				ProtoWriter.WriteInt32(63, writer);
 				break;
-			case global::NetMessages.Status.NO_MORE_CONNECTIONS_ALLOWED:
+			case global::NetMessages.Status.REPOSITORY_TYPE_CONFLICT:
 				ProtoWriter.WriteInt32(64, writer);
 				break;
-			case global::NetMessages.Status.NOT_ENOUGH_TEAM_MEMBERS:
+			case global::NetMessages.Status.TOURNAMENT_SCHEDULE_ID_INVALID:
 				ProtoWriter.WriteInt32(65, writer);
 				break;
-			case global::NetMessages.Status.SEED_ALREADY_SO_1:
+			case global::NetMessages.Status.TOURNAMENT_SCHEDULE_NOT_ACTIVE:
 				ProtoWriter.WriteInt32(66, writer);
 				break;
-			case global::NetMessages.Status.SEED_ALREADY_SO_2:
+			case global::NetMessages.Status.REPOSITORY_YOU_ALREADY_HAVE_LATEST:
 				ProtoWriter.WriteInt32(67, writer);
 				break;
-			case global::NetMessages.Status.SERVER_MAINTENANCE_PROGRESS:
+			case global::NetMessages.Status.TOURNAMENT_PLAYER_RECORD_MISSING:
 				ProtoWriter.WriteInt32(68, writer);
 				break;
-			case global::NetMessages.Status.NO_AMPLIFIER_MATCHES_AVAILABLE:
+			case global::NetMessages.Status.TOURNAMENT_NOT_ENTER:
 				ProtoWriter.WriteInt32(69, writer);
 				break;
-			case global::NetMessages.Status.MISSING_CHESS_PIECES:
+			case global::NetMessages.Status.TOURNAMENT_CONFIG_SYNTAX_ERROR:
 				ProtoWriter.WriteInt32(70, writer);
 				break;
-			case global::NetMessages.Status.INCORRECT_CHESS_PIECE_SEQUENCE:
+			case global::NetMessages.Status.TOURNAMENT_CONFIG_FIELD_MISSING:
 				ProtoWriter.WriteInt32(71, writer);
 				break;
-			case global::NetMessages.Status.SEED_IN_DECK_CHALLENGE:
+			case global::NetMessages.Status.TOURNAMENT_CONFIG_INVALID_VALUE:
 				ProtoWriter.WriteInt32(72, writer);
 				break;
-			case global::NetMessages.Status.INVALID_FROSTLAND_LEVEL:
+			case global::NetMessages.Status.TOURNAMENT_CONFIG_WRONG_ACTION:
 				ProtoWriter.WriteInt32(73, writer);
 				break;
-			case global::NetMessages.Status.BANNED_USER_FATAL:
+			case global::NetMessages.Status.VALIDATOR_SERVER_IS_NOT_AVAILABLE:
 				ProtoWriter.WriteInt32(74, writer);
 				break;
-			case global::NetMessages.Status.INCORRECT_SHIP_SEQUENCE:
+			case global::NetMessages.Status.VALIDATOR_SERVER_HAS_BAD_CERTIFICATE:
 				ProtoWriter.WriteInt32(75, writer);
 				break;
-			case global::NetMessages.Status.SPAM_MIGRATION_LIMIT_REACHED:
+			case global::NetMessages.Status.VALIDATOR_SERVER_RETURNS_GIBBERISH:
 				ProtoWriter.WriteInt32(76, writer);
 				break;
-			case global::NetMessages.Status.NO_STATUS:
+			case global::NetMessages.Status.VALIDATOR_APPLE_REJECTS_JSON:
 				ProtoWriter.WriteInt32(77, writer);
 				break;
-			case global::NetMessages.Status.INVALID_CARD_STYLE:
+			case global::NetMessages.Status.VALIDATOR_APPLE_REJECTS_RECEIPT_DATA:
 				ProtoWriter.WriteInt32(78, writer);
 				break;
-			case global::NetMessages.Status.USER_NOT_ONLINE:
+			case global::NetMessages.Status.VALIDATOR_APPLE_REJECTS_RECEIPT:
 				ProtoWriter.WriteInt32(79, writer);
 				break;
-			case global::NetMessages.Status.CAPTAIN_COOLDOWN:
+			case global::NetMessages.Status.VALIDATOR_APPLE_REJECTS_SHARED_SECRET:
 				ProtoWriter.WriteInt32(80, writer);
 				break;
-			case global::NetMessages.Status.BAD_TEAM_ID:
+			case global::NetMessages.Status.VALIDATOR_APPLE_SERVER_IS_NOT_AVAILABLE:
 				ProtoWriter.WriteInt32(81, writer);
 				break;
-			case global::NetMessages.Status.FRIEND_COOLDOWN:
+			case global::NetMessages.Status.VALIDATOR_SUBSCRIPTION_IS_EXPIRED:
 				ProtoWriter.WriteInt32(82, writer);
 				break;
-			case global::NetMessages.Status.TOKEN_COOLDOWN:
+			case global::NetMessages.Status.VALIDATOR_RECEIPT_CAME_FROM_SANDBOX:
 				ProtoWriter.WriteInt32(83, writer);
 				break;
-			case global::NetMessages.Status.CAPTAIN_LIMIT:
+			case global::NetMessages.Status.VALIDATOR_RECEIPT_CAME_FROM_PRODUCTION:
 				ProtoWriter.WriteInt32(84, writer);
 				break;
-			case global::NetMessages.Status.NOT_SUBSCRIBED:
+			case global::NetMessages.Status.FOREIGN_CREATE_ACCOUNT_FAILURE:
 				ProtoWriter.WriteInt32(85, writer);
 				break;
-			case global::NetMessages.Status.AVATAR_COOLDOWN:
+			case global::NetMessages.Status.FOREIGN_LOGIN_FAILURE:
 				ProtoWriter.WriteInt32(86, writer);
 				break;
-			case global::NetMessages.Status.AVATAR_LIMIT:
+			case global::NetMessages.Status.NOTIFICATION_NEW_SWITCH_SETTINGS_ADDED:
 				ProtoWriter.WriteInt32(87, writer);
 				break;
-			case global::NetMessages.Status.AVATAR_USED:
+			case global::NetMessages.Status.ACCOUNT_NEW_TOKEN_ADDED:
 				ProtoWriter.WriteInt32(88, writer);
 				break;
-			case global::NetMessages.Status.INVALID_ID:
+			case global::NetMessages.Status.NOTIFICATION_INVALID_SCHEDULE:
 				ProtoWriter.WriteInt32(89, writer);
 				break;
-			case global::NetMessages.Status.NO_COOLDOWN:
+			case global::NetMessages.Status.AMP_INVALID_MATCH_ID:
 				ProtoWriter.WriteInt32(90, writer);
 				break;
-			case global::NetMessages.Status.NAME_USED:
+			case global::NetMessages.Status.AMP_COIN_ACCOUNT_MISSING:
 				ProtoWriter.WriteInt32(91, writer);
 				break;
-			case global::NetMessages.Status.FORMATION_COOLDOWN:
+			case global::NetMessages.Status.AMP_MATCH_RECORD_ALREADY_POSTED:
 				ProtoWriter.WriteInt32(92, writer);
 				break;
-			case global::NetMessages.Status.BAD_SEED_SPECIAL_RULES:
+			case global::NetMessages.Status.AMP_INVALID_MAX_PROGRESS:
 				ProtoWriter.WriteInt32(93, writer);
 				break;
-			case global::NetMessages.Status.TEAM_NOT_COMPLETE:
+			case global::NetMessages.Status.AMP_USER_NAME_MISSING:
 				ProtoWriter.WriteInt32(94, writer);
 				break;
-			case global::NetMessages.Status.TEAM_LIMIT_REACHED:
+			case global::NetMessages.Status.AMP_HAS_NOT_REGISTERED:
 				ProtoWriter.WriteInt32(95, writer);
 				break;
-			case global::NetMessages.Status.INVALID_FORMATION_NAME:
+			case global::NetMessages.Status.AMP_HIT_ACTIVE_GAME_LIMIT:
 				ProtoWriter.WriteInt32(96, writer);
 				break;
-			case global::NetMessages.Status.QUEST_NOT_FOUND:
+			case global::NetMessages.Status.AMP_CHALLENGE_ACCOUNT_ID_IS_INVALID:
 				ProtoWriter.WriteInt32(97, writer);
 				break;
-			case global::NetMessages.Status.TARGET_NOT_FOUND:
+			case global::NetMessages.Status.AMP_PROGRESS_ALREADY_UPDATED:
 				ProtoWriter.WriteInt32(98, writer);
 				break;
-			case global::NetMessages.Status.TELEMTRY_DSIABLED:
+			case global::NetMessages.Status.INVALID_CLIENT_VERSION:
 				ProtoWriter.WriteInt32(100, writer);
 				break;
-			case global::NetMessages.Status.POOL_NOT_FOUND:
+			case global::NetMessages.Status.SUCCESS_NUM_DAYS_TO_EXPIRE:
 				ProtoWriter.WriteInt32(101, writer);
 				break;
 			default:
@@ -357,294 +357,294 @@ namespace Merge.Blade
 					switch (value)
 					{
 					case 0:
-						obj.status = global::NetMessages.Status.NO_CODE;
+						obj.status = global::NetMessages.Status.SUCCESS;
 						break;
 					case 1:
-						obj.status = global::NetMessages.Status.REGISTRATION_FAILED;
+						obj.status = global::NetMessages.Status.USER_NAME_IS_TOO_SHORT;
 						break;
 					case 2:
-						obj.status = global::NetMessages.Status.KING_NOT_FOUND;
+						obj.status = global::NetMessages.Status.USER_NAME_IS_TOO_LONG;
 						break;
 					case 3:
-						obj.status = global::NetMessages.Status.KING_AI_NOT_FOUND;
+						obj.status = global::NetMessages.Status.USER_NAME_HAS_ILLEGAL_CHARACTERS;
 						break;
 					case 4:
-						obj.status = global::NetMessages.Status.TIER_NOT_FOUND;
+						obj.status = global::NetMessages.Status.USER_NAME_FILTER_IS_NOT_AVAILABLE;
 						break;
 					// Codes 5 to 8 jump straight to 9, and 10 is skipped as well. Input carrying
 					// those codes falls through to the default case.
 					case 9:
-						obj.status = global::NetMessages.Status.STAGE_CONFIG_NOT_FOUND;
+						obj.status = global::NetMessages.Status.ACCOUNT_ID_IS_INVALID;
 						break;
 					case 11:
-						obj.status = global::NetMessages.Status.NO_MODE;
+						obj.status = global::NetMessages.Status.OS_VERSION_IS_TOO_SHORT;
 						break;
 					case 12:
-						obj.status = global::NetMessages.Status.NO_VID;
+						obj.status = global::NetMessages.Status.OS_VERSION_IS_TOO_LONG;
 						break;
 					case 13:
-						obj.status = global::NetMessages.Status.NO_DESIRED_SHOP_LIST_ID;
+						obj.status = global::NetMessages.Status.OS_VERSION_HAS_ILLEGAL_CHARACTERS;
 						break;
 					case 14:
-						obj.status = global::NetMessages.Status.NO_BASIC_DECK;
+						obj.status = global::NetMessages.Status.HW_VERSION_IS_TOO_SHORT;
 						break;
 					case 15:
-						obj.status = global::NetMessages.Status.MMR_NOT_SET;
+						obj.status = global::NetMessages.Status.HW_VERSION_IS_TOO_LONG;
 						break;
 					case 16:
-						obj.status = global::NetMessages.Status.ADP_MMR_NOT_SET;
+						obj.status = global::NetMessages.Status.HW_VERSION_HAS_ILLEGAL_CHARACTERS;
 						break;
 					case 17:
-						obj.status = global::NetMessages.Status.SEED_NOT_FOUND;
+						obj.status = global::NetMessages.Status.DEVICE_ID_IS_TOO_SHORT;
 						break;
 					case 18:
-						obj.status = global::NetMessages.Status.AI_NOT_FOUND;
+						obj.status = global::NetMessages.Status.DEVICE_ID_IS_TOO_LONG;
 						break;
 					case 19:
-						obj.status = global::NetMessages.Status.AMPLIFIER_NOT_FOUND;
+						obj.status = global::NetMessages.Status.DEVICE_ID_HAS_ILLEGAL_CHARACTERS;
 						break;
 					case 20:
-						obj.status = global::NetMessages.Status.MATCH_NOT_FOUND;
+						obj.status = global::NetMessages.Status.PRODUCT_NAME_IS_TOO_SHORT;
 						break;
 					case 21:
-						obj.status = global::NetMessages.Status.PLAYER_NOT_FOUND;
+						obj.status = global::NetMessages.Status.PRODUCT_NAME_IS_TOO_LONG;
 						break;
 					case 22:
-						obj.status = global::NetMessages.Status.COLLECTION_NOT_FOUND;
+						obj.status = global::NetMessages.Status.PRODUCT_NAME_HAS_ILLEGAL_CHARACTERS;
 						break;
 					case 23:
-						obj.status = global::NetMessages.Status.STAT_NOT_FOUND;
+						obj.status = global::NetMessages.Status.PRODUCT_VERSION_IS_TOO_SHORT;
 						break;
 					case 24:
-						obj.status = global::NetMessages.Status.MAX_FROSTLAND_LEVEL_NOT_FOUND;
+						obj.status = global::NetMessages.Status.PRODUCT_VERSION_IS_TOO_LONG;
 						break;
 					case 25:
-						obj.status = global::NetMessages.Status.USING_DEFAULT_SEEDS;
+						obj.status = global::NetMessages.Status.PRODUCT_VERSION_HAS_ILLEGAL_CHARACTERS;
 						break;
 					case 26:
-						obj.status = global::NetMessages.Status.UNREGISTER_FAILED;
+						obj.status = global::NetMessages.Status.FACEBOOK_UID_IS_INVALID;
 						break;
 					case 27:
-						obj.status = global::NetMessages.Status.MATCH_ID_EMPTY;
+						obj.status = global::NetMessages.Status.FACEBOOK_SESSION_KEY_IS_INVALID;
 						break;
 					case 28:
-						obj.status = global::NetMessages.Status.CHAMPION_NOT_FOUND;
+						obj.status = global::NetMessages.Status.FACEBOOK_REQUIRED_PERMISSION_IS_MISSING;
 						break;
 					case 29:
-						obj.status = global::NetMessages.Status.MATCH_GONE_DURING_START;
+						obj.status = global::NetMessages.Status.FACEBOOK_ACCOUNT_IS_NOT_SET;
 						break;
 					case 30:
-						obj.status = global::NetMessages.Status.MATCH_STATE_NOT_FOUND;
+						obj.status = global::NetMessages.Status.FACEBOOK_API_IS_BORKEN;
 						break;
 					case 31:
-						obj.status = global::NetMessages.Status.MATCH_STATE_MISSING;
+						obj.status = global::NetMessages.Status.EVENT_IS_INVALID_FOR_PRODUCT;
 						break;
 					case 32:
-						obj.status = global::NetMessages.Status.MATCH_SEED_MISSING;
+						obj.status = global::NetMessages.Status.EVENT_NAME_IS_TOO_LONG;
 						break;
 					case 33:
-						obj.status = global::NetMessages.Status.CANNOT_CLOSE_MATCH;
+						obj.status = global::NetMessages.Status.EVENT_DATA_IS_TOO_LARGE;
 						break;
 					case 34:
-						obj.status = global::NetMessages.Status.COULD_NOT_RECONNECT;
+						obj.status = global::NetMessages.Status.ACCOUNT_IS_NOT_A_GROUP_MEMBER;
 						break;
 					case 35:
-						obj.status = global::NetMessages.Status.INVALID_REWARDS;
+						obj.status = global::NetMessages.Status.GROUP_ID_IS_INVALID;
 						break;
 					case 36:
-						obj.status = global::NetMessages.Status.MATCH_REWARD_ERROR;
+						obj.status = global::NetMessages.Status.INVITATION_CREATION_HAS_FAILED;
 						break;
 					case 37:
-						obj.status = global::NetMessages.Status.FORFEIT_REWARD_ERROR;
+						obj.status = global::NetMessages.Status.INVITATION_HAS_BEEN_ANSWERED;
 						break;
 					case 38:
-						obj.status = global::NetMessages.Status.FIN_REWARD_ERROR;
+						obj.status = global::NetMessages.Status.INVITATION_DOES_NOT_EXIST;
 						break;
 					case 39:
-						obj.status = global::NetMessages.Status.MATCH_NOT_READY;
+						obj.status = global::NetMessages.Status.INVITATION_GUEST_IS_HOST;
 						break;
 					case 40:
-						obj.status = global::NetMessages.Status.MATCH_OVER;
+						obj.status = global::NetMessages.Status.RESOURCE_ID_IS_INVALID;
 						break;
 					case 41:
-						obj.status = global::NetMessages.Status.MATCH_IS_DRAW;
+						obj.status = global::NetMessages.Status.RESOURCE_VERSION_IS_INVALID;
 						break;
 					case 42:
-						obj.status = global::NetMessages.Status.CANNOT_FORFEIT;
+						obj.status = global::NetMessages.Status.DOWNLOAD_AUTHORIZATION_IS_INVALID;
 						break;
 					case 43:
-						obj.status = global::NetMessages.Status.COMMIT_HAS_COMMIT_1;
+						obj.status = global::NetMessages.Status.REQUESTED_BYTE_INDEX_IS_INVALID;
 						break;
 					case 44:
-						obj.status = global::NetMessages.Status.COMMIT_HAS_COMMIT_2;
+						obj.status = global::NetMessages.Status.RATING_ID_IS_INVALID;
 						break;
 					case 45:
-						obj.status = global::NetMessages.Status.BAD_MATCH_ID;
+						obj.status = global::NetMessages.Status.RATING_FILTER_IS_INVALID;
 						break;
 					case 46:
-						obj.status = global::NetMessages.Status.BAD_COMMIT_DATA;
+						obj.status = global::NetMessages.Status.RATING_LIMIT_IS_INVALID;
 						break;
 					case 47:
-						obj.status = global::NetMessages.Status.COMMIT_TOO_LATE;
+						obj.status = global::NetMessages.Status.RATING_ORDER_IS_INVALID;
 						break;
 					case 48:
-						obj.status = global::NetMessages.Status.COMMIT_CHANGE_NOT_ALLOWED;
+						obj.status = global::NetMessages.Status.RATING_KEY_IS_INVALID;
 						break;
 					case 49:
-						obj.status = global::NetMessages.Status.COMMIT_CHANGE_IGNORED;
+						obj.status = global::NetMessages.Status.RATING_COUNTS_ARE_NOT_AVAILABLE;
 						break;
 					case 50:
-						obj.status = global::NetMessages.Status.USER_LEFT;
+						obj.status = global::NetMessages.Status.RATING_SUBMISSION_IS_CLOSED;
 						break;
 					case 51:
-						obj.status = global::NetMessages.Status.MIGRATION_FAILURE;
+						obj.status = global::NetMessages.Status.RATING_VALUE_IS_OUT_OF_RANGE;
 						break;
 					case 52:
-						obj.status = global::NetMessages.Status.USER_CHANGED_MINDS;
+						obj.status = global::NetMessages.Status.RATING_COUNTS_MUST_BE_ZERO_OR_POSITIVE;
 						break;
 					case 53:
-						obj.status = global::NetMessages.Status.PLAYER_1_USED_SHIELD;
+						obj.status = global::NetMessages.Status.RATING_COUNTS_ARE_ALREADY_SUBMITTED;
 						break;
 					case 54:
-						obj.status = global::NetMessages.Status.PLAYER_2_USED_SHIELD;
+						obj.status = global::NetMessages.Status.RATING_TOO_FEW_COUNTS_WERE_SUBMITTED;
 						break;
 					case 55:
-						obj.status = global::NetMessages.Status.PLAYER_3_USED_SHIELD;
+						obj.status = global::NetMessages.Status.RATING_TOO_MANY_COUNTS_WERE_SUBMITTED;
 						break;
 					case 56:
-						obj.status = global::NetMessages.Status.DECK_CHALLENGE_NOT_STARTED;
+						obj.status = global::NetMessages.Status.TWITTER_API_IS_UNAVAILABLE;
 						break;
 					case 57:
-						obj.status = global::NetMessages.Status.INVALID_DECK_CHALLENGE_NAME;
+						obj.status = global::NetMessages.Status.COIN_BALANCE_IS_INSUFFICIENT;
 						break;
 					case 58:
-						obj.status = global::NetMessages.Status.INVALID_RNG_SEED;
+						obj.status = global::NetMessages.Status.TOURNAMENT_SCHEDULE_GENRE_INVALID;
 						break;
 					case 59:
-						obj.status = global::NetMessages.Status.INVALID_PLAYER_LOGIN;
+						obj.status = global::NetMessages.Status.TOURNAMENT_SCHEDULE_NAME_INVALID;
 						break;
 					case 60:
-						obj.status = global::NetMessages.Status.INVALID_CHALLENGE_TEAM;
+						obj.status = global::NetMessages.Status.TOURNAMENT_SCHEDULE_TIME_INVALID;
 						break;
 					case 61:
-						obj.status = global::NetMessages.Status.USER_LEFT_MATCH;
+						obj.status = global::NetMessages.Status.ACCOUNT_ID_ALREADY_EXISTS;
 						break;
 					case 62:
-						obj.status = global::NetMessages.Status.ROUND_TIMEOUT;
+						obj.status = global::NetMessages.Status.REPOSITORY_DATA_NOT_FOUND;
 						break;
 					case 63:
-						obj.status = global::NetMessages.Status.VID_IS_TOO_OLD;
+						obj.status = global::NetMessages.Status.REPOSITORY_ATTRIBUTES_MISSING;
 						break;
 					case 64:
-						obj.status = global::NetMessages.Status.NO_MORE_CONNECTIONS_ALLOWED;
+						obj.status = global::NetMessages.Status.REPOSITORY_TYPE_CONFLICT;
 						break;
 					case 65:
-						obj.status = global::NetMessages.Status.NOT_ENOUGH_TEAM_MEMBERS;
+						obj.status = global::NetMessages.Status.TOURNAMENT_SCHEDULE_ID_INVALID;
 						break;
 					case 66:
-						obj.status = global::NetMessages.Status.SEED_ALREADY_SO_1;
+						obj.status = global::NetMessages.Status.TOURNAMENT_SCHEDULE_NOT_ACTIVE;
 						break;
 					case 67:
-						obj.status = global::NetMessages.Status.SEED_ALREADY_SO_2;
+						obj.status = global::NetMessages.Status.REPOSITORY_YOU_ALREADY_HAVE_LATEST;
 						break;
 					case 68:
-						obj.status = global::NetMessages.Status.SERVER_MAINTENANCE_PROGRESS;
+						obj.status = global::NetMessages.Status.TOURNAMENT_PLAYER_RECORD_MISSING;
 						break;
 					case 69:
-						obj.status = global::NetMessages.Status.NO_AMPLIFIER_MATCHES_AVAILABLE;
+						obj.status = global::NetMessages.Status.TOURNAMENT_NOT_ENTER;
 						break;
 					case 70:
-						obj.status = global::NetMessages.Status.MISSING_CHESS_PIECES;
+						obj.status = global::NetMessages.Status.TOURNAMENT_CONFIG_SYNTAX_ERROR;
 						break;
 					case 71:
-						obj.status = global::NetMessages.Status.INCORRECT_CHESS_PIECE_SEQUENCE;
+						obj.status = global::NetMessages.Status.TOURNAMENT_CONFIG_FIELD_MISSING;
 						break;
 					case 72:
-						obj.status = global::NetMessages.Status.SEED_IN_DECK_CHALLENGE;
+						obj.status = global::NetMessages.Status.TOURNAMENT_CONFIG_INVALID_VALUE;
 						break;
 					case 73:
-						obj.status = global::NetMessages.Status.INVALID_FROSTLAND_LEVEL;
+						obj.status = global::NetMessages.Status.TOURNAMENT_CONFIG_WRONG_ACTION;
 						break;
 					case 74:
-						obj.status = global::NetMessages.Status.BANNED_USER_FATAL;
+						obj.status = global::NetMessages.Status.VALIDATOR_SERVER_IS_NOT_AVAILABLE;
 						break;
 					case 75:
-						obj.status = global::NetMessages.Status.INCORRECT_SHIP_SEQUENCE;
+						obj.status = global::NetMessages.Status.VALIDATOR_SERVER_HAS_BAD_CERTIFICATE;
 						break;
 					case 76:
-						obj.status = global::NetMessages.Status.SPAM_MIGRATION_LIMIT_REACHED;
+						obj.status = global::NetMessages.Status.VALIDATOR_SERVER_RETURNS_GIBBERISH;
 						break;
 					case 77:
-						obj.status = global::NetMessages.Status.NO_STATUS;
+						obj.status = global::NetMessages.Status.VALIDATOR_APPLE_REJECTS_JSON;
 						break;
 					case 78:
-						obj.status = global::NetMessages.Status.INVALID_CARD_STYLE;
+						obj.status = global::NetMessages.Status.VALIDATOR_APPLE_REJECTS_RECEIPT_DATA;
 						break;
 					case 79:
-						obj.status = global::NetMessages.Status.USER_NOT_ONLINE;
+						obj.status = global::NetMessages.Status.VALIDATOR_APPLE_REJECTS_RECEIPT;
 						break;
 					case 80:
-						obj.status = global::NetMessages.Status.CAPTAIN_COOLDOWN;
+						obj.status = global::NetMessages.Status.VALIDATOR_APPLE_REJECTS_SHARED_SECRET;
 						break;
 					case 81:
-						obj.status = global::NetMessages.Status.BAD_TEAM_ID;
+						obj.status = global::NetMessages.Status.VALIDATOR_APPLE_SERVER_IS_NOT_AVAILABLE;
 						break;
 					case 82:
-						obj.status = global::NetMessages.Status.FRIEND_COOLDOWN;
+						obj.status = global::NetMessages.Status.VALIDATOR_SUBSCRIPTION_IS_EXPIRED;
 						break;
 					case 83:
-						obj.status = global::NetMessages.Status.TOKEN_COOLDOWN;
+						obj.status = global::NetMessages.Status.VALIDATOR_RECEIPT_CAME_FROM_SANDBOX;
 						break;
 					case 84:
-						obj.status = global::NetMessages.Status.CAPTAIN_LIMIT;
+						obj.status = global::NetMessages.Status.VALIDATOR_RECEIPT_CAME_FROM_PRODUCTION;
 						break;
 					case 85:
-						obj.status = global::NetMessages.Status.NOT_SUBSCRIBED;
+						obj.status = global::NetMessages.Status.FOREIGN_CREATE_ACCOUNT_FAILURE;
 						break;
 					case 86:
-						obj.status = global::NetMessages.Status.AVATAR_COOLDOWN;
+						obj.status = global::NetMessages.Status.FOREIGN_LOGIN_FAILURE;
 						break;
 					case 87:
-						obj.status = global::NetMessages.Status.AVATAR_LIMIT;
+						obj.status = global::NetMessages.Status.NOTIFICATION_NEW_SWITCH_SETTINGS_ADDED;
 						break;
 					case 88:
-						obj.status = global::NetMessages.Status.AVATAR_USED;
+						obj.status = global::NetMessages.Status.ACCOUNT_NEW_TOKEN_ADDED;
 						break;
 					case 89:
-						obj.status = global::NetMessages.Status.INVALID_ID;
+						obj.status = global::NetMessages.Status.NOTIFICATION_INVALID_SCHEDULE;
 						break;
 					case 90:
-						obj.status = global::NetMessages.Status.NO_COOLDOWN;
+						obj.status = global::NetMessages.Status.AMP_INVALID_MATCH_ID;
 						break;
 					case 91:
-						obj.status = global::NetMessages.Status.NAME_USED;
+						obj.status = global::NetMessages.Status.AMP_COIN_ACCOUNT_MISSING;
 						break;
 					case 92:
-						obj.status = global::NetMessages.Status.FORMATION_COOLDOWN;
+						obj.status = global::NetMessages.Status.AMP_MATCH_RECORD_ALREADY_POSTED;
 						break;
 					case 93:
-						obj.status = global::NetMessages.Status.BAD_SEED_SPECIAL_RULES;
+						obj.status = global::NetMessages.Status.AMP_INVALID_MAX_PROGRESS;
 						break;
 					case 94:
-						obj.status = global::NetMessages.Status.TEAM_NOT_COMPLETE;
+						obj.status = global::NetMessages.Status.AMP_USER_NAME_MISSING;
 						break;
 					case 95:
-						obj.status = global::NetMessages.Status.TEAM_LIMIT_REACHED;
+						obj.status = global::NetMessages.Status.AMP_HAS_NOT_REGISTERED;
 						break;
 					case 96:
-						obj.status = global::NetMessages.Status.INVALID_FORMATION_NAME;
+						obj.status = global::NetMessages.Status.AMP_HIT_ACTIVE_GAME_LIMIT;
 						break;
 					case 97:
-						obj.status = global::NetMessages.Status.QUEST_NOT_FOUND;
+						obj.status = global::NetMessages.Status.AMP_CHALLENGE_ACCOUNT_ID_IS_INVALID;
 						break;
 					case 98:
-						obj.status = global::NetMessages.Status.TARGET_NOT_FOUND;
+						obj.status = global::NetMessages.Status.AMP_PROGRESS_ALREADY_UPDATED;
 						break;
 					case 100:
-						obj.status = global::NetMessages.Status.TELEMTRY_DSIABLED;
+						obj.status = global::NetMessages.Status.INVALID_CLIENT_VERSION;
 						break;
 					case 101:
-						obj.status = global::NetMessages.Status.POOL_NOT_FOUND;
+						obj.status = global::NetMessages.Status.SUCCESS_NUM_DAYS_TO_EXPIRE;
 						break;
 					default:
 						// Any code not listed, including 99, negatives and anything above 101,

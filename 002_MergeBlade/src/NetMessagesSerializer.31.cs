@@ -77,7 +77,7 @@ namespace Merge.Blade {
             // entry_index is always written, so 0 still takes two bytes (10 00). For example, 300
             // goes out as 10 AC 02.
             uint informationValue = obj.entry_index;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteUInt32(informationValue, writer);
             // Unknown fields captured by Read are written after the known ones.
             ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -145,7 +145,7 @@ namespace Merge.Blade {
             }
             // string_account_id holds a uint and is written as a varint even when 0.
             uint informationValue = obj.string_account_id;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteUInt32(informationValue, writer);
             NetMessages.ClientInfo typedValue = obj.client_info;
             if ((typedValue != null)) {
@@ -217,301 +217,301 @@ namespace Merge.Blade {
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(NetMessages.LoginResponse), obj.GetType());
             }
             NetMessages.Status valueKey = obj.status;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             // Each Status member maps to a fixed wire number, written as a varint. The peer
             // decodes these numbers, so changing a case value or reusing a number breaks
             // compatibility with a peer that still uses the old mapping. The enum's own numeric
             // values play no part here. For example, FULL goes out as the bytes 08 09: the header
             // for field 1 with varint wire type, then 9.
             switch (valueKey) {
-                case NetMessages.Status.OK:
+                case NetMessages.Status.SUCCESS:
                     ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                     break;
-                case NetMessages.Status.BAD_REQUEST:
+                case NetMessages.Status.USER_NAME_IS_TOO_SHORT:
                     ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                     break;
-                case NetMessages.Status.BAD_TOKEN:
+                case NetMessages.Status.USER_NAME_IS_TOO_LONG:
                     ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                     break;
-                case NetMessages.Status.UNAVAILABLE:
+                case NetMessages.Status.USER_NAME_HAS_ILLEGAL_CHARACTERS:
                     ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                     break;
-                case NetMessages.Status.INTERNAL_ERROR:
+                case NetMessages.Status.USER_NAME_FILTER_IS_NOT_AVAILABLE:
                     ProtoBuf.ProtoWriter.WriteInt32(4, writer);
                     break;
                 // The mapping has gaps. Nothing here is ever written as 5 to 8 or as 10.
-                case NetMessages.Status.FULL:
+                case NetMessages.Status.ACCOUNT_ID_IS_INVALID:
                     ProtoBuf.ProtoWriter.WriteInt32(9, writer);
                     break;
-                case NetMessages.Status.LOCKED:
+                case NetMessages.Status.OS_VERSION_IS_TOO_SHORT:
                     ProtoBuf.ProtoWriter.WriteInt32(11, writer);
                     break;
-                case NetMessages.Status.DATA_LOSS:
+                case NetMessages.Status.OS_VERSION_IS_TOO_LONG:
                     ProtoBuf.ProtoWriter.WriteInt32(12, writer);
                     break;
-                case NetMessages.Status.OUTDATED_VERSION:
+                case NetMessages.Status.OS_VERSION_HAS_ILLEGAL_CHARACTERS:
                     ProtoBuf.ProtoWriter.WriteInt32(13, writer);
                     break;
-                case NetMessages.Status.SERVICE_UNAVAILABLE:
+                case NetMessages.Status.HW_VERSION_IS_TOO_SHORT:
                     ProtoBuf.ProtoWriter.WriteInt32(14, writer);
                     break;
-                case NetMessages.Status.PLAYER_NOT_FOUND:
+                case NetMessages.Status.HW_VERSION_IS_TOO_LONG:
                     ProtoBuf.ProtoWriter.WriteInt32(15, writer);
                     break;
-                case NetMessages.Status.NOT_AUTHORIZED:
+                case NetMessages.Status.HW_VERSION_HAS_ILLEGAL_CHARACTERS:
                     ProtoBuf.ProtoWriter.WriteInt32(16, writer);
                     break;
-                case NetMessages.Status.OUT_OF_RANGE:
+                case NetMessages.Status.DEVICE_ID_IS_TOO_SHORT:
                     ProtoBuf.ProtoWriter.WriteInt32(17, writer);
                     break;
-                case NetMessages.Status.INSUFFICIENT_FUNDS:
+                case NetMessages.Status.DEVICE_ID_IS_TOO_LONG:
                     ProtoBuf.ProtoWriter.WriteInt32(18, writer);
                     break;
-                case NetMessages.Status.TOO_LATE:
+                case NetMessages.Status.DEVICE_ID_HAS_ILLEGAL_CHARACTERS:
                     ProtoBuf.ProtoWriter.WriteInt32(19, writer);
                     break;
-                case NetMessages.Status.NOT_ENOUGH_PLAYERS:
+                case NetMessages.Status.PRODUCT_NAME_IS_TOO_SHORT:
                     ProtoBuf.ProtoWriter.WriteInt32(20, writer);
                     break;
-                case NetMessages.Status.REGISTER_FIRST:
+                case NetMessages.Status.PRODUCT_NAME_IS_TOO_LONG:
                     ProtoBuf.ProtoWriter.WriteInt32(21, writer);
                     break;
-                case NetMessages.Status.INVALID_S_M_S_CODE:
+                case NetMessages.Status.PRODUCT_NAME_HAS_ILLEGAL_CHARACTERS:
                     ProtoBuf.ProtoWriter.WriteInt32(22, writer);
                     break;
-                case NetMessages.Status.ALREADY_REGISTERED:
+                case NetMessages.Status.PRODUCT_VERSION_IS_TOO_SHORT:
                     ProtoBuf.ProtoWriter.WriteInt32(23, writer);
                     break;
-                case NetMessages.Status.BUCKET_EMTPY:
+                case NetMessages.Status.PRODUCT_VERSION_IS_TOO_LONG:
                     ProtoBuf.ProtoWriter.WriteInt32(24, writer);
                     break;
-                case NetMessages.Status.UNREGISTERED_ACCOUNT:
+                case NetMessages.Status.PRODUCT_VERSION_HAS_ILLEGAL_CHARACTERS:
                     ProtoBuf.ProtoWriter.WriteInt32(25, writer);
                     break;
-                case NetMessages.Status.INVALID_ACCOUNT:
+                case NetMessages.Status.FACEBOOK_UID_IS_INVALID:
                     ProtoBuf.ProtoWriter.WriteInt32(26, writer);
                     break;
-                case NetMessages.Status.UNREGISTERED_DEVICE:
+                case NetMessages.Status.FACEBOOK_SESSION_KEY_IS_INVALID:
                     ProtoBuf.ProtoWriter.WriteInt32(27, writer);
                     break;
-                case NetMessages.Status.INVALID_EMAIL:
+                case NetMessages.Status.FACEBOOK_REQUIRED_PERMISSION_IS_MISSING:
                     ProtoBuf.ProtoWriter.WriteInt32(28, writer);
                     break;
-                case NetMessages.Status.UNREGISTERED_EMAIL:
+                case NetMessages.Status.FACEBOOK_ACCOUNT_IS_NOT_SET:
                     ProtoBuf.ProtoWriter.WriteInt32(29, writer);
                     break;
-                case NetMessages.Status.UNREGISTERED_PHONE:
+                case NetMessages.Status.FACEBOOK_API_IS_BORKEN:
                     ProtoBuf.ProtoWriter.WriteInt32(30, writer);
                     break;
-                case NetMessages.Status.FAILED_EMAIL:
+                case NetMessages.Status.EVENT_IS_INVALID_FOR_PRODUCT:
                     ProtoBuf.ProtoWriter.WriteInt32(31, writer);
                     break;
-                case NetMessages.Status.FAILED_PHONE:
+                case NetMessages.Status.EVENT_NAME_IS_TOO_LONG:
                     ProtoBuf.ProtoWriter.WriteInt32(32, writer);
                     break;
-                case NetMessages.Status.FAILED_DEVICE_TOKEN:
+                case NetMessages.Status.EVENT_DATA_IS_TOO_LARGE:
                     ProtoBuf.ProtoWriter.WriteInt32(33, writer);
                     break;
-                case NetMessages.Status.TOO_MANY_SMS_ERRORS:
+                case NetMessages.Status.ACCOUNT_IS_NOT_A_GROUP_MEMBER:
                     ProtoBuf.ProtoWriter.WriteInt32(34, writer);
                     break;
-                case NetMessages.Status.INVALID_PLAYER_NAME:
+                case NetMessages.Status.GROUP_ID_IS_INVALID:
                     ProtoBuf.ProtoWriter.WriteInt32(35, writer);
                     break;
-                case NetMessages.Status.INVALID_PASSWORD:
+                case NetMessages.Status.INVITATION_CREATION_HAS_FAILED:
                     ProtoBuf.ProtoWriter.WriteInt32(36, writer);
                     break;
-                case NetMessages.Status.INVALID_TOURNAMENT:
+                case NetMessages.Status.INVITATION_HAS_BEEN_ANSWERED:
                     ProtoBuf.ProtoWriter.WriteInt32(37, writer);
                     break;
-                case NetMessages.Status.INVALID_OPPONENT:
+                case NetMessages.Status.INVITATION_DOES_NOT_EXIST:
                     ProtoBuf.ProtoWriter.WriteInt32(38, writer);
                     break;
-                case NetMessages.Status.INVALID_ALTER:
+                case NetMessages.Status.INVITATION_GUEST_IS_HOST:
                     ProtoBuf.ProtoWriter.WriteInt32(39, writer);
                     break;
-                case NetMessages.Status.INVALID_CHEST:
+                case NetMessages.Status.RESOURCE_ID_IS_INVALID:
                     ProtoBuf.ProtoWriter.WriteInt32(40, writer);
                     break;
-                case NetMessages.Status.ALREADY_EXISTS:
+                case NetMessages.Status.RESOURCE_VERSION_IS_INVALID:
                     ProtoBuf.ProtoWriter.WriteInt32(41, writer);
                     break;
-                case NetMessages.Status.UNREGISTERED_ITEM:
+                case NetMessages.Status.DOWNLOAD_AUTHORIZATION_IS_INVALID:
                     ProtoBuf.ProtoWriter.WriteInt32(42, writer);
                     break;
-                case NetMessages.Status.INVALID_ITEM:
+                case NetMessages.Status.REQUESTED_BYTE_INDEX_IS_INVALID:
                     ProtoBuf.ProtoWriter.WriteInt32(43, writer);
                     break;
-                case NetMessages.Status.INVALID_BRAWLER:
+                case NetMessages.Status.RATING_ID_IS_INVALID:
                     ProtoBuf.ProtoWriter.WriteInt32(44, writer);
                     break;
-                case NetMessages.Status.NOT_A_NUMBER:
+                case NetMessages.Status.RATING_FILTER_IS_INVALID:
                     ProtoBuf.ProtoWriter.WriteInt32(45, writer);
                     break;
-                case NetMessages.Status.INVALID_QUEST:
+                case NetMessages.Status.RATING_LIMIT_IS_INVALID:
                     ProtoBuf.ProtoWriter.WriteInt32(46, writer);
                     break;
-                case NetMessages.Status.INVALID_EQUIPMENT:
+                case NetMessages.Status.RATING_ORDER_IS_INVALID:
                     ProtoBuf.ProtoWriter.WriteInt32(47, writer);
                     break;
-                case NetMessages.Status.INVALID_ENERGY:
+                case NetMessages.Status.RATING_KEY_IS_INVALID:
                     ProtoBuf.ProtoWriter.WriteInt32(48, writer);
                     break;
-                case NetMessages.Status.INVALID_ALLIANCE:
+                case NetMessages.Status.RATING_COUNTS_ARE_NOT_AVAILABLE:
                     ProtoBuf.ProtoWriter.WriteInt32(49, writer);
                     break;
-                case NetMessages.Status.INVALID_CLUB_INVITE:
+                case NetMessages.Status.RATING_SUBMISSION_IS_CLOSED:
                     ProtoBuf.ProtoWriter.WriteInt32(50, writer);
                     break;
-                case NetMessages.Status.INVALID_EQUIPPING:
+                case NetMessages.Status.RATING_VALUE_IS_OUT_OF_RANGE:
                     ProtoBuf.ProtoWriter.WriteInt32(51, writer);
                     break;
-                case NetMessages.Status.INVALID_MATCHMAKING:
+                case NetMessages.Status.RATING_COUNTS_MUST_BE_ZERO_OR_POSITIVE:
                     ProtoBuf.ProtoWriter.WriteInt32(52, writer);
                     break;
-                case NetMessages.Status.INVALID_QUEST_IAA:
+                case NetMessages.Status.RATING_COUNTS_ARE_ALREADY_SUBMITTED:
                     ProtoBuf.ProtoWriter.WriteInt32(53, writer);
                     break;
-                case NetMessages.Status.INVALID_QUEST_NUMBER:
+                case NetMessages.Status.RATING_TOO_FEW_COUNTS_WERE_SUBMITTED:
                     ProtoBuf.ProtoWriter.WriteInt32(54, writer);
                     break;
-                case NetMessages.Status.INVALID_COUNTRY:
+                case NetMessages.Status.RATING_TOO_MANY_COUNTS_WERE_SUBMITTED:
                     ProtoBuf.ProtoWriter.WriteInt32(55, writer);
                     break;
-                case NetMessages.Status.INVALID_LEVEL:
+                case NetMessages.Status.TWITTER_API_IS_UNAVAILABLE:
                     ProtoBuf.ProtoWriter.WriteInt32(56, writer);
                     break;
-                case NetMessages.Status.INVALID_SPELL:
+                case NetMessages.Status.COIN_BALANCE_IS_INSUFFICIENT:
                     ProtoBuf.ProtoWriter.WriteInt32(57, writer);
                     break;
-                case NetMessages.Status.INVALID_OFFER:
+                case NetMessages.Status.TOURNAMENT_SCHEDULE_GENRE_INVALID:
                     ProtoBuf.ProtoWriter.WriteInt32(58, writer);
                     break;
-                case NetMessages.Status.INVALID_REQUEST:
+                case NetMessages.Status.TOURNAMENT_SCHEDULE_NAME_INVALID:
                     ProtoBuf.ProtoWriter.WriteInt32(59, writer);
                     break;
-                case NetMessages.Status.INVALID_FRIEND_TAG:
+                case NetMessages.Status.TOURNAMENT_SCHEDULE_TIME_INVALID:
                     ProtoBuf.ProtoWriter.WriteInt32(60, writer);
                     break;
-                case NetMessages.Status.INVALID_DEVICE_TOKEN:
+                case NetMessages.Status.ACCOUNT_ID_ALREADY_EXISTS:
                     ProtoBuf.ProtoWriter.WriteInt32(61, writer);
                     break;
-                case NetMessages.Status.INVALID_CHART_TYPE:
+                case NetMessages.Status.REPOSITORY_DATA_NOT_FOUND:
                     ProtoBuf.ProtoWriter.WriteInt32(62, writer);
                     break;
-                case NetMessages.Status.INSUFFICIENT_CURRENCY:
+                case NetMessages.Status.REPOSITORY_ATTRIBUTES_MISSING:
                     ProtoBuf.ProtoWriter.WriteInt32(63, writer);
                     break;
-                case NetMessages.Status.INVALID_GEM_PURCHASE:
+                case NetMessages.Status.REPOSITORY_TYPE_CONFLICT:
                     ProtoBuf.ProtoWriter.WriteInt32(64, writer);
                     break;
-                case NetMessages.Status.INVALID_CURRENCY_PURCHASE:
+                case NetMessages.Status.TOURNAMENT_SCHEDULE_ID_INVALID:
                     ProtoBuf.ProtoWriter.WriteInt32(65, writer);
                     break;
-                case NetMessages.Status.INVALID_TOKEN_PURCHASE:
+                case NetMessages.Status.TOURNAMENT_SCHEDULE_NOT_ACTIVE:
                     ProtoBuf.ProtoWriter.WriteInt32(66, writer);
                     break;
-                case NetMessages.Status.INVALID_TICKET_PURCHASE:
+                case NetMessages.Status.REPOSITORY_YOU_ALREADY_HAVE_LATEST:
                     ProtoBuf.ProtoWriter.WriteInt32(67, writer);
                     break;
-                case NetMessages.Status.INSUFFICIENT_CLUB_CURRENCY:
+                case NetMessages.Status.TOURNAMENT_PLAYER_RECORD_MISSING:
                     ProtoBuf.ProtoWriter.WriteInt32(68, writer);
                     break;
-                case NetMessages.Status.ALREADY_IN_CLUB:
+                case NetMessages.Status.TOURNAMENT_NOT_ENTER:
                     ProtoBuf.ProtoWriter.WriteInt32(69, writer);
                     break;
-                case NetMessages.Status.CLUB_FULL:
+                case NetMessages.Status.TOURNAMENT_CONFIG_SYNTAX_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32(70, writer);
                     break;
-                case NetMessages.Status.CLUB_NOT_APP:
+                case NetMessages.Status.TOURNAMENT_CONFIG_FIELD_MISSING:
                     ProtoBuf.ProtoWriter.WriteInt32(71, writer);
                     break;
-                case NetMessages.Status.CLUB_DISABLE:
+                case NetMessages.Status.TOURNAMENT_CONFIG_INVALID_VALUE:
                     ProtoBuf.ProtoWriter.WriteInt32(72, writer);
                     break;
-                case NetMessages.Status.MAX_APPLICATION_NUM:
+                case NetMessages.Status.TOURNAMENT_CONFIG_WRONG_ACTION:
                     ProtoBuf.ProtoWriter.WriteInt32(73, writer);
                     break;
-                case NetMessages.Status.DISABLE_SPACESHIP:
+                case NetMessages.Status.VALIDATOR_SERVER_IS_NOT_AVAILABLE:
                     ProtoBuf.ProtoWriter.WriteInt32(74, writer);
                     break;
-                case NetMessages.Status.NOT_HAVE_ENOUGH_CARDS_IN_SPACESHIP:
+                case NetMessages.Status.VALIDATOR_SERVER_HAS_BAD_CERTIFICATE:
                     ProtoBuf.ProtoWriter.WriteInt32(75, writer);
                     break;
-                case NetMessages.Status.NOT_HAVE_ENOUGH_FUNDS_IN_SPACESHIP:
+                case NetMessages.Status.VALIDATOR_SERVER_RETURNS_GIBBERISH:
                     ProtoBuf.ProtoWriter.WriteInt32(76, writer);
                     break;
-                case NetMessages.Status.ALREADY_BUILD_MIN_CANNONS:
+                case NetMessages.Status.VALIDATOR_APPLE_REJECTS_JSON:
                     ProtoBuf.ProtoWriter.WriteInt32(77, writer);
                     break;
-                case NetMessages.Status.NOT_HAVE_ENOUGH_UPGRADE_POINT:
+                case NetMessages.Status.VALIDATOR_APPLE_REJECTS_RECEIPT_DATA:
                     ProtoBuf.ProtoWriter.WriteInt32(78, writer);
                     break;
-                case NetMessages.Status.WRONG_CANNON_STATE:
+                case NetMessages.Status.VALIDATOR_APPLE_REJECTS_RECEIPT:
                     ProtoBuf.ProtoWriter.WriteInt32(79, writer);
                     break;
-                case NetMessages.Status.REACH_MAX_DONATIONS:
+                case NetMessages.Status.VALIDATOR_APPLE_REJECTS_SHARED_SECRET:
                     ProtoBuf.ProtoWriter.WriteInt32(80, writer);
                     break;
-                case NetMessages.Status.INVALID_PAGE_NUM:
+                case NetMessages.Status.VALIDATOR_APPLE_SERVER_IS_NOT_AVAILABLE:
                     ProtoBuf.ProtoWriter.WriteInt32(81, writer);
                     break;
-                case NetMessages.Status.OFFER_NOT_FOUND:
+                case NetMessages.Status.VALIDATOR_SUBSCRIPTION_IS_EXPIRED:
                     ProtoBuf.ProtoWriter.WriteInt32(82, writer);
                     break;
-                case NetMessages.Status.INVALID_QUEST_COUNTER:
+                case NetMessages.Status.VALIDATOR_RECEIPT_CAME_FROM_SANDBOX:
                     ProtoBuf.ProtoWriter.WriteInt32(83, writer);
                     break;
-                case NetMessages.Status.INVALID_CONTACT_CODE:
+                case NetMessages.Status.VALIDATOR_RECEIPT_CAME_FROM_PRODUCTION:
                     ProtoBuf.ProtoWriter.WriteInt32(84, writer);
                     break;
-                case NetMessages.Status.INVALID_CONTACT_INPUT:
+                case NetMessages.Status.FOREIGN_CREATE_ACCOUNT_FAILURE:
                     ProtoBuf.ProtoWriter.WriteInt32(85, writer);
                     break;
-                case NetMessages.Status.CLUB_NAME_REQUIRED:
+                case NetMessages.Status.FOREIGN_LOGIN_FAILURE:
                     ProtoBuf.ProtoWriter.WriteInt32(86, writer);
                     break;
-                case NetMessages.Status.CLUB_MIN_TROPHIES:
+                case NetMessages.Status.NOTIFICATION_NEW_SWITCH_SETTINGS_ADDED:
                     ProtoBuf.ProtoWriter.WriteInt32(87, writer);
                     break;
-                case NetMessages.Status.INVALID_ITEM_TYPE:
+                case NetMessages.Status.ACCOUNT_NEW_TOKEN_ADDED:
                     ProtoBuf.ProtoWriter.WriteInt32(88, writer);
                     break;
-                case NetMessages.Status.INVALID_REPORT_CODE:
+                case NetMessages.Status.NOTIFICATION_INVALID_SCHEDULE:
                     ProtoBuf.ProtoWriter.WriteInt32(89, writer);
                     break;
-                case NetMessages.Status.INVALID_SHOP_ID:
+                case NetMessages.Status.AMP_INVALID_MATCH_ID:
                     ProtoBuf.ProtoWriter.WriteInt32(90, writer);
                     break;
-                case NetMessages.Status.INVALID_MEMORY:
+                case NetMessages.Status.AMP_COIN_ACCOUNT_MISSING:
                     ProtoBuf.ProtoWriter.WriteInt32(91, writer);
                     break;
-                case NetMessages.Status.INVALID_AVATAR_NAME:
+                case NetMessages.Status.AMP_MATCH_RECORD_ALREADY_POSTED:
                     ProtoBuf.ProtoWriter.WriteInt32(92, writer);
                     break;
-                case NetMessages.Status.INVALID_ERA:
+                case NetMessages.Status.AMP_INVALID_MAX_PROGRESS:
                     ProtoBuf.ProtoWriter.WriteInt32(93, writer);
                     break;
-                case NetMessages.Status.INVALID_MASTERY:
+                case NetMessages.Status.AMP_USER_NAME_MISSING:
                     ProtoBuf.ProtoWriter.WriteInt32(94, writer);
                     break;
-                case NetMessages.Status.INVALID_BUILD:
+                case NetMessages.Status.AMP_HAS_NOT_REGISTERED:
                     ProtoBuf.ProtoWriter.WriteInt32(95, writer);
                     break;
-                case NetMessages.Status.INVALID_RARE_OFFER_CODE:
+                case NetMessages.Status.AMP_HIT_ACTIVE_GAME_LIMIT:
                     ProtoBuf.ProtoWriter.WriteInt32(96, writer);
                     break;
-                case NetMessages.Status.INVALID_SYSTEM_CODE:
+                case NetMessages.Status.AMP_CHALLENGE_ACCOUNT_ID_IS_INVALID:
                     ProtoBuf.ProtoWriter.WriteInt32(97, writer);
                     break;
-                case NetMessages.Status.INVALID_THEATER:
+                case NetMessages.Status.AMP_PROGRESS_ALREADY_UPDATED:
                     ProtoBuf.ProtoWriter.WriteInt32(98, writer);
                     break;
                 // The numbers jump from 98 to 100, so 99 is never written.
-                case NetMessages.Status.CLUB_MESSAGE_LENGTH:
+                case NetMessages.Status.INVALID_CLIENT_VERSION:
                     ProtoBuf.ProtoWriter.WriteInt32(100, writer);
                     break;
-                case NetMessages.Status.CLUB_MIN_DELAY:
+                case NetMessages.Status.SUCCESS_NUM_DAYS_TO_EXPIRE:
                     ProtoBuf.ProtoWriter.WriteInt32(101, writer);
                     break;
                 // A status outside the cases above, such as an integer cast to the enum, makes the
@@ -525,7 +525,7 @@ namespace Merge.Blade {
             // is not the same as sending 0.
             if (obj.account_idSpecified) {
                 uint informationValue = obj.account_id;
-                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteUInt32(informationValue, writer);
             }
             // Unknown fields captured when this message was read are written last, after status

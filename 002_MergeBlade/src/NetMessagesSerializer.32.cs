@@ -38,387 +38,387 @@ namespace Merge.Blade
                         switch (enumValue)
                         {
                             case 0:
-                                oneOfHelper = global::NetMessages.Status.Ok;
+                                oneOfHelper = global::NetMessages.Status.SUCCESS;
                                 break;
 
                             case 1:
-                                oneOfHelper = global::NetMessages.Status.BadAccount;
+                                oneOfHelper = global::NetMessages.Status.USER_NAME_IS_TOO_SHORT;
                                 break;
 
                             case 2:
-                                oneOfHelper = global::NetMessages.Status.BadSession;
+                                oneOfHelper = global::NetMessages.Status.USER_NAME_IS_TOO_LONG;
                                 break;
 
                             case 3:
-                                oneOfHelper = global::NetMessages.Status.NeedLogin;
+                                oneOfHelper = global::NetMessages.Status.USER_NAME_HAS_ILLEGAL_CHARACTERS;
                                 break;
 
                             case 4:
-                                oneOfHelper = global::NetMessages.Status.ServerError;
+                                oneOfHelper = global::NetMessages.Status.USER_NAME_FILTER_IS_NOT_AVAILABLE;
                                 break;
 
                             case 9:
-                                oneOfHelper = global::NetMessages.Status.HaveAnotherAccount;
+                                oneOfHelper = global::NetMessages.Status.ACCOUNT_ID_IS_INVALID;
                                 break;
 
                             case 11:
-                                oneOfHelper = global::NetMessages.Status.VersionMismatch;
+                                oneOfHelper = global::NetMessages.Status.OS_VERSION_IS_TOO_SHORT;
                                 break;
 
                             case 12:
-                                oneOfHelper = global::NetMessages.Status.SessionAlreadyDead;
+                                oneOfHelper = global::NetMessages.Status.OS_VERSION_IS_TOO_LONG;
                                 break;
 
                             case 13:
-                                oneOfHelper = global::NetMessages.Status.MissingArguments;
+                                oneOfHelper = global::NetMessages.Status.OS_VERSION_HAS_ILLEGAL_CHARACTERS;
                                 break;
 
                             case 14:
-                                oneOfHelper = global::NetMessages.Status.BadArguments;
+                                oneOfHelper = global::NetMessages.Status.HW_VERSION_IS_TOO_SHORT;
                                 break;
 
                             case 15:
-                                oneOfHelper = global::NetMessages.Status.DatabaseError;
+                                oneOfHelper = global::NetMessages.Status.HW_VERSION_IS_TOO_LONG;
                                 break;
 
                             case 16:
-                                oneOfHelper = global::NetMessages.Status.BadClientAnswer;
+                                oneOfHelper = global::NetMessages.Status.HW_VERSION_HAS_ILLEGAL_CHARACTERS;
                                 break;
 
                             case 17:
-                                oneOfHelper = global::NetMessages.Status.MatchmakingNoWorker;
+                                oneOfHelper = global::NetMessages.Status.DEVICE_ID_IS_TOO_SHORT;
                                 break;
 
                             case 18:
-                                oneOfHelper = global::NetMessages.Status.MatchmakingNoMap;
+                                oneOfHelper = global::NetMessages.Status.DEVICE_ID_IS_TOO_LONG;
                                 break;
 
                             case 19:
-                                oneOfHelper = global::NetMessages.Status.MatchmakingTimeout;
+                                oneOfHelper = global::NetMessages.Status.DEVICE_ID_HAS_ILLEGAL_CHARACTERS;
                                 break;
 
                             case 20:
-                                oneOfHelper = global::NetMessages.Status.UnknownMatch;
+                                oneOfHelper = global::NetMessages.Status.PRODUCT_NAME_IS_TOO_SHORT;
                                 break;
 
                             case 21:
-                                oneOfHelper = global::NetMessages.Status.UnknownWorker;
+                                oneOfHelper = global::NetMessages.Status.PRODUCT_NAME_IS_TOO_LONG;
                                 break;
 
                             case 22:
-                                oneOfHelper = global::NetMessages.Status.UnknownKey;
+                                oneOfHelper = global::NetMessages.Status.PRODUCT_NAME_HAS_ILLEGAL_CHARACTERS;
                                 break;
 
                             case 23:
-                                oneOfHelper = global::NetMessages.Status.UnknownMap;
+                                oneOfHelper = global::NetMessages.Status.PRODUCT_VERSION_IS_TOO_SHORT;
                                 break;
 
                             case 24:
-                                oneOfHelper = global::NetMessages.Status.UnknownTier;
+                                oneOfHelper = global::NetMessages.Status.PRODUCT_VERSION_IS_TOO_LONG;
                                 break;
 
                             case 25:
-                                oneOfHelper = global::NetMessages.Status.UnknownProperty;
+                                oneOfHelper = global::NetMessages.Status.PRODUCT_VERSION_HAS_ILLEGAL_CHARACTERS;
                                 break;
 
                             case 26:
-                                oneOfHelper = global::NetMessages.Status.UnknownTalent;
+                                oneOfHelper = global::NetMessages.Status.FACEBOOK_UID_IS_INVALID;
                                 break;
 
                             case 27:
-                                oneOfHelper = global::NetMessages.Status.UnknownFlow;
+                                oneOfHelper = global::NetMessages.Status.FACEBOOK_SESSION_KEY_IS_INVALID;
                                 break;
 
                             case 28:
-                                oneOfHelper = global::NetMessages.Status.UnknownFlowGraph;
+                                oneOfHelper = global::NetMessages.Status.FACEBOOK_REQUIRED_PERMISSION_IS_MISSING;
                                 break;
 
                             case 29:
-                                oneOfHelper = global::NetMessages.Status.UnknownNotificationType;
+                                oneOfHelper = global::NetMessages.Status.FACEBOOK_ACCOUNT_IS_NOT_SET;
                                 break;
 
                             case 30:
-                                oneOfHelper = global::NetMessages.Status.UnknownAchievementType;
+                                oneOfHelper = global::NetMessages.Status.FACEBOOK_API_IS_BORKEN;
                                 break;
 
                             case 31:
-                                oneOfHelper = global::NetMessages.Status.UnknownLootGenerator;
+                                oneOfHelper = global::NetMessages.Status.EVENT_IS_INVALID_FOR_PRODUCT;
                                 break;
 
                             case 32:
-                                oneOfHelper = global::NetMessages.Status.UnknownItem;
+                                oneOfHelper = global::NetMessages.Status.EVENT_NAME_IS_TOO_LONG;
                                 break;
 
                             case 33:
-                                oneOfHelper = global::NetMessages.Status.UnknownAttribute;
+                                oneOfHelper = global::NetMessages.Status.EVENT_DATA_IS_TOO_LARGE;
                                 break;
 
                             case 34:
-                                oneOfHelper = global::NetMessages.Status.UnknownVisual;
+                                oneOfHelper = global::NetMessages.Status.ACCOUNT_IS_NOT_A_GROUP_MEMBER;
                                 break;
 
                             case 35:
-                                oneOfHelper = global::NetMessages.Status.UnknownStore;
+                                oneOfHelper = global::NetMessages.Status.GROUP_ID_IS_INVALID;
                                 break;
 
                             case 36:
-                                oneOfHelper = global::NetMessages.Status.UnknownBoard;
+                                oneOfHelper = global::NetMessages.Status.INVITATION_CREATION_HAS_FAILED;
                                 break;
 
                             case 37:
-                                oneOfHelper = global::NetMessages.Status.UnknownPack;
+                                oneOfHelper = global::NetMessages.Status.INVITATION_HAS_BEEN_ANSWERED;
                                 break;
 
                             case 38:
-                                oneOfHelper = global::NetMessages.Status.UnknownPromotion;
+                                oneOfHelper = global::NetMessages.Status.INVITATION_DOES_NOT_EXIST;
                                 break;
 
                             case 39:
-                                oneOfHelper = global::NetMessages.Status.UnknownPrizeLootGenerator;
+                                oneOfHelper = global::NetMessages.Status.INVITATION_GUEST_IS_HOST;
                                 break;
 
                             case 40:
-                                oneOfHelper = global::NetMessages.Status.UnknownFeatureTable;
+                                oneOfHelper = global::NetMessages.Status.RESOURCE_ID_IS_INVALID;
                                 break;
 
                             case 41:
-                                oneOfHelper = global::NetMessages.Status.UnknownTiersDevice;
+                                oneOfHelper = global::NetMessages.Status.RESOURCE_VERSION_IS_INVALID;
                                 break;
 
                             case 42:
-                                oneOfHelper = global::NetMessages.Status.UnknownStarConfig;
+                                oneOfHelper = global::NetMessages.Status.DOWNLOAD_AUTHORIZATION_IS_INVALID;
                                 break;
 
                             case 43:
-                                oneOfHelper = global::NetMessages.Status.UnknownEarthPointsConfig;
+                                oneOfHelper = global::NetMessages.Status.REQUESTED_BYTE_INDEX_IS_INVALID;
                                 break;
 
                             case 44:
-                                oneOfHelper = global::NetMessages.Status.UnknownCrossDeviceSave;
+                                oneOfHelper = global::NetMessages.Status.RATING_ID_IS_INVALID;
                                 break;
 
                             case 45:
-                                oneOfHelper = global::NetMessages.Status.UnknownExperiment;
+                                oneOfHelper = global::NetMessages.Status.RATING_FILTER_IS_INVALID;
                                 break;
 
                             case 46:
-                                oneOfHelper = global::NetMessages.Status.UnknownLobbyJoinCode;
+                                oneOfHelper = global::NetMessages.Status.RATING_LIMIT_IS_INVALID;
                                 break;
 
                             case 47:
-                                oneOfHelper = global::NetMessages.Status.UnknownTrackType;
+                                oneOfHelper = global::NetMessages.Status.RATING_ORDER_IS_INVALID;
                                 break;
 
                             case 48:
-                                oneOfHelper = global::NetMessages.Status.UnknownTrackClaimType;
+                                oneOfHelper = global::NetMessages.Status.RATING_KEY_IS_INVALID;
                                 break;
 
                             case 49:
-                                oneOfHelper = global::NetMessages.Status.UnknownNewGenreBoard;
+                                oneOfHelper = global::NetMessages.Status.RATING_COUNTS_ARE_NOT_AVAILABLE;
                                 break;
 
                             case 50:
-                                oneOfHelper = global::NetMessages.Status.UnknownCrateType;
+                                oneOfHelper = global::NetMessages.Status.RATING_SUBMISSION_IS_CLOSED;
                                 break;
 
                             case 51:
-                                oneOfHelper = global::NetMessages.Status.InvalidModdedConsoleConfig;
+                                oneOfHelper = global::NetMessages.Status.RATING_VALUE_IS_OUT_OF_RANGE;
                                 break;
 
                             case 52:
-                                oneOfHelper = global::NetMessages.Status.InvalidModdedConsoleInstallStatus;
+                                oneOfHelper = global::NetMessages.Status.RATING_COUNTS_MUST_BE_ZERO_OR_POSITIVE;
                                 break;
 
                             case 53:
-                                oneOfHelper = global::NetMessages.Status.BlockedByEntitlement;
+                                oneOfHelper = global::NetMessages.Status.RATING_COUNTS_ARE_ALREADY_SUBMITTED;
                                 break;
 
                             case 54:
-                                oneOfHelper = global::NetMessages.Status.NotOwnProduct;
+                                oneOfHelper = global::NetMessages.Status.RATING_TOO_FEW_COUNTS_WERE_SUBMITTED;
                                 break;
 
                             case 55:
-                                oneOfHelper = global::NetMessages.Status.NotEnoughCurrency;
+                                oneOfHelper = global::NetMessages.Status.RATING_TOO_MANY_COUNTS_WERE_SUBMITTED;
                                 break;
 
                             case 56:
-                                oneOfHelper = global::NetMessages.Status.MatchmakingQueueIsFull;
+                                oneOfHelper = global::NetMessages.Status.TWITTER_API_IS_UNAVAILABLE;
                                 break;
 
                             case 57:
-                                oneOfHelper = global::NetMessages.Status.MatchmakingGroupIsTooLarge;
+                                oneOfHelper = global::NetMessages.Status.COIN_BALANCE_IS_INSUFFICIENT;
                                 break;
 
                             case 58:
-                                oneOfHelper = global::NetMessages.Status.LoadingLocked;
+                                oneOfHelper = global::NetMessages.Status.TOURNAMENT_SCHEDULE_GENRE_INVALID;
                                 break;
 
                             case 59:
-                                oneOfHelper = global::NetMessages.Status.BadState;
+                                oneOfHelper = global::NetMessages.Status.TOURNAMENT_SCHEDULE_NAME_INVALID;
                                 break;
 
                             case 60:
-                                oneOfHelper = global::NetMessages.Status.EmailInvalid;
+                                oneOfHelper = global::NetMessages.Status.TOURNAMENT_SCHEDULE_TIME_INVALID;
                                 break;
 
                             case 61:
-                                oneOfHelper = global::NetMessages.Status.UnknownPNT;
+                                oneOfHelper = global::NetMessages.Status.ACCOUNT_ID_ALREADY_EXISTS;
                                 break;
 
                             case 62:
-                                oneOfHelper = global::NetMessages.Status.NotCurated;
+                                oneOfHelper = global::NetMessages.Status.REPOSITORY_DATA_NOT_FOUND;
                                 break;
 
                             case 63:
-                                oneOfHelper = global::NetMessages.Status.ChangingEmailTooQuickly;
+                                oneOfHelper = global::NetMessages.Status.REPOSITORY_ATTRIBUTES_MISSING;
                                 break;
 
                             case 64:
-                                oneOfHelper = global::NetMessages.Status.NotAllowedInState;
+                                oneOfHelper = global::NetMessages.Status.REPOSITORY_TYPE_CONFLICT;
                                 break;
 
                             case 65:
-                                oneOfHelper = global::NetMessages.Status.GiftItemFailed;
+                                oneOfHelper = global::NetMessages.Status.TOURNAMENT_SCHEDULE_ID_INVALID;
                                 break;
 
                             case 66:
-                                oneOfHelper = global::NetMessages.Status.UnknownDownload;
+                                oneOfHelper = global::NetMessages.Status.TOURNAMENT_SCHEDULE_NOT_ACTIVE;
                                 break;
 
                             case 67:
-                                oneOfHelper = global::NetMessages.Status.UnknownStarterPackOffer;
+                                oneOfHelper = global::NetMessages.Status.REPOSITORY_YOU_ALREADY_HAVE_LATEST;
                                 break;
 
                             case 68:
-                                oneOfHelper = global::NetMessages.Status.UnknownUserBoard;
+                                oneOfHelper = global::NetMessages.Status.TOURNAMENT_PLAYER_RECORD_MISSING;
                                 break;
 
                             case 69:
-                                oneOfHelper = global::NetMessages.Status.EmailMissingAccountAssociation;
+                                oneOfHelper = global::NetMessages.Status.TOURNAMENT_NOT_ENTER;
                                 break;
 
                             case 70:
-                                oneOfHelper = global::NetMessages.Status.AlreadyMadeDecision;
+                                oneOfHelper = global::NetMessages.Status.TOURNAMENT_CONFIG_SYNTAX_ERROR;
                                 break;
 
                             case 71:
-                                oneOfHelper = global::NetMessages.Status.UnknownPromptTemplateId;
+                                oneOfHelper = global::NetMessages.Status.TOURNAMENT_CONFIG_FIELD_MISSING;
                                 break;
 
                             case 72:
-                                oneOfHelper = global::NetMessages.Status.UnknownPrompt;
+                                oneOfHelper = global::NetMessages.Status.TOURNAMENT_CONFIG_INVALID_VALUE;
                                 break;
 
                             case 73:
-                                oneOfHelper = global::NetMessages.Status.UnknownCreativeExpressionConfig;
+                                oneOfHelper = global::NetMessages.Status.TOURNAMENT_CONFIG_WRONG_ACTION;
                                 break;
 
                             case 74:
-                                oneOfHelper = global::NetMessages.Status.UnknownComponent;
+                                oneOfHelper = global::NetMessages.Status.VALIDATOR_SERVER_IS_NOT_AVAILABLE;
                                 break;
 
                             case 75:
-                                oneOfHelper = global::NetMessages.Status.UnknownEffect;
+                                oneOfHelper = global::NetMessages.Status.VALIDATOR_SERVER_HAS_BAD_CERTIFICATE;
                                 break;
 
                             case 76:
-                                oneOfHelper = global::NetMessages.Status.UnknownRace;
+                                oneOfHelper = global::NetMessages.Status.VALIDATOR_SERVER_RETURNS_GIBBERISH;
                                 break;
 
                             case 77:
-                                oneOfHelper = global::NetMessages.Status.HeroModeWrongState;
+                                oneOfHelper = global::NetMessages.Status.VALIDATOR_APPLE_REJECTS_JSON;
                                 break;
 
                             case 78:
-                                oneOfHelper = global::NetMessages.Status.UnknownGamePad;
+                                oneOfHelper = global::NetMessages.Status.VALIDATOR_APPLE_REJECTS_RECEIPT_DATA;
                                 break;
 
                             case 79:
-                                oneOfHelper = global::NetMessages.Status.CussWordFound;
+                                oneOfHelper = global::NetMessages.Status.VALIDATOR_APPLE_REJECTS_RECEIPT;
                                 break;
 
                             case 80:
-                                oneOfHelper = global::NetMessages.Status.BadUserName;
+                                oneOfHelper = global::NetMessages.Status.VALIDATOR_APPLE_REJECTS_SHARED_SECRET;
                                 break;
 
                             case 81:
-                                oneOfHelper = global::NetMessages.Status.UnknownZlatanLootGenerator;
+                                oneOfHelper = global::NetMessages.Status.VALIDATOR_APPLE_SERVER_IS_NOT_AVAILABLE;
                                 break;
 
                             case 82:
-                                oneOfHelper = global::NetMessages.Status.PleaseWaitForWeeklyCreate;
+                                oneOfHelper = global::NetMessages.Status.VALIDATOR_SUBSCRIPTION_IS_EXPIRED;
                                 break;
 
                             case 83:
-                                oneOfHelper = global::NetMessages.Status.UnknownPermadeathScoreboard;
+                                oneOfHelper = global::NetMessages.Status.VALIDATOR_RECEIPT_CAME_FROM_SANDBOX;
                                 break;
 
                             case 84:
-                                oneOfHelper = global::NetMessages.Status.UnknownPermadeathScoreboardEntry;
+                                oneOfHelper = global::NetMessages.Status.VALIDATOR_RECEIPT_CAME_FROM_PRODUCTION;
                                 break;
 
                             case 85:
-                                oneOfHelper = global::NetMessages.Status.UnknownPermadeathUnlockable;
+                                oneOfHelper = global::NetMessages.Status.FOREIGN_CREATE_ACCOUNT_FAILURE;
                                 break;
 
                             case 86:
-                                oneOfHelper = global::NetMessages.Status.UnknownPermadeathUnlockItem;
+                                oneOfHelper = global::NetMessages.Status.FOREIGN_LOGIN_FAILURE;
                                 break;
 
                             case 87:
-                                oneOfHelper = global::NetMessages.Status.PleaseWaitForWeeklyUnlock;
+                                oneOfHelper = global::NetMessages.Status.NOTIFICATION_NEW_SWITCH_SETTINGS_ADDED;
                                 break;
 
                             case 88:
-                                oneOfHelper = global::NetMessages.Status.BlockedByPermadeath;
+                                oneOfHelper = global::NetMessages.Status.ACCOUNT_NEW_TOKEN_ADDED;
                                 break;
 
                             case 89:
-                                oneOfHelper = global::NetMessages.Status.UnknownPromoBannerID;
+                                oneOfHelper = global::NetMessages.Status.NOTIFICATION_INVALID_SCHEDULE;
                                 break;
 
                             case 90:
-                                oneOfHelper = global::NetMessages.Status.BlockedByWatchTier1Entitlement;
+                                oneOfHelper = global::NetMessages.Status.AMP_INVALID_MATCH_ID;
                                 break;
 
                             case 91:
-                                oneOfHelper = global::NetMessages.Status.BlockedByWatchTier2Entitlement;
+                                oneOfHelper = global::NetMessages.Status.AMP_COIN_ACCOUNT_MISSING;
                                 break;
 
                             case 92:
-                                oneOfHelper = global::NetMessages.Status.UnknownAssetsHubStream;
+                                oneOfHelper = global::NetMessages.Status.AMP_MATCH_RECORD_ALREADY_POSTED;
                                 break;
 
                             case 93:
-                                oneOfHelper = global::NetMessages.Status.UnknownInfographic;
+                                oneOfHelper = global::NetMessages.Status.AMP_INVALID_MAX_PROGRESS;
                                 break;
 
                             case 94:
-                                oneOfHelper = global::NetMessages.Status.UnknownCosmeticSet;
+                                oneOfHelper = global::NetMessages.Status.AMP_USER_NAME_MISSING;
                                 break;
 
                             case 95:
-                                oneOfHelper = global::NetMessages.Status.UnknownCustomizationSlot;
+                                oneOfHelper = global::NetMessages.Status.AMP_HAS_NOT_REGISTERED;
                                 break;
 
                             case 96:
-                                oneOfHelper = global::NetMessages.Status.UnknownCustomizationUnlockable;
+                                oneOfHelper = global::NetMessages.Status.AMP_HIT_ACTIVE_GAME_LIMIT;
                                 break;
 
                             case 97:
-                                oneOfHelper = global::NetMessages.Status.UnknownExperience;
+                                oneOfHelper = global::NetMessages.Status.AMP_CHALLENGE_ACCOUNT_ID_IS_INVALID;
                                 break;
 
                             case 98:
-                                oneOfHelper = global::NetMessages.Status.UnknownExperienceSave;
+                                oneOfHelper = global::NetMessages.Status.AMP_PROGRESS_ALREADY_UPDATED;
                                 break;
 
                             case 100:
-                                oneOfHelper = global::NetMessages.Status.HasMovedAccounts;
+                                oneOfHelper = global::NetMessages.Status.INVALID_CLIENT_VERSION;
                                 break;
 
                             case 101:
-                                oneOfHelper = global::NetMessages.Status.UnknownTemporaryEntitlementTemplate;
+                                oneOfHelper = global::NetMessages.Status.SUCCESS_NUM_DAYS_TO_EXPIRE;
                                 break;
 
                             // An unlisted status number throws, which aborts the whole message. It

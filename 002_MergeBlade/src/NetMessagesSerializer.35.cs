@@ -15,7 +15,7 @@ namespace Merge.Blade {
 				NetMessages.NotificationChannel val = instance.channel;
 				// Field 1 as a varint gives the tag byte (1 << 3) | 0 = 0x08, followed by the
 				// channel value, for example 0x08 0x03 for channel 3.
-				ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 				// Only channel values 0 to 6 reach the wire. Any other enum value throws instead
 				// of sending a number the reader would reject.
 				switch (val)
@@ -49,7 +49,7 @@ namespace Merge.Blade {
 			{ if (instance.categorySpecified) {
 				uint val = instance.category;
 
-				ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 				// A uint varint takes 1 to 5 bytes, for example 127 takes one byte and 4294967295
 				// takes five.
 				ProtoWriter.WriteUInt32(val, dest);
@@ -57,13 +57,13 @@ namespace Merge.Blade {
 			{ if (instance.start_timeSpecified) {
 				ulong val = instance.start_time;
 
-				ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 				// A ulong varint can take up to 10 bytes for the largest values.
 				ProtoWriter.WriteUInt64(val, dest);
 			} }
 			{ if (instance.end_timeSpecified) {	ulong val = instance.end_time;
 
-				ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 				ProtoWriter.WriteUInt64(val, dest);
 			} }
 			// Extension data comes after the known fields, so re-serialised unknown fields come
@@ -175,7 +175,7 @@ namespace Merge.Blade {
 			if (val2 != null)
 				foreach (var item2 in val2)
 				{
-					ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+					ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 					ProtoWriter.WriteUInt32(item2, dest);
 				}
 			ProtoWriter.AppendExtensionData((NetMessages.NotificationGetSchedulesResponse)instance, dest);
@@ -239,7 +239,7 @@ namespace Merge.Blade {
 
 							// Reads varints until the packed block's declared length is used up.
 							// An empty block adds no ids.
-							while (ProtoReader.HasSubValue(WireType.Varint, source)) {
+							while (ProtoReader.HasSubValue(WireType.Variant, source)) {
 								uint packedId = source.ReadUInt32();
 								idList.Add(packedId);
 							}
@@ -269,7 +269,7 @@ namespace Merge.Blade {
 			// Channel, category, dispatch_time and badge have no presence flag and are always
 			// written, even when zero.
 			NetMessages.NotificationChannel val = instance.channel;
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			switch (val) {
 				case (NetMessages.NotificationChannel)0:
 					ProtoWriter.WriteInt32(0, dest);
@@ -297,10 +297,10 @@ namespace Merge.Blade {
 					break;
 			}
 			uint val2 = instance.category;
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 			ProtoWriter.WriteUInt32(val2, dest);
 			ulong val3 = instance.dispatch_time;
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 			ProtoWriter.WriteUInt64(val3, dest);
 			// Alert is omitted only when null. An empty string is still written as a zero-length
 			// field.
@@ -311,7 +311,7 @@ namespace Merge.Blade {
 				ProtoWriter.WriteString(text, dest);
 			}
 			uint val4 = instance.badge;
-			ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
 			ProtoWriter.WriteUInt32(val4, dest);
 			// Sound is written only when the flag is set and the string is non-null. A set flag
 			// with a null value produces no field.
@@ -331,7 +331,7 @@ namespace Merge.Blade {
 			}
 			if (instance.statusSpecified) {
 				uint val5 = instance.status;
-				ProtoWriter.WriteFieldHeader(8, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
 				ProtoWriter.WriteUInt32(val5, dest);
 			}
 			ProtoWriter.AppendExtensionData((NetMessages.NotificationSchedule)instance, dest);
@@ -455,7 +455,7 @@ namespace Merge.Blade {
 
 				// switch_setting has no presence flag and is always sent, so 0 is transmitted
 				// explicitly.
-				ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 				ProtoWriter.WriteUInt32(val, dest);
 			}
 			ProtoWriter.AppendExtensionData((NetMessages.NotificationSetCategorySwitchRequest)instance, dest);

@@ -86,7 +86,7 @@ namespace Merge.Blade
 				{
 					// The instance is created only on first need. NoteObject registers it with the
 					// reader so reference tracking sees the same object that is filled in.
-					pMCreateAccountRequest = (pMCreateAccountRequest ?? ((NetMessages.PMCreateAccountRequest)ProtoReader.NoteObject(new NetMessages.PMCreateAccountRequest(), protoReader)));
+					if (pMCreateAccountRequest == null) { pMCreateAccountRequest = new NetMessages.PMCreateAccountRequest(); ProtoReader.NoteObject(pMCreateAccountRequest, protoReader); }
 					string text = protoReader.ReadString();
 					// A null result leaves the current value in place rather than clearing it.
 					if (text != null)
@@ -97,7 +97,7 @@ namespace Merge.Blade
 				}
 				case 2:
 				{
-					pMCreateAccountRequest = (pMCreateAccountRequest ?? ((NetMessages.PMCreateAccountRequest)ProtoReader.NoteObject(new NetMessages.PMCreateAccountRequest(), protoReader)));
+					if (pMCreateAccountRequest == null) { pMCreateAccountRequest = new NetMessages.PMCreateAccountRequest(); ProtoReader.NoteObject(pMCreateAccountRequest, protoReader); }
 					string text2 = protoReader.ReadString();
 					if (text2 != null)
 					{
@@ -107,7 +107,7 @@ namespace Merge.Blade
 				}
 				case 3:
 				{
-					pMCreateAccountRequest = (pMCreateAccountRequest ?? ((NetMessages.PMCreateAccountRequest)ProtoReader.NoteObject(new NetMessages.PMCreateAccountRequest(), protoReader)));
+					if (pMCreateAccountRequest == null) { pMCreateAccountRequest = new NetMessages.PMCreateAccountRequest(); ProtoReader.NoteObject(pMCreateAccountRequest, protoReader); }
 					string text3 = protoReader.ReadString();
 					if (text3 != null)
 					{
@@ -117,7 +117,7 @@ namespace Merge.Blade
 				}
 				case 4:
 				{
-					pMCreateAccountRequest = (pMCreateAccountRequest ?? ((NetMessages.PMCreateAccountRequest)ProtoReader.NoteObject(new NetMessages.PMCreateAccountRequest(), protoReader)));
+					if (pMCreateAccountRequest == null) { pMCreateAccountRequest = new NetMessages.PMCreateAccountRequest(); ProtoReader.NoteObject(pMCreateAccountRequest, protoReader); }
 					string text4 = protoReader.ReadString();
 					if (text4 != null)
 					{
@@ -127,7 +127,7 @@ namespace Merge.Blade
 				}
 				case 5:
 				{
-					pMCreateAccountRequest = (pMCreateAccountRequest ?? ((NetMessages.PMCreateAccountRequest)ProtoReader.NoteObject(new NetMessages.PMCreateAccountRequest(), protoReader)));
+					if (pMCreateAccountRequest == null) { pMCreateAccountRequest = new NetMessages.PMCreateAccountRequest(); ProtoReader.NoteObject(pMCreateAccountRequest, protoReader); }
 					string text5 = protoReader.ReadString();
 					if (text5 != null)
 					{
@@ -137,7 +137,7 @@ namespace Merge.Blade
 				}
 				case 6:
 				{
-					pMCreateAccountRequest = (pMCreateAccountRequest ?? ((NetMessages.PMCreateAccountRequest)ProtoReader.NoteObject(new NetMessages.PMCreateAccountRequest(), protoReader)));
+					if (pMCreateAccountRequest == null) { pMCreateAccountRequest = new NetMessages.PMCreateAccountRequest(); ProtoReader.NoteObject(pMCreateAccountRequest, protoReader); }
 					// The existing client info is passed in, so a repeated field 6 merges into one
 					// object instead of replacing it.
 					NetMessages.ClientInfo client_info = pMCreateAccountRequest.client_info;
@@ -156,13 +156,14 @@ namespace Merge.Blade
 				default:
 					// Field numbers this code does not know are kept as extension data instead of
 					// being dropped, and the writer emits them again.
-					pMCreateAccountRequest = (pMCreateAccountRequest ?? ((NetMessages.PMCreateAccountRequest)ProtoReader.NoteObject(new NetMessages.PMCreateAccountRequest(), protoReader)));
+					if (pMCreateAccountRequest == null) { pMCreateAccountRequest = new NetMessages.PMCreateAccountRequest(); ProtoReader.NoteObject(pMCreateAccountRequest, protoReader); }
 					protoReader.AppendExtensionData(pMCreateAccountRequest);
 					break;
 				}
 			}
 			// An empty payload still yields a new, registered instance, never null.
-			return pMCreateAccountRequest ?? ((NetMessages.PMCreateAccountRequest)ProtoReader.NoteObject(new NetMessages.PMCreateAccountRequest(), protoReader));
+			if (pMCreateAccountRequest == null) { pMCreateAccountRequest = new NetMessages.PMCreateAccountRequest(); ProtoReader.NoteObject(pMCreateAccountRequest, protoReader); }
+			return pMCreateAccountRequest;
 		}
 
 		/// <summary>
@@ -186,10 +187,11 @@ namespace Merge.Blade
 		{
 			while (protoReader.ReadFieldHeader() > 0)
 			{
-				pMGetNameRequest = (pMGetNameRequest ?? ((NetMessages.PMGetNameRequest)ProtoReader.NoteObject(new NetMessages.PMGetNameRequest(), protoReader)));
+				if (pMGetNameRequest == null) { pMGetNameRequest = new NetMessages.PMGetNameRequest(); ProtoReader.NoteObject(pMGetNameRequest, protoReader); }
 				protoReader.AppendExtensionData(pMGetNameRequest);
 			}
-			return pMGetNameRequest ?? ((NetMessages.PMGetNameRequest)ProtoReader.NoteObject(new NetMessages.PMGetNameRequest(), protoReader));
+			if (pMGetNameRequest == null) { pMGetNameRequest = new NetMessages.PMGetNameRequest(); ProtoReader.NoteObject(pMGetNameRequest, protoReader); }
+			return pMGetNameRequest;
 		}
 
 		/// <summary>
@@ -207,295 +209,295 @@ namespace Merge.Blade
 				// written as tag 0x08 followed by varint 0x0B, which is 11.
 				switch (status)
 				{
-				case NetMessages.Status.STATUS_SUCCEED:
+				case NetMessages.Status.SUCCESS:
 					ProtoWriter.WriteInt32(0, protoWriter);
 					break;
-				case NetMessages.Status.STATUS_NAME_TOO_SHORT:
+				case NetMessages.Status.USER_NAME_IS_TOO_SHORT:
 					ProtoWriter.WriteInt32(1, protoWriter);
 					break;
-				case NetMessages.Status.STATUS_NAME_TOO_LONG:
+				case NetMessages.Status.USER_NAME_IS_TOO_LONG:
 					ProtoWriter.WriteInt32(2, protoWriter);
 					break;
-				case NetMessages.Status.STATUS_NAME_INVALID_FORMAT:
+				case NetMessages.Status.USER_NAME_HAS_ILLEGAL_CHARACTERS:
 					ProtoWriter.WriteInt32(3, protoWriter);
 					break;
-				case NetMessages.Status.STATUS_CHECK_ALREADY_PENDING:
+				case NetMessages.Status.USER_NAME_FILTER_IS_NOT_AVAILABLE:
 					ProtoWriter.WriteInt32(4, protoWriter);
 					break;
-				case NetMessages.Status.STATUS_OBFUSCATE_YOU_EXCEPTION:
+				case NetMessages.Status.ACCOUNT_ID_IS_INVALID:
 					// The wire numbers are not continuous. Nothing maps to 5 through 8 or to 10,
 					// and a reader on the other side must agree on every number used here.
 					ProtoWriter.WriteInt32(9, protoWriter);
 					break;
-				case NetMessages.Status.STATUS_NAME_IN_USE:
+				case NetMessages.Status.OS_VERSION_IS_TOO_SHORT:
 					ProtoWriter.WriteInt32(11, protoWriter);
 					break;
-				case NetMessages.Status.STATUS_NAME_INVALID_FIRST_CHARACTER:
+				case NetMessages.Status.OS_VERSION_IS_TOO_LONG:
 					ProtoWriter.WriteInt32(12, protoWriter);
 					break;
-				case NetMessages.Status.STATUS_NAME_INVALID_LAST_CHARACTER:
+				case NetMessages.Status.OS_VERSION_HAS_ILLEGAL_CHARACTERS:
 					ProtoWriter.WriteInt32(13, protoWriter);
 					break;
-				case NetMessages.Status.STATUS_NAME_CONTAINS_PROFANITY:
+				case NetMessages.Status.HW_VERSION_IS_TOO_SHORT:
 					ProtoWriter.WriteInt32(14, protoWriter);
 					break;
-				case NetMessages.Status.STATUS_INTER_DELETION_FORBIDDEN:
+				case NetMessages.Status.HW_VERSION_IS_TOO_LONG:
 					ProtoWriter.WriteInt32(15, protoWriter);
 					break;
-				case NetMessages.Status.STATUS_UPGRADE_NOT_POSSIBLE:
+				case NetMessages.Status.HW_VERSION_HAS_ILLEGAL_CHARACTERS:
 					ProtoWriter.WriteInt32(16, protoWriter);
 					break;
-				case NetMessages.Status.STATUS_ACCOUNT_CLOSED:
+				case NetMessages.Status.DEVICE_ID_IS_TOO_SHORT:
 					ProtoWriter.WriteInt32(17, protoWriter);
 					break;
-				case NetMessages.Status.STATUS_ACCOUNT_MERGED:
+				case NetMessages.Status.DEVICE_ID_IS_TOO_LONG:
 					ProtoWriter.WriteInt32(18, protoWriter);
 					break;
-				case NetMessages.Status.STATUS_UPDATE_REQUIRED:
+				case NetMessages.Status.DEVICE_ID_HAS_ILLEGAL_CHARACTERS:
 					ProtoWriter.WriteInt32(19, protoWriter);
 					break;
-				case NetMessages.Status.STATUS_INTERNAL_SERVER_ERROR:
+				case NetMessages.Status.PRODUCT_NAME_IS_TOO_SHORT:
 					ProtoWriter.WriteInt32(20, protoWriter);
 					break;
-				case NetMessages.Status.STATUS_ACCOUNT_LOGIN_LOCK:
+				case NetMessages.Status.PRODUCT_NAME_IS_TOO_LONG:
 					ProtoWriter.WriteInt32(21, protoWriter);
 					break;
-				case NetMessages.Status.STATUS_ACCOUNT_SUSPENDED:
+				case NetMessages.Status.PRODUCT_NAME_HAS_ILLEGAL_CHARACTERS:
 					ProtoWriter.WriteInt32(22, protoWriter);
 					break;
-				case NetMessages.Status.STATUS_CREDENTIALS_INVALID:
+				case NetMessages.Status.PRODUCT_VERSION_IS_TOO_SHORT:
 					ProtoWriter.WriteInt32(23, protoWriter);
 					break;
-				case NetMessages.Status.STATUS_BADGE_INVALID:
+				case NetMessages.Status.PRODUCT_VERSION_IS_TOO_LONG:
 					ProtoWriter.WriteInt32(24, protoWriter);
 					break;
-				case NetMessages.Status.STATUS_SECURE_PLATFORM_REQUIRED:
+				case NetMessages.Status.PRODUCT_VERSION_HAS_ILLEGAL_CHARACTERS:
 					ProtoWriter.WriteInt32(25, protoWriter);
 					break;
-				case NetMessages.Status.STATUS_CAPTCHA_INVALID:
+				case NetMessages.Status.FACEBOOK_UID_IS_INVALID:
 					ProtoWriter.WriteInt32(26, protoWriter);
 					break;
-				case NetMessages.Status.STATUS_CHINA_MOBILE_ERROR:
+				case NetMessages.Status.FACEBOOK_SESSION_KEY_IS_INVALID:
 					ProtoWriter.WriteInt32(27, protoWriter);
 					break;
-				case NetMessages.Status.STATUS_CHINA_CLIENT_ERROR:
+				case NetMessages.Status.FACEBOOK_REQUIRED_PERMISSION_IS_MISSING:
 					ProtoWriter.WriteInt32(28, protoWriter);
 					break;
-				case NetMessages.Status.STATUS_EMAIL_ADDRESS_INVALID:
+				case NetMessages.Status.FACEBOOK_ACCOUNT_IS_NOT_SET:
 					ProtoWriter.WriteInt32(29, protoWriter);
 					break;
-				case NetMessages.Status.STATUS_EMAIL_ADDRESS_LAST_NAME_FAILED:
+				case NetMessages.Status.FACEBOOK_API_IS_BORKEN:
 					ProtoWriter.WriteInt32(30, protoWriter);
 					break;
-				case NetMessages.Status.STATUS_EMAIL_ADDRESS_NAME_TOO_LONG:
+				case NetMessages.Status.EVENT_IS_INVALID_FOR_PRODUCT:
 					ProtoWriter.WriteInt32(31, protoWriter);
 					break;
-				case NetMessages.Status.STATUS_ACCOUNT_DOB_INVALID:
+				case NetMessages.Status.EVENT_NAME_IS_TOO_LONG:
 					ProtoWriter.WriteInt32(32, protoWriter);
 					break;
-				case NetMessages.Status.STATUS_ACCOUNT_DOB_PIN_CONTAINS_PROFANITY:
+				case NetMessages.Status.EVENT_DATA_IS_TOO_LARGE:
 					ProtoWriter.WriteInt32(33, protoWriter);
 					break;
-				case NetMessages.Status.STATUS_ACCOUNT_AGE_DENIED:
+				case NetMessages.Status.ACCOUNT_IS_NOT_A_GROUP_MEMBER:
 					ProtoWriter.WriteInt32(34, protoWriter);
 					break;
-				case NetMessages.Status.STATUS_ACCOUNT_LOGIN_SECURE_PLATFORM_REQUIRED:
+				case NetMessages.Status.GROUP_ID_IS_INVALID:
 					ProtoWriter.WriteInt32(35, protoWriter);
 					break;
-				case NetMessages.Status.STATUS_SP_NONCE_EXPIRED:
+				case NetMessages.Status.INVITATION_CREATION_HAS_FAILED:
 					ProtoWriter.WriteInt32(36, protoWriter);
 					break;
-				case NetMessages.Status.STATUS_SP_MAX_REPLAY_COUNT_EXCEEDED:
+				case NetMessages.Status.INVITATION_HAS_BEEN_ANSWERED:
 					ProtoWriter.WriteInt32(37, protoWriter);
 					break;
-				case NetMessages.Status.STATUS_SP_NONCE_INVALID:
+				case NetMessages.Status.INVITATION_DOES_NOT_EXIST:
 					ProtoWriter.WriteInt32(38, protoWriter);
 					break;
-				case NetMessages.Status.STATUS_SP_VALIDATION_FAILURE:
+				case NetMessages.Status.INVITATION_GUEST_IS_HOST:
 					ProtoWriter.WriteInt32(39, protoWriter);
 					break;
-				case NetMessages.Status.STATUS_PAYPAL_NONCE_ALREADY_USED_BY_OTHER_ACCOUNT:
+				case NetMessages.Status.RESOURCE_ID_IS_INVALID:
 					ProtoWriter.WriteInt32(40, protoWriter);
 					break;
-				case NetMessages.Status.STATUS_PAYPAL_NONCE_ALREADY_USED:
+				case NetMessages.Status.RESOURCE_VERSION_IS_INVALID:
 					ProtoWriter.WriteInt32(41, protoWriter);
 					break;
-				case NetMessages.Status.STATUS_PAYPAL_ILLEGAL_CHAR:
+				case NetMessages.Status.DOWNLOAD_AUTHORIZATION_IS_INVALID:
 					ProtoWriter.WriteInt32(42, protoWriter);
 					break;
-				case NetMessages.Status.STATUS_PAYPAL_NUMERIC:
+				case NetMessages.Status.REQUESTED_BYTE_INDEX_IS_INVALID:
 					ProtoWriter.WriteInt32(43, protoWriter);
 					break;
-				case NetMessages.Status.STATUS_PAYPAL_CONSECUTIVE:
+				case NetMessages.Status.RATING_ID_IS_INVALID:
 					ProtoWriter.WriteInt32(44, protoWriter);
 					break;
-				case NetMessages.Status.STATUS_PAYPAL_UNICODE_NOT_ALLOWED:
+				case NetMessages.Status.RATING_FILTER_IS_INVALID:
 					ProtoWriter.WriteInt32(45, protoWriter);
 					break;
-				case NetMessages.Status.STATUS_PAYPAL_PASSWORD_WEAK:
+				case NetMessages.Status.RATING_LIMIT_IS_INVALID:
 					ProtoWriter.WriteInt32(46, protoWriter);
 					break;
-				case NetMessages.Status.STATUS_PAYPAL_CANCELED:
+				case NetMessages.Status.RATING_ORDER_IS_INVALID:
 					ProtoWriter.WriteInt32(47, protoWriter);
 					break;
-				case NetMessages.Status.STATUS_PAYPAL_UNKNOWN_ERROR:
+				case NetMessages.Status.RATING_KEY_IS_INVALID:
 					ProtoWriter.WriteInt32(48, protoWriter);
 					break;
-				case NetMessages.Status.STATUS_PAYPAL_LINK_BAD_STATE:
+				case NetMessages.Status.RATING_COUNTS_ARE_NOT_AVAILABLE:
 					ProtoWriter.WriteInt32(49, protoWriter);
 					break;
-				case NetMessages.Status.STATUS_LINK_ACCOUNT_NOT_FOUND:
+				case NetMessages.Status.RATING_SUBMISSION_IS_CLOSED:
 					ProtoWriter.WriteInt32(50, protoWriter);
 					break;
-				case NetMessages.Status.STATUS_INVALID_LINK_CODE_FORMAT:
+				case NetMessages.Status.RATING_VALUE_IS_OUT_OF_RANGE:
 					ProtoWriter.WriteInt32(51, protoWriter);
 					break;
-				case NetMessages.Status.STATUS_INVALID_SUBSCRIPTION:
+				case NetMessages.Status.RATING_COUNTS_MUST_BE_ZERO_OR_POSITIVE:
 					ProtoWriter.WriteInt32(52, protoWriter);
 					break;
-				case NetMessages.Status.STATUS_INVALID_ACCOUNT_STATE:
+				case NetMessages.Status.RATING_COUNTS_ARE_ALREADY_SUBMITTED:
 					ProtoWriter.WriteInt32(53, protoWriter);
 					break;
-				case NetMessages.Status.STATUS_WRONG_APP_FOR_LINK_SUBSCRIPTION:
+				case NetMessages.Status.RATING_TOO_FEW_COUNTS_WERE_SUBMITTED:
 					ProtoWriter.WriteInt32(54, protoWriter);
 					break;
-				case NetMessages.Status.STATUS_ILLEGAL_PARENT_ACCT_CHANGE:
+				case NetMessages.Status.RATING_TOO_MANY_COUNTS_WERE_SUBMITTED:
 					ProtoWriter.WriteInt32(55, protoWriter);
 					break;
-				case NetMessages.Status.STATUS_CONFIRM1_PIN_INVALID:
+				case NetMessages.Status.TWITTER_API_IS_UNAVAILABLE:
 					ProtoWriter.WriteInt32(56, protoWriter);
 					break;
-				case NetMessages.Status.STATUS_CONFIRM2_PIN_INVALID:
+				case NetMessages.Status.COIN_BALANCE_IS_INSUFFICIENT:
 					ProtoWriter.WriteInt32(57, protoWriter);
 					break;
-				case NetMessages.Status.STATUS_CONFIRM_PIN_MISMATCH:
+				case NetMessages.Status.TOURNAMENT_SCHEDULE_GENRE_INVALID:
 					ProtoWriter.WriteInt32(58, protoWriter);
 					break;
-				case NetMessages.Status.STATUS_PIN_INVALID:
+				case NetMessages.Status.TOURNAMENT_SCHEDULE_NAME_INVALID:
 					ProtoWriter.WriteInt32(59, protoWriter);
 					break;
-				case NetMessages.Status.STATUS_PIN_MISMATCH:
+				case NetMessages.Status.TOURNAMENT_SCHEDULE_TIME_INVALID:
 					ProtoWriter.WriteInt32(60, protoWriter);
 					break;
-				case NetMessages.Status.STATUS_EMAIL_INVALID:
+				case NetMessages.Status.ACCOUNT_ID_ALREADY_EXISTS:
 					ProtoWriter.WriteInt32(61, protoWriter);
 					break;
-				case NetMessages.Status.STATUS_EMAIL_CONTAINS_PROFANITY:
+				case NetMessages.Status.REPOSITORY_DATA_NOT_FOUND:
 					ProtoWriter.WriteInt32(62, protoWriter);
 					break;
-				case NetMessages.Status.STATUS_EMAIL_TOO_LONG:
+				case NetMessages.Status.REPOSITORY_ATTRIBUTES_MISSING:
 					ProtoWriter.WriteInt32(63, protoWriter);
 					break;
-				case NetMessages.Status.STATUS_CONFIRM_EMAIL_INVALID:
+				case NetMessages.Status.REPOSITORY_TYPE_CONFLICT:
 					ProtoWriter.WriteInt32(64, protoWriter);
 					break;
-				case NetMessages.Status.STATUS_EMAIL_MISMATCH:
+				case NetMessages.Status.TOURNAMENT_SCHEDULE_ID_INVALID:
 					ProtoWriter.WriteInt32(65, protoWriter);
 					break;
-				case NetMessages.Status.STATUS_DOB_EMAIL_MATCH:
+				case NetMessages.Status.TOURNAMENT_SCHEDULE_NOT_ACTIVE:
 					ProtoWriter.WriteInt32(66, protoWriter);
 					break;
-				case NetMessages.Status.STATUS_DOB_INVALID:
+				case NetMessages.Status.REPOSITORY_YOU_ALREADY_HAVE_LATEST:
 					ProtoWriter.WriteInt32(67, protoWriter);
 					break;
-				case NetMessages.Status.STATUS_TERMS_INVALID:
+				case NetMessages.Status.TOURNAMENT_PLAYER_RECORD_MISSING:
 					ProtoWriter.WriteInt32(68, protoWriter);
 					break;
-				case NetMessages.Status.STATUS_NICKNAME_INVALID:
+				case NetMessages.Status.TOURNAMENT_NOT_ENTER:
 					ProtoWriter.WriteInt32(69, protoWriter);
 					break;
-				case NetMessages.Status.STATUS_NICKNAME_CONTAINS_PROFANITY:
+				case NetMessages.Status.TOURNAMENT_CONFIG_SYNTAX_ERROR:
 					ProtoWriter.WriteInt32(70, protoWriter);
 					break;
-				case NetMessages.Status.STATUS_NICKNAME_TOO_LONG:
+				case NetMessages.Status.TOURNAMENT_CONFIG_FIELD_MISSING:
 					ProtoWriter.WriteInt32(71, protoWriter);
 					break;
-				case NetMessages.Status.STATUS_NICKNAME_INVALID_STARTCHAR:
+				case NetMessages.Status.TOURNAMENT_CONFIG_INVALID_VALUE:
 					ProtoWriter.WriteInt32(72, protoWriter);
 					break;
-				case NetMessages.Status.STATUS_NICKNAME_INVALID_ENDCHAR:
+				case NetMessages.Status.TOURNAMENT_CONFIG_WRONG_ACTION:
 					ProtoWriter.WriteInt32(73, protoWriter);
 					break;
-				case NetMessages.Status.STATUS_PASSWORD_INVALID:
+				case NetMessages.Status.VALIDATOR_SERVER_IS_NOT_AVAILABLE:
 					ProtoWriter.WriteInt32(74, protoWriter);
 					break;
-				case NetMessages.Status.STATUS_PASSWORD_CONTAINS_PROFANITY:
+				case NetMessages.Status.VALIDATOR_SERVER_HAS_BAD_CERTIFICATE:
 					ProtoWriter.WriteInt32(75, protoWriter);
 					break;
-				case NetMessages.Status.STATUS_PASSWORD_TOO_LONG:
+				case NetMessages.Status.VALIDATOR_SERVER_RETURNS_GIBBERISH:
 					ProtoWriter.WriteInt32(76, protoWriter);
 					break;
-				case NetMessages.Status.STATUS_PASSWORD_TOO_SHORT:
+				case NetMessages.Status.VALIDATOR_APPLE_REJECTS_JSON:
 					ProtoWriter.WriteInt32(77, protoWriter);
 					break;
-				case NetMessages.Status.STATUS_PASSWORD_NO_MIX:
+				case NetMessages.Status.VALIDATOR_APPLE_REJECTS_RECEIPT_DATA:
 					ProtoWriter.WriteInt32(78, protoWriter);
 					break;
-				case NetMessages.Status.STATUS_ACCT_EQUALS_PW:
+				case NetMessages.Status.VALIDATOR_APPLE_REJECTS_RECEIPT:
 					ProtoWriter.WriteInt32(79, protoWriter);
 					break;
-				case NetMessages.Status.STATUS_ACCT_CONTAINS_PW:
+				case NetMessages.Status.VALIDATOR_APPLE_REJECTS_SHARED_SECRET:
 					ProtoWriter.WriteInt32(80, protoWriter);
 					break;
-				case NetMessages.Status.STATUS_INVALID_LOGIN_VALUE:
+				case NetMessages.Status.VALIDATOR_APPLE_SERVER_IS_NOT_AVAILABLE:
 					ProtoWriter.WriteInt32(81, protoWriter);
 					break;
-				case NetMessages.Status.STATUS_INVALID_UPGRADE_OPTION:
+				case NetMessages.Status.VALIDATOR_SUBSCRIPTION_IS_EXPIRED:
 					ProtoWriter.WriteInt32(82, protoWriter);
 					break;
-				case NetMessages.Status.STATUS_REQUIRED_EMAIL_NOT_FOUND:
+				case NetMessages.Status.VALIDATOR_RECEIPT_CAME_FROM_SANDBOX:
 					ProtoWriter.WriteInt32(83, protoWriter);
 					break;
-				case NetMessages.Status.STATUS_INVALID_EMAIL_INFO:
+				case NetMessages.Status.VALIDATOR_RECEIPT_CAME_FROM_PRODUCTION:
 					ProtoWriter.WriteInt32(84, protoWriter);
 					break;
-				case NetMessages.Status.STATUS_EMAIL_ALREADY_VALIDATED:
+				case NetMessages.Status.FOREIGN_CREATE_ACCOUNT_FAILURE:
 					ProtoWriter.WriteInt32(85, protoWriter);
 					break;
-				case NetMessages.Status.STATUS_EMAIL_VALIDATION_FAILED:
+				case NetMessages.Status.FOREIGN_LOGIN_FAILURE:
 					ProtoWriter.WriteInt32(86, protoWriter);
 					break;
-				case NetMessages.Status.STATUS_EMAIL_ADDRESS_IN_USE:
+				case NetMessages.Status.NOTIFICATION_NEW_SWITCH_SETTINGS_ADDED:
 					ProtoWriter.WriteInt32(87, protoWriter);
 					break;
-				case NetMessages.Status.STATUS_EMAIL_DOMAIN_BLOCKLISTED:
+				case NetMessages.Status.ACCOUNT_NEW_TOKEN_ADDED:
 					ProtoWriter.WriteInt32(88, protoWriter);
 					break;
-				case NetMessages.Status.STATUS_NO_DISCOUNTS:
+				case NetMessages.Status.NOTIFICATION_INVALID_SCHEDULE:
 					ProtoWriter.WriteInt32(89, protoWriter);
 					break;
-				case NetMessages.Status.STATUS_ONE_DISCOUNT_PER_CUSTOMER:
+				case NetMessages.Status.AMP_INVALID_MATCH_ID:
 					ProtoWriter.WriteInt32(90, protoWriter);
 					break;
-				case NetMessages.Status.STATUS_ONLY_ONE_CREDIT_CARD:
+				case NetMessages.Status.AMP_COIN_ACCOUNT_MISSING:
 					ProtoWriter.WriteInt32(91, protoWriter);
 					break;
-				case NetMessages.Status.STATUS_COUNTRY_CODE_INVALID:
+				case NetMessages.Status.AMP_MATCH_RECORD_ALREADY_POSTED:
 					ProtoWriter.WriteInt32(92, protoWriter);
 					break;
-				case NetMessages.Status.STATUS_PROCESS_COUNTRY_ERROR:
+				case NetMessages.Status.AMP_INVALID_MAX_PROGRESS:
 					ProtoWriter.WriteInt32(93, protoWriter);
 					break;
-				case NetMessages.Status.STATUS_OFFER_CODE_INVALID:
+				case NetMessages.Status.AMP_USER_NAME_MISSING:
 					ProtoWriter.WriteInt32(94, protoWriter);
 					break;
-				case NetMessages.Status.STATUS_OFFER_EXPIRED:
+				case NetMessages.Status.AMP_HAS_NOT_REGISTERED:
 					ProtoWriter.WriteInt32(95, protoWriter);
 					break;
-				case NetMessages.Status.STATUS_OFFER_ALREADY_USED:
+				case NetMessages.Status.AMP_HIT_ACTIVE_GAME_LIMIT:
 					ProtoWriter.WriteInt32(96, protoWriter);
 					break;
-				case NetMessages.Status.STATUS_BILLING_EMAIL_INVALID:
+				case NetMessages.Status.AMP_CHALLENGE_ACCOUNT_ID_IS_INVALID:
 					ProtoWriter.WriteInt32(97, protoWriter);
 					break;
-				case NetMessages.Status.STATUS_WEOGEO_TOKEN_ERROR:
+				case NetMessages.Status.AMP_PROGRESS_ALREADY_UPDATED:
 					ProtoWriter.WriteInt32(98, protoWriter);
 					break;
-				case NetMessages.Status.STATUS_ACCT_INACTIVE_LOCKED_OUT:
+				case NetMessages.Status.INVALID_CLIENT_VERSION:
 					// 99 is skipped. The final two members take 100 and 101.
 					ProtoWriter.WriteInt32(100, protoWriter);
 					break;
-				case NetMessages.Status.STATUS_SOFT_SUSPENDED:
+				case NetMessages.Status.SUCCESS_NUM_DAYS_TO_EXPIRE:
 					ProtoWriter.WriteInt32(101, protoWriter);
 					break;
 				// Any status not listed above throws, so a newly added enum member needs its own

@@ -28,292 +28,292 @@ namespace Merge.Blade
 				// written or read.
 				switch (val)
 				{
-				case Status.OK:
+				case Status.SUCCESS:
 					ProtoWriter.WriteInt32(0, dest);
 					break;
-				case Status.FORBIDDEN:
+				case Status.USER_NAME_IS_TOO_SHORT:
 					ProtoWriter.WriteInt32(1, dest);
 					break;
-				case Status.MISSING:
+				case Status.USER_NAME_IS_TOO_LONG:
 					ProtoWriter.WriteInt32(2, dest);
 					break;
-				case Status.USERDNE:
+				case Status.USER_NAME_HAS_ILLEGAL_CHARACTERS:
 					ProtoWriter.WriteInt32(3, dest);
 					break;
-				case Status.SERVERERROR:
+				case Status.USER_NAME_FILTER_IS_NOT_AVAILABLE:
 					ProtoWriter.WriteInt32(4, dest);
 					break;
-				case Status.NONMONOTONIC:
+				case Status.ACCOUNT_ID_IS_INVALID:
 					ProtoWriter.WriteInt32(9, dest);
 					break;
-				case Status.OBSOLETE_KEY:
+				case Status.OS_VERSION_IS_TOO_SHORT:
 					ProtoWriter.WriteInt32(11, dest);
 					break;
-				case Status.RETRY:
+				case Status.OS_VERSION_IS_TOO_LONG:
 					ProtoWriter.WriteInt32(12, dest);
 					break;
-				case Status.DATA_STALE:
+				case Status.OS_VERSION_HAS_ILLEGAL_CHARACTERS:
 					ProtoWriter.WriteInt32(13, dest);
 					break;
-				case Status.PAYMENT_DUE:
+				case Status.HW_VERSION_IS_TOO_SHORT:
 					ProtoWriter.WriteInt32(14, dest);
 					break;
-				case Status.UNDERWRITING:
+				case Status.HW_VERSION_IS_TOO_LONG:
 					ProtoWriter.WriteInt32(15, dest);
 					break;
-				case Status.UNSUPPORTED_FEATURE:
+				case Status.HW_VERSION_HAS_ILLEGAL_CHARACTERS:
 					ProtoWriter.WriteInt32(16, dest);
 					break;
-				case Status.ERR_NOT_FOUND:
+				case Status.DEVICE_ID_IS_TOO_SHORT:
 					ProtoWriter.WriteInt32(17, dest);
 					break;
-				case Status.ERR_BUSY:
+				case Status.DEVICE_ID_IS_TOO_LONG:
 					ProtoWriter.WriteInt32(18, dest);
 					break;
-				case Status.ERR_NOT_READY:
+				case Status.DEVICE_ID_HAS_ILLEGAL_CHARACTERS:
 					ProtoWriter.WriteInt32(19, dest);
 					break;
-				case Status.ERR_EXPIRED:
+				case Status.PRODUCT_NAME_IS_TOO_SHORT:
 					ProtoWriter.WriteInt32(20, dest);
 					break;
-				case Status.ERR_MALFORMED_REQUEST:
+				case Status.PRODUCT_NAME_IS_TOO_LONG:
 					ProtoWriter.WriteInt32(21, dest);
 					break;
-				case Status.ERR_MALFORMED_RESPONSE:
+				case Status.PRODUCT_NAME_HAS_ILLEGAL_CHARACTERS:
 					ProtoWriter.WriteInt32(22, dest);
 					break;
-				case Status.ERR_TIMEOUT:
+				case Status.PRODUCT_VERSION_IS_TOO_SHORT:
 					ProtoWriter.WriteInt32(23, dest);
 					break;
-				case Status.ERR_MISSING_DATA:
+				case Status.PRODUCT_VERSION_IS_TOO_LONG:
 					ProtoWriter.WriteInt32(24, dest);
 					break;
-				case Status.ERR_INVALID_PARAMETERS:
+				case Status.PRODUCT_VERSION_HAS_ILLEGAL_CHARACTERS:
 					ProtoWriter.WriteInt32(25, dest);
 					break;
-				case Status.ERR_UNSUPPORTED:
+				case Status.FACEBOOK_UID_IS_INVALID:
 					ProtoWriter.WriteInt32(26, dest);
 					break;
-				case Status.ERR_PAYMENT_DUE:
+				case Status.FACEBOOK_SESSION_KEY_IS_INVALID:
 					ProtoWriter.WriteInt32(27, dest);
 					break;
-				case Status.ERR_SYNC_DELAYED:
+				case Status.FACEBOOK_REQUIRED_PERMISSION_IS_MISSING:
 					ProtoWriter.WriteInt32(28, dest);
 					break;
-				case Status.ERR_DB_REQUEST_DELAYED:
+				case Status.FACEBOOK_ACCOUNT_IS_NOT_SET:
 					ProtoWriter.WriteInt32(29, dest);
 					break;
-				case Status.NOT_IMPLEMENTED:
+				case Status.FACEBOOK_API_IS_BORKEN:
 					ProtoWriter.WriteInt32(30, dest);
 					break;
-				case Status.ERR_BUILD_OUT_OF_DATE:
+				case Status.EVENT_IS_INVALID_FOR_PRODUCT:
 					ProtoWriter.WriteInt32(31, dest);
 					break;
-				case Status.ERR_BUILD_SUPPORT_ENDING:
+				case Status.EVENT_NAME_IS_TOO_LONG:
 					ProtoWriter.WriteInt32(32, dest);
 					break;
-				case Status.ERR_DEVICE_NOT_ACTIVATED:
+				case Status.EVENT_DATA_IS_TOO_LARGE:
 					ProtoWriter.WriteInt32(33, dest);
 					break;
-				case Status.ERR_TEMPORARY:
+				case Status.ACCOUNT_IS_NOT_A_GROUP_MEMBER:
 					ProtoWriter.WriteInt32(34, dest);
 					break;
-				case Status.ERR_NOT_A_BETA_TESTER:
+				case Status.GROUP_ID_IS_INVALID:
 					ProtoWriter.WriteInt32(35, dest);
 					break;
-				case Status.ERR_NOT_A_BROKER_QA:
+				case Status.INVITATION_CREATION_HAS_FAILED:
 					ProtoWriter.WriteInt32(36, dest);
 					break;
-				case Status.ERR_PERMISSION_DENIED:
+				case Status.INVITATION_HAS_BEEN_ANSWERED:
 					ProtoWriter.WriteInt32(37, dest);
 					break;
-				case Status.ERR_AUTHENTICATION_FAILED:
+				case Status.INVITATION_DOES_NOT_EXIST:
 					ProtoWriter.WriteInt32(38, dest);
 					break;
-				case Status.ERR_AUTHORIZATION_FAILED:
+				case Status.INVITATION_GUEST_IS_HOST:
 					ProtoWriter.WriteInt32(39, dest);
 					break;
-				case Status.ERR_TOO_MANY_USERS:
+				case Status.RESOURCE_ID_IS_INVALID:
 					ProtoWriter.WriteInt32(40, dest);
 					break;
-				case Status.ERR_INVALID_SIGNATURE:
+				case Status.RESOURCE_VERSION_IS_INVALID:
 					ProtoWriter.WriteInt32(41, dest);
 					break;
-				case Status.ERR_OUT_OF_DATE:
+				case Status.DOWNLOAD_AUTHORIZATION_IS_INVALID:
 					ProtoWriter.WriteInt32(42, dest);
 					break;
-				case Status.ERR_NO_LONGER_BETA_TESTER:
+				case Status.REQUESTED_BYTE_INDEX_IS_INVALID:
 					ProtoWriter.WriteInt32(43, dest);
 					break;
-				case Status.ERR_NO_LONGER_BROKER_QA:
+				case Status.RATING_ID_IS_INVALID:
 					ProtoWriter.WriteInt32(44, dest);
 					break;
-				case Status.ERR_INVALID_VERSION:
+				case Status.RATING_FILTER_IS_INVALID:
 					ProtoWriter.WriteInt32(45, dest);
 					break;
-				case Status.ERR_TOO_OLD:
+				case Status.RATING_LIMIT_IS_INVALID:
 					ProtoWriter.WriteInt32(46, dest);
 					break;
-				case Status.ERR_IS_BETA_TESTER:
+				case Status.RATING_ORDER_IS_INVALID:
 					ProtoWriter.WriteInt32(47, dest);
 					break;
-				case Status.ERR_IS_BROKER_QA:
+				case Status.RATING_KEY_IS_INVALID:
 					ProtoWriter.WriteInt32(48, dest);
 					break;
-				case Status.ERR_INVALID_RECEIPT_VERSION:
+				case Status.RATING_COUNTS_ARE_NOT_AVAILABLE:
 					ProtoWriter.WriteInt32(49, dest);
 					break;
-				case Status.ERR_RECEIPT_VERSION_MISMATCH:
+				case Status.RATING_SUBMISSION_IS_CLOSED:
 					ProtoWriter.WriteInt32(50, dest);
 					break;
-				case Status.ERR_INVALID_RECEIPT_SIGNATURE:
+				case Status.RATING_VALUE_IS_OUT_OF_RANGE:
 					ProtoWriter.WriteInt32(51, dest);
 					break;
-				case Status.ERR_TOO_SOON:
+				case Status.RATING_COUNTS_MUST_BE_ZERO_OR_POSITIVE:
 					ProtoWriter.WriteInt32(52, dest);
 					break;
-				case Status.ERR_OVER_LIMIT:
+				case Status.RATING_COUNTS_ARE_ALREADY_SUBMITTED:
 					ProtoWriter.WriteInt32(53, dest);
 					break;
-				case Status.ERR_NOT_FOUND_SINCE_LAST_UPDATE:
+				case Status.RATING_TOO_FEW_COUNTS_WERE_SUBMITTED:
 					ProtoWriter.WriteInt32(54, dest);
 					break;
-				case Status.ERR_NO_DATA:
+				case Status.RATING_TOO_MANY_COUNTS_WERE_SUBMITTED:
 					ProtoWriter.WriteInt32(55, dest);
 					break;
-				case Status.ERR_ITEM_EXPIRED:
+				case Status.TWITTER_API_IS_UNAVAILABLE:
 					ProtoWriter.WriteInt32(56, dest);
 					break;
-				case Status.ERR_ITEM_DEACTIVATED:
+				case Status.COIN_BALANCE_IS_INSUFFICIENT:
 					ProtoWriter.WriteInt32(57, dest);
 					break;
-				case Status.ERR_MAX_SLOTS_SELECTED:
+				case Status.TOURNAMENT_SCHEDULE_GENRE_INVALID:
 					ProtoWriter.WriteInt32(58, dest);
 					break;
-				case Status.ERR_MAX_SLOTS_SELECTED_VISIBILITY:
+				case Status.TOURNAMENT_SCHEDULE_NAME_INVALID:
 					ProtoWriter.WriteInt32(59, dest);
 					break;
-				case Status.ERR_TRUSTED:
+				case Status.TOURNAMENT_SCHEDULE_TIME_INVALID:
 					ProtoWriter.WriteInt32(60, dest);
 					break;
-				case Status.ERR_UNTRUSTED:
+				case Status.ACCOUNT_ID_ALREADY_EXISTS:
 					ProtoWriter.WriteInt32(61, dest);
 					break;
-				case Status.ERR_FILTERED:
+				case Status.REPOSITORY_DATA_NOT_FOUND:
 					ProtoWriter.WriteInt32(62, dest);
 					break;
-				case Status.ERR_VIDEO_RATE_LIMITED:
+				case Status.REPOSITORY_ATTRIBUTES_MISSING:
 					ProtoWriter.WriteInt32(63, dest);
 					break;
-				case Status.ERR_INVALID_CONTENTID:
+				case Status.REPOSITORY_TYPE_CONFLICT:
 					ProtoWriter.WriteInt32(64, dest);
 					break;
-				case Status.ERR_DUPLICATE_CATEGORY:
+				case Status.TOURNAMENT_SCHEDULE_ID_INVALID:
 					ProtoWriter.WriteInt32(65, dest);
 					break;
-				case Status.ERR_DUPLICATE_EMAIL:
+				case Status.TOURNAMENT_SCHEDULE_NOT_ACTIVE:
 					ProtoWriter.WriteInt32(66, dest);
 					break;
-				case Status.ERR_DUPLICATE_INTRO:
+				case Status.REPOSITORY_YOU_ALREADY_HAVE_LATEST:
 					ProtoWriter.WriteInt32(67, dest);
 					break;
-				case Status.ERR_DUPLICATE_KEY:
+				case Status.TOURNAMENT_PLAYER_RECORD_MISSING:
 					ProtoWriter.WriteInt32(68, dest);
 					break;
-				case Status.ERR_DUPLICATE_MESSAGEID:
+				case Status.TOURNAMENT_NOT_ENTER:
 					ProtoWriter.WriteInt32(69, dest);
 					break;
-				case Status.ERR_DUPLICATE_NAME:
+				case Status.TOURNAMENT_CONFIG_SYNTAX_ERROR:
 					ProtoWriter.WriteInt32(70, dest);
 					break;
-				case Status.ERR_DUPLICATE_POSITION:
+				case Status.TOURNAMENT_CONFIG_FIELD_MISSING:
 					ProtoWriter.WriteInt32(71, dest);
 					break;
-				case Status.ERR_DUPLICATE_PRIMARY_KEY:
+				case Status.TOURNAMENT_CONFIG_INVALID_VALUE:
 					ProtoWriter.WriteInt32(72, dest);
 					break;
-				case Status.ERR_INVALID:
+				case Status.TOURNAMENT_CONFIG_WRONG_ACTION:
 					ProtoWriter.WriteInt32(73, dest);
 					break;
-				case Status.ERR_INVALID_API_VERSION:
+				case Status.VALIDATOR_SERVER_IS_NOT_AVAILABLE:
 					ProtoWriter.WriteInt32(74, dest);
 					break;
-				case Status.ERR_INVALID_APP:
+				case Status.VALIDATOR_SERVER_HAS_BAD_CERTIFICATE:
 					ProtoWriter.WriteInt32(75, dest);
 					break;
-				case Status.ERR_INVALID_BALANCE_TYPE:
+				case Status.VALIDATOR_SERVER_RETURNS_GIBBERISH:
 					ProtoWriter.WriteInt32(76, dest);
 					break;
-				case Status.ERR_INVALID_CARRIER:
+				case Status.VALIDATOR_APPLE_REJECTS_JSON:
 					ProtoWriter.WriteInt32(77, dest);
 					break;
-				case Status.ERR_INVALID_CATEGORY:
+				case Status.VALIDATOR_APPLE_REJECTS_RECEIPT_DATA:
 					ProtoWriter.WriteInt32(78, dest);
 					break;
-				case Status.ERR_INVALID_CODE:
+				case Status.VALIDATOR_APPLE_REJECTS_RECEIPT:
 					ProtoWriter.WriteInt32(79, dest);
 					break;
-				case Status.ERR_INVALID_CREDENTIALS:
+				case Status.VALIDATOR_APPLE_REJECTS_SHARED_SECRET:
 					ProtoWriter.WriteInt32(80, dest);
 					break;
-				case Status.ERR_INVALID_DATE:
+				case Status.VALIDATOR_APPLE_SERVER_IS_NOT_AVAILABLE:
 					ProtoWriter.WriteInt32(81, dest);
 					break;
-				case Status.ERR_INVALID_DOMAIN:
+				case Status.VALIDATOR_SUBSCRIPTION_IS_EXPIRED:
 					ProtoWriter.WriteInt32(82, dest);
 					break;
-				case Status.ERR_INVALID_EMAIL:
+				case Status.VALIDATOR_RECEIPT_CAME_FROM_SANDBOX:
 					ProtoWriter.WriteInt32(83, dest);
 					break;
-				case Status.ERR_INVALID_KEY:
+				case Status.VALIDATOR_RECEIPT_CAME_FROM_PRODUCTION:
 					ProtoWriter.WriteInt32(84, dest);
 					break;
-				case Status.ERR_INVALID_LANGUAGE_CODE:
+				case Status.FOREIGN_CREATE_ACCOUNT_FAILURE:
 					ProtoWriter.WriteInt32(85, dest);
 					break;
-				case Status.ERR_INVALID_MESSAGEID:
+				case Status.FOREIGN_LOGIN_FAILURE:
 					ProtoWriter.WriteInt32(86, dest);
 					break;
-				case Status.ERR_INVALID_POSTAL_CODE:
+				case Status.NOTIFICATION_NEW_SWITCH_SETTINGS_ADDED:
 					ProtoWriter.WriteInt32(87, dest);
 					break;
-				case Status.ERR_INVALID_SESSION:
+				case Status.ACCOUNT_NEW_TOKEN_ADDED:
 					ProtoWriter.WriteInt32(88, dest);
 					break;
-				case Status.ERR_INVALID_STATE:
+				case Status.NOTIFICATION_INVALID_SCHEDULE:
 					ProtoWriter.WriteInt32(89, dest);
 					break;
-				case Status.ERR_INVALID_URL:
+				case Status.AMP_INVALID_MATCH_ID:
 					ProtoWriter.WriteInt32(90, dest);
 					break;
-				case Status.ERR_INVALID_USER:
+				case Status.AMP_COIN_ACCOUNT_MISSING:
 					ProtoWriter.WriteInt32(91, dest);
 					break;
-				case Status.ERR_INVALID_VALUE:
+				case Status.AMP_MATCH_RECORD_ALREADY_POSTED:
 					ProtoWriter.WriteInt32(92, dest);
 					break;
-				case Status.ERR_MISSING_DOMAIN:
+				case Status.AMP_INVALID_MAX_PROGRESS:
 					ProtoWriter.WriteInt32(93, dest);
 					break;
-				case Status.ERR_MISSING_EMAIL:
+				case Status.AMP_USER_NAME_MISSING:
 					ProtoWriter.WriteInt32(94, dest);
 					break;
-				case Status.ERR_MISSING_KEY:
+				case Status.AMP_HAS_NOT_REGISTERED:
 					ProtoWriter.WriteInt32(95, dest);
 					break;
-				case Status.ERR_MISSING_REQUIRED_PARAM:
+				case Status.AMP_HIT_ACTIVE_GAME_LIMIT:
 					ProtoWriter.WriteInt32(96, dest);
 					break;
-				case Status.ERR_MISSING_STATE:
+				case Status.AMP_CHALLENGE_ACCOUNT_ID_IS_INVALID:
 					ProtoWriter.WriteInt32(97, dest);
 					break;
-				case Status.ERR_MISSING_URL:
+				case Status.AMP_PROGRESS_ALREADY_UPDATED:
 					ProtoWriter.WriteInt32(98, dest);
 					break;
-				case Status.MULTIPLE_VALUES:
+				case Status.INVALID_CLIENT_VERSION:
 					ProtoWriter.WriteInt32(100, dest);
 					break;
-				case Status.ERR_DUPLICATE_PRODUCT_FEATURE:
+				case Status.SUCCESS_NUM_DAYS_TO_EXPIRE:
 					ProtoWriter.WriteInt32(101, dest);
 					break;
 				// Any Status value not listed above fails the whole write instead of sending a
@@ -378,292 +378,292 @@ namespace Merge.Blade
 							switch (statusValue)
 							{
 							case 0:
-								instance.status = Status.OK;
+								instance.status = Status.SUCCESS;
 								break;
 							case 1:
-								instance.status = Status.FORBIDDEN;
+								instance.status = Status.USER_NAME_IS_TOO_SHORT;
 								break;
 							case 2:
-								instance.status = Status.MISSING;
+								instance.status = Status.USER_NAME_IS_TOO_LONG;
 								break;
 							case 3:
-								instance.status = Status.USERDNE;
+								instance.status = Status.USER_NAME_HAS_ILLEGAL_CHARACTERS;
 								break;
 							case 4:
-								instance.status = Status.SERVERERROR;
+								instance.status = Status.USER_NAME_FILTER_IS_NOT_AVAILABLE;
 								break;
 							case 9:
-								instance.status = Status.NONMONOTONIC;
+								instance.status = Status.ACCOUNT_ID_IS_INVALID;
 								break;
 							case 11:
-								instance.status = Status.OBSOLETE_KEY;
+								instance.status = Status.OS_VERSION_IS_TOO_SHORT;
 								break;
 							case 12:
-								instance.status = Status.RETRY;
+								instance.status = Status.OS_VERSION_IS_TOO_LONG;
 								break;
 							case 13:
-								instance.status = Status.DATA_STALE;
+								instance.status = Status.OS_VERSION_HAS_ILLEGAL_CHARACTERS;
 								break;
 							case 14:
-								instance.status = Status.PAYMENT_DUE;
+								instance.status = Status.HW_VERSION_IS_TOO_SHORT;
 								break;
 							case 15:
-								instance.status = Status.UNDERWRITING;
+								instance.status = Status.HW_VERSION_IS_TOO_LONG;
 								break;
 							case 16:
-								instance.status = Status.UNSUPPORTED_FEATURE;
+								instance.status = Status.HW_VERSION_HAS_ILLEGAL_CHARACTERS;
 								break;
 							case 17:
-								instance.status = Status.ERR_NOT_FOUND;
+								instance.status = Status.DEVICE_ID_IS_TOO_SHORT;
 								break;
 							case 18:
-								instance.status = Status.ERR_BUSY;
+								instance.status = Status.DEVICE_ID_IS_TOO_LONG;
 								break;
 							case 19:
-								instance.status = Status.ERR_NOT_READY;
+								instance.status = Status.DEVICE_ID_HAS_ILLEGAL_CHARACTERS;
 								break;
 							case 20:
-								instance.status = Status.ERR_EXPIRED;
+								instance.status = Status.PRODUCT_NAME_IS_TOO_SHORT;
 								break;
 							case 21:
-								instance.status = Status.ERR_MALFORMED_REQUEST;
+								instance.status = Status.PRODUCT_NAME_IS_TOO_LONG;
 								break;
 							case 22:
-								instance.status = Status.ERR_MALFORMED_RESPONSE;
+								instance.status = Status.PRODUCT_NAME_HAS_ILLEGAL_CHARACTERS;
 								break;
 							case 23:
-								instance.status = Status.ERR_TIMEOUT;
+								instance.status = Status.PRODUCT_VERSION_IS_TOO_SHORT;
 								break;
 							case 24:
-								instance.status = Status.ERR_MISSING_DATA;
+								instance.status = Status.PRODUCT_VERSION_IS_TOO_LONG;
 								break;
 							case 25:
-								instance.status = Status.ERR_INVALID_PARAMETERS;
+								instance.status = Status.PRODUCT_VERSION_HAS_ILLEGAL_CHARACTERS;
 								break;
 							case 26:
-								instance.status = Status.ERR_UNSUPPORTED;
+								instance.status = Status.FACEBOOK_UID_IS_INVALID;
 								break;
 							case 27:
-								instance.status = Status.ERR_PAYMENT_DUE;
+								instance.status = Status.FACEBOOK_SESSION_KEY_IS_INVALID;
 								break;
 							case 28:
-								instance.status = Status.ERR_SYNC_DELAYED;
+								instance.status = Status.FACEBOOK_REQUIRED_PERMISSION_IS_MISSING;
 								break;
 							case 29:
-								instance.status = Status.ERR_DB_REQUEST_DELAYED;
+								instance.status = Status.FACEBOOK_ACCOUNT_IS_NOT_SET;
 								break;
 							case 30:
-								instance.status = Status.NOT_IMPLEMENTED;
+								instance.status = Status.FACEBOOK_API_IS_BORKEN;
 								break;
 							case 31:
-								instance.status = Status.ERR_BUILD_OUT_OF_DATE;
+								instance.status = Status.EVENT_IS_INVALID_FOR_PRODUCT;
 								break;
 							case 32:
-								instance.status = Status.ERR_BUILD_SUPPORT_ENDING;
+								instance.status = Status.EVENT_NAME_IS_TOO_LONG;
 								break;
 							case 33:
-								instance.status = Status.ERR_DEVICE_NOT_ACTIVATED;
+								instance.status = Status.EVENT_DATA_IS_TOO_LARGE;
 								break;
 							case 34:
-								instance.status = Status.ERR_TEMPORARY;
+								instance.status = Status.ACCOUNT_IS_NOT_A_GROUP_MEMBER;
 								break;
 							case 35:
-								instance.status = Status.ERR_NOT_A_BETA_TESTER;
+								instance.status = Status.GROUP_ID_IS_INVALID;
 								break;
 							case 36:
-								instance.status = Status.ERR_NOT_A_BROKER_QA;
+								instance.status = Status.INVITATION_CREATION_HAS_FAILED;
 								break;
 							case 37:
-								instance.status = Status.ERR_PERMISSION_DENIED;
+								instance.status = Status.INVITATION_HAS_BEEN_ANSWERED;
 								break;
 							case 38:
-								instance.status = Status.ERR_AUTHENTICATION_FAILED;
+								instance.status = Status.INVITATION_DOES_NOT_EXIST;
 								break;
 							case 39:
-								instance.status = Status.ERR_AUTHORIZATION_FAILED;
+								instance.status = Status.INVITATION_GUEST_IS_HOST;
 								break;
 							case 40:
-								instance.status = Status.ERR_TOO_MANY_USERS;
+								instance.status = Status.RESOURCE_ID_IS_INVALID;
 								break;
 							case 41:
-								instance.status = Status.ERR_INVALID_SIGNATURE;
+								instance.status = Status.RESOURCE_VERSION_IS_INVALID;
 								break;
 							case 42:
-								instance.status = Status.ERR_OUT_OF_DATE;
+								instance.status = Status.DOWNLOAD_AUTHORIZATION_IS_INVALID;
 								break;
 							case 43:
-								instance.status = Status.ERR_NO_LONGER_BETA_TESTER;
+								instance.status = Status.REQUESTED_BYTE_INDEX_IS_INVALID;
 								break;
 							case 44:
-								instance.status = Status.ERR_NO_LONGER_BROKER_QA;
+								instance.status = Status.RATING_ID_IS_INVALID;
 								break;
 							case 45:
-								instance.status = Status.ERR_INVALID_VERSION;
+								instance.status = Status.RATING_FILTER_IS_INVALID;
 								break;
 							case 46:
-								instance.status = Status.ERR_TOO_OLD;
+								instance.status = Status.RATING_LIMIT_IS_INVALID;
 								break;
 							case 47:
-								instance.status = Status.ERR_IS_BETA_TESTER;
+								instance.status = Status.RATING_ORDER_IS_INVALID;
 								break;
 							case 48:
-								instance.status = Status.ERR_IS_BROKER_QA;
+								instance.status = Status.RATING_KEY_IS_INVALID;
 								break;
 							case 49:
-								instance.status = Status.ERR_INVALID_RECEIPT_VERSION;
+								instance.status = Status.RATING_COUNTS_ARE_NOT_AVAILABLE;
 								break;
 							case 50:
-								instance.status = Status.ERR_RECEIPT_VERSION_MISMATCH;
+								instance.status = Status.RATING_SUBMISSION_IS_CLOSED;
 								break;
 							case 51:
-								instance.status = Status.ERR_INVALID_RECEIPT_SIGNATURE;
+								instance.status = Status.RATING_VALUE_IS_OUT_OF_RANGE;
 								break;
 							case 52:
-								instance.status = Status.ERR_TOO_SOON;
+								instance.status = Status.RATING_COUNTS_MUST_BE_ZERO_OR_POSITIVE;
 								break;
 							case 53:
-								instance.status = Status.ERR_OVER_LIMIT;
+								instance.status = Status.RATING_COUNTS_ARE_ALREADY_SUBMITTED;
 								break;
 							case 54:
-								instance.status = Status.ERR_NOT_FOUND_SINCE_LAST_UPDATE;
+								instance.status = Status.RATING_TOO_FEW_COUNTS_WERE_SUBMITTED;
 								break;
 							case 55:
-								instance.status = Status.ERR_NO_DATA;
+								instance.status = Status.RATING_TOO_MANY_COUNTS_WERE_SUBMITTED;
 								break;
 							case 56:
-								instance.status = Status.ERR_ITEM_EXPIRED;
+								instance.status = Status.TWITTER_API_IS_UNAVAILABLE;
 								break;
 							case 57:
-								instance.status = Status.ERR_ITEM_DEACTIVATED;
+								instance.status = Status.COIN_BALANCE_IS_INSUFFICIENT;
 								break;
 							case 58:
-								instance.status = Status.ERR_MAX_SLOTS_SELECTED;
+								instance.status = Status.TOURNAMENT_SCHEDULE_GENRE_INVALID;
 								break;
 							case 59:
-								instance.status = Status.ERR_MAX_SLOTS_SELECTED_VISIBILITY;
+								instance.status = Status.TOURNAMENT_SCHEDULE_NAME_INVALID;
 								break;
 							case 60:
-								instance.status = Status.ERR_TRUSTED;
+								instance.status = Status.TOURNAMENT_SCHEDULE_TIME_INVALID;
 								break;
 							case 61:
-								instance.status = Status.ERR_UNTRUSTED;
+								instance.status = Status.ACCOUNT_ID_ALREADY_EXISTS;
 								break;
 							case 62:
-								instance.status = Status.ERR_FILTERED;
+								instance.status = Status.REPOSITORY_DATA_NOT_FOUND;
 								break;
 							case 63:
-								instance.status = Status.ERR_VIDEO_RATE_LIMITED;
+								instance.status = Status.REPOSITORY_ATTRIBUTES_MISSING;
 								break;
 							case 64:
-								instance.status = Status.ERR_INVALID_CONTENTID;
+								instance.status = Status.REPOSITORY_TYPE_CONFLICT;
 								break;
 							case 65:
-								instance.status = Status.ERR_DUPLICATE_CATEGORY;
+								instance.status = Status.TOURNAMENT_SCHEDULE_ID_INVALID;
 								break;
 							case 66:
-								instance.status = Status.ERR_DUPLICATE_EMAIL;
+								instance.status = Status.TOURNAMENT_SCHEDULE_NOT_ACTIVE;
 								break;
 							case 67:
-								instance.status = Status.ERR_DUPLICATE_INTRO;
+								instance.status = Status.REPOSITORY_YOU_ALREADY_HAVE_LATEST;
 								break;
 							case 68:
-								instance.status = Status.ERR_DUPLICATE_KEY;
+								instance.status = Status.TOURNAMENT_PLAYER_RECORD_MISSING;
 								break;
 							case 69:
-								instance.status = Status.ERR_DUPLICATE_MESSAGEID;
+								instance.status = Status.TOURNAMENT_NOT_ENTER;
 								break;
 							case 70:
-								instance.status = Status.ERR_DUPLICATE_NAME;
+								instance.status = Status.TOURNAMENT_CONFIG_SYNTAX_ERROR;
 								break;
 							case 71:
-								instance.status = Status.ERR_DUPLICATE_POSITION;
+								instance.status = Status.TOURNAMENT_CONFIG_FIELD_MISSING;
 								break;
 							case 72:
-								instance.status = Status.ERR_DUPLICATE_PRIMARY_KEY;
+								instance.status = Status.TOURNAMENT_CONFIG_INVALID_VALUE;
 								break;
 							case 73:
-								instance.status = Status.ERR_INVALID;
+								instance.status = Status.TOURNAMENT_CONFIG_WRONG_ACTION;
 								break;
 							case 74:
-								instance.status = Status.ERR_INVALID_API_VERSION;
+								instance.status = Status.VALIDATOR_SERVER_IS_NOT_AVAILABLE;
 								break;
 							case 75:
-								instance.status = Status.ERR_INVALID_APP;
+								instance.status = Status.VALIDATOR_SERVER_HAS_BAD_CERTIFICATE;
 								break;
 							case 76:
-								instance.status = Status.ERR_INVALID_BALANCE_TYPE;
+								instance.status = Status.VALIDATOR_SERVER_RETURNS_GIBBERISH;
 								break;
 							case 77:
-								instance.status = Status.ERR_INVALID_CARRIER;
+								instance.status = Status.VALIDATOR_APPLE_REJECTS_JSON;
 								break;
 							case 78:
-								instance.status = Status.ERR_INVALID_CATEGORY;
+								instance.status = Status.VALIDATOR_APPLE_REJECTS_RECEIPT_DATA;
 								break;
 							case 79:
-								instance.status = Status.ERR_INVALID_CODE;
+								instance.status = Status.VALIDATOR_APPLE_REJECTS_RECEIPT;
 								break;
 							case 80:
-								instance.status = Status.ERR_INVALID_CREDENTIALS;
+								instance.status = Status.VALIDATOR_APPLE_REJECTS_SHARED_SECRET;
 								break;
 							case 81:
-								instance.status = Status.ERR_INVALID_DATE;
+								instance.status = Status.VALIDATOR_APPLE_SERVER_IS_NOT_AVAILABLE;
 								break;
 							case 82:
-								instance.status = Status.ERR_INVALID_DOMAIN;
+								instance.status = Status.VALIDATOR_SUBSCRIPTION_IS_EXPIRED;
 								break;
 							case 83:
-								instance.status = Status.ERR_INVALID_EMAIL;
+								instance.status = Status.VALIDATOR_RECEIPT_CAME_FROM_SANDBOX;
 								break;
 							case 84:
-								instance.status = Status.ERR_INVALID_KEY;
+								instance.status = Status.VALIDATOR_RECEIPT_CAME_FROM_PRODUCTION;
 								break;
 							case 85:
-								instance.status = Status.ERR_INVALID_LANGUAGE_CODE;
+								instance.status = Status.FOREIGN_CREATE_ACCOUNT_FAILURE;
 								break;
 							case 86:
-								instance.status = Status.ERR_INVALID_MESSAGEID;
+								instance.status = Status.FOREIGN_LOGIN_FAILURE;
 								break;
 							case 87:
-								instance.status = Status.ERR_INVALID_POSTAL_CODE;
+								instance.status = Status.NOTIFICATION_NEW_SWITCH_SETTINGS_ADDED;
 								break;
 							case 88:
-								instance.status = Status.ERR_INVALID_SESSION;
+								instance.status = Status.ACCOUNT_NEW_TOKEN_ADDED;
 								break;
 							case 89:
-								instance.status = Status.ERR_INVALID_STATE;
+								instance.status = Status.NOTIFICATION_INVALID_SCHEDULE;
 								break;
 							case 90:
-								instance.status = Status.ERR_INVALID_URL;
+								instance.status = Status.AMP_INVALID_MATCH_ID;
 								break;
 							case 91:
-								instance.status = Status.ERR_INVALID_USER;
+								instance.status = Status.AMP_COIN_ACCOUNT_MISSING;
 								break;
 							case 92:
-								instance.status = Status.ERR_INVALID_VALUE;
+								instance.status = Status.AMP_MATCH_RECORD_ALREADY_POSTED;
 								break;
 							case 93:
-								instance.status = Status.ERR_MISSING_DOMAIN;
+								instance.status = Status.AMP_INVALID_MAX_PROGRESS;
 								break;
 							case 94:
-								instance.status = Status.ERR_MISSING_EMAIL;
+								instance.status = Status.AMP_USER_NAME_MISSING;
 								break;
 							case 95:
-								instance.status = Status.ERR_MISSING_KEY;
+								instance.status = Status.AMP_HAS_NOT_REGISTERED;
 								break;
 							case 96:
-								instance.status = Status.ERR_MISSING_REQUIRED_PARAM;
+								instance.status = Status.AMP_HIT_ACTIVE_GAME_LIMIT;
 								break;
 							case 97:
-								instance.status = Status.ERR_MISSING_STATE;
+								instance.status = Status.AMP_CHALLENGE_ACCOUNT_ID_IS_INVALID;
 								break;
 							case 98:
-								instance.status = Status.ERR_MISSING_URL;
+								instance.status = Status.AMP_PROGRESS_ALREADY_UPDATED;
 								break;
 							case 100:
-								instance.status = Status.MULTIPLE_VALUES;
+								instance.status = Status.INVALID_CLIENT_VERSION;
 								break;
 							case 101:
-								instance.status = Status.ERR_DUPLICATE_PRODUCT_FEATURE;
+								instance.status = Status.SUCCESS_NUM_DAYS_TO_EXPIRE;
 								break;
 							// An unknown status number is not kept as an extension. It fails the
 							// whole message, so a peer sending a newer code cannot be read here.

@@ -29,294 +29,294 @@ namespace Merge.Blade
       // them, and Read rejects them.
       switch (status)
       {
-      case NetMessages.Status.NO_ERROR:
+      case NetMessages.Status.SUCCESS:
         ProtoBuf . ProtoWriter . WriteInt32 ( 0 , writer ) ;
         break ;
-      case NetMessages.Status.GLOBAL_VERBOSE_LOGGING:
+      case NetMessages.Status.USER_NAME_IS_TOO_SHORT:
         ProtoBuf . ProtoWriter . WriteInt32 ( 1 , writer ) ;
         break ;
-      case NetMessages.Status.GLOBAL_ELEMENT_LIMIT_EXCEEDED:
+      case NetMessages.Status.USER_NAME_IS_TOO_LONG:
         ProtoBuf . ProtoWriter . WriteInt32 ( 2 , writer ) ;
         break ;
-      case NetMessages.Status.GLOBAL_VERSION_STORE_EXCEEDED:
+      case NetMessages.Status.USER_NAME_HAS_ILLEGAL_CHARACTERS:
         ProtoBuf . ProtoWriter . WriteInt32 ( 3 , writer ) ;
         break ;
-      case NetMessages.Status.GLOBAL_JOURNAL_STORE_EXCEEDED:
+      case NetMessages.Status.USER_NAME_FILTER_IS_NOT_AVAILABLE:
         ProtoBuf . ProtoWriter . WriteInt32 ( 4 , writer ) ;
         break ;
-      case NetMessages.Status.GLOBAL_QUERY_TIMEOUT:
+      case NetMessages.Status.ACCOUNT_ID_IS_INVALID:
         ProtoBuf . ProtoWriter . WriteInt32 ( 9 , writer ) ;
         break ;
-      case NetMessages.Status.GLOBAL_NO_SUCH_ENTITY:
+      case NetMessages.Status.OS_VERSION_IS_TOO_SHORT:
         ProtoBuf . ProtoWriter . WriteInt32 ( 11 , writer ) ;
         break ;
-      case NetMessages.Status.GLOBAL_ENTITY_LOOKUP_FAILURE:
+      case NetMessages.Status.OS_VERSION_IS_TOO_LONG:
         ProtoBuf . ProtoWriter . WriteInt32 ( 12 , writer ) ;
         break ;
-      case NetMessages.Status.GLOBAL_VALUE_LOOKUP_FAILURE:
+      case NetMessages.Status.OS_VERSION_HAS_ILLEGAL_CHARACTERS:
         ProtoBuf . ProtoWriter . WriteInt32 ( 13 , writer ) ;
         break ;
-      case NetMessages.Status.GLOBAL_NO_VALUE_AVAILABLE:
+      case NetMessages.Status.HW_VERSION_IS_TOO_SHORT:
         ProtoBuf . ProtoWriter . WriteInt32 ( 14 , writer ) ;
         break ;
-      case NetMessages.Status.GLOBAL_NO_CHANGE:
+      case NetMessages.Status.HW_VERSION_IS_TOO_LONG:
         ProtoBuf . ProtoWriter . WriteInt32 ( 15 , writer ) ;
         break ;
-      case NetMessages.Status.GLOBAL_NO_TIMESTAMP:
+      case NetMessages.Status.HW_VERSION_HAS_ILLEGAL_CHARACTERS:
         ProtoBuf . ProtoWriter . WriteInt32 ( 16 , writer ) ;
         break ;
-      case NetMessages.Status.GLOBAL_NO_SCHEMA_AVAILABLE:
+      case NetMessages.Status.DEVICE_ID_IS_TOO_SHORT:
         ProtoBuf . ProtoWriter . WriteInt32 ( 17 , writer ) ;
         break ;
-      case NetMessages.Status.GLOBAL_VOID_VALUE:
+      case NetMessages.Status.DEVICE_ID_IS_TOO_LONG:
         ProtoBuf . ProtoWriter . WriteInt32 ( 18 , writer ) ;
         break ;
-      case NetMessages.Status.GLOBAL_DUPLICATE_ENTITY:
+      case NetMessages.Status.DEVICE_ID_HAS_ILLEGAL_CHARACTERS:
         ProtoBuf . ProtoWriter . WriteInt32 ( 19 , writer ) ;
         break ;
-      case NetMessages.Status.GLOBAL_PERMISSION_DENIED:
+      case NetMessages.Status.PRODUCT_NAME_IS_TOO_SHORT:
         ProtoBuf . ProtoWriter . WriteInt32 ( 20 , writer ) ;
         break ;
-      case NetMessages.Status.GLOBAL_CONNECTION_STATE_ERROR:
+      case NetMessages.Status.PRODUCT_NAME_IS_TOO_LONG:
         ProtoBuf . ProtoWriter . WriteInt32 ( 21 , writer ) ;
         break ;
-      case NetMessages.Status.GLOBAL_ENTITY_COMMIT_STATE_ERROR:
+      case NetMessages.Status.PRODUCT_NAME_HAS_ILLEGAL_CHARACTERS:
         ProtoBuf . ProtoWriter . WriteInt32 ( 22 , writer ) ;
         break ;
-      case NetMessages.Status.GLOBAL_ENTITY_MODIFICATION_REASON_MISSING:
+      case NetMessages.Status.PRODUCT_VERSION_IS_TOO_SHORT:
         ProtoBuf . ProtoWriter . WriteInt32 ( 23 , writer ) ;
         break ;
-      case NetMessages.Status.GLOBAL_INVALID_UUID:
+      case NetMessages.Status.PRODUCT_VERSION_IS_TOO_LONG:
         ProtoBuf . ProtoWriter . WriteInt32 ( 24 , writer ) ;
         break ;
-      case NetMessages.Status.GLOBAL_OUTDATED_UUID:
+      case NetMessages.Status.PRODUCT_VERSION_HAS_ILLEGAL_CHARACTERS:
         ProtoBuf . ProtoWriter . WriteInt32 ( 25 , writer ) ;
         break ;
-      case NetMessages.Status.GLOBAL_INVALID_SECRET:
+      case NetMessages.Status.FACEBOOK_UID_IS_INVALID:
         ProtoBuf . ProtoWriter . WriteInt32 ( 26 , writer ) ;
         break ;
-      case NetMessages.Status.GLOBAL_TOO_MANY_LOGINS:
+      case NetMessages.Status.FACEBOOK_SESSION_KEY_IS_INVALID:
         ProtoBuf . ProtoWriter . WriteInt32 ( 27 , writer ) ;
         break ;
-      case NetMessages.Status.GLOBAL_USER_MISSING:
+      case NetMessages.Status.FACEBOOK_REQUIRED_PERMISSION_IS_MISSING:
         ProtoBuf . ProtoWriter . WriteInt32 ( 28 , writer ) ;
         break ;
-      case NetMessages.Status.GLOBAL_INCORRECT_PASSWORD:
+      case NetMessages.Status.FACEBOOK_ACCOUNT_IS_NOT_SET:
         ProtoBuf . ProtoWriter . WriteInt32 ( 29 , writer ) ;
         break ;
-      case NetMessages.Status.GLOBAL_READ_ONLY_REPOSITORY:
+      case NetMessages.Status.FACEBOOK_API_IS_BORKEN:
         ProtoBuf . ProtoWriter . WriteInt32 ( 30 , writer ) ;
         break ;
-      case NetMessages.Status.GLOBAL_INVALID_EXPRESSION:
+      case NetMessages.Status.EVENT_IS_INVALID_FOR_PRODUCT:
         ProtoBuf . ProtoWriter . WriteInt32 ( 31 , writer ) ;
         break ;
-      case NetMessages.Status.GLOBAL_INVALID_HISTORIC_JOURNAL_INVOCATION:
+      case NetMessages.Status.EVENT_NAME_IS_TOO_LONG:
         ProtoBuf . ProtoWriter . WriteInt32 ( 32 , writer ) ;
         break ;
-      case NetMessages.Status.GLOBAL_COULD_NOT_CONNECT_TO_HISTORIC_REPOSITORY:
+      case NetMessages.Status.EVENT_DATA_IS_TOO_LARGE:
         ProtoBuf . ProtoWriter . WriteInt32 ( 33 , writer ) ;
         break ;
-      case NetMessages.Status.GLOBAL_SYSTEM_REPOSITORY_UNAVAILABLE:
+      case NetMessages.Status.ACCOUNT_IS_NOT_A_GROUP_MEMBER:
         ProtoBuf . ProtoWriter . WriteInt32 ( 34 , writer ) ;
         break ;
-      case NetMessages.Status.GLOBAL_TRANSACTION_COMMIT_FAILED:
+      case NetMessages.Status.GROUP_ID_IS_INVALID:
         ProtoBuf . ProtoWriter . WriteInt32 ( 35 , writer ) ;
         break ;
-      case NetMessages.Status.GLOBAL_TRANSACTION_MAPPING_FAILED:
+      case NetMessages.Status.INVITATION_CREATION_HAS_FAILED:
         ProtoBuf . ProtoWriter . WriteInt32 ( 36 , writer ) ;
         break ;
-      case NetMessages.Status.GLOBAL_OUT_OF_MEMORY:
+      case NetMessages.Status.INVITATION_HAS_BEEN_ANSWERED:
         ProtoBuf . ProtoWriter . WriteInt32 ( 37 , writer ) ;
         break ;
-      case NetMessages.Status.GLOBAL_NO_WRITE_PRIVILEGES:
+      case NetMessages.Status.INVITATION_DOES_NOT_EXIST:
         ProtoBuf . ProtoWriter . WriteInt32 ( 38 , writer ) ;
         break ;
-      case NetMessages.Status.GLOBAL_INVALID_PASSWORD_HASH:
+      case NetMessages.Status.INVITATION_GUEST_IS_HOST:
         ProtoBuf . ProtoWriter . WriteInt32 ( 39 , writer ) ;
         break ;
-      case NetMessages.Status.GLOBAL_COMMIT_FAILURE:
+      case NetMessages.Status.RESOURCE_ID_IS_INVALID:
         ProtoBuf . ProtoWriter . WriteInt32 ( 40 , writer ) ;
         break ;
-      case NetMessages.Status.GLOBAL_CLUENET_CONNECTION_LOST:
+      case NetMessages.Status.RESOURCE_VERSION_IS_INVALID:
         ProtoBuf . ProtoWriter . WriteInt32 ( 41 , writer ) ;
         break ;
-      case NetMessages.Status.GLOBAL_INVALID_VALUE:
+      case NetMessages.Status.DOWNLOAD_AUTHORIZATION_IS_INVALID:
         ProtoBuf . ProtoWriter . WriteInt32 ( 42 , writer ) ;
         break ;
-      case NetMessages.Status.GLOBAL_INVALID_HISTORIC_UUID:
+      case NetMessages.Status.REQUESTED_BYTE_INDEX_IS_INVALID:
         ProtoBuf . ProtoWriter . WriteInt32 ( 43 , writer ) ;
         break ;
-      case NetMessages.Status.GLOBAL_INVALID_HISTORIC_TIMESTAMP:
+      case NetMessages.Status.RATING_ID_IS_INVALID:
         ProtoBuf . ProtoWriter . WriteInt32 ( 44 , writer ) ;
         break ;
-      case NetMessages.Status.GLOBAL_INVALID_REPOSITORY:
+      case NetMessages.Status.RATING_FILTER_IS_INVALID:
         ProtoBuf . ProtoWriter . WriteInt32 ( 45 , writer ) ;
         break ;
-      case NetMessages.Status.GLOBAL_NO_CURRENT_TRANSACTION:
+      case NetMessages.Status.RATING_LIMIT_IS_INVALID:
         ProtoBuf . ProtoWriter . WriteInt32 ( 46 , writer ) ;
         break ;
-      case NetMessages.Status.MERGE_UNKNOWN_REASON:
+      case NetMessages.Status.RATING_ORDER_IS_INVALID:
         ProtoBuf . ProtoWriter . WriteInt32 ( 47 , writer ) ;
         break ;
-      case NetMessages.Status.MERGE_NO_SYNC_BASE_UUID:
+      case NetMessages.Status.RATING_KEY_IS_INVALID:
         ProtoBuf . ProtoWriter . WriteInt32 ( 48 , writer ) ;
         break ;
-      case NetMessages.Status.MERGE_NO_SYNC_BASE_ROOT:
+      case NetMessages.Status.RATING_COUNTS_ARE_NOT_AVAILABLE:
         ProtoBuf . ProtoWriter . WriteInt32 ( 49 , writer ) ;
         break ;
-      case NetMessages.Status.MERGE_SYNCHRONIZATION_UNAVAILABLE:
+      case NetMessages.Status.RATING_SUBMISSION_IS_CLOSED:
         ProtoBuf . ProtoWriter . WriteInt32 ( 50 , writer ) ;
         break ;
-      case NetMessages.Status.MERGE_INVALID_ENTITY_RELATIONSHIP_DESCRIPTOR:
+      case NetMessages.Status.RATING_VALUE_IS_OUT_OF_RANGE:
         ProtoBuf . ProtoWriter . WriteInt32 ( 51 , writer ) ;
         break ;
-      case NetMessages.Status.MERGE_SYNC_CONFLICT:
+      case NetMessages.Status.RATING_COUNTS_MUST_BE_ZERO_OR_POSITIVE:
         ProtoBuf . ProtoWriter . WriteInt32 ( 52 , writer ) ;
         break ;
-      case NetMessages.Status.MERGE_NO_DIFF_IMPLEMENTATION:
+      case NetMessages.Status.RATING_COUNTS_ARE_ALREADY_SUBMITTED:
         ProtoBuf . ProtoWriter . WriteInt32 ( 53 , writer ) ;
         break ;
-      case NetMessages.Status.MERGE_NO_MERGE_COMPARE_IMPLEMENTATION:
+      case NetMessages.Status.RATING_TOO_FEW_COUNTS_WERE_SUBMITTED:
         ProtoBuf . ProtoWriter . WriteInt32 ( 54 , writer ) ;
         break ;
-      case NetMessages.Status.MERGE_INVALID_UUID_MAP:
+      case NetMessages.Status.RATING_TOO_MANY_COUNTS_WERE_SUBMITTED:
         ProtoBuf . ProtoWriter . WriteInt32 ( 55 , writer ) ;
         break ;
-      case NetMessages.Status.MERGE_BACKUP_DIR_FAIL:
+      case NetMessages.Status.TWITTER_API_IS_UNAVAILABLE:
         ProtoBuf . ProtoWriter . WriteInt32 ( 56 , writer ) ;
         break ;
-      case NetMessages.Status.MERGE_BACKUP_FILE_FAIL:
+      case NetMessages.Status.COIN_BALANCE_IS_INSUFFICIENT:
         ProtoBuf . ProtoWriter . WriteInt32 ( 57 , writer ) ;
         break ;
-      case NetMessages.Status.MERGE_BACKUP_NOT_NEEDED:
+      case NetMessages.Status.TOURNAMENT_SCHEDULE_GENRE_INVALID:
         ProtoBuf . ProtoWriter . WriteInt32 ( 58 , writer ) ;
         break ;
-      case NetMessages.Status.MERGE_BACKUP_PERFORMED:
+      case NetMessages.Status.TOURNAMENT_SCHEDULE_NAME_INVALID:
         ProtoBuf . ProtoWriter . WriteInt32 ( 59 , writer ) ;
         break ;
-      case NetMessages.Status.MERGE_SYNCHRONIZATION_REJECTED:
+      case NetMessages.Status.TOURNAMENT_SCHEDULE_TIME_INVALID:
         ProtoBuf . ProtoWriter . WriteInt32 ( 60 , writer ) ;
         break ;
-      case NetMessages.Status.MERGE_INVALID_USER_OR_PASSWORD:
+      case NetMessages.Status.ACCOUNT_ID_ALREADY_EXISTS:
         ProtoBuf . ProtoWriter . WriteInt32 ( 61 , writer ) ;
         break ;
-      case NetMessages.Status.MERGE_INVALID_SESSION:
+      case NetMessages.Status.REPOSITORY_DATA_NOT_FOUND:
         ProtoBuf . ProtoWriter . WriteInt32 ( 62 , writer ) ;
         break ;
-      case NetMessages.Status.MERGE_TOO_MANY_USERS_LOGGED_ON:
+      case NetMessages.Status.REPOSITORY_ATTRIBUTES_MISSING:
         ProtoBuf . ProtoWriter . WriteInt32 ( 63 , writer ) ;
         break ;
-      case NetMessages.Status.MERGE_REPOSITORY_LOAD_FAILED:
+      case NetMessages.Status.REPOSITORY_TYPE_CONFLICT:
         ProtoBuf . ProtoWriter . WriteInt32 ( 64 , writer ) ;
         break ;
-      case NetMessages.Status.MERGE_OPERATION_TO_SLICE_NOT_PERFORMED:
+      case NetMessages.Status.TOURNAMENT_SCHEDULE_ID_INVALID:
         ProtoBuf . ProtoWriter . WriteInt32 ( 65 , writer ) ;
         break ;
-      case NetMessages.Status.MERGE_ENTITY_ALREADY_PUBLISHED:
+      case NetMessages.Status.TOURNAMENT_SCHEDULE_NOT_ACTIVE:
         ProtoBuf . ProtoWriter . WriteInt32 ( 66 , writer ) ;
         break ;
-      case NetMessages.Status.MERGE_INVALID_HISTORIC_INDEX:
+      case NetMessages.Status.REPOSITORY_YOU_ALREADY_HAVE_LATEST:
         ProtoBuf . ProtoWriter . WriteInt32 ( 67 , writer ) ;
         break ;
-      case NetMessages.Status.MERGE_ENTITY_NOT_PUBLISHED:
+      case NetMessages.Status.TOURNAMENT_PLAYER_RECORD_MISSING:
         ProtoBuf . ProtoWriter . WriteInt32 ( 68 , writer ) ;
         break ;
-      case NetMessages.Status.MERGE_SERVER_VERIFY_STATE_UNAVAILABLE:
+      case NetMessages.Status.TOURNAMENT_NOT_ENTER:
         ProtoBuf . ProtoWriter . WriteInt32 ( 69 , writer ) ;
         break ;
-      case NetMessages.Status.MERGE_ALREADY_EXISTS:
+      case NetMessages.Status.TOURNAMENT_CONFIG_SYNTAX_ERROR:
         ProtoBuf . ProtoWriter . WriteInt32 ( 70 , writer ) ;
         break ;
-      case NetMessages.Status.MERGE_INVALID_ENTITY_MODIFICATION_REASON:
+      case NetMessages.Status.TOURNAMENT_CONFIG_FIELD_MISSING:
         ProtoBuf . ProtoWriter . WriteInt32 ( 71 , writer ) ;
         break ;
-      case NetMessages.Status.MERGE_NO_USER_LOGGED_ON:
+      case NetMessages.Status.TOURNAMENT_CONFIG_INVALID_VALUE:
         ProtoBuf . ProtoWriter . WriteInt32 ( 72 , writer ) ;
         break ;
-      case NetMessages.Status.MERGE_INVALID_INDEX:
+      case NetMessages.Status.TOURNAMENT_CONFIG_WRONG_ACTION:
         ProtoBuf . ProtoWriter . WriteInt32 ( 73 , writer ) ;
         break ;
-      case NetMessages.Status.MERGE_INVALID_HISTORIC_DATE:
+      case NetMessages.Status.VALIDATOR_SERVER_IS_NOT_AVAILABLE:
         ProtoBuf . ProtoWriter . WriteInt32 ( 74 , writer ) ;
         break ;
-      case NetMessages.Status.MERGE_NO_REPOSITORY:
+      case NetMessages.Status.VALIDATOR_SERVER_HAS_BAD_CERTIFICATE:
         ProtoBuf . ProtoWriter . WriteInt32 ( 75 , writer ) ;
         break ;
-      case NetMessages.Status.MERGE_REPOSITORY_INITIALIZATION_FAILED:
+      case NetMessages.Status.VALIDATOR_SERVER_RETURNS_GIBBERISH:
         ProtoBuf . ProtoWriter . WriteInt32 ( 76 , writer ) ;
         break ;
-      case NetMessages.Status.MERGE_NO_SYMBOL_REPOSITORY:
+      case NetMessages.Status.VALIDATOR_APPLE_REJECTS_JSON:
         ProtoBuf . ProtoWriter . WriteInt32 ( 77 , writer ) ;
         break ;
-      case NetMessages.Status.MERGE_INVALID_VERSION_FORMAT:
+      case NetMessages.Status.VALIDATOR_APPLE_REJECTS_RECEIPT_DATA:
         ProtoBuf . ProtoWriter . WriteInt32 ( 78 , writer ) ;
         break ;
-      case NetMessages.Status.MERGE_COULD_NOT_GENERATE_SQL:
+      case NetMessages.Status.VALIDATOR_APPLE_REJECTS_RECEIPT:
         ProtoBuf . ProtoWriter . WriteInt32 ( 79 , writer ) ;
         break ;
-      case NetMessages.Status.MERGE_INVALID_SHARED_MEMORY:
+      case NetMessages.Status.VALIDATOR_APPLE_REJECTS_SHARED_SECRET:
         ProtoBuf . ProtoWriter . WriteInt32 ( 80 , writer ) ;
         break ;
-      case NetMessages.Status.MERGE_NO_HISTORIC_DATA_AVAILABLE:
+      case NetMessages.Status.VALIDATOR_APPLE_SERVER_IS_NOT_AVAILABLE:
         ProtoBuf . ProtoWriter . WriteInt32 ( 81 , writer ) ;
         break ;
-      case NetMessages.Status.MERGE_INVALID_MULTICAST_CONNECTION:
+      case NetMessages.Status.VALIDATOR_SUBSCRIPTION_IS_EXPIRED:
         ProtoBuf . ProtoWriter . WriteInt32 ( 82 , writer ) ;
         break ;
-      case NetMessages.Status.MERGE_MULTICAST_NOT_SUPPORTED:
+      case NetMessages.Status.VALIDATOR_RECEIPT_CAME_FROM_SANDBOX:
         ProtoBuf . ProtoWriter . WriteInt32 ( 83 , writer ) ;
         break ;
-      case NetMessages.Status.MERGE_COULD_NOT_CREATE_COMMANDS:
+      case NetMessages.Status.VALIDATOR_RECEIPT_CAME_FROM_PRODUCTION:
         ProtoBuf . ProtoWriter . WriteInt32 ( 84 , writer ) ;
         break ;
-      case NetMessages.Status.MERGE_COULD_NOT_CREATE_RELATIONSHIPS:
+      case NetMessages.Status.FOREIGN_CREATE_ACCOUNT_FAILURE:
         ProtoBuf . ProtoWriter . WriteInt32 ( 85 , writer ) ;
         break ;
-      case NetMessages.Status.MERGE_COULD_NOT_CREATE_ENTITIES:
+      case NetMessages.Status.FOREIGN_LOGIN_FAILURE:
         ProtoBuf . ProtoWriter . WriteInt32 ( 86 , writer ) ;
         break ;
-      case NetMessages.Status.MERGE_COULD_NOT_CREATE_ATTRIBUTES:
+      case NetMessages.Status.NOTIFICATION_NEW_SWITCH_SETTINGS_ADDED:
         ProtoBuf . ProtoWriter . WriteInt32 ( 87 , writer ) ;
         break ;
-      case NetMessages.Status.MERGE_COULD_NOT_UPDATE_JOURNAL:
+      case NetMessages.Status.ACCOUNT_NEW_TOKEN_ADDED:
         ProtoBuf . ProtoWriter . WriteInt32 ( 88 , writer ) ;
         break ;
-      case NetMessages.Status.MERGE_COULD_NOT_DELETE_BLOCK_FROM_JOURNAL:
+      case NetMessages.Status.NOTIFICATION_INVALID_SCHEDULE:
         ProtoBuf . ProtoWriter . WriteInt32 ( 89 , writer ) ;
         break ;
-      case NetMessages.Status.MERGE_COULD_NOT_DELETE_COMMAND:
+      case NetMessages.Status.AMP_INVALID_MATCH_ID:
         ProtoBuf . ProtoWriter . WriteInt32 ( 90 , writer ) ;
         break ;
-      case NetMessages.Status.MERGE_COULD_NOT_DELETE_ENTITY:
+      case NetMessages.Status.AMP_COIN_ACCOUNT_MISSING:
         ProtoBuf . ProtoWriter . WriteInt32 ( 91 , writer ) ;
         break ;
-      case NetMessages.Status.MERGE_COULD_NOT_DELETE_RELATIONSHIP:
+      case NetMessages.Status.AMP_MATCH_RECORD_ALREADY_POSTED:
         ProtoBuf . ProtoWriter . WriteInt32 ( 92 , writer ) ;
         break ;
-      case NetMessages.Status.MERGE_COULD_NOT_DELETE_ATTRIBUTE:
+      case NetMessages.Status.AMP_INVALID_MAX_PROGRESS:
         ProtoBuf . ProtoWriter . WriteInt32 ( 93 , writer ) ;
         break ;
-      case NetMessages.Status.MERGE_COULD_NOT_SET_ATTRIBUTES:
+      case NetMessages.Status.AMP_USER_NAME_MISSING:
         ProtoBuf . ProtoWriter . WriteInt32 ( 94 , writer ) ;
         break ;
-      case NetMessages.Status.MERGE_COULD_NOT_SET_RELATIONSHIPS:
+      case NetMessages.Status.AMP_HAS_NOT_REGISTERED:
         ProtoBuf . ProtoWriter . WriteInt32 ( 95 , writer ) ;
         break ;
-      case NetMessages.Status.MERGE_COULD_NOT_SET_COMMANDS:
+      case NetMessages.Status.AMP_HIT_ACTIVE_GAME_LIMIT:
         ProtoBuf . ProtoWriter . WriteInt32 ( 96 , writer ) ;
         break ;
-      case NetMessages.Status.MERGE_COULD_NOT_SET_FILE:
+      case NetMessages.Status.AMP_CHALLENGE_ACCOUNT_ID_IS_INVALID:
         ProtoBuf . ProtoWriter . WriteInt32 ( 97 , writer ) ;
         break ;
-      case NetMessages.Status.MERGE_COULD_NOT_SET_JOURNAL:
+      case NetMessages.Status.AMP_PROGRESS_ALREADY_UPDATED:
         ProtoBuf . ProtoWriter . WriteInt32 ( 98 , writer ) ;
         break ;
-      case NetMessages.Status.MERGE_COULD_NOT_SET_SEQUENCE:
+      case NetMessages.Status.INVALID_CLIENT_VERSION:
         // The number 99 is skipped, so this member is written as 100, one above
         // MERGE_COULD_NOT_SET_JOURNAL at 98.
         ProtoBuf . ProtoWriter . WriteInt32 ( 100 , writer ) ;
         break ;
-      case NetMessages.Status.MERGE_REPOSITORY_ALREADY_INITIALIZED:
+      case NetMessages.Status.SUCCESS_NUM_DAYS_TO_EXPIRE:
         ProtoBuf . ProtoWriter . WriteInt32 ( 101 , writer ) ;
         break ;
       default:
@@ -375,292 +375,292 @@ namespace Merge.Blade
           switch (rawStatus)
           {
           case 0:
-            status = NetMessages.Status.NO_ERROR;
+            status = NetMessages.Status.SUCCESS;
             break;
           case 1:
-            status = NetMessages.Status.GLOBAL_VERBOSE_LOGGING;
+            status = NetMessages.Status.USER_NAME_IS_TOO_SHORT;
             break;
           case 2:
-            status = NetMessages.Status.GLOBAL_ELEMENT_LIMIT_EXCEEDED;
+            status = NetMessages.Status.USER_NAME_IS_TOO_LONG;
             break;
           case 3:
-            status = NetMessages.Status.GLOBAL_VERSION_STORE_EXCEEDED;
+            status = NetMessages.Status.USER_NAME_HAS_ILLEGAL_CHARACTERS;
             break;
           case 4:
-            status = NetMessages.Status.GLOBAL_JOURNAL_STORE_EXCEEDED;
+            status = NetMessages.Status.USER_NAME_FILTER_IS_NOT_AVAILABLE;
             break;
           case 9:
-            status = NetMessages.Status.GLOBAL_QUERY_TIMEOUT;
+            status = NetMessages.Status.ACCOUNT_ID_IS_INVALID;
             break;
           case 11:
-            status = NetMessages.Status.GLOBAL_NO_SUCH_ENTITY;
+            status = NetMessages.Status.OS_VERSION_IS_TOO_SHORT;
             break;
           case 12:
-            status = NetMessages.Status.GLOBAL_ENTITY_LOOKUP_FAILURE;
+            status = NetMessages.Status.OS_VERSION_IS_TOO_LONG;
             break;
           case 13:
-            status = NetMessages.Status.GLOBAL_VALUE_LOOKUP_FAILURE;
+            status = NetMessages.Status.OS_VERSION_HAS_ILLEGAL_CHARACTERS;
             break;
           case 14:
-            status = NetMessages.Status.GLOBAL_NO_VALUE_AVAILABLE;
+            status = NetMessages.Status.HW_VERSION_IS_TOO_SHORT;
             break;
           case 15:
-            status = NetMessages.Status.GLOBAL_NO_CHANGE;
+            status = NetMessages.Status.HW_VERSION_IS_TOO_LONG;
             break;
           case 16:
-            status = NetMessages.Status.GLOBAL_NO_TIMESTAMP;
+            status = NetMessages.Status.HW_VERSION_HAS_ILLEGAL_CHARACTERS;
             break;
           case 17:
-            status = NetMessages.Status.GLOBAL_NO_SCHEMA_AVAILABLE;
+            status = NetMessages.Status.DEVICE_ID_IS_TOO_SHORT;
             break;
           case 18:
-            status = NetMessages.Status.GLOBAL_VOID_VALUE;
+            status = NetMessages.Status.DEVICE_ID_IS_TOO_LONG;
             break;
           case 19:
-            status = NetMessages.Status.GLOBAL_DUPLICATE_ENTITY;
+            status = NetMessages.Status.DEVICE_ID_HAS_ILLEGAL_CHARACTERS;
             break;
           case 20:
-            status = NetMessages.Status.GLOBAL_PERMISSION_DENIED;
+            status = NetMessages.Status.PRODUCT_NAME_IS_TOO_SHORT;
             break;
           case 21:
-            status = NetMessages.Status.GLOBAL_CONNECTION_STATE_ERROR;
+            status = NetMessages.Status.PRODUCT_NAME_IS_TOO_LONG;
             break;
           case 22:
-            status = NetMessages.Status.GLOBAL_ENTITY_COMMIT_STATE_ERROR;
+            status = NetMessages.Status.PRODUCT_NAME_HAS_ILLEGAL_CHARACTERS;
             break;
           case 23:
-            status = NetMessages.Status.GLOBAL_ENTITY_MODIFICATION_REASON_MISSING;
+            status = NetMessages.Status.PRODUCT_VERSION_IS_TOO_SHORT;
             break;
           case 24:
-            status = NetMessages.Status.GLOBAL_INVALID_UUID;
+            status = NetMessages.Status.PRODUCT_VERSION_IS_TOO_LONG;
             break;
           case 25:
-            status = NetMessages.Status.GLOBAL_OUTDATED_UUID;
+            status = NetMessages.Status.PRODUCT_VERSION_HAS_ILLEGAL_CHARACTERS;
             break;
           case 26:
-            status = NetMessages.Status.GLOBAL_INVALID_SECRET;
+            status = NetMessages.Status.FACEBOOK_UID_IS_INVALID;
             break;
           case 27:
-            status = NetMessages.Status.GLOBAL_TOO_MANY_LOGINS;
+            status = NetMessages.Status.FACEBOOK_SESSION_KEY_IS_INVALID;
             break;
           case 28:
-            status = NetMessages.Status.GLOBAL_USER_MISSING;
+            status = NetMessages.Status.FACEBOOK_REQUIRED_PERMISSION_IS_MISSING;
             break;
           case 29:
-            status = NetMessages.Status.GLOBAL_INCORRECT_PASSWORD;
+            status = NetMessages.Status.FACEBOOK_ACCOUNT_IS_NOT_SET;
             break;
           case 30:
-            status = NetMessages.Status.GLOBAL_READ_ONLY_REPOSITORY;
+            status = NetMessages.Status.FACEBOOK_API_IS_BORKEN;
             break;
           case 31:
-            status = NetMessages.Status.GLOBAL_INVALID_EXPRESSION;
+            status = NetMessages.Status.EVENT_IS_INVALID_FOR_PRODUCT;
             break;
           case 32:
-            status = NetMessages.Status.GLOBAL_INVALID_HISTORIC_JOURNAL_INVOCATION;
+            status = NetMessages.Status.EVENT_NAME_IS_TOO_LONG;
             break;
           case 33:
-            status = NetMessages.Status.GLOBAL_COULD_NOT_CONNECT_TO_HISTORIC_REPOSITORY;
+            status = NetMessages.Status.EVENT_DATA_IS_TOO_LARGE;
             break;
           case 34:
-            status = NetMessages.Status.GLOBAL_SYSTEM_REPOSITORY_UNAVAILABLE;
+            status = NetMessages.Status.ACCOUNT_IS_NOT_A_GROUP_MEMBER;
             break;
           case 35:
-            status = NetMessages.Status.GLOBAL_TRANSACTION_COMMIT_FAILED;
+            status = NetMessages.Status.GROUP_ID_IS_INVALID;
             break;
           case 36:
-            status = NetMessages.Status.GLOBAL_TRANSACTION_MAPPING_FAILED;
+            status = NetMessages.Status.INVITATION_CREATION_HAS_FAILED;
             break;
           case 37:
-            status = NetMessages.Status.GLOBAL_OUT_OF_MEMORY;
+            status = NetMessages.Status.INVITATION_HAS_BEEN_ANSWERED;
             break;
           case 38:
-            status = NetMessages.Status.GLOBAL_NO_WRITE_PRIVILEGES;
+            status = NetMessages.Status.INVITATION_DOES_NOT_EXIST;
             break;
           case 39:
-            status = NetMessages.Status.GLOBAL_INVALID_PASSWORD_HASH;
+            status = NetMessages.Status.INVITATION_GUEST_IS_HOST;
             break;
           case 40:
-            status = NetMessages.Status.GLOBAL_COMMIT_FAILURE;
+            status = NetMessages.Status.RESOURCE_ID_IS_INVALID;
             break;
           case 41:
-            status = NetMessages.Status.GLOBAL_CLUENET_CONNECTION_LOST;
+            status = NetMessages.Status.RESOURCE_VERSION_IS_INVALID;
             break;
           case 42:
-            status = NetMessages.Status.GLOBAL_INVALID_VALUE;
+            status = NetMessages.Status.DOWNLOAD_AUTHORIZATION_IS_INVALID;
             break;
           case 43:
-            status = NetMessages.Status.GLOBAL_INVALID_HISTORIC_UUID;
+            status = NetMessages.Status.REQUESTED_BYTE_INDEX_IS_INVALID;
             break;
           case 44:
-            status = NetMessages.Status.GLOBAL_INVALID_HISTORIC_TIMESTAMP;
+            status = NetMessages.Status.RATING_ID_IS_INVALID;
             break;
           case 45:
-            status = NetMessages.Status.GLOBAL_INVALID_REPOSITORY;
+            status = NetMessages.Status.RATING_FILTER_IS_INVALID;
             break;
           case 46:
-            status = NetMessages.Status.GLOBAL_NO_CURRENT_TRANSACTION;
+            status = NetMessages.Status.RATING_LIMIT_IS_INVALID;
             break;
           case 47:
-            status = NetMessages.Status.MERGE_UNKNOWN_REASON;
+            status = NetMessages.Status.RATING_ORDER_IS_INVALID;
             break;
           case 48:
-            status = NetMessages.Status.MERGE_NO_SYNC_BASE_UUID;
+            status = NetMessages.Status.RATING_KEY_IS_INVALID;
             break;
           case 49:
-            status = NetMessages.Status.MERGE_NO_SYNC_BASE_ROOT;
+            status = NetMessages.Status.RATING_COUNTS_ARE_NOT_AVAILABLE;
             break;
           case 50:
-            status = NetMessages.Status.MERGE_SYNCHRONIZATION_UNAVAILABLE;
+            status = NetMessages.Status.RATING_SUBMISSION_IS_CLOSED;
             break;
           case 51:
-            status = NetMessages.Status.MERGE_INVALID_ENTITY_RELATIONSHIP_DESCRIPTOR;
+            status = NetMessages.Status.RATING_VALUE_IS_OUT_OF_RANGE;
             break;
           case 52:
-            status = NetMessages.Status.MERGE_SYNC_CONFLICT;
+            status = NetMessages.Status.RATING_COUNTS_MUST_BE_ZERO_OR_POSITIVE;
             break;
           case 53:
-            status = NetMessages.Status.MERGE_NO_DIFF_IMPLEMENTATION;
+            status = NetMessages.Status.RATING_COUNTS_ARE_ALREADY_SUBMITTED;
             break;
           case 54:
-            status = NetMessages.Status.MERGE_NO_MERGE_COMPARE_IMPLEMENTATION;
+            status = NetMessages.Status.RATING_TOO_FEW_COUNTS_WERE_SUBMITTED;
             break;
           case 55:
-            status = NetMessages.Status.MERGE_INVALID_UUID_MAP;
+            status = NetMessages.Status.RATING_TOO_MANY_COUNTS_WERE_SUBMITTED;
             break;
           case 56:
-            status = NetMessages.Status.MERGE_BACKUP_DIR_FAIL;
+            status = NetMessages.Status.TWITTER_API_IS_UNAVAILABLE;
             break;
           case 57:
-            status = NetMessages.Status.MERGE_BACKUP_FILE_FAIL;
+            status = NetMessages.Status.COIN_BALANCE_IS_INSUFFICIENT;
             break;
           case 58:
-            status = NetMessages.Status.MERGE_BACKUP_NOT_NEEDED;
+            status = NetMessages.Status.TOURNAMENT_SCHEDULE_GENRE_INVALID;
             break;
           case 59:
-            status = NetMessages.Status.MERGE_BACKUP_PERFORMED;
+            status = NetMessages.Status.TOURNAMENT_SCHEDULE_NAME_INVALID;
             break;
           case 60:
-            status = NetMessages.Status.MERGE_SYNCHRONIZATION_REJECTED;
+            status = NetMessages.Status.TOURNAMENT_SCHEDULE_TIME_INVALID;
             break;
           case 61:
-            status = NetMessages.Status.MERGE_INVALID_USER_OR_PASSWORD;
+            status = NetMessages.Status.ACCOUNT_ID_ALREADY_EXISTS;
             break;
           case 62:
-            status = NetMessages.Status.MERGE_INVALID_SESSION;
+            status = NetMessages.Status.REPOSITORY_DATA_NOT_FOUND;
             break;
           case 63:
-            status = NetMessages.Status.MERGE_TOO_MANY_USERS_LOGGED_ON;
+            status = NetMessages.Status.REPOSITORY_ATTRIBUTES_MISSING;
             break;
           case 64:
-            status = NetMessages.Status.MERGE_REPOSITORY_LOAD_FAILED;
+            status = NetMessages.Status.REPOSITORY_TYPE_CONFLICT;
             break;
           case 65:
-            status = NetMessages.Status.MERGE_OPERATION_TO_SLICE_NOT_PERFORMED;
+            status = NetMessages.Status.TOURNAMENT_SCHEDULE_ID_INVALID;
             break;
           case 66:
-            status = NetMessages.Status.MERGE_ENTITY_ALREADY_PUBLISHED;
+            status = NetMessages.Status.TOURNAMENT_SCHEDULE_NOT_ACTIVE;
             break;
           case 67:
-            status = NetMessages.Status.MERGE_INVALID_HISTORIC_INDEX;
+            status = NetMessages.Status.REPOSITORY_YOU_ALREADY_HAVE_LATEST;
             break;
           case 68:
-            status = NetMessages.Status.MERGE_ENTITY_NOT_PUBLISHED;
+            status = NetMessages.Status.TOURNAMENT_PLAYER_RECORD_MISSING;
             break;
           case 69:
-            status = NetMessages.Status.MERGE_SERVER_VERIFY_STATE_UNAVAILABLE;
+            status = NetMessages.Status.TOURNAMENT_NOT_ENTER;
             break;
           case 70:
-            status = NetMessages.Status.MERGE_ALREADY_EXISTS;
+            status = NetMessages.Status.TOURNAMENT_CONFIG_SYNTAX_ERROR;
             break;
           case 71:
-            status = NetMessages.Status.MERGE_INVALID_ENTITY_MODIFICATION_REASON;
+            status = NetMessages.Status.TOURNAMENT_CONFIG_FIELD_MISSING;
             break;
           case 72:
-            status = NetMessages.Status.MERGE_NO_USER_LOGGED_ON;
+            status = NetMessages.Status.TOURNAMENT_CONFIG_INVALID_VALUE;
             break;
           case 73:
-            status = NetMessages.Status.MERGE_INVALID_INDEX;
+            status = NetMessages.Status.TOURNAMENT_CONFIG_WRONG_ACTION;
             break;
           case 74:
-            status = NetMessages.Status.MERGE_INVALID_HISTORIC_DATE;
+            status = NetMessages.Status.VALIDATOR_SERVER_IS_NOT_AVAILABLE;
             break;
           case 75:
-            status = NetMessages.Status.MERGE_NO_REPOSITORY;
+            status = NetMessages.Status.VALIDATOR_SERVER_HAS_BAD_CERTIFICATE;
             break;
           case 76:
-            status = NetMessages.Status.MERGE_REPOSITORY_INITIALIZATION_FAILED;
+            status = NetMessages.Status.VALIDATOR_SERVER_RETURNS_GIBBERISH;
             break;
           case 77:
-            status = NetMessages.Status.MERGE_NO_SYMBOL_REPOSITORY;
+            status = NetMessages.Status.VALIDATOR_APPLE_REJECTS_JSON;
             break;
           case 78:
-            status = NetMessages.Status.MERGE_INVALID_VERSION_FORMAT;
+            status = NetMessages.Status.VALIDATOR_APPLE_REJECTS_RECEIPT_DATA;
             break;
           case 79:
-            status = NetMessages.Status.MERGE_COULD_NOT_GENERATE_SQL;
+            status = NetMessages.Status.VALIDATOR_APPLE_REJECTS_RECEIPT;
             break;
           case 80:
-            status = NetMessages.Status.MERGE_INVALID_SHARED_MEMORY;
+            status = NetMessages.Status.VALIDATOR_APPLE_REJECTS_SHARED_SECRET;
             break;
           case 81:
-            status = NetMessages.Status.MERGE_NO_HISTORIC_DATA_AVAILABLE;
+            status = NetMessages.Status.VALIDATOR_APPLE_SERVER_IS_NOT_AVAILABLE;
             break;
           case 82:
-            status = NetMessages.Status.MERGE_INVALID_MULTICAST_CONNECTION;
+            status = NetMessages.Status.VALIDATOR_SUBSCRIPTION_IS_EXPIRED;
             break;
           case 83:
-            status = NetMessages.Status.MERGE_MULTICAST_NOT_SUPPORTED;
+            status = NetMessages.Status.VALIDATOR_RECEIPT_CAME_FROM_SANDBOX;
             break;
           case 84:
-            status = NetMessages.Status.MERGE_COULD_NOT_CREATE_COMMANDS;
+            status = NetMessages.Status.VALIDATOR_RECEIPT_CAME_FROM_PRODUCTION;
             break;
           case 85:
-            status = NetMessages.Status.MERGE_COULD_NOT_CREATE_RELATIONSHIPS;
+            status = NetMessages.Status.FOREIGN_CREATE_ACCOUNT_FAILURE;
             break;
           case 86:
-            status = NetMessages.Status.MERGE_COULD_NOT_CREATE_ENTITIES;
+            status = NetMessages.Status.FOREIGN_LOGIN_FAILURE;
             break;
           case 87:
-            status = NetMessages.Status.MERGE_COULD_NOT_CREATE_ATTRIBUTES;
+            status = NetMessages.Status.NOTIFICATION_NEW_SWITCH_SETTINGS_ADDED;
             break;
           case 88:
-            status = NetMessages.Status.MERGE_COULD_NOT_UPDATE_JOURNAL;
+            status = NetMessages.Status.ACCOUNT_NEW_TOKEN_ADDED;
             break;
           case 89:
-            status = NetMessages.Status.MERGE_COULD_NOT_DELETE_BLOCK_FROM_JOURNAL;
+            status = NetMessages.Status.NOTIFICATION_INVALID_SCHEDULE;
             break;
           case 90:
-            status = NetMessages.Status.MERGE_COULD_NOT_DELETE_COMMAND;
+            status = NetMessages.Status.AMP_INVALID_MATCH_ID;
             break;
           case 91:
-            status = NetMessages.Status.MERGE_COULD_NOT_DELETE_ENTITY;
+            status = NetMessages.Status.AMP_COIN_ACCOUNT_MISSING;
             break;
           case 92:
-            status = NetMessages.Status.MERGE_COULD_NOT_DELETE_RELATIONSHIP;
+            status = NetMessages.Status.AMP_MATCH_RECORD_ALREADY_POSTED;
             break;
           case 93:
-            status = NetMessages.Status.MERGE_COULD_NOT_DELETE_ATTRIBUTE;
+            status = NetMessages.Status.AMP_INVALID_MAX_PROGRESS;
             break;
           case 94:
-            status = NetMessages.Status.MERGE_COULD_NOT_SET_ATTRIBUTES;
+            status = NetMessages.Status.AMP_USER_NAME_MISSING;
             break;
           case 95:
-            status = NetMessages.Status.MERGE_COULD_NOT_SET_RELATIONSHIPS;
+            status = NetMessages.Status.AMP_HAS_NOT_REGISTERED;
             break;
           case 96:
-            status = NetMessages.Status.MERGE_COULD_NOT_SET_COMMANDS;
+            status = NetMessages.Status.AMP_HIT_ACTIVE_GAME_LIMIT;
             break;
           case 97:
-            status = NetMessages.Status.MERGE_COULD_NOT_SET_FILE;
+            status = NetMessages.Status.AMP_CHALLENGE_ACCOUNT_ID_IS_INVALID;
             break;
           case 98:
-            status = NetMessages.Status.MERGE_COULD_NOT_SET_JOURNAL;
+            status = NetMessages.Status.AMP_PROGRESS_ALREADY_UPDATED;
             break;
           case 100:
-            status = NetMessages.Status.MERGE_COULD_NOT_SET_SEQUENCE;
+            status = NetMessages.Status.INVALID_CLIENT_VERSION;
             break;
           case 101:
-            status = NetMessages.Status.MERGE_REPOSITORY_ALREADY_INITIALIZED;
+            status = NetMessages.Status.SUCCESS_NUM_DAYS_TO_EXPIRE;
             break;
           default:
             // Any number without a case throws here, including the gaps 5 to 8, 10 and 99. The

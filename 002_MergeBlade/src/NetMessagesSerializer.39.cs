@@ -14,299 +14,299 @@ namespace Merge.Blade {
             NetMessages.Status objStatus = obj.status;
             // The header is written whatever the status, Invalid included, so field 1 is always
             // present in the output. With field 1 and varint wire type the tag byte is (1 << 3) |
-            // 0 = 8, so if (int)Status.Success is 1 that status goes out as the two bytes 8 and 1.
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            // 0 = 8, so if (int)Status.USER_NAME_IS_TOO_SHORT is 1 that status goes out as the two bytes 8 and 1.
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             switch (objStatus) { 
-            case NetMessages.Status.Invalid: 
+            case NetMessages.Status.SUCCESS: 
                 // Each case writes the member's own integer, but the reader maps numbers back
                 // through its own table. The two agree only while each member's integer equals the
                 // number the reader pairs with it, for example Success with 1 and Fail with 2.
-                ProtoBuf.ProtoWriter.WriteInt32((int)NetMessages.Status.Invalid, dest);
+                ProtoBuf.ProtoWriter.WriteInt32((int)NetMessages.Status.SUCCESS, dest);
                 break;
-            case NetMessages.Status.Success: 
-                ProtoBuf.ProtoWriter.WriteInt32((int)NetMessages.Status.Success, dest);
+            case NetMessages.Status.USER_NAME_IS_TOO_SHORT: 
+                ProtoBuf.ProtoWriter.WriteInt32((int)NetMessages.Status.USER_NAME_IS_TOO_SHORT, dest);
                 break;
-            case NetMessages.Status.Fail: 
-                ProtoBuf.ProtoWriter.WriteInt32((int)NetMessages.Status.Fail, dest);
+            case NetMessages.Status.USER_NAME_IS_TOO_LONG: 
+                ProtoBuf.ProtoWriter.WriteInt32((int)NetMessages.Status.USER_NAME_IS_TOO_LONG, dest);
                 break;
-            case NetMessages.Status.Uatraced: 
-                ProtoBuf.ProtoWriter.WriteInt32((int)NetMessages.Status.Uatraced, dest);
+            case NetMessages.Status.USER_NAME_HAS_ILLEGAL_CHARACTERS: 
+                ProtoBuf.ProtoWriter.WriteInt32((int)NetMessages.Status.USER_NAME_HAS_ILLEGAL_CHARACTERS, dest);
                 break;
-            case NetMessages.Status.AlreadyLoggedIn: 
-                ProtoBuf.ProtoWriter.WriteInt32((int)NetMessages.Status.AlreadyLoggedIn, dest);
+            case NetMessages.Status.USER_NAME_FILTER_IS_NOT_AVAILABLE: 
+                ProtoBuf.ProtoWriter.WriteInt32((int)NetMessages.Status.USER_NAME_FILTER_IS_NOT_AVAILABLE, dest);
                 break;
-            case NetMessages.Status.UserNotFound: 
-                ProtoBuf.ProtoWriter.WriteInt32((int)NetMessages.Status.UserNotFound, dest);
+            case NetMessages.Status.ACCOUNT_ID_IS_INVALID: 
+                ProtoBuf.ProtoWriter.WriteInt32((int)NetMessages.Status.ACCOUNT_ID_IS_INVALID, dest);
                 break;
-            case NetMessages.Status.UserNotLoggedIn: 
-                ProtoBuf.ProtoWriter.WriteInt32((int)NetMessages.Status.UserNotLoggedIn, dest);
+            case NetMessages.Status.OS_VERSION_IS_TOO_SHORT: 
+                ProtoBuf.ProtoWriter.WriteInt32((int)NetMessages.Status.OS_VERSION_IS_TOO_SHORT, dest);
                 break;
-            case NetMessages.Status.InvalidLogin: 
-                ProtoBuf.ProtoWriter.WriteInt32((int)NetMessages.Status.InvalidLogin, dest);
+            case NetMessages.Status.OS_VERSION_IS_TOO_LONG: 
+                ProtoBuf.ProtoWriter.WriteInt32((int)NetMessages.Status.OS_VERSION_IS_TOO_LONG, dest);
                 break;
-            case NetMessages.Status.NoPermissions: 
-                ProtoBuf.ProtoWriter.WriteInt32((int)NetMessages.Status.NoPermissions, dest);
+            case NetMessages.Status.OS_VERSION_HAS_ILLEGAL_CHARACTERS: 
+                ProtoBuf.ProtoWriter.WriteInt32((int)NetMessages.Status.OS_VERSION_HAS_ILLEGAL_CHARACTERS, dest);
                 break;
-            case NetMessages.Status.StatusPending: 
-                ProtoBuf.ProtoWriter.WriteInt32((int)NetMessages.Status.StatusPending, dest);
+            case NetMessages.Status.HW_VERSION_IS_TOO_SHORT: 
+                ProtoBuf.ProtoWriter.WriteInt32((int)NetMessages.Status.HW_VERSION_IS_TOO_SHORT, dest);
                 break;
-            case NetMessages.Status.WaitingForHost: 
-                ProtoBuf.ProtoWriter.WriteInt32((int)NetMessages.Status.WaitingForHost, dest);
+            case NetMessages.Status.HW_VERSION_IS_TOO_LONG: 
+                ProtoBuf.ProtoWriter.WriteInt32((int)NetMessages.Status.HW_VERSION_IS_TOO_LONG, dest);
                 break;
-            case NetMessages.Status.XmlParsingError: 
-                ProtoBuf.ProtoWriter.WriteInt32((int)NetMessages.Status.XmlParsingError, dest);
+            case NetMessages.Status.HW_VERSION_HAS_ILLEGAL_CHARACTERS: 
+                ProtoBuf.ProtoWriter.WriteInt32((int)NetMessages.Status.HW_VERSION_HAS_ILLEGAL_CHARACTERS, dest);
                 break;
-            case NetMessages.Status.FileCopyError: 
-                ProtoBuf.ProtoWriter.WriteInt32((int)NetMessages.Status.FileCopyError, dest);
+            case NetMessages.Status.DEVICE_ID_IS_TOO_SHORT: 
+                ProtoBuf.ProtoWriter.WriteInt32((int)NetMessages.Status.DEVICE_ID_IS_TOO_SHORT, dest);
                 break;
-            case NetMessages.Status.ObjectMerged: 
-                ProtoBuf.ProtoWriter.WriteInt32((int)NetMessages.Status.ObjectMerged, dest);
+            case NetMessages.Status.DEVICE_ID_IS_TOO_LONG: 
+                ProtoBuf.ProtoWriter.WriteInt32((int)NetMessages.Status.DEVICE_ID_IS_TOO_LONG, dest);
                 break;
-            case NetMessages.Status.ObjectAdded: 
-                ProtoBuf.ProtoWriter.WriteInt32((int)NetMessages.Status.ObjectAdded, dest);
+            case NetMessages.Status.DEVICE_ID_HAS_ILLEGAL_CHARACTERS: 
+                ProtoBuf.ProtoWriter.WriteInt32((int)NetMessages.Status.DEVICE_ID_HAS_ILLEGAL_CHARACTERS, dest);
                 break;
-            case NetMessages.Status.NoChanges: 
-                ProtoBuf.ProtoWriter.WriteInt32((int)NetMessages.Status.NoChanges, dest);
+            case NetMessages.Status.PRODUCT_NAME_IS_TOO_SHORT: 
+                ProtoBuf.ProtoWriter.WriteInt32((int)NetMessages.Status.PRODUCT_NAME_IS_TOO_SHORT, dest);
                 break;
-            case NetMessages.Status.ConflictDetected: 
-                ProtoBuf.ProtoWriter.WriteInt32((int)NetMessages.Status.ConflictDetected, dest);
+            case NetMessages.Status.PRODUCT_NAME_IS_TOO_LONG: 
+                ProtoBuf.ProtoWriter.WriteInt32((int)NetMessages.Status.PRODUCT_NAME_IS_TOO_LONG, dest);
                 break;
-            case NetMessages.Status.IgnoreStep: 
-                ProtoBuf.ProtoWriter.WriteInt32((int)NetMessages.Status.IgnoreStep, dest);
+            case NetMessages.Status.PRODUCT_NAME_HAS_ILLEGAL_CHARACTERS: 
+                ProtoBuf.ProtoWriter.WriteInt32((int)NetMessages.Status.PRODUCT_NAME_HAS_ILLEGAL_CHARACTERS, dest);
                 break;
-            case NetMessages.Status.Commit: 
-                ProtoBuf.ProtoWriter.WriteInt32((int)NetMessages.Status.Commit, dest);
+            case NetMessages.Status.PRODUCT_VERSION_IS_TOO_SHORT: 
+                ProtoBuf.ProtoWriter.WriteInt32((int)NetMessages.Status.PRODUCT_VERSION_IS_TOO_SHORT, dest);
                 break;
-            case NetMessages.Status.Loaded: 
-                ProtoBuf.ProtoWriter.WriteInt32((int)NetMessages.Status.Loaded, dest);
+            case NetMessages.Status.PRODUCT_VERSION_IS_TOO_LONG: 
+                ProtoBuf.ProtoWriter.WriteInt32((int)NetMessages.Status.PRODUCT_VERSION_IS_TOO_LONG, dest);
                 break;
-            case NetMessages.Status.Duplicate: 
-                ProtoBuf.ProtoWriter.WriteInt32((int)NetMessages.Status.Duplicate, dest);
+            case NetMessages.Status.PRODUCT_VERSION_HAS_ILLEGAL_CHARACTERS: 
+                ProtoBuf.ProtoWriter.WriteInt32((int)NetMessages.Status.PRODUCT_VERSION_HAS_ILLEGAL_CHARACTERS, dest);
                 break;
-            case NetMessages.Status.UpToDate: 
-                ProtoBuf.ProtoWriter.WriteInt32((int)NetMessages.Status.UpToDate, dest);
+            case NetMessages.Status.FACEBOOK_UID_IS_INVALID: 
+                ProtoBuf.ProtoWriter.WriteInt32((int)NetMessages.Status.FACEBOOK_UID_IS_INVALID, dest);
                 break;
-            case NetMessages.Status.NoData: 
-                ProtoBuf.ProtoWriter.WriteInt32((int)NetMessages.Status.NoData, dest);
+            case NetMessages.Status.FACEBOOK_SESSION_KEY_IS_INVALID: 
+                ProtoBuf.ProtoWriter.WriteInt32((int)NetMessages.Status.FACEBOOK_SESSION_KEY_IS_INVALID, dest);
                 break;
-            case NetMessages.Status.KeepCurrentStep: 
-                ProtoBuf.ProtoWriter.WriteInt32((int)NetMessages.Status.KeepCurrentStep, dest);
+            case NetMessages.Status.FACEBOOK_REQUIRED_PERMISSION_IS_MISSING: 
+                ProtoBuf.ProtoWriter.WriteInt32((int)NetMessages.Status.FACEBOOK_REQUIRED_PERMISSION_IS_MISSING, dest);
                 break;
-            case NetMessages.Status.NeedToCloseDocument: 
-                ProtoBuf.ProtoWriter.WriteInt32((int)NetMessages.Status.NeedToCloseDocument, dest);
+            case NetMessages.Status.FACEBOOK_ACCOUNT_IS_NOT_SET: 
+                ProtoBuf.ProtoWriter.WriteInt32((int)NetMessages.Status.FACEBOOK_ACCOUNT_IS_NOT_SET, dest);
                 break;
-            case NetMessages.Status.NeedToReloadDocument: 
-                ProtoBuf.ProtoWriter.WriteInt32((int)NetMessages.Status.NeedToReloadDocument, dest);
+            case NetMessages.Status.FACEBOOK_API_IS_BORKEN: 
+                ProtoBuf.ProtoWriter.WriteInt32((int)NetMessages.Status.FACEBOOK_API_IS_BORKEN, dest);
                 break;
-            case NetMessages.Status.StepCancelled: 
-                ProtoBuf.ProtoWriter.WriteInt32((int)NetMessages.Status.StepCancelled, dest);
+            case NetMessages.Status.EVENT_IS_INVALID_FOR_PRODUCT: 
+                ProtoBuf.ProtoWriter.WriteInt32((int)NetMessages.Status.EVENT_IS_INVALID_FOR_PRODUCT, dest);
                 break;
-            case NetMessages.Status.RepositorySetupError: 
-                ProtoBuf.ProtoWriter.WriteInt32((int)NetMessages.Status.RepositorySetupError, dest);
+            case NetMessages.Status.EVENT_NAME_IS_TOO_LONG: 
+                ProtoBuf.ProtoWriter.WriteInt32((int)NetMessages.Status.EVENT_NAME_IS_TOO_LONG, dest);
                 break;
-            case NetMessages.Status.ExtractScriptError: 
-                ProtoBuf.ProtoWriter.WriteInt32((int)NetMessages.Status.ExtractScriptError, dest);
+            case NetMessages.Status.EVENT_DATA_IS_TOO_LARGE: 
+                ProtoBuf.ProtoWriter.WriteInt32((int)NetMessages.Status.EVENT_DATA_IS_TOO_LARGE, dest);
                 break;
-            case NetMessages.Status.ExecuteScriptError: 
-                ProtoBuf.ProtoWriter.WriteInt32((int)NetMessages.Status.ExecuteScriptError, dest);
+            case NetMessages.Status.ACCOUNT_IS_NOT_A_GROUP_MEMBER: 
+                ProtoBuf.ProtoWriter.WriteInt32((int)NetMessages.Status.ACCOUNT_IS_NOT_A_GROUP_MEMBER, dest);
                 break;
-            case NetMessages.Status.BackupScriptError: 
-                ProtoBuf.ProtoWriter.WriteInt32((int)NetMessages.Status.BackupScriptError, dest);
+            case NetMessages.Status.GROUP_ID_IS_INVALID: 
+                ProtoBuf.ProtoWriter.WriteInt32((int)NetMessages.Status.GROUP_ID_IS_INVALID, dest);
                 break;
-            case NetMessages.Status.WorkspaceNotOpen: 
-                ProtoBuf.ProtoWriter.WriteInt32((int)NetMessages.Status.WorkspaceNotOpen, dest);
+            case NetMessages.Status.INVITATION_CREATION_HAS_FAILED: 
+                ProtoBuf.ProtoWriter.WriteInt32((int)NetMessages.Status.INVITATION_CREATION_HAS_FAILED, dest);
                 break;
-            case NetMessages.Status.DependenciesError: 
-                ProtoBuf.ProtoWriter.WriteInt32((int)NetMessages.Status.DependenciesError, dest);
+            case NetMessages.Status.INVITATION_HAS_BEEN_ANSWERED: 
+                ProtoBuf.ProtoWriter.WriteInt32((int)NetMessages.Status.INVITATION_HAS_BEEN_ANSWERED, dest);
                 break;
-            case NetMessages.Status.IdNotFound: 
-                ProtoBuf.ProtoWriter.WriteInt32((int)NetMessages.Status.IdNotFound, dest);
+            case NetMessages.Status.INVITATION_DOES_NOT_EXIST: 
+                ProtoBuf.ProtoWriter.WriteInt32((int)NetMessages.Status.INVITATION_DOES_NOT_EXIST, dest);
                 break;
-            case NetMessages.Status.Forbidden: 
-                ProtoBuf.ProtoWriter.WriteInt32((int)NetMessages.Status.Forbidden, dest);
+            case NetMessages.Status.INVITATION_GUEST_IS_HOST: 
+                ProtoBuf.ProtoWriter.WriteInt32((int)NetMessages.Status.INVITATION_GUEST_IS_HOST, dest);
                 break;
-            case NetMessages.Status.BadRequest: 
-                ProtoBuf.ProtoWriter.WriteInt32((int)NetMessages.Status.BadRequest, dest);
+            case NetMessages.Status.RESOURCE_ID_IS_INVALID: 
+                ProtoBuf.ProtoWriter.WriteInt32((int)NetMessages.Status.RESOURCE_ID_IS_INVALID, dest);
                 break;
-            case NetMessages.Status.InternalServerError: 
-                ProtoBuf.ProtoWriter.WriteInt32((int)NetMessages.Status.InternalServerError, dest);
+            case NetMessages.Status.RESOURCE_VERSION_IS_INVALID: 
+                ProtoBuf.ProtoWriter.WriteInt32((int)NetMessages.Status.RESOURCE_VERSION_IS_INVALID, dest);
                 break;
-            case NetMessages.Status.NotFound: 
-                ProtoBuf.ProtoWriter.WriteInt32((int)NetMessages.Status.NotFound, dest);
+            case NetMessages.Status.DOWNLOAD_AUTHORIZATION_IS_INVALID: 
+                ProtoBuf.ProtoWriter.WriteInt32((int)NetMessages.Status.DOWNLOAD_AUTHORIZATION_IS_INVALID, dest);
                 break;
-            case NetMessages.Status.Conflict: 
-                ProtoBuf.ProtoWriter.WriteInt32((int)NetMessages.Status.Conflict, dest);
+            case NetMessages.Status.REQUESTED_BYTE_INDEX_IS_INVALID: 
+                ProtoBuf.ProtoWriter.WriteInt32((int)NetMessages.Status.REQUESTED_BYTE_INDEX_IS_INVALID, dest);
                 break;
-            case NetMessages.Status.LockStatusFail: 
-                ProtoBuf.ProtoWriter.WriteInt32((int)NetMessages.Status.LockStatusFail, dest);
+            case NetMessages.Status.RATING_ID_IS_INVALID: 
+                ProtoBuf.ProtoWriter.WriteInt32((int)NetMessages.Status.RATING_ID_IS_INVALID, dest);
                 break;
-            case NetMessages.Status.ProtocolError: 
-                ProtoBuf.ProtoWriter.WriteInt32((int)NetMessages.Status.ProtocolError, dest);
+            case NetMessages.Status.RATING_FILTER_IS_INVALID: 
+                ProtoBuf.ProtoWriter.WriteInt32((int)NetMessages.Status.RATING_FILTER_IS_INVALID, dest);
                 break;
-            case NetMessages.Status.CacheConfigurationError: 
-                ProtoBuf.ProtoWriter.WriteInt32((int)NetMessages.Status.CacheConfigurationError, dest);
+            case NetMessages.Status.RATING_LIMIT_IS_INVALID: 
+                ProtoBuf.ProtoWriter.WriteInt32((int)NetMessages.Status.RATING_LIMIT_IS_INVALID, dest);
                 break;
-            case NetMessages.Status.RepoConfigurationError: 
-                ProtoBuf.ProtoWriter.WriteInt32((int)NetMessages.Status.RepoConfigurationError, dest);
+            case NetMessages.Status.RATING_ORDER_IS_INVALID: 
+                ProtoBuf.ProtoWriter.WriteInt32((int)NetMessages.Status.RATING_ORDER_IS_INVALID, dest);
                 break;
-            case NetMessages.Status.MysqlAuthenticationError: 
-                ProtoBuf.ProtoWriter.WriteInt32((int)NetMessages.Status.MysqlAuthenticationError, dest);
+            case NetMessages.Status.RATING_KEY_IS_INVALID: 
+                ProtoBuf.ProtoWriter.WriteInt32((int)NetMessages.Status.RATING_KEY_IS_INVALID, dest);
                 break;
-            case NetMessages.Status.MysqlSchemaError: 
-                ProtoBuf.ProtoWriter.WriteInt32((int)NetMessages.Status.MysqlSchemaError, dest);
+            case NetMessages.Status.RATING_COUNTS_ARE_NOT_AVAILABLE: 
+                ProtoBuf.ProtoWriter.WriteInt32((int)NetMessages.Status.RATING_COUNTS_ARE_NOT_AVAILABLE, dest);
                 break;
-            case NetMessages.Status.MysqlStatementError: 
-                ProtoBuf.ProtoWriter.WriteInt32((int)NetMessages.Status.MysqlStatementError, dest);
+            case NetMessages.Status.RATING_SUBMISSION_IS_CLOSED: 
+                ProtoBuf.ProtoWriter.WriteInt32((int)NetMessages.Status.RATING_SUBMISSION_IS_CLOSED, dest);
                 break;
-            case NetMessages.Status.MysqlConnectionError: 
-                ProtoBuf.ProtoWriter.WriteInt32((int)NetMessages.Status.MysqlConnectionError, dest);
+            case NetMessages.Status.RATING_VALUE_IS_OUT_OF_RANGE: 
+                ProtoBuf.ProtoWriter.WriteInt32((int)NetMessages.Status.RATING_VALUE_IS_OUT_OF_RANGE, dest);
                 break;
-            case NetMessages.Status.MysqlDeadlockError: 
-                ProtoBuf.ProtoWriter.WriteInt32((int)NetMessages.Status.MysqlDeadlockError, dest);
+            case NetMessages.Status.RATING_COUNTS_MUST_BE_ZERO_OR_POSITIVE: 
+                ProtoBuf.ProtoWriter.WriteInt32((int)NetMessages.Status.RATING_COUNTS_MUST_BE_ZERO_OR_POSITIVE, dest);
                 break;
-            case NetMessages.Status.MysqlEventError: 
-                ProtoBuf.ProtoWriter.WriteInt32((int)NetMessages.Status.MysqlEventError, dest);
+            case NetMessages.Status.RATING_COUNTS_ARE_ALREADY_SUBMITTED: 
+                ProtoBuf.ProtoWriter.WriteInt32((int)NetMessages.Status.RATING_COUNTS_ARE_ALREADY_SUBMITTED, dest);
                 break;
-            case NetMessages.Status.NasConnectionError: 
-                ProtoBuf.ProtoWriter.WriteInt32((int)NetMessages.Status.NasConnectionError, dest);
+            case NetMessages.Status.RATING_TOO_FEW_COUNTS_WERE_SUBMITTED: 
+                ProtoBuf.ProtoWriter.WriteInt32((int)NetMessages.Status.RATING_TOO_FEW_COUNTS_WERE_SUBMITTED, dest);
                 break;
-            case NetMessages.Status.NasStateError: 
-                ProtoBuf.ProtoWriter.WriteInt32((int)NetMessages.Status.NasStateError, dest);
+            case NetMessages.Status.RATING_TOO_MANY_COUNTS_WERE_SUBMITTED: 
+                ProtoBuf.ProtoWriter.WriteInt32((int)NetMessages.Status.RATING_TOO_MANY_COUNTS_WERE_SUBMITTED, dest);
                 break;
-            case NetMessages.Status.NasServerError: 
-                ProtoBuf.ProtoWriter.WriteInt32((int)NetMessages.Status.NasServerError, dest);
+            case NetMessages.Status.TWITTER_API_IS_UNAVAILABLE: 
+                ProtoBuf.ProtoWriter.WriteInt32((int)NetMessages.Status.TWITTER_API_IS_UNAVAILABLE, dest);
                 break;
-            case NetMessages.Status.NasPathError: 
-                ProtoBuf.ProtoWriter.WriteInt32((int)NetMessages.Status.NasPathError, dest);
+            case NetMessages.Status.COIN_BALANCE_IS_INSUFFICIENT: 
+                ProtoBuf.ProtoWriter.WriteInt32((int)NetMessages.Status.COIN_BALANCE_IS_INSUFFICIENT, dest);
                 break;
-            case NetMessages.Status.RasConnectionError: 
-                ProtoBuf.ProtoWriter.WriteInt32((int)NetMessages.Status.RasConnectionError, dest);
+            case NetMessages.Status.TOURNAMENT_SCHEDULE_GENRE_INVALID: 
+                ProtoBuf.ProtoWriter.WriteInt32((int)NetMessages.Status.TOURNAMENT_SCHEDULE_GENRE_INVALID, dest);
                 break;
-            case NetMessages.Status.RasStateError: 
-                ProtoBuf.ProtoWriter.WriteInt32((int)NetMessages.Status.RasStateError, dest);
+            case NetMessages.Status.TOURNAMENT_SCHEDULE_NAME_INVALID: 
+                ProtoBuf.ProtoWriter.WriteInt32((int)NetMessages.Status.TOURNAMENT_SCHEDULE_NAME_INVALID, dest);
                 break;
-            case NetMessages.Status.RasServerError: 
-                ProtoBuf.ProtoWriter.WriteInt32((int)NetMessages.Status.RasServerError, dest);
+            case NetMessages.Status.TOURNAMENT_SCHEDULE_TIME_INVALID: 
+                ProtoBuf.ProtoWriter.WriteInt32((int)NetMessages.Status.TOURNAMENT_SCHEDULE_TIME_INVALID, dest);
                 break;
-            case NetMessages.Status.RasPathError: 
-                ProtoBuf.ProtoWriter.WriteInt32((int)NetMessages.Status.RasPathError, dest);
+            case NetMessages.Status.ACCOUNT_ID_ALREADY_EXISTS: 
+                ProtoBuf.ProtoWriter.WriteInt32((int)NetMessages.Status.ACCOUNT_ID_ALREADY_EXISTS, dest);
                 break;
-            case NetMessages.Status.RasFileCopyError: 
-                ProtoBuf.ProtoWriter.WriteInt32((int)NetMessages.Status.RasFileCopyError, dest);
+            case NetMessages.Status.REPOSITORY_DATA_NOT_FOUND: 
+                ProtoBuf.ProtoWriter.WriteInt32((int)NetMessages.Status.REPOSITORY_DATA_NOT_FOUND, dest);
                 break;
-            case NetMessages.Status.RasTrackingError: 
-                ProtoBuf.ProtoWriter.WriteInt32((int)NetMessages.Status.RasTrackingError, dest);
+            case NetMessages.Status.REPOSITORY_ATTRIBUTES_MISSING: 
+                ProtoBuf.ProtoWriter.WriteInt32((int)NetMessages.Status.REPOSITORY_ATTRIBUTES_MISSING, dest);
                 break;
-            case NetMessages.Status.RasThumbnailCreationError: 
-                ProtoBuf.ProtoWriter.WriteInt32((int)NetMessages.Status.RasThumbnailCreationError, dest);
+            case NetMessages.Status.REPOSITORY_TYPE_CONFLICT: 
+                ProtoBuf.ProtoWriter.WriteInt32((int)NetMessages.Status.REPOSITORY_TYPE_CONFLICT, dest);
                 break;
-            case NetMessages.Status.RasSchemaError: 
-                ProtoBuf.ProtoWriter.WriteInt32((int)NetMessages.Status.RasSchemaError, dest);
+            case NetMessages.Status.TOURNAMENT_SCHEDULE_ID_INVALID: 
+                ProtoBuf.ProtoWriter.WriteInt32((int)NetMessages.Status.TOURNAMENT_SCHEDULE_ID_INVALID, dest);
                 break;
-            case NetMessages.Status.ProjectSchemaError: 
-                ProtoBuf.ProtoWriter.WriteInt32((int)NetMessages.Status.ProjectSchemaError, dest);
+            case NetMessages.Status.TOURNAMENT_SCHEDULE_NOT_ACTIVE: 
+                ProtoBuf.ProtoWriter.WriteInt32((int)NetMessages.Status.TOURNAMENT_SCHEDULE_NOT_ACTIVE, dest);
                 break;
-            case NetMessages.Status.TemplateSchemaError: 
-                ProtoBuf.ProtoWriter.WriteInt32((int)NetMessages.Status.TemplateSchemaError, dest);
+            case NetMessages.Status.REPOSITORY_YOU_ALREADY_HAVE_LATEST: 
+                ProtoBuf.ProtoWriter.WriteInt32((int)NetMessages.Status.REPOSITORY_YOU_ALREADY_HAVE_LATEST, dest);
                 break;
-            case NetMessages.Status.ProcessSchemaError: 
-                ProtoBuf.ProtoWriter.WriteInt32((int)NetMessages.Status.ProcessSchemaError, dest);
+            case NetMessages.Status.TOURNAMENT_PLAYER_RECORD_MISSING: 
+                ProtoBuf.ProtoWriter.WriteInt32((int)NetMessages.Status.TOURNAMENT_PLAYER_RECORD_MISSING, dest);
                 break;
-            case NetMessages.Status.CacheSchemaError: 
-                ProtoBuf.ProtoWriter.WriteInt32((int)NetMessages.Status.CacheSchemaError, dest);
+            case NetMessages.Status.TOURNAMENT_NOT_ENTER: 
+                ProtoBuf.ProtoWriter.WriteInt32((int)NetMessages.Status.TOURNAMENT_NOT_ENTER, dest);
                 break;
-            case NetMessages.Status.RepoSchemaError: 
-                ProtoBuf.ProtoWriter.WriteInt32((int)NetMessages.Status.RepoSchemaError, dest);
+            case NetMessages.Status.TOURNAMENT_CONFIG_SYNTAX_ERROR: 
+                ProtoBuf.ProtoWriter.WriteInt32((int)NetMessages.Status.TOURNAMENT_CONFIG_SYNTAX_ERROR, dest);
                 break;
-            case NetMessages.Status.MysqlDatabaseNotCreated: 
-                ProtoBuf.ProtoWriter.WriteInt32((int)NetMessages.Status.MysqlDatabaseNotCreated, dest);
+            case NetMessages.Status.TOURNAMENT_CONFIG_FIELD_MISSING: 
+                ProtoBuf.ProtoWriter.WriteInt32((int)NetMessages.Status.TOURNAMENT_CONFIG_FIELD_MISSING, dest);
                 break;
-            case NetMessages.Status.FailedToCreateMysqlDatabase: 
-                ProtoBuf.ProtoWriter.WriteInt32((int)NetMessages.Status.FailedToCreateMysqlDatabase, dest);
+            case NetMessages.Status.TOURNAMENT_CONFIG_INVALID_VALUE: 
+                ProtoBuf.ProtoWriter.WriteInt32((int)NetMessages.Status.TOURNAMENT_CONFIG_INVALID_VALUE, dest);
                 break;
-            case NetMessages.Status.ApplicationError: 
-                ProtoBuf.ProtoWriter.WriteInt32((int)NetMessages.Status.ApplicationError, dest);
+            case NetMessages.Status.TOURNAMENT_CONFIG_WRONG_ACTION: 
+                ProtoBuf.ProtoWriter.WriteInt32((int)NetMessages.Status.TOURNAMENT_CONFIG_WRONG_ACTION, dest);
                 break;
-            case NetMessages.Status.LocalizationError: 
-                ProtoBuf.ProtoWriter.WriteInt32((int)NetMessages.Status.LocalizationError, dest);
+            case NetMessages.Status.VALIDATOR_SERVER_IS_NOT_AVAILABLE: 
+                ProtoBuf.ProtoWriter.WriteInt32((int)NetMessages.Status.VALIDATOR_SERVER_IS_NOT_AVAILABLE, dest);
                 break;
-            case NetMessages.Status.ApplicationClose: 
-                ProtoBuf.ProtoWriter.WriteInt32((int)NetMessages.Status.ApplicationClose, dest);
+            case NetMessages.Status.VALIDATOR_SERVER_HAS_BAD_CERTIFICATE: 
+                ProtoBuf.ProtoWriter.WriteInt32((int)NetMessages.Status.VALIDATOR_SERVER_HAS_BAD_CERTIFICATE, dest);
                 break;
-            case NetMessages.Status.UtilityResult: 
-                ProtoBuf.ProtoWriter.WriteInt32((int)NetMessages.Status.UtilityResult, dest);
+            case NetMessages.Status.VALIDATOR_SERVER_RETURNS_GIBBERISH: 
+                ProtoBuf.ProtoWriter.WriteInt32((int)NetMessages.Status.VALIDATOR_SERVER_RETURNS_GIBBERISH, dest);
                 break;
-            case NetMessages.Status.UtilityError: 
-                ProtoBuf.ProtoWriter.WriteInt32((int)NetMessages.Status.UtilityError, dest);
+            case NetMessages.Status.VALIDATOR_APPLE_REJECTS_JSON: 
+                ProtoBuf.ProtoWriter.WriteInt32((int)NetMessages.Status.VALIDATOR_APPLE_REJECTS_JSON, dest);
                 break;
-            case NetMessages.Status.LicenseError: 
-                ProtoBuf.ProtoWriter.WriteInt32((int)NetMessages.Status.LicenseError, dest);
+            case NetMessages.Status.VALIDATOR_APPLE_REJECTS_RECEIPT_DATA: 
+                ProtoBuf.ProtoWriter.WriteInt32((int)NetMessages.Status.VALIDATOR_APPLE_REJECTS_RECEIPT_DATA, dest);
                 break;
-            case NetMessages.Status.LicenseExpired: 
-                ProtoBuf.ProtoWriter.WriteInt32((int)NetMessages.Status.LicenseExpired, dest);
+            case NetMessages.Status.VALIDATOR_APPLE_REJECTS_RECEIPT: 
+                ProtoBuf.ProtoWriter.WriteInt32((int)NetMessages.Status.VALIDATOR_APPLE_REJECTS_RECEIPT, dest);
                 break;
-            case NetMessages.Status.SessionExpired: 
-                ProtoBuf.ProtoWriter.WriteInt32((int)NetMessages.Status.SessionExpired, dest);
+            case NetMessages.Status.VALIDATOR_APPLE_REJECTS_SHARED_SECRET: 
+                ProtoBuf.ProtoWriter.WriteInt32((int)NetMessages.Status.VALIDATOR_APPLE_REJECTS_SHARED_SECRET, dest);
                 break;
-            case NetMessages.Status.VersionMismatch: 
-                ProtoBuf.ProtoWriter.WriteInt32((int)NetMessages.Status.VersionMismatch, dest);
+            case NetMessages.Status.VALIDATOR_APPLE_SERVER_IS_NOT_AVAILABLE: 
+                ProtoBuf.ProtoWriter.WriteInt32((int)NetMessages.Status.VALIDATOR_APPLE_SERVER_IS_NOT_AVAILABLE, dest);
                 break;
-            case NetMessages.Status.Timeout: 
-                ProtoBuf.ProtoWriter.WriteInt32((int)NetMessages.Status.Timeout, dest);
+            case NetMessages.Status.VALIDATOR_SUBSCRIPTION_IS_EXPIRED: 
+                ProtoBuf.ProtoWriter.WriteInt32((int)NetMessages.Status.VALIDATOR_SUBSCRIPTION_IS_EXPIRED, dest);
                 break;
-            case NetMessages.Status.Cancelled: 
-                ProtoBuf.ProtoWriter.WriteInt32((int)NetMessages.Status.Cancelled, dest);
+            case NetMessages.Status.VALIDATOR_RECEIPT_CAME_FROM_SANDBOX: 
+                ProtoBuf.ProtoWriter.WriteInt32((int)NetMessages.Status.VALIDATOR_RECEIPT_CAME_FROM_SANDBOX, dest);
                 break;
-            case NetMessages.Status.NotSupported: 
-                ProtoBuf.ProtoWriter.WriteInt32((int)NetMessages.Status.NotSupported, dest);
+            case NetMessages.Status.VALIDATOR_RECEIPT_CAME_FROM_PRODUCTION: 
+                ProtoBuf.ProtoWriter.WriteInt32((int)NetMessages.Status.VALIDATOR_RECEIPT_CAME_FROM_PRODUCTION, dest);
                 break;
-            case NetMessages.Status.InvalidArgument: 
-                ProtoBuf.ProtoWriter.WriteInt32((int)NetMessages.Status.InvalidArgument, dest);
+            case NetMessages.Status.FOREIGN_CREATE_ACCOUNT_FAILURE: 
+                ProtoBuf.ProtoWriter.WriteInt32((int)NetMessages.Status.FOREIGN_CREATE_ACCOUNT_FAILURE, dest);
                 break;
-            case NetMessages.Status.InvalidState: 
-                ProtoBuf.ProtoWriter.WriteInt32((int)NetMessages.Status.InvalidState, dest);
+            case NetMessages.Status.FOREIGN_LOGIN_FAILURE: 
+                ProtoBuf.ProtoWriter.WriteInt32((int)NetMessages.Status.FOREIGN_LOGIN_FAILURE, dest);
                 break;
-            case NetMessages.Status.ObjectLocked: 
-                ProtoBuf.ProtoWriter.WriteInt32((int)NetMessages.Status.ObjectLocked, dest);
+            case NetMessages.Status.NOTIFICATION_NEW_SWITCH_SETTINGS_ADDED: 
+                ProtoBuf.ProtoWriter.WriteInt32((int)NetMessages.Status.NOTIFICATION_NEW_SWITCH_SETTINGS_ADDED, dest);
                 break;
-            case NetMessages.Status.ObjectDeleted: 
-                ProtoBuf.ProtoWriter.WriteInt32((int)NetMessages.Status.ObjectDeleted, dest);
+            case NetMessages.Status.ACCOUNT_NEW_TOKEN_ADDED: 
+                ProtoBuf.ProtoWriter.WriteInt32((int)NetMessages.Status.ACCOUNT_NEW_TOKEN_ADDED, dest);
                 break;
-            case NetMessages.Status.ObjectModified: 
-                ProtoBuf.ProtoWriter.WriteInt32((int)NetMessages.Status.ObjectModified, dest);
+            case NetMessages.Status.NOTIFICATION_INVALID_SCHEDULE: 
+                ProtoBuf.ProtoWriter.WriteInt32((int)NetMessages.Status.NOTIFICATION_INVALID_SCHEDULE, dest);
                 break;
-            case NetMessages.Status.ParentNotFound: 
-                ProtoBuf.ProtoWriter.WriteInt32((int)NetMessages.Status.ParentNotFound, dest);
+            case NetMessages.Status.AMP_INVALID_MATCH_ID: 
+                ProtoBuf.ProtoWriter.WriteInt32((int)NetMessages.Status.AMP_INVALID_MATCH_ID, dest);
                 break;
-            case NetMessages.Status.ChildNotFound: 
-                ProtoBuf.ProtoWriter.WriteInt32((int)NetMessages.Status.ChildNotFound, dest);
+            case NetMessages.Status.AMP_COIN_ACCOUNT_MISSING: 
+                ProtoBuf.ProtoWriter.WriteInt32((int)NetMessages.Status.AMP_COIN_ACCOUNT_MISSING, dest);
                 break;
-            case NetMessages.Status.ValidationError: 
-                ProtoBuf.ProtoWriter.WriteInt32((int)NetMessages.Status.ValidationError, dest);
+            case NetMessages.Status.AMP_MATCH_RECORD_ALREADY_POSTED: 
+                ProtoBuf.ProtoWriter.WriteInt32((int)NetMessages.Status.AMP_MATCH_RECORD_ALREADY_POSTED, dest);
                 break;
-            case NetMessages.Status.ImportError: 
-                ProtoBuf.ProtoWriter.WriteInt32((int)NetMessages.Status.ImportError, dest);
+            case NetMessages.Status.AMP_INVALID_MAX_PROGRESS: 
+                ProtoBuf.ProtoWriter.WriteInt32((int)NetMessages.Status.AMP_INVALID_MAX_PROGRESS, dest);
                 break;
-            case NetMessages.Status.ExportError: 
-                ProtoBuf.ProtoWriter.WriteInt32((int)NetMessages.Status.ExportError, dest);
+            case NetMessages.Status.AMP_USER_NAME_MISSING: 
+                ProtoBuf.ProtoWriter.WriteInt32((int)NetMessages.Status.AMP_USER_NAME_MISSING, dest);
                 break;
-            case NetMessages.Status.ScriptError: 
-                ProtoBuf.ProtoWriter.WriteInt32((int)NetMessages.Status.ScriptError, dest);
+            case NetMessages.Status.AMP_HAS_NOT_REGISTERED: 
+                ProtoBuf.ProtoWriter.WriteInt32((int)NetMessages.Status.AMP_HAS_NOT_REGISTERED, dest);
                 break;
-            case NetMessages.Status.PluginError: 
-                ProtoBuf.ProtoWriter.WriteInt32((int)NetMessages.Status.PluginError, dest);
+            case NetMessages.Status.AMP_HIT_ACTIVE_GAME_LIMIT: 
+                ProtoBuf.ProtoWriter.WriteInt32((int)NetMessages.Status.AMP_HIT_ACTIVE_GAME_LIMIT, dest);
                 break;
-            case NetMessages.Status.ConfigurationError: 
-                ProtoBuf.ProtoWriter.WriteInt32((int)NetMessages.Status.ConfigurationError, dest);
+            case NetMessages.Status.AMP_CHALLENGE_ACCOUNT_ID_IS_INVALID: 
+                ProtoBuf.ProtoWriter.WriteInt32((int)NetMessages.Status.AMP_CHALLENGE_ACCOUNT_ID_IS_INVALID, dest);
                 break;
-            case NetMessages.Status.UnknownError: 
-                ProtoBuf.ProtoWriter.WriteInt32((int)NetMessages.Status.UnknownError, dest);
+            case NetMessages.Status.AMP_PROGRESS_ALREADY_UPDATED: 
+                ProtoBuf.ProtoWriter.WriteInt32((int)NetMessages.Status.AMP_PROGRESS_ALREADY_UPDATED, dest);
                 break;
-            case NetMessages.Status.NetworkError: 
-                ProtoBuf.ProtoWriter.WriteInt32((int)NetMessages.Status.NetworkError, dest);
+            case NetMessages.Status.INVALID_CLIENT_VERSION: 
+                ProtoBuf.ProtoWriter.WriteInt32((int)NetMessages.Status.INVALID_CLIENT_VERSION, dest);
                 break;
-            case NetMessages.Status.StorageError: 
-                ProtoBuf.ProtoWriter.WriteInt32((int)NetMessages.Status.StorageError, dest);
+            case NetMessages.Status.SUCCESS_NUM_DAYS_TO_EXPIRE: 
+                ProtoBuf.ProtoWriter.WriteInt32((int)NetMessages.Status.SUCCESS_NUM_DAYS_TO_EXPIRE, dest);
                 break;
             default: 
                 // Reached for any value that is not one of the listed members, such as an integer
@@ -347,292 +347,292 @@ namespace Merge.Blade {
                     // the other stops that status from round-tripping.
                     switch (num2) { 
                     case 0: 
-                        objStatus = NetMessages.Status.Invalid;
+                        objStatus = NetMessages.Status.SUCCESS;
                         break;
                     case 1: 
-                        objStatus = NetMessages.Status.Success;
+                        objStatus = NetMessages.Status.USER_NAME_IS_TOO_SHORT;
                         break;
                     case 2: 
-                        objStatus = NetMessages.Status.Fail;
+                        objStatus = NetMessages.Status.USER_NAME_IS_TOO_LONG;
                         break;
                     case 3: 
-                        objStatus = NetMessages.Status.Uatraced;
+                        objStatus = NetMessages.Status.USER_NAME_HAS_ILLEGAL_CHARACTERS;
                         break;
                     case 4: 
-                        objStatus = NetMessages.Status.AlreadyLoggedIn;
+                        objStatus = NetMessages.Status.USER_NAME_FILTER_IS_NOT_AVAILABLE;
                         break;
                     case 9: 
-                        objStatus = NetMessages.Status.UserNotFound;
+                        objStatus = NetMessages.Status.ACCOUNT_ID_IS_INVALID;
                         break;
                     case 11: 
-                        objStatus = NetMessages.Status.UserNotLoggedIn;
+                        objStatus = NetMessages.Status.OS_VERSION_IS_TOO_SHORT;
                         break;
                     case 12: 
-                        objStatus = NetMessages.Status.InvalidLogin;
+                        objStatus = NetMessages.Status.OS_VERSION_IS_TOO_LONG;
                         break;
                     case 13: 
-                        objStatus = NetMessages.Status.NoPermissions;
+                        objStatus = NetMessages.Status.OS_VERSION_HAS_ILLEGAL_CHARACTERS;
                         break;
                     case 14: 
-                        objStatus = NetMessages.Status.StatusPending;
+                        objStatus = NetMessages.Status.HW_VERSION_IS_TOO_SHORT;
                         break;
                     case 15: 
-                        objStatus = NetMessages.Status.WaitingForHost;
+                        objStatus = NetMessages.Status.HW_VERSION_IS_TOO_LONG;
                         break;
                     case 16: 
-                        objStatus = NetMessages.Status.XmlParsingError;
+                        objStatus = NetMessages.Status.HW_VERSION_HAS_ILLEGAL_CHARACTERS;
                         break;
                     case 17: 
-                        objStatus = NetMessages.Status.FileCopyError;
+                        objStatus = NetMessages.Status.DEVICE_ID_IS_TOO_SHORT;
                         break;
                     case 18: 
-                        objStatus = NetMessages.Status.ObjectMerged;
+                        objStatus = NetMessages.Status.DEVICE_ID_IS_TOO_LONG;
                         break;
                     case 19: 
-                        objStatus = NetMessages.Status.ObjectAdded;
+                        objStatus = NetMessages.Status.DEVICE_ID_HAS_ILLEGAL_CHARACTERS;
                         break;
                     case 20: 
-                        objStatus = NetMessages.Status.NoChanges;
+                        objStatus = NetMessages.Status.PRODUCT_NAME_IS_TOO_SHORT;
                         break;
                     case 21: 
-                        objStatus = NetMessages.Status.ConflictDetected;
+                        objStatus = NetMessages.Status.PRODUCT_NAME_IS_TOO_LONG;
                         break;
                     case 22: 
-                        objStatus = NetMessages.Status.IgnoreStep;
+                        objStatus = NetMessages.Status.PRODUCT_NAME_HAS_ILLEGAL_CHARACTERS;
                         break;
                     case 23: 
-                        objStatus = NetMessages.Status.Commit;
+                        objStatus = NetMessages.Status.PRODUCT_VERSION_IS_TOO_SHORT;
                         break;
                     case 24: 
-                        objStatus = NetMessages.Status.Loaded;
+                        objStatus = NetMessages.Status.PRODUCT_VERSION_IS_TOO_LONG;
                         break;
                     case 25: 
-                        objStatus = NetMessages.Status.Duplicate;
+                        objStatus = NetMessages.Status.PRODUCT_VERSION_HAS_ILLEGAL_CHARACTERS;
                         break;
                     case 26: 
-                        objStatus = NetMessages.Status.UpToDate;
+                        objStatus = NetMessages.Status.FACEBOOK_UID_IS_INVALID;
                         break;
                     case 27: 
-                        objStatus = NetMessages.Status.NoData;
+                        objStatus = NetMessages.Status.FACEBOOK_SESSION_KEY_IS_INVALID;
                         break;
                     case 28: 
-                        objStatus = NetMessages.Status.KeepCurrentStep;
+                        objStatus = NetMessages.Status.FACEBOOK_REQUIRED_PERMISSION_IS_MISSING;
                         break;
                     case 29: 
-                        objStatus = NetMessages.Status.NeedToCloseDocument;
+                        objStatus = NetMessages.Status.FACEBOOK_ACCOUNT_IS_NOT_SET;
                         break;
                     case 30: 
-                        objStatus = NetMessages.Status.NeedToReloadDocument;
+                        objStatus = NetMessages.Status.FACEBOOK_API_IS_BORKEN;
                         break;
                     case 31: 
-                        objStatus = NetMessages.Status.StepCancelled;
+                        objStatus = NetMessages.Status.EVENT_IS_INVALID_FOR_PRODUCT;
                         break;
                     case 32: 
-                        objStatus = NetMessages.Status.RepositorySetupError;
+                        objStatus = NetMessages.Status.EVENT_NAME_IS_TOO_LONG;
                         break;
                     case 33: 
-                        objStatus = NetMessages.Status.ExtractScriptError;
+                        objStatus = NetMessages.Status.EVENT_DATA_IS_TOO_LARGE;
                         break;
                     case 34: 
-                        objStatus = NetMessages.Status.ExecuteScriptError;
+                        objStatus = NetMessages.Status.ACCOUNT_IS_NOT_A_GROUP_MEMBER;
                         break;
                     case 35: 
-                        objStatus = NetMessages.Status.BackupScriptError;
+                        objStatus = NetMessages.Status.GROUP_ID_IS_INVALID;
                         break;
                     case 36: 
-                        objStatus = NetMessages.Status.WorkspaceNotOpen;
+                        objStatus = NetMessages.Status.INVITATION_CREATION_HAS_FAILED;
                         break;
                     case 37: 
-                        objStatus = NetMessages.Status.DependenciesError;
+                        objStatus = NetMessages.Status.INVITATION_HAS_BEEN_ANSWERED;
                         break;
                     case 38: 
-                        objStatus = NetMessages.Status.IdNotFound;
+                        objStatus = NetMessages.Status.INVITATION_DOES_NOT_EXIST;
                         break;
                     case 39: 
-                        objStatus = NetMessages.Status.Forbidden;
+                        objStatus = NetMessages.Status.INVITATION_GUEST_IS_HOST;
                         break;
                     case 40: 
-                        objStatus = NetMessages.Status.BadRequest;
+                        objStatus = NetMessages.Status.RESOURCE_ID_IS_INVALID;
                         break;
                     case 41: 
-                        objStatus = NetMessages.Status.InternalServerError;
+                        objStatus = NetMessages.Status.RESOURCE_VERSION_IS_INVALID;
                         break;
                     case 42: 
-                        objStatus = NetMessages.Status.NotFound;
+                        objStatus = NetMessages.Status.DOWNLOAD_AUTHORIZATION_IS_INVALID;
                         break;
                     case 43: 
-                        objStatus = NetMessages.Status.Conflict;
+                        objStatus = NetMessages.Status.REQUESTED_BYTE_INDEX_IS_INVALID;
                         break;
                     case 44: 
-                        objStatus = NetMessages.Status.LockStatusFail;
+                        objStatus = NetMessages.Status.RATING_ID_IS_INVALID;
                         break;
                     case 45: 
-                        objStatus = NetMessages.Status.ProtocolError;
+                        objStatus = NetMessages.Status.RATING_FILTER_IS_INVALID;
                         break;
                     case 46: 
-                        objStatus = NetMessages.Status.CacheConfigurationError;
+                        objStatus = NetMessages.Status.RATING_LIMIT_IS_INVALID;
                         break;
                     case 47: 
-                        objStatus = NetMessages.Status.RepoConfigurationError;
+                        objStatus = NetMessages.Status.RATING_ORDER_IS_INVALID;
                         break;
                     case 48: 
-                        objStatus = NetMessages.Status.MysqlAuthenticationError;
+                        objStatus = NetMessages.Status.RATING_KEY_IS_INVALID;
                         break;
                     case 49: 
-                        objStatus = NetMessages.Status.MysqlSchemaError;
+                        objStatus = NetMessages.Status.RATING_COUNTS_ARE_NOT_AVAILABLE;
                         break;
                     case 50: 
-                        objStatus = NetMessages.Status.MysqlStatementError;
+                        objStatus = NetMessages.Status.RATING_SUBMISSION_IS_CLOSED;
                         break;
                     case 51: 
-                        objStatus = NetMessages.Status.MysqlConnectionError;
+                        objStatus = NetMessages.Status.RATING_VALUE_IS_OUT_OF_RANGE;
                         break;
                     case 52: 
-                        objStatus = NetMessages.Status.MysqlDeadlockError;
+                        objStatus = NetMessages.Status.RATING_COUNTS_MUST_BE_ZERO_OR_POSITIVE;
                         break;
                     case 53: 
-                        objStatus = NetMessages.Status.MysqlEventError;
+                        objStatus = NetMessages.Status.RATING_COUNTS_ARE_ALREADY_SUBMITTED;
                         break;
                     case 54: 
-                        objStatus = NetMessages.Status.NasConnectionError;
+                        objStatus = NetMessages.Status.RATING_TOO_FEW_COUNTS_WERE_SUBMITTED;
                         break;
                     case 55: 
-                        objStatus = NetMessages.Status.NasStateError;
+                        objStatus = NetMessages.Status.RATING_TOO_MANY_COUNTS_WERE_SUBMITTED;
                         break;
                     case 56: 
-                        objStatus = NetMessages.Status.NasServerError;
+                        objStatus = NetMessages.Status.TWITTER_API_IS_UNAVAILABLE;
                         break;
                     case 57: 
-                        objStatus = NetMessages.Status.NasPathError;
+                        objStatus = NetMessages.Status.COIN_BALANCE_IS_INSUFFICIENT;
                         break;
                     case 58: 
-                        objStatus = NetMessages.Status.RasConnectionError;
+                        objStatus = NetMessages.Status.TOURNAMENT_SCHEDULE_GENRE_INVALID;
                         break;
                     case 59: 
-                        objStatus = NetMessages.Status.RasStateError;
+                        objStatus = NetMessages.Status.TOURNAMENT_SCHEDULE_NAME_INVALID;
                         break;
                     case 60: 
-                        objStatus = NetMessages.Status.RasServerError;
+                        objStatus = NetMessages.Status.TOURNAMENT_SCHEDULE_TIME_INVALID;
                         break;
                     case 61: 
-                        objStatus = NetMessages.Status.RasPathError;
+                        objStatus = NetMessages.Status.ACCOUNT_ID_ALREADY_EXISTS;
                         break;
                     case 62: 
-                        objStatus = NetMessages.Status.RasFileCopyError;
+                        objStatus = NetMessages.Status.REPOSITORY_DATA_NOT_FOUND;
                         break;
                     case 63: 
-                        objStatus = NetMessages.Status.RasTrackingError;
+                        objStatus = NetMessages.Status.REPOSITORY_ATTRIBUTES_MISSING;
                         break;
                     case 64: 
-                        objStatus = NetMessages.Status.RasThumbnailCreationError;
+                        objStatus = NetMessages.Status.REPOSITORY_TYPE_CONFLICT;
                         break;
                     case 65: 
-                        objStatus = NetMessages.Status.RasSchemaError;
+                        objStatus = NetMessages.Status.TOURNAMENT_SCHEDULE_ID_INVALID;
                         break;
                     case 66: 
-                        objStatus = NetMessages.Status.ProjectSchemaError;
+                        objStatus = NetMessages.Status.TOURNAMENT_SCHEDULE_NOT_ACTIVE;
                         break;
                     case 67: 
-                        objStatus = NetMessages.Status.TemplateSchemaError;
+                        objStatus = NetMessages.Status.REPOSITORY_YOU_ALREADY_HAVE_LATEST;
                         break;
                     case 68: 
-                        objStatus = NetMessages.Status.ProcessSchemaError;
+                        objStatus = NetMessages.Status.TOURNAMENT_PLAYER_RECORD_MISSING;
                         break;
                     case 69: 
-                        objStatus = NetMessages.Status.CacheSchemaError;
+                        objStatus = NetMessages.Status.TOURNAMENT_NOT_ENTER;
                         break;
                     case 70: 
-                        objStatus = NetMessages.Status.RepoSchemaError;
+                        objStatus = NetMessages.Status.TOURNAMENT_CONFIG_SYNTAX_ERROR;
                         break;
                     case 71: 
-                        objStatus = NetMessages.Status.MysqlDatabaseNotCreated;
+                        objStatus = NetMessages.Status.TOURNAMENT_CONFIG_FIELD_MISSING;
                         break;
                     case 72: 
-                        objStatus = NetMessages.Status.FailedToCreateMysqlDatabase;
+                        objStatus = NetMessages.Status.TOURNAMENT_CONFIG_INVALID_VALUE;
                         break;
                     case 73: 
-                        objStatus = NetMessages.Status.ApplicationError;
+                        objStatus = NetMessages.Status.TOURNAMENT_CONFIG_WRONG_ACTION;
                         break;
                     case 74: 
-                        objStatus = NetMessages.Status.LocalizationError;
+                        objStatus = NetMessages.Status.VALIDATOR_SERVER_IS_NOT_AVAILABLE;
                         break;
                     case 75: 
-                        objStatus = NetMessages.Status.ApplicationClose;
+                        objStatus = NetMessages.Status.VALIDATOR_SERVER_HAS_BAD_CERTIFICATE;
                         break;
                     case 76: 
-                        objStatus = NetMessages.Status.UtilityResult;
+                        objStatus = NetMessages.Status.VALIDATOR_SERVER_RETURNS_GIBBERISH;
                         break;
                     case 77: 
-                        objStatus = NetMessages.Status.UtilityError;
+                        objStatus = NetMessages.Status.VALIDATOR_APPLE_REJECTS_JSON;
                         break;
                     case 78: 
-                        objStatus = NetMessages.Status.LicenseError;
+                        objStatus = NetMessages.Status.VALIDATOR_APPLE_REJECTS_RECEIPT_DATA;
                         break;
                     case 79: 
-                        objStatus = NetMessages.Status.LicenseExpired;
+                        objStatus = NetMessages.Status.VALIDATOR_APPLE_REJECTS_RECEIPT;
                         break;
                     case 80: 
-                        objStatus = NetMessages.Status.SessionExpired;
+                        objStatus = NetMessages.Status.VALIDATOR_APPLE_REJECTS_SHARED_SECRET;
                         break;
                     case 81: 
-                        objStatus = NetMessages.Status.VersionMismatch;
+                        objStatus = NetMessages.Status.VALIDATOR_APPLE_SERVER_IS_NOT_AVAILABLE;
                         break;
                     case 82: 
-                        objStatus = NetMessages.Status.Timeout;
+                        objStatus = NetMessages.Status.VALIDATOR_SUBSCRIPTION_IS_EXPIRED;
                         break;
                     case 83: 
-                        objStatus = NetMessages.Status.Cancelled;
+                        objStatus = NetMessages.Status.VALIDATOR_RECEIPT_CAME_FROM_SANDBOX;
                         break;
                     case 84: 
-                        objStatus = NetMessages.Status.NotSupported;
+                        objStatus = NetMessages.Status.VALIDATOR_RECEIPT_CAME_FROM_PRODUCTION;
                         break;
                     case 85: 
-                        objStatus = NetMessages.Status.InvalidArgument;
+                        objStatus = NetMessages.Status.FOREIGN_CREATE_ACCOUNT_FAILURE;
                         break;
                     case 86: 
-                        objStatus = NetMessages.Status.InvalidState;
+                        objStatus = NetMessages.Status.FOREIGN_LOGIN_FAILURE;
                         break;
                     case 87: 
-                        objStatus = NetMessages.Status.ObjectLocked;
+                        objStatus = NetMessages.Status.NOTIFICATION_NEW_SWITCH_SETTINGS_ADDED;
                         break;
                     case 88: 
-                        objStatus = NetMessages.Status.ObjectDeleted;
+                        objStatus = NetMessages.Status.ACCOUNT_NEW_TOKEN_ADDED;
                         break;
                     case 89: 
-                        objStatus = NetMessages.Status.ObjectModified;
+                        objStatus = NetMessages.Status.NOTIFICATION_INVALID_SCHEDULE;
                         break;
                     case 90: 
-                        objStatus = NetMessages.Status.ParentNotFound;
+                        objStatus = NetMessages.Status.AMP_INVALID_MATCH_ID;
                         break;
                     case 91: 
-                        objStatus = NetMessages.Status.ChildNotFound;
+                        objStatus = NetMessages.Status.AMP_COIN_ACCOUNT_MISSING;
                         break;
                     case 92: 
-                        objStatus = NetMessages.Status.ValidationError;
+                        objStatus = NetMessages.Status.AMP_MATCH_RECORD_ALREADY_POSTED;
                         break;
                     case 93: 
-                        objStatus = NetMessages.Status.ImportError;
+                        objStatus = NetMessages.Status.AMP_INVALID_MAX_PROGRESS;
                         break;
                     case 94: 
-                        objStatus = NetMessages.Status.ExportError;
+                        objStatus = NetMessages.Status.AMP_USER_NAME_MISSING;
                         break;
                     case 95: 
-                        objStatus = NetMessages.Status.ScriptError;
+                        objStatus = NetMessages.Status.AMP_HAS_NOT_REGISTERED;
                         break;
                     case 96: 
-                        objStatus = NetMessages.Status.PluginError;
+                        objStatus = NetMessages.Status.AMP_HIT_ACTIVE_GAME_LIMIT;
                         break;
                     case 97: 
-                        objStatus = NetMessages.Status.ConfigurationError;
+                        objStatus = NetMessages.Status.AMP_CHALLENGE_ACCOUNT_ID_IS_INVALID;
                         break;
                     case 98: 
-                        objStatus = NetMessages.Status.UnknownError;
+                        objStatus = NetMessages.Status.AMP_PROGRESS_ALREADY_UPDATED;
                         break;
                     case 100: 
-                        objStatus = NetMessages.Status.NetworkError;
+                        objStatus = NetMessages.Status.INVALID_CLIENT_VERSION;
                         break;
                     case 101: 
-                        objStatus = NetMessages.Status.StorageError;
+                        objStatus = NetMessages.Status.SUCCESS_NUM_DAYS_TO_EXPIRE;
                         break;
                     default: 
                         // An unrecognised number aborts the whole read rather than being stored as

@@ -22,244 +22,244 @@ namespace Merge.Blade
             // The field header goes out before the value is checked. If the default case throws,
             // the writer already holds a header with no value, so that output must be thrown away
             // and not sent.
-            ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             // This switch is a closed list of accepted status numbers, not a plain cast. Any value
             // not listed here throws instead of being written. The read switch must list exactly
             // the same numbers, or a reply written here will fail to read back.
             switch(__status)
             {
-                case global::NetMessages.Status.Success:
+                case global::NetMessages.Status.SUCCESS:
                     // The member's numeric value is what goes on the wire. Renumbering a Status
                     // member changes the encoding and breaks peers built with the old numbering.
-                    ProtoWriter.WriteInt32((int)global::NetMessages.Status.Success, writer);
+                    ProtoWriter.WriteInt32((int)global::NetMessages.Status.SUCCESS, writer);
                     break;
-                case global::NetMessages.Status.RepositoryDoesntExist:
-                    ProtoWriter.WriteInt32((int)global::NetMessages.Status.RepositoryDoesntExist, writer);
+                case global::NetMessages.Status.USER_NAME_IS_TOO_SHORT:
+                    ProtoWriter.WriteInt32((int)global::NetMessages.Status.USER_NAME_IS_TOO_SHORT, writer);
                     break;
-                case global::NetMessages.Status.RepositoryReadOnly:
-                    ProtoWriter.WriteInt32((int)global::NetMessages.Status.RepositoryReadOnly, writer);
+                case global::NetMessages.Status.USER_NAME_IS_TOO_LONG:
+                    ProtoWriter.WriteInt32((int)global::NetMessages.Status.USER_NAME_IS_TOO_LONG, writer);
                     break;
-                case global::NetMessages.Status.RepositoryVersionMismatch:
-                    ProtoWriter.WriteInt32((int)global::NetMessages.Status.RepositoryVersionMismatch, writer);
+                case global::NetMessages.Status.USER_NAME_HAS_ILLEGAL_CHARACTERS:
+                    ProtoWriter.WriteInt32((int)global::NetMessages.Status.USER_NAME_HAS_ILLEGAL_CHARACTERS, writer);
                     break;
-                case global::NetMessages.Status.RepositoryConflict:
-                    ProtoWriter.WriteInt32((int)global::NetMessages.Status.RepositoryConflict, writer);
+                case global::NetMessages.Status.USER_NAME_FILTER_IS_NOT_AVAILABLE:
+                    ProtoWriter.WriteInt32((int)global::NetMessages.Status.USER_NAME_FILTER_IS_NOT_AVAILABLE, writer);
                     break;
-                case global::NetMessages.Status.RepositoryDoesntExistHtbl:
-                    ProtoWriter.WriteInt32((int)global::NetMessages.Status.RepositoryDoesntExistHtbl, writer);
+                case global::NetMessages.Status.ACCOUNT_ID_IS_INVALID:
+                    ProtoWriter.WriteInt32((int)global::NetMessages.Status.ACCOUNT_ID_IS_INVALID, writer);
                     break;
-                case global::NetMessages.Status.UnknownError:
-                    ProtoWriter.WriteInt32((int)global::NetMessages.Status.UnknownError, writer);
+                case global::NetMessages.Status.OS_VERSION_IS_TOO_SHORT:
+                    ProtoWriter.WriteInt32((int)global::NetMessages.Status.OS_VERSION_IS_TOO_SHORT, writer);
                     break;
-                case global::NetMessages.Status.BadFormat:
-                    ProtoWriter.WriteInt32((int)global::NetMessages.Status.BadFormat, writer);
+                case global::NetMessages.Status.OS_VERSION_IS_TOO_LONG:
+                    ProtoWriter.WriteInt32((int)global::NetMessages.Status.OS_VERSION_IS_TOO_LONG, writer);
                     break;
-                case global::NetMessages.Status.BuildFileAlreadyExists:
-                    ProtoWriter.WriteInt32((int)global::NetMessages.Status.BuildFileAlreadyExists, writer);
+                case global::NetMessages.Status.OS_VERSION_HAS_ILLEGAL_CHARACTERS:
+                    ProtoWriter.WriteInt32((int)global::NetMessages.Status.OS_VERSION_HAS_ILLEGAL_CHARACTERS, writer);
                     break;
-                case global::NetMessages.Status.BuildFileIsLocked:
-                    ProtoWriter.WriteInt32((int)global::NetMessages.Status.BuildFileIsLocked, writer);
+                case global::NetMessages.Status.HW_VERSION_IS_TOO_SHORT:
+                    ProtoWriter.WriteInt32((int)global::NetMessages.Status.HW_VERSION_IS_TOO_SHORT, writer);
                     break;
-                case global::NetMessages.Status.BuildFileDoesNotExist:
-                    ProtoWriter.WriteInt32((int)global::NetMessages.Status.BuildFileDoesNotExist, writer);
+                case global::NetMessages.Status.HW_VERSION_IS_TOO_LONG:
+                    ProtoWriter.WriteInt32((int)global::NetMessages.Status.HW_VERSION_IS_TOO_LONG, writer);
                     break;
-                case global::NetMessages.Status.CannotResolveDependencies:
-                    ProtoWriter.WriteInt32((int)global::NetMessages.Status.CannotResolveDependencies, writer);
+                case global::NetMessages.Status.HW_VERSION_HAS_ILLEGAL_CHARACTERS:
+                    ProtoWriter.WriteInt32((int)global::NetMessages.Status.HW_VERSION_HAS_ILLEGAL_CHARACTERS, writer);
                     break;
-                case global::NetMessages.Status.DependentBuildMissing:
-                    ProtoWriter.WriteInt32((int)global::NetMessages.Status.DependentBuildMissing, writer);
+                case global::NetMessages.Status.DEVICE_ID_IS_TOO_SHORT:
+                    ProtoWriter.WriteInt32((int)global::NetMessages.Status.DEVICE_ID_IS_TOO_SHORT, writer);
                     break;
-                case global::NetMessages.Status.DependentBuildOnHold:
-                    ProtoWriter.WriteInt32((int)global::NetMessages.Status.DependentBuildOnHold, writer);
+                case global::NetMessages.Status.DEVICE_ID_IS_TOO_LONG:
+                    ProtoWriter.WriteInt32((int)global::NetMessages.Status.DEVICE_ID_IS_TOO_LONG, writer);
                     break;
-                case global::NetMessages.Status.TaskDoesNotExist:
-                    ProtoWriter.WriteInt32((int)global::NetMessages.Status.TaskDoesNotExist, writer);
+                case global::NetMessages.Status.DEVICE_ID_HAS_ILLEGAL_CHARACTERS:
+                    ProtoWriter.WriteInt32((int)global::NetMessages.Status.DEVICE_ID_HAS_ILLEGAL_CHARACTERS, writer);
                     break;
-                case global::NetMessages.Status.TaskDependencyConflict:
-                    ProtoWriter.WriteInt32((int)global::NetMessages.Status.TaskDependencyConflict, writer);
+                case global::NetMessages.Status.PRODUCT_NAME_IS_TOO_SHORT:
+                    ProtoWriter.WriteInt32((int)global::NetMessages.Status.PRODUCT_NAME_IS_TOO_SHORT, writer);
                     break;
-                case global::NetMessages.Status.TaskExists:
-                    ProtoWriter.WriteInt32((int)global::NetMessages.Status.TaskExists, writer);
+                case global::NetMessages.Status.PRODUCT_NAME_IS_TOO_LONG:
+                    ProtoWriter.WriteInt32((int)global::NetMessages.Status.PRODUCT_NAME_IS_TOO_LONG, writer);
                     break;
-                case global::NetMessages.Status.TaskPoolCreateError:
-                    ProtoWriter.WriteInt32((int)global::NetMessages.Status.TaskPoolCreateError, writer);
+                case global::NetMessages.Status.PRODUCT_NAME_HAS_ILLEGAL_CHARACTERS:
+                    ProtoWriter.WriteInt32((int)global::NetMessages.Status.PRODUCT_NAME_HAS_ILLEGAL_CHARACTERS, writer);
                     break;
-                case global::NetMessages.Status.TaskPoolUpdateError:
-                    ProtoWriter.WriteInt32((int)global::NetMessages.Status.TaskPoolUpdateError, writer);
+                case global::NetMessages.Status.PRODUCT_VERSION_IS_TOO_SHORT:
+                    ProtoWriter.WriteInt32((int)global::NetMessages.Status.PRODUCT_VERSION_IS_TOO_SHORT, writer);
                     break;
-                case global::NetMessages.Status.BuildFileContainsMixedRepositories:
-                    ProtoWriter.WriteInt32((int)global::NetMessages.Status.BuildFileContainsMixedRepositories, writer);
+                case global::NetMessages.Status.PRODUCT_VERSION_IS_TOO_LONG:
+                    ProtoWriter.WriteInt32((int)global::NetMessages.Status.PRODUCT_VERSION_IS_TOO_LONG, writer);
                     break;
-                case global::NetMessages.Status.ErrorSqlLogin:
-                    ProtoWriter.WriteInt32((int)global::NetMessages.Status.ErrorSqlLogin, writer);
+                case global::NetMessages.Status.PRODUCT_VERSION_HAS_ILLEGAL_CHARACTERS:
+                    ProtoWriter.WriteInt32((int)global::NetMessages.Status.PRODUCT_VERSION_HAS_ILLEGAL_CHARACTERS, writer);
                     break;
-                case global::NetMessages.Status.ErrorSqlOpen:
-                    ProtoWriter.WriteInt32((int)global::NetMessages.Status.ErrorSqlOpen, writer);
+                case global::NetMessages.Status.FACEBOOK_UID_IS_INVALID:
+                    ProtoWriter.WriteInt32((int)global::NetMessages.Status.FACEBOOK_UID_IS_INVALID, writer);
                     break;
-                case global::NetMessages.Status.ErrorSqlLoadSp:
-                    ProtoWriter.WriteInt32((int)global::NetMessages.Status.ErrorSqlLoadSp, writer);
+                case global::NetMessages.Status.FACEBOOK_SESSION_KEY_IS_INVALID:
+                    ProtoWriter.WriteInt32((int)global::NetMessages.Status.FACEBOOK_SESSION_KEY_IS_INVALID, writer);
                     break;
-                case global::NetMessages.Status.ErrorSqlQuery:
-                    ProtoWriter.WriteInt32((int)global::NetMessages.Status.ErrorSqlQuery, writer);
+                case global::NetMessages.Status.FACEBOOK_REQUIRED_PERMISSION_IS_MISSING:
+                    ProtoWriter.WriteInt32((int)global::NetMessages.Status.FACEBOOK_REQUIRED_PERMISSION_IS_MISSING, writer);
                     break;
-                case global::NetMessages.Status.BadName:
-                    ProtoWriter.WriteInt32((int)global::NetMessages.Status.BadName, writer);
+                case global::NetMessages.Status.FACEBOOK_ACCOUNT_IS_NOT_SET:
+                    ProtoWriter.WriteInt32((int)global::NetMessages.Status.FACEBOOK_ACCOUNT_IS_NOT_SET, writer);
                     break;
-                case global::NetMessages.Status.InvalidInput:
-                    ProtoWriter.WriteInt32((int)global::NetMessages.Status.InvalidInput, writer);
+                case global::NetMessages.Status.FACEBOOK_API_IS_BORKEN:
+                    ProtoWriter.WriteInt32((int)global::NetMessages.Status.FACEBOOK_API_IS_BORKEN, writer);
                     break;
-                case global::NetMessages.Status.TaskPoolMismatch:
-                    ProtoWriter.WriteInt32((int)global::NetMessages.Status.TaskPoolMismatch, writer);
+                case global::NetMessages.Status.EVENT_IS_INVALID_FOR_PRODUCT:
+                    ProtoWriter.WriteInt32((int)global::NetMessages.Status.EVENT_IS_INVALID_FOR_PRODUCT, writer);
                     break;
-                case global::NetMessages.Status.RepositoryExist:
-                    ProtoWriter.WriteInt32((int)global::NetMessages.Status.RepositoryExist, writer);
+                case global::NetMessages.Status.EVENT_NAME_IS_TOO_LONG:
+                    ProtoWriter.WriteInt32((int)global::NetMessages.Status.EVENT_NAME_IS_TOO_LONG, writer);
                     break;
-                case global::NetMessages.Status.RepositoriesInUse:
-                    ProtoWriter.WriteInt32((int)global::NetMessages.Status.RepositoriesInUse, writer);
+                case global::NetMessages.Status.EVENT_DATA_IS_TOO_LARGE:
+                    ProtoWriter.WriteInt32((int)global::NetMessages.Status.EVENT_DATA_IS_TOO_LARGE, writer);
                     break;
-                case global::NetMessages.Status.RepositoriesInvalid:
-                    ProtoWriter.WriteInt32((int)global::NetMessages.Status.RepositoriesInvalid, writer);
+                case global::NetMessages.Status.ACCOUNT_IS_NOT_A_GROUP_MEMBER:
+                    ProtoWriter.WriteInt32((int)global::NetMessages.Status.ACCOUNT_IS_NOT_A_GROUP_MEMBER, writer);
                     break;
-                case global::NetMessages.Status.NotEnoughRights:
-                    ProtoWriter.WriteInt32((int)global::NetMessages.Status.NotEnoughRights, writer);
+                case global::NetMessages.Status.GROUP_ID_IS_INVALID:
+                    ProtoWriter.WriteInt32((int)global::NetMessages.Status.GROUP_ID_IS_INVALID, writer);
                     break;
-                case global::NetMessages.Status.RoomNameExist:
-                    ProtoWriter.WriteInt32((int)global::NetMessages.Status.RoomNameExist, writer);
+                case global::NetMessages.Status.INVITATION_CREATION_HAS_FAILED:
+                    ProtoWriter.WriteInt32((int)global::NetMessages.Status.INVITATION_CREATION_HAS_FAILED, writer);
                     break;
-                case global::NetMessages.Status.ErrorInvalidAnimName:
-                    ProtoWriter.WriteInt32((int)global::NetMessages.Status.ErrorInvalidAnimName, writer);
+                case global::NetMessages.Status.INVITATION_HAS_BEEN_ANSWERED:
+                    ProtoWriter.WriteInt32((int)global::NetMessages.Status.INVITATION_HAS_BEEN_ANSWERED, writer);
                     break;
-                case global::NetMessages.Status.ErrorAssignLod:
-                    ProtoWriter.WriteInt32((int)global::NetMessages.Status.ErrorAssignLod, writer);
+                case global::NetMessages.Status.INVITATION_DOES_NOT_EXIST:
+                    ProtoWriter.WriteInt32((int)global::NetMessages.Status.INVITATION_DOES_NOT_EXIST, writer);
                     break;
-                case global::NetMessages.Status.RangeNameExist:
-                    ProtoWriter.WriteInt32((int)global::NetMessages.Status.RangeNameExist, writer);
+                case global::NetMessages.Status.INVITATION_GUEST_IS_HOST:
+                    ProtoWriter.WriteInt32((int)global::NetMessages.Status.INVITATION_GUEST_IS_HOST, writer);
                     break;
-                case global::NetMessages.Status.ErrorOutsideZoneBoundaries:
-                    ProtoWriter.WriteInt32((int)global::NetMessages.Status.ErrorOutsideZoneBoundaries, writer);
+                case global::NetMessages.Status.RESOURCE_ID_IS_INVALID:
+                    ProtoWriter.WriteInt32((int)global::NetMessages.Status.RESOURCE_ID_IS_INVALID, writer);
                     break;
-                case global::NetMessages.Status.ErrorNotForTemplates:
-                    ProtoWriter.WriteInt32((int)global::NetMessages.Status.ErrorNotForTemplates, writer);
+                case global::NetMessages.Status.RESOURCE_VERSION_IS_INVALID:
+                    ProtoWriter.WriteInt32((int)global::NetMessages.Status.RESOURCE_VERSION_IS_INVALID, writer);
                     break;
-                case global::NetMessages.Status.RoomAssetStillReferenced:
-                    ProtoWriter.WriteInt32((int)global::NetMessages.Status.RoomAssetStillReferenced, writer);
+                case global::NetMessages.Status.DOWNLOAD_AUTHORIZATION_IS_INVALID:
+                    ProtoWriter.WriteInt32((int)global::NetMessages.Status.DOWNLOAD_AUTHORIZATION_IS_INVALID, writer);
                     break;
-                case global::NetMessages.Status.ErrorReadOnlySource:
-                    ProtoWriter.WriteInt32((int)global::NetMessages.Status.ErrorReadOnlySource, writer);
+                case global::NetMessages.Status.REQUESTED_BYTE_INDEX_IS_INVALID:
+                    ProtoWriter.WriteInt32((int)global::NetMessages.Status.REQUESTED_BYTE_INDEX_IS_INVALID, writer);
                     break;
-                case global::NetMessages.Status.AssetIsLocked:
-                    ProtoWriter.WriteInt32((int)global::NetMessages.Status.AssetIsLocked, writer);
+                case global::NetMessages.Status.RATING_ID_IS_INVALID:
+                    ProtoWriter.WriteInt32((int)global::NetMessages.Status.RATING_ID_IS_INVALID, writer);
                     break;
-                case global::NetMessages.Status.DifferentProjectVersions:
-                    ProtoWriter.WriteInt32((int)global::NetMessages.Status.DifferentProjectVersions, writer);
+                case global::NetMessages.Status.RATING_FILTER_IS_INVALID:
+                    ProtoWriter.WriteInt32((int)global::NetMessages.Status.RATING_FILTER_IS_INVALID, writer);
                     break;
-                case global::NetMessages.Status.BadProject:
-                    ProtoWriter.WriteInt32((int)global::NetMessages.Status.BadProject, writer);
+                case global::NetMessages.Status.RATING_LIMIT_IS_INVALID:
+                    ProtoWriter.WriteInt32((int)global::NetMessages.Status.RATING_LIMIT_IS_INVALID, writer);
                     break;
-                case global::NetMessages.Status.DoesntBelongToARepository:
-                    ProtoWriter.WriteInt32((int)global::NetMessages.Status.DoesntBelongToARepository, writer);
+                case global::NetMessages.Status.RATING_ORDER_IS_INVALID:
+                    ProtoWriter.WriteInt32((int)global::NetMessages.Status.RATING_ORDER_IS_INVALID, writer);
                     break;
-                case global::NetMessages.Status.InvalidRepositoryConfiguration:
-                    ProtoWriter.WriteInt32((int)global::NetMessages.Status.InvalidRepositoryConfiguration, writer);
+                case global::NetMessages.Status.RATING_KEY_IS_INVALID:
+                    ProtoWriter.WriteInt32((int)global::NetMessages.Status.RATING_KEY_IS_INVALID, writer);
                     break;
-                case global::NetMessages.Status.FailedToLockRevision:
-                    ProtoWriter.WriteInt32((int)global::NetMessages.Status.FailedToLockRevision, writer);
+                case global::NetMessages.Status.RATING_COUNTS_ARE_NOT_AVAILABLE:
+                    ProtoWriter.WriteInt32((int)global::NetMessages.Status.RATING_COUNTS_ARE_NOT_AVAILABLE, writer);
                     break;
-                case global::NetMessages.Status.RepositoryListMismatch:
-                    ProtoWriter.WriteInt32((int)global::NetMessages.Status.RepositoryListMismatch, writer);
+                case global::NetMessages.Status.RATING_SUBMISSION_IS_CLOSED:
+                    ProtoWriter.WriteInt32((int)global::NetMessages.Status.RATING_SUBMISSION_IS_CLOSED, writer);
                     break;
-                case global::NetMessages.Status.ActionAlreadyExecuting:
-                    ProtoWriter.WriteInt32((int)global::NetMessages.Status.ActionAlreadyExecuting, writer);
+                case global::NetMessages.Status.RATING_VALUE_IS_OUT_OF_RANGE:
+                    ProtoWriter.WriteInt32((int)global::NetMessages.Status.RATING_VALUE_IS_OUT_OF_RANGE, writer);
                     break;
-                case global::NetMessages.Status.TaskNameConflict:
-                    ProtoWriter.WriteInt32((int)global::NetMessages.Status.TaskNameConflict, writer);
+                case global::NetMessages.Status.RATING_COUNTS_MUST_BE_ZERO_OR_POSITIVE:
+                    ProtoWriter.WriteInt32((int)global::NetMessages.Status.RATING_COUNTS_MUST_BE_ZERO_OR_POSITIVE, writer);
                     break;
-                case global::NetMessages.Status.CDNXMLMergeError:
-                    ProtoWriter.WriteInt32((int)global::NetMessages.Status.CDNXMLMergeError, writer);
+                case global::NetMessages.Status.RATING_COUNTS_ARE_ALREADY_SUBMITTED:
+                    ProtoWriter.WriteInt32((int)global::NetMessages.Status.RATING_COUNTS_ARE_ALREADY_SUBMITTED, writer);
                     break;
-                case global::NetMessages.Status.UEDataConflict:
-                    ProtoWriter.WriteInt32((int)global::NetMessages.Status.UEDataConflict, writer);
+                case global::NetMessages.Status.RATING_TOO_FEW_COUNTS_WERE_SUBMITTED:
+                    ProtoWriter.WriteInt32((int)global::NetMessages.Status.RATING_TOO_FEW_COUNTS_WERE_SUBMITTED, writer);
                     break;
-                case global::NetMessages.Status.FailedToDeleteRevisions:
-                    ProtoWriter.WriteInt32((int)global::NetMessages.Status.FailedToDeleteRevisions, writer);
+                case global::NetMessages.Status.RATING_TOO_MANY_COUNTS_WERE_SUBMITTED:
+                    ProtoWriter.WriteInt32((int)global::NetMessages.Status.RATING_TOO_MANY_COUNTS_WERE_SUBMITTED, writer);
                     break;
-                case global::NetMessages.Status.FailedToCreateRevision:
-                    ProtoWriter.WriteInt32((int)global::NetMessages.Status.FailedToCreateRevision, writer);
+                case global::NetMessages.Status.TWITTER_API_IS_UNAVAILABLE:
+                    ProtoWriter.WriteInt32((int)global::NetMessages.Status.TWITTER_API_IS_UNAVAILABLE, writer);
                     break;
-                case global::NetMessages.Status.BadData:
-                    ProtoWriter.WriteInt32((int)global::NetMessages.Status.BadData, writer);
+                case global::NetMessages.Status.COIN_BALANCE_IS_INSUFFICIENT:
+                    ProtoWriter.WriteInt32((int)global::NetMessages.Status.COIN_BALANCE_IS_INSUFFICIENT, writer);
                     break;
-                case global::NetMessages.Status.PrecommitTestFail:
-                    ProtoWriter.WriteInt32((int)global::NetMessages.Status.PrecommitTestFail, writer);
+                case global::NetMessages.Status.TOURNAMENT_SCHEDULE_GENRE_INVALID:
+                    ProtoWriter.WriteInt32((int)global::NetMessages.Status.TOURNAMENT_SCHEDULE_GENRE_INVALID, writer);
                     break;
-                case global::NetMessages.Status.WorkspaceDirty:
-                    ProtoWriter.WriteInt32((int)global::NetMessages.Status.WorkspaceDirty, writer);
+                case global::NetMessages.Status.TOURNAMENT_SCHEDULE_NAME_INVALID:
+                    ProtoWriter.WriteInt32((int)global::NetMessages.Status.TOURNAMENT_SCHEDULE_NAME_INVALID, writer);
                     break;
-                case global::NetMessages.Status.BadBinaryProject:
-                    ProtoWriter.WriteInt32((int)global::NetMessages.Status.BadBinaryProject, writer);
+                case global::NetMessages.Status.TOURNAMENT_SCHEDULE_TIME_INVALID:
+                    ProtoWriter.WriteInt32((int)global::NetMessages.Status.TOURNAMENT_SCHEDULE_TIME_INVALID, writer);
                     break;
-                case global::NetMessages.Status.BadDataBefore:
-                    ProtoWriter.WriteInt32((int)global::NetMessages.Status.BadDataBefore, writer);
+                case global::NetMessages.Status.ACCOUNT_ID_ALREADY_EXISTS:
+                    ProtoWriter.WriteInt32((int)global::NetMessages.Status.ACCOUNT_ID_ALREADY_EXISTS, writer);
                     break;
-                case global::NetMessages.Status.BadDataAfter:
-                    ProtoWriter.WriteInt32((int)global::NetMessages.Status.BadDataAfter, writer);
+                case global::NetMessages.Status.REPOSITORY_DATA_NOT_FOUND:
+                    ProtoWriter.WriteInt32((int)global::NetMessages.Status.REPOSITORY_DATA_NOT_FOUND, writer);
                     break;
-                case global::NetMessages.Status.BadDataBack:
-                    ProtoWriter.WriteInt32((int)global::NetMessages.Status.BadDataBack, writer);
+                case global::NetMessages.Status.REPOSITORY_ATTRIBUTES_MISSING:
+                    ProtoWriter.WriteInt32((int)global::NetMessages.Status.REPOSITORY_ATTRIBUTES_MISSING, writer);
                     break;
-                case global::NetMessages.Status.BadDataUndoInfo:
-                    ProtoWriter.WriteInt32((int)global::NetMessages.Status.BadDataUndoInfo, writer);
+                case global::NetMessages.Status.REPOSITORY_TYPE_CONFLICT:
+                    ProtoWriter.WriteInt32((int)global::NetMessages.Status.REPOSITORY_TYPE_CONFLICT, writer);
                     break;
-                case global::NetMessages.Status.BadDataCannotDecodeData:
-                    ProtoWriter.WriteInt32((int)global::NetMessages.Status.BadDataCannotDecodeData, writer);
+                case global::NetMessages.Status.TOURNAMENT_SCHEDULE_ID_INVALID:
+                    ProtoWriter.WriteInt32((int)global::NetMessages.Status.TOURNAMENT_SCHEDULE_ID_INVALID, writer);
                     break;
-                case global::NetMessages.Status.BadDataEmptyBack:
-                    ProtoWriter.WriteInt32((int)global::NetMessages.Status.BadDataEmptyBack, writer);
+                case global::NetMessages.Status.TOURNAMENT_SCHEDULE_NOT_ACTIVE:
+                    ProtoWriter.WriteInt32((int)global::NetMessages.Status.TOURNAMENT_SCHEDULE_NOT_ACTIVE, writer);
                     break;
-                case global::NetMessages.Status.BadTransferNewRepo:
-                    ProtoWriter.WriteInt32((int)global::NetMessages.Status.BadTransferNewRepo, writer);
+                case global::NetMessages.Status.REPOSITORY_YOU_ALREADY_HAVE_LATEST:
+                    ProtoWriter.WriteInt32((int)global::NetMessages.Status.REPOSITORY_YOU_ALREADY_HAVE_LATEST, writer);
                     break;
-                case global::NetMessages.Status.BadTransferNewBranch:
-                    ProtoWriter.WriteInt32((int)global::NetMessages.Status.BadTransferNewBranch, writer);
+                case global::NetMessages.Status.TOURNAMENT_PLAYER_RECORD_MISSING:
+                    ProtoWriter.WriteInt32((int)global::NetMessages.Status.TOURNAMENT_PLAYER_RECORD_MISSING, writer);
                     break;
-                case global::NetMessages.Status.BadTransferImportedInconsistent:
-                    ProtoWriter.WriteInt32((int)global::NetMessages.Status.BadTransferImportedInconsistent, writer);
+                case global::NetMessages.Status.TOURNAMENT_NOT_ENTER:
+                    ProtoWriter.WriteInt32((int)global::NetMessages.Status.TOURNAMENT_NOT_ENTER, writer);
                     break;
-                case global::NetMessages.Status.BadTransferUsedByData:
-                    ProtoWriter.WriteInt32((int)global::NetMessages.Status.BadTransferUsedByData, writer);
+                case global::NetMessages.Status.TOURNAMENT_CONFIG_SYNTAX_ERROR:
+                    ProtoWriter.WriteInt32((int)global::NetMessages.Status.TOURNAMENT_CONFIG_SYNTAX_ERROR, writer);
                     break;
-                case global::NetMessages.Status.BadTransferImports:
-                    ProtoWriter.WriteInt32((int)global::NetMessages.Status.BadTransferImports, writer);
+                case global::NetMessages.Status.TOURNAMENT_CONFIG_FIELD_MISSING:
+                    ProtoWriter.WriteInt32((int)global::NetMessages.Status.TOURNAMENT_CONFIG_FIELD_MISSING, writer);
                     break;
-                case global::NetMessages.Status.BadTransferSystemFolders:
-                    ProtoWriter.WriteInt32((int)global::NetMessages.Status.BadTransferSystemFolders, writer);
+                case global::NetMessages.Status.TOURNAMENT_CONFIG_INVALID_VALUE:
+                    ProtoWriter.WriteInt32((int)global::NetMessages.Status.TOURNAMENT_CONFIG_INVALID_VALUE, writer);
                     break;
-                case global::NetMessages.Status.BadTransferHistTableConflict:
-                    ProtoWriter.WriteInt32((int)global::NetMessages.Status.BadTransferHistTableConflict, writer);
+                case global::NetMessages.Status.TOURNAMENT_CONFIG_WRONG_ACTION:
+                    ProtoWriter.WriteInt32((int)global::NetMessages.Status.TOURNAMENT_CONFIG_WRONG_ACTION, writer);
                     break;
-                case global::NetMessages.Status.BadTransferProjectConfigsConflict:
-                    ProtoWriter.WriteInt32((int)global::NetMessages.Status.BadTransferProjectConfigsConflict, writer);
+                case global::NetMessages.Status.VALIDATOR_SERVER_IS_NOT_AVAILABLE:
+                    ProtoWriter.WriteInt32((int)global::NetMessages.Status.VALIDATOR_SERVER_IS_NOT_AVAILABLE, writer);
                     break;
-                case global::NetMessages.Status.BadTransferSyncInconsistent:
-                    ProtoWriter.WriteInt32((int)global::NetMessages.Status.BadTransferSyncInconsistent, writer);
+                case global::NetMessages.Status.VALIDATOR_SERVER_HAS_BAD_CERTIFICATE:
+                    ProtoWriter.WriteInt32((int)global::NetMessages.Status.VALIDATOR_SERVER_HAS_BAD_CERTIFICATE, writer);
                     break;
-                case global::NetMessages.Status.FileCacheError:
-                    ProtoWriter.WriteInt32((int)global::NetMessages.Status.FileCacheError, writer);
+                case global::NetMessages.Status.VALIDATOR_SERVER_RETURNS_GIBBERISH:
+                    ProtoWriter.WriteInt32((int)global::NetMessages.Status.VALIDATOR_SERVER_RETURNS_GIBBERISH, writer);
                     break;
-                case global::NetMessages.Status.TaskManagerTileMismatch:
-                    ProtoWriter.WriteInt32((int)global::NetMessages.Status.TaskManagerTileMismatch, writer);
+                case global::NetMessages.Status.VALIDATOR_APPLE_REJECTS_JSON:
+                    ProtoWriter.WriteInt32((int)global::NetMessages.Status.VALIDATOR_APPLE_REJECTS_JSON, writer);
                     break;
-                case global::NetMessages.Status.BuildResultDbError:
-                    ProtoWriter.WriteInt32((int)global::NetMessages.Status.BuildResultDbError, writer);
+                case global::NetMessages.Status.VALIDATOR_APPLE_REJECTS_RECEIPT_DATA:
+                    ProtoWriter.WriteInt32((int)global::NetMessages.Status.VALIDATOR_APPLE_REJECTS_RECEIPT_DATA, writer);
                     break;
-                case global::NetMessages.Status.TaskIsDisabled:
-                    ProtoWriter.WriteInt32((int)global::NetMessages.Status.TaskIsDisabled, writer);
+                case global::NetMessages.Status.VALIDATOR_APPLE_REJECTS_RECEIPT:
+                    ProtoWriter.WriteInt32((int)global::NetMessages.Status.VALIDATOR_APPLE_REJECTS_RECEIPT, writer);
                     break;
-                case global::NetMessages.Status.Unknown:
-                    ProtoWriter.WriteInt32((int)global::NetMessages.Status.Unknown, writer);
+                case global::NetMessages.Status.VALIDATOR_APPLE_REJECTS_SHARED_SECRET:
+                    ProtoWriter.WriteInt32((int)global::NetMessages.Status.VALIDATOR_APPLE_REJECTS_SHARED_SECRET, writer);
                     break;
-                case global::NetMessages.Status.TaskPoolCyclicDependencies:
-                    ProtoWriter.WriteInt32((int)global::NetMessages.Status.TaskPoolCyclicDependencies, writer);
+                case global::NetMessages.Status.VALIDATOR_APPLE_SERVER_IS_NOT_AVAILABLE:
+                    ProtoWriter.WriteInt32((int)global::NetMessages.Status.VALIDATOR_APPLE_SERVER_IS_NOT_AVAILABLE, writer);
                     break;
                 // These numbers have no named member but are still accepted and written unchanged,
                 // so they survive a write and read round trip. 99 is not among them, so a status
@@ -340,7 +340,7 @@ namespace Merge.Blade
             // negative version takes ten bytes; for example, -1 encodes as 18 followed by FF FF FF
             // FF FF FF FF FF FF 01.
             int __version = obj.version;
-            ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
             ProtoWriter.WriteInt32(__version, writer);
             // Must come after the known fields. It re-emits the unknown fields collected by Read,
             // keeping them after fields 1 to 3 in the output.
@@ -377,236 +377,236 @@ namespace Merge.Blade
                         {
                             // Each label is the member's numeric value. Two members sharing a
                             // number would make duplicate case labels, which do not compile.
-                            case (int)global::NetMessages.Status.Success:
-                                __status = global::NetMessages.Status.Success;
+                            case (int)global::NetMessages.Status.SUCCESS:
+                                __status = global::NetMessages.Status.SUCCESS;
                                 break;
-                            case (int)global::NetMessages.Status.RepositoryDoesntExist:
-                                __status = global::NetMessages.Status.RepositoryDoesntExist;
+                            case (int)global::NetMessages.Status.USER_NAME_IS_TOO_SHORT:
+                                __status = global::NetMessages.Status.USER_NAME_IS_TOO_SHORT;
                                 break;
-                            case (int)global::NetMessages.Status.RepositoryReadOnly:
-                                __status = global::NetMessages.Status.RepositoryReadOnly;
+                            case (int)global::NetMessages.Status.USER_NAME_IS_TOO_LONG:
+                                __status = global::NetMessages.Status.USER_NAME_IS_TOO_LONG;
                                 break;
-                            case (int)global::NetMessages.Status.RepositoryVersionMismatch:
-                                __status = global::NetMessages.Status.RepositoryVersionMismatch;
+                            case (int)global::NetMessages.Status.USER_NAME_HAS_ILLEGAL_CHARACTERS:
+                                __status = global::NetMessages.Status.USER_NAME_HAS_ILLEGAL_CHARACTERS;
                                 break;
-                            case (int)global::NetMessages.Status.RepositoryConflict:
-                                __status = global::NetMessages.Status.RepositoryConflict;
+                            case (int)global::NetMessages.Status.USER_NAME_FILTER_IS_NOT_AVAILABLE:
+                                __status = global::NetMessages.Status.USER_NAME_FILTER_IS_NOT_AVAILABLE;
                                 break;
-                            case (int)global::NetMessages.Status.RepositoryDoesntExistHtbl:
-                                __status = global::NetMessages.Status.RepositoryDoesntExistHtbl;
+                            case (int)global::NetMessages.Status.ACCOUNT_ID_IS_INVALID:
+                                __status = global::NetMessages.Status.ACCOUNT_ID_IS_INVALID;
                                 break;
-                            case (int)global::NetMessages.Status.UnknownError:
-                                __status = global::NetMessages.Status.UnknownError;
+                            case (int)global::NetMessages.Status.OS_VERSION_IS_TOO_SHORT:
+                                __status = global::NetMessages.Status.OS_VERSION_IS_TOO_SHORT;
                                 break;
-                            case (int)global::NetMessages.Status.BadFormat:
-                                __status = global::NetMessages.Status.BadFormat;
+                            case (int)global::NetMessages.Status.OS_VERSION_IS_TOO_LONG:
+                                __status = global::NetMessages.Status.OS_VERSION_IS_TOO_LONG;
                                 break;
-                            case (int)global::NetMessages.Status.BuildFileAlreadyExists:
-                                __status = global::NetMessages.Status.BuildFileAlreadyExists;
+                            case (int)global::NetMessages.Status.OS_VERSION_HAS_ILLEGAL_CHARACTERS:
+                                __status = global::NetMessages.Status.OS_VERSION_HAS_ILLEGAL_CHARACTERS;
                                 break;
-                            case (int)global::NetMessages.Status.BuildFileIsLocked:
-                                __status = global::NetMessages.Status.BuildFileIsLocked;
+                            case (int)global::NetMessages.Status.HW_VERSION_IS_TOO_SHORT:
+                                __status = global::NetMessages.Status.HW_VERSION_IS_TOO_SHORT;
                                 break;
-                            case (int)global::NetMessages.Status.BuildFileDoesNotExist:
-                                __status = global::NetMessages.Status.BuildFileDoesNotExist;
+                            case (int)global::NetMessages.Status.HW_VERSION_IS_TOO_LONG:
+                                __status = global::NetMessages.Status.HW_VERSION_IS_TOO_LONG;
                                 break;
-                            case (int)global::NetMessages.Status.CannotResolveDependencies:
-                                __status = global::NetMessages.Status.CannotResolveDependencies;
+                            case (int)global::NetMessages.Status.HW_VERSION_HAS_ILLEGAL_CHARACTERS:
+                                __status = global::NetMessages.Status.HW_VERSION_HAS_ILLEGAL_CHARACTERS;
                                 break;
-                            case (int)global::NetMessages.Status.DependentBuildMissing:
-                                __status = global::NetMessages.Status.DependentBuildMissing;
+                            case (int)global::NetMessages.Status.DEVICE_ID_IS_TOO_SHORT:
+                                __status = global::NetMessages.Status.DEVICE_ID_IS_TOO_SHORT;
                                 break;
-                            case (int)global::NetMessages.Status.DependentBuildOnHold:
-                                __status = global::NetMessages.Status.DependentBuildOnHold;
+                            case (int)global::NetMessages.Status.DEVICE_ID_IS_TOO_LONG:
+                                __status = global::NetMessages.Status.DEVICE_ID_IS_TOO_LONG;
                                 break;
-                            case (int)global::NetMessages.Status.TaskDoesNotExist:
-                                __status = global::NetMessages.Status.TaskDoesNotExist;
+                            case (int)global::NetMessages.Status.DEVICE_ID_HAS_ILLEGAL_CHARACTERS:
+                                __status = global::NetMessages.Status.DEVICE_ID_HAS_ILLEGAL_CHARACTERS;
                                 break;
-                            case (int)global::NetMessages.Status.TaskDependencyConflict:
-                                __status = global::NetMessages.Status.TaskDependencyConflict;
+                            case (int)global::NetMessages.Status.PRODUCT_NAME_IS_TOO_SHORT:
+                                __status = global::NetMessages.Status.PRODUCT_NAME_IS_TOO_SHORT;
                                 break;
-                            case (int)global::NetMessages.Status.TaskExists:
-                                __status = global::NetMessages.Status.TaskExists;
+                            case (int)global::NetMessages.Status.PRODUCT_NAME_IS_TOO_LONG:
+                                __status = global::NetMessages.Status.PRODUCT_NAME_IS_TOO_LONG;
                                 break;
-                            case (int)global::NetMessages.Status.TaskPoolCreateError:
-                                __status = global::NetMessages.Status.TaskPoolCreateError;
+                            case (int)global::NetMessages.Status.PRODUCT_NAME_HAS_ILLEGAL_CHARACTERS:
+                                __status = global::NetMessages.Status.PRODUCT_NAME_HAS_ILLEGAL_CHARACTERS;
                                 break;
-                            case (int)global::NetMessages.Status.TaskPoolUpdateError:
-                                __status = global::NetMessages.Status.TaskPoolUpdateError;
+                            case (int)global::NetMessages.Status.PRODUCT_VERSION_IS_TOO_SHORT:
+                                __status = global::NetMessages.Status.PRODUCT_VERSION_IS_TOO_SHORT;
                                 break;
-                            case (int)global::NetMessages.Status.BuildFileContainsMixedRepositories:
-                                __status = global::NetMessages.Status.BuildFileContainsMixedRepositories;
+                            case (int)global::NetMessages.Status.PRODUCT_VERSION_IS_TOO_LONG:
+                                __status = global::NetMessages.Status.PRODUCT_VERSION_IS_TOO_LONG;
                                 break;
-                            case (int)global::NetMessages.Status.ErrorSqlLogin:
-                                __status = global::NetMessages.Status.ErrorSqlLogin;
+                            case (int)global::NetMessages.Status.PRODUCT_VERSION_HAS_ILLEGAL_CHARACTERS:
+                                __status = global::NetMessages.Status.PRODUCT_VERSION_HAS_ILLEGAL_CHARACTERS;
                                 break;
-                            case (int)global::NetMessages.Status.ErrorSqlOpen:
-                                __status = global::NetMessages.Status.ErrorSqlOpen;
+                            case (int)global::NetMessages.Status.FACEBOOK_UID_IS_INVALID:
+                                __status = global::NetMessages.Status.FACEBOOK_UID_IS_INVALID;
                                 break;
-                            case (int)global::NetMessages.Status.ErrorSqlLoadSp:
-                                __status = global::NetMessages.Status.ErrorSqlLoadSp;
+                            case (int)global::NetMessages.Status.FACEBOOK_SESSION_KEY_IS_INVALID:
+                                __status = global::NetMessages.Status.FACEBOOK_SESSION_KEY_IS_INVALID;
                                 break;
-                            case (int)global::NetMessages.Status.ErrorSqlQuery:
-                                __status = global::NetMessages.Status.ErrorSqlQuery;
+                            case (int)global::NetMessages.Status.FACEBOOK_REQUIRED_PERMISSION_IS_MISSING:
+                                __status = global::NetMessages.Status.FACEBOOK_REQUIRED_PERMISSION_IS_MISSING;
                                 break;
-                            case (int)global::NetMessages.Status.BadName:
-                                __status = global::NetMessages.Status.BadName;
+                            case (int)global::NetMessages.Status.FACEBOOK_ACCOUNT_IS_NOT_SET:
+                                __status = global::NetMessages.Status.FACEBOOK_ACCOUNT_IS_NOT_SET;
                                 break;
-                            case (int)global::NetMessages.Status.InvalidInput:
-                                __status = global::NetMessages.Status.InvalidInput;
+                            case (int)global::NetMessages.Status.FACEBOOK_API_IS_BORKEN:
+                                __status = global::NetMessages.Status.FACEBOOK_API_IS_BORKEN;
                                 break;
-                            case (int)global::NetMessages.Status.TaskPoolMismatch:
-                                __status = global::NetMessages.Status.TaskPoolMismatch;
+                            case (int)global::NetMessages.Status.EVENT_IS_INVALID_FOR_PRODUCT:
+                                __status = global::NetMessages.Status.EVENT_IS_INVALID_FOR_PRODUCT;
                                 break;
-                            case (int)global::NetMessages.Status.RepositoryExist:
-                                __status = global::NetMessages.Status.RepositoryExist;
+                            case (int)global::NetMessages.Status.EVENT_NAME_IS_TOO_LONG:
+                                __status = global::NetMessages.Status.EVENT_NAME_IS_TOO_LONG;
                                 break;
-                            case (int)global::NetMessages.Status.RepositoriesInUse:
-                                __status = global::NetMessages.Status.RepositoriesInUse;
+                            case (int)global::NetMessages.Status.EVENT_DATA_IS_TOO_LARGE:
+                                __status = global::NetMessages.Status.EVENT_DATA_IS_TOO_LARGE;
                                 break;
-                            case (int)global::NetMessages.Status.RepositoriesInvalid:
-                                __status = global::NetMessages.Status.RepositoriesInvalid;
+                            case (int)global::NetMessages.Status.ACCOUNT_IS_NOT_A_GROUP_MEMBER:
+                                __status = global::NetMessages.Status.ACCOUNT_IS_NOT_A_GROUP_MEMBER;
                                 break;
-                            case (int)global::NetMessages.Status.NotEnoughRights:
-                                __status = global::NetMessages.Status.NotEnoughRights;
+                            case (int)global::NetMessages.Status.GROUP_ID_IS_INVALID:
+                                __status = global::NetMessages.Status.GROUP_ID_IS_INVALID;
                                 break;
-                            case (int)global::NetMessages.Status.RoomNameExist:
-                                __status = global::NetMessages.Status.RoomNameExist;
+                            case (int)global::NetMessages.Status.INVITATION_CREATION_HAS_FAILED:
+                                __status = global::NetMessages.Status.INVITATION_CREATION_HAS_FAILED;
                                 break;
-                            case (int)global::NetMessages.Status.ErrorInvalidAnimName:
-                                __status = global::NetMessages.Status.ErrorInvalidAnimName;
+                            case (int)global::NetMessages.Status.INVITATION_HAS_BEEN_ANSWERED:
+                                __status = global::NetMessages.Status.INVITATION_HAS_BEEN_ANSWERED;
                                 break;
-                            case (int)global::NetMessages.Status.ErrorAssignLod:
-                                __status = global::NetMessages.Status.ErrorAssignLod;
+                            case (int)global::NetMessages.Status.INVITATION_DOES_NOT_EXIST:
+                                __status = global::NetMessages.Status.INVITATION_DOES_NOT_EXIST;
                                 break;
-                            case (int)global::NetMessages.Status.RangeNameExist:
-                                __status = global::NetMessages.Status.RangeNameExist;
+                            case (int)global::NetMessages.Status.INVITATION_GUEST_IS_HOST:
+                                __status = global::NetMessages.Status.INVITATION_GUEST_IS_HOST;
                                 break;
-                            case (int)global::NetMessages.Status.ErrorOutsideZoneBoundaries:
-                                __status = global::NetMessages.Status.ErrorOutsideZoneBoundaries;
+                            case (int)global::NetMessages.Status.RESOURCE_ID_IS_INVALID:
+                                __status = global::NetMessages.Status.RESOURCE_ID_IS_INVALID;
                                 break;
-                            case (int)global::NetMessages.Status.ErrorNotForTemplates:
-                                __status = global::NetMessages.Status.ErrorNotForTemplates;
+                            case (int)global::NetMessages.Status.RESOURCE_VERSION_IS_INVALID:
+                                __status = global::NetMessages.Status.RESOURCE_VERSION_IS_INVALID;
                                 break;
-                            case (int)global::NetMessages.Status.RoomAssetStillReferenced:
-                                __status = global::NetMessages.Status.RoomAssetStillReferenced;
+                            case (int)global::NetMessages.Status.DOWNLOAD_AUTHORIZATION_IS_INVALID:
+                                __status = global::NetMessages.Status.DOWNLOAD_AUTHORIZATION_IS_INVALID;
                                 break;
-                            case (int)global::NetMessages.Status.ErrorReadOnlySource:
-                                __status = global::NetMessages.Status.ErrorReadOnlySource;
+                            case (int)global::NetMessages.Status.REQUESTED_BYTE_INDEX_IS_INVALID:
+                                __status = global::NetMessages.Status.REQUESTED_BYTE_INDEX_IS_INVALID;
                                 break;
-                            case (int)global::NetMessages.Status.AssetIsLocked:
-                                __status = global::NetMessages.Status.AssetIsLocked;
+                            case (int)global::NetMessages.Status.RATING_ID_IS_INVALID:
+                                __status = global::NetMessages.Status.RATING_ID_IS_INVALID;
                                 break;
-                            case (int)global::NetMessages.Status.DifferentProjectVersions:
-                                __status = global::NetMessages.Status.DifferentProjectVersions;
+                            case (int)global::NetMessages.Status.RATING_FILTER_IS_INVALID:
+                                __status = global::NetMessages.Status.RATING_FILTER_IS_INVALID;
                                 break;
-                            case (int)global::NetMessages.Status.BadProject:
-                                __status = global::NetMessages.Status.BadProject;
+                            case (int)global::NetMessages.Status.RATING_LIMIT_IS_INVALID:
+                                __status = global::NetMessages.Status.RATING_LIMIT_IS_INVALID;
                                 break;
-                            case (int)global::NetMessages.Status.DoesntBelongToARepository:
-                                __status = global::NetMessages.Status.DoesntBelongToARepository;
+                            case (int)global::NetMessages.Status.RATING_ORDER_IS_INVALID:
+                                __status = global::NetMessages.Status.RATING_ORDER_IS_INVALID;
                                 break;
-                            case (int)global::NetMessages.Status.InvalidRepositoryConfiguration:
-                                __status = global::NetMessages.Status.InvalidRepositoryConfiguration;
+                            case (int)global::NetMessages.Status.RATING_KEY_IS_INVALID:
+                                __status = global::NetMessages.Status.RATING_KEY_IS_INVALID;
                                 break;
-                            case (int)global::NetMessages.Status.FailedToLockRevision:
-                                __status = global::NetMessages.Status.FailedToLockRevision;
+                            case (int)global::NetMessages.Status.RATING_COUNTS_ARE_NOT_AVAILABLE:
+                                __status = global::NetMessages.Status.RATING_COUNTS_ARE_NOT_AVAILABLE;
                                 break;
-                            case (int)global::NetMessages.Status.RepositoryListMismatch:
-                                __status = global::NetMessages.Status.RepositoryListMismatch;
+                            case (int)global::NetMessages.Status.RATING_SUBMISSION_IS_CLOSED:
+                                __status = global::NetMessages.Status.RATING_SUBMISSION_IS_CLOSED;
                                 break;
-                            case (int)global::NetMessages.Status.ActionAlreadyExecuting:
-                                __status = global::NetMessages.Status.ActionAlreadyExecuting;
+                            case (int)global::NetMessages.Status.RATING_VALUE_IS_OUT_OF_RANGE:
+                                __status = global::NetMessages.Status.RATING_VALUE_IS_OUT_OF_RANGE;
                                 break;
-                            case (int)global::NetMessages.Status.TaskNameConflict:
-                                __status = global::NetMessages.Status.TaskNameConflict;
+                            case (int)global::NetMessages.Status.RATING_COUNTS_MUST_BE_ZERO_OR_POSITIVE:
+                                __status = global::NetMessages.Status.RATING_COUNTS_MUST_BE_ZERO_OR_POSITIVE;
                                 break;
-                            case (int)global::NetMessages.Status.CDNXMLMergeError:
-                                __status = global::NetMessages.Status.CDNXMLMergeError;
+                            case (int)global::NetMessages.Status.RATING_COUNTS_ARE_ALREADY_SUBMITTED:
+                                __status = global::NetMessages.Status.RATING_COUNTS_ARE_ALREADY_SUBMITTED;
                                 break;
-                            case (int)global::NetMessages.Status.UEDataConflict:
-                                __status = global::NetMessages.Status.UEDataConflict;
+                            case (int)global::NetMessages.Status.RATING_TOO_FEW_COUNTS_WERE_SUBMITTED:
+                                __status = global::NetMessages.Status.RATING_TOO_FEW_COUNTS_WERE_SUBMITTED;
                                 break;
-                            case (int)global::NetMessages.Status.FailedToDeleteRevisions:
-                                __status = global::NetMessages.Status.FailedToDeleteRevisions;
+                            case (int)global::NetMessages.Status.RATING_TOO_MANY_COUNTS_WERE_SUBMITTED:
+                                __status = global::NetMessages.Status.RATING_TOO_MANY_COUNTS_WERE_SUBMITTED;
                                 break;
-                            case (int)global::NetMessages.Status.FailedToCreateRevision:
-                                __status = global::NetMessages.Status.FailedToCreateRevision;
+                            case (int)global::NetMessages.Status.TWITTER_API_IS_UNAVAILABLE:
+                                __status = global::NetMessages.Status.TWITTER_API_IS_UNAVAILABLE;
                                 break;
-                            case (int)global::NetMessages.Status.BadData:
-                                __status = global::NetMessages.Status.BadData;
+                            case (int)global::NetMessages.Status.COIN_BALANCE_IS_INSUFFICIENT:
+                                __status = global::NetMessages.Status.COIN_BALANCE_IS_INSUFFICIENT;
                                 break;
-                            case (int)global::NetMessages.Status.PrecommitTestFail:
-                                __status = global::NetMessages.Status.PrecommitTestFail;
+                            case (int)global::NetMessages.Status.TOURNAMENT_SCHEDULE_GENRE_INVALID:
+                                __status = global::NetMessages.Status.TOURNAMENT_SCHEDULE_GENRE_INVALID;
                                 break;
-                            case (int)global::NetMessages.Status.WorkspaceDirty:
-                                __status = global::NetMessages.Status.WorkspaceDirty;
+                            case (int)global::NetMessages.Status.TOURNAMENT_SCHEDULE_NAME_INVALID:
+                                __status = global::NetMessages.Status.TOURNAMENT_SCHEDULE_NAME_INVALID;
                                 break;
-                            case (int)global::NetMessages.Status.BadBinaryProject:
-                                __status = global::NetMessages.Status.BadBinaryProject;
+                            case (int)global::NetMessages.Status.TOURNAMENT_SCHEDULE_TIME_INVALID:
+                                __status = global::NetMessages.Status.TOURNAMENT_SCHEDULE_TIME_INVALID;
                                 break;
-                            case (int)global::NetMessages.Status.BadDataBefore:
-                                __status = global::NetMessages.Status.BadDataBefore;
+                            case (int)global::NetMessages.Status.ACCOUNT_ID_ALREADY_EXISTS:
+                                __status = global::NetMessages.Status.ACCOUNT_ID_ALREADY_EXISTS;
                                 break;
-                            case (int)global::NetMessages.Status.BadDataAfter:
-                                __status = global::NetMessages.Status.BadDataAfter;
+                            case (int)global::NetMessages.Status.REPOSITORY_DATA_NOT_FOUND:
+                                __status = global::NetMessages.Status.REPOSITORY_DATA_NOT_FOUND;
                                 break;
-                            case (int)global::NetMessages.Status.BadDataBack:
-                                __status = global::NetMessages.Status.BadDataBack;
+                            case (int)global::NetMessages.Status.REPOSITORY_ATTRIBUTES_MISSING:
+                                __status = global::NetMessages.Status.REPOSITORY_ATTRIBUTES_MISSING;
                                 break;
-                            case (int)global::NetMessages.Status.BadDataUndoInfo:
-                                __status = global::NetMessages.Status.BadDataUndoInfo;
+                            case (int)global::NetMessages.Status.REPOSITORY_TYPE_CONFLICT:
+                                __status = global::NetMessages.Status.REPOSITORY_TYPE_CONFLICT;
                                 break;
-                            case (int)global::NetMessages.Status.BadDataCannotDecodeData:
-                                __status = global::NetMessages.Status.BadDataCannotDecodeData;
+                            case (int)global::NetMessages.Status.TOURNAMENT_SCHEDULE_ID_INVALID:
+                                __status = global::NetMessages.Status.TOURNAMENT_SCHEDULE_ID_INVALID;
                                 break;
-                            case (int)global::NetMessages.Status.BadDataEmptyBack:
-                                __status = global::NetMessages.Status.BadDataEmptyBack;
+                            case (int)global::NetMessages.Status.TOURNAMENT_SCHEDULE_NOT_ACTIVE:
+                                __status = global::NetMessages.Status.TOURNAMENT_SCHEDULE_NOT_ACTIVE;
                                 break;
-                            case (int)global::NetMessages.Status.BadTransferNewRepo:
-                                __status = global::NetMessages.Status.BadTransferNewRepo;
+                            case (int)global::NetMessages.Status.REPOSITORY_YOU_ALREADY_HAVE_LATEST:
+                                __status = global::NetMessages.Status.REPOSITORY_YOU_ALREADY_HAVE_LATEST;
                                 break;
-                            case (int)global::NetMessages.Status.BadTransferNewBranch:
-                                __status = global::NetMessages.Status.BadTransferNewBranch;
+                            case (int)global::NetMessages.Status.TOURNAMENT_PLAYER_RECORD_MISSING:
+                                __status = global::NetMessages.Status.TOURNAMENT_PLAYER_RECORD_MISSING;
                                 break;
-                            case (int)global::NetMessages.Status.BadTransferImportedInconsistent:
-                                __status = global::NetMessages.Status.BadTransferImportedInconsistent;
+                            case (int)global::NetMessages.Status.TOURNAMENT_NOT_ENTER:
+                                __status = global::NetMessages.Status.TOURNAMENT_NOT_ENTER;
                                 break;
-                            case (int)global::NetMessages.Status.BadTransferUsedByData:
-                                __status = global::NetMessages.Status.BadTransferUsedByData;
+                            case (int)global::NetMessages.Status.TOURNAMENT_CONFIG_SYNTAX_ERROR:
+                                __status = global::NetMessages.Status.TOURNAMENT_CONFIG_SYNTAX_ERROR;
                                 break;
-                            case (int)global::NetMessages.Status.BadTransferImports:
-                                __status = global::NetMessages.Status.BadTransferImports;
+                            case (int)global::NetMessages.Status.TOURNAMENT_CONFIG_FIELD_MISSING:
+                                __status = global::NetMessages.Status.TOURNAMENT_CONFIG_FIELD_MISSING;
                                 break;
-                            case (int)global::NetMessages.Status.BadTransferSystemFolders:
-                                __status = global::NetMessages.Status.BadTransferSystemFolders;
+                            case (int)global::NetMessages.Status.TOURNAMENT_CONFIG_INVALID_VALUE:
+                                __status = global::NetMessages.Status.TOURNAMENT_CONFIG_INVALID_VALUE;
                                 break;
-                            case (int)global::NetMessages.Status.BadTransferHistTableConflict:
-                                __status = global::NetMessages.Status.BadTransferHistTableConflict;
+                            case (int)global::NetMessages.Status.TOURNAMENT_CONFIG_WRONG_ACTION:
+                                __status = global::NetMessages.Status.TOURNAMENT_CONFIG_WRONG_ACTION;
                                 break;
-                            case (int)global::NetMessages.Status.BadTransferProjectConfigsConflict:
-                                __status = global::NetMessages.Status.BadTransferProjectConfigsConflict;
+                            case (int)global::NetMessages.Status.VALIDATOR_SERVER_IS_NOT_AVAILABLE:
+                                __status = global::NetMessages.Status.VALIDATOR_SERVER_IS_NOT_AVAILABLE;
                                 break;
-                            case (int)global::NetMessages.Status.BadTransferSyncInconsistent:
-                                __status = global::NetMessages.Status.BadTransferSyncInconsistent;
+                            case (int)global::NetMessages.Status.VALIDATOR_SERVER_HAS_BAD_CERTIFICATE:
+                                __status = global::NetMessages.Status.VALIDATOR_SERVER_HAS_BAD_CERTIFICATE;
                                 break;
-                            case (int)global::NetMessages.Status.FileCacheError:
-                                __status = global::NetMessages.Status.FileCacheError;
+                            case (int)global::NetMessages.Status.VALIDATOR_SERVER_RETURNS_GIBBERISH:
+                                __status = global::NetMessages.Status.VALIDATOR_SERVER_RETURNS_GIBBERISH;
                                 break;
-                            case (int)global::NetMessages.Status.TaskManagerTileMismatch:
-                                __status = global::NetMessages.Status.TaskManagerTileMismatch;
+                            case (int)global::NetMessages.Status.VALIDATOR_APPLE_REJECTS_JSON:
+                                __status = global::NetMessages.Status.VALIDATOR_APPLE_REJECTS_JSON;
                                 break;
-                            case (int)global::NetMessages.Status.BuildResultDbError:
-                                __status = global::NetMessages.Status.BuildResultDbError;
+                            case (int)global::NetMessages.Status.VALIDATOR_APPLE_REJECTS_RECEIPT_DATA:
+                                __status = global::NetMessages.Status.VALIDATOR_APPLE_REJECTS_RECEIPT_DATA;
                                 break;
-                            case (int)global::NetMessages.Status.TaskIsDisabled:
-                                __status = global::NetMessages.Status.TaskIsDisabled;
+                            case (int)global::NetMessages.Status.VALIDATOR_APPLE_REJECTS_RECEIPT:
+                                __status = global::NetMessages.Status.VALIDATOR_APPLE_REJECTS_RECEIPT;
                                 break;
-                            case (int)global::NetMessages.Status.Unknown:
-                                __status = global::NetMessages.Status.Unknown;
+                            case (int)global::NetMessages.Status.VALIDATOR_APPLE_REJECTS_SHARED_SECRET:
+                                __status = global::NetMessages.Status.VALIDATOR_APPLE_REJECTS_SHARED_SECRET;
                                 break;
-                            case (int)global::NetMessages.Status.TaskPoolCyclicDependencies:
-                                __status = global::NetMessages.Status.TaskPoolCyclicDependencies;
+                            case (int)global::NetMessages.Status.VALIDATOR_APPLE_SERVER_IS_NOT_AVAILABLE:
+                                __status = global::NetMessages.Status.VALIDATOR_APPLE_SERVER_IS_NOT_AVAILABLE;
                                 break;
                             case 82:
                                 __status = (global::NetMessages.Status)82;

@@ -24,308 +24,308 @@ namespace Merge.Blade
                 // For example, 300 goes out as header byte 0x08 followed by the varint bytes AC
                 // 02.
                 uint val = (uint)msg.tournament_id;
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                 ProtoWriter.WriteUInt32(val, writer);
             }
             {
                 // status is also written on every call, with header byte 0x10, so the receiver
                 // always gets a value, NONE included.
                 NetMessages.Status val = (NetMessages.Status)msg.status;
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
                 // Wire numbers are spelled out per member and do not come from the enum's own
                 // integer values. Changing a member's numeric value therefore leaves the wire
                 // format alone while this table stays as it is. The numbers 5 to 8, 10 and 99 have
                 // no member, and both directions reject them.
                 switch (val)
                 {
-                    case NetMessages.Status.NONE:
+                    case NetMessages.Status.SUCCESS:
                         ProtoWriter.WriteInt32((int)0, writer);
                         break;
-                    case NetMessages.Status.OK:
+                    case NetMessages.Status.USER_NAME_IS_TOO_SHORT:
                         ProtoWriter.WriteInt32((int)1, writer);
                         break;
-                    case NetMessages.Status.BAD_REQUEST:
+                    case NetMessages.Status.USER_NAME_IS_TOO_LONG:
                         ProtoWriter.WriteInt32((int)2, writer);
                         break;
-                    case NetMessages.Status.NOT_FOUND:
+                    case NetMessages.Status.USER_NAME_HAS_ILLEGAL_CHARACTERS:
                         ProtoWriter.WriteInt32((int)3, writer);
                         break;
-                    case NetMessages.Status.SERVER_ERROR:
+                    case NetMessages.Status.USER_NAME_FILTER_IS_NOT_AVAILABLE:
                         ProtoWriter.WriteInt32((int)4, writer);
                         break;
-                    case NetMessages.Status.ALREADY_EXISTS:
+                    case NetMessages.Status.ACCOUNT_ID_IS_INVALID:
                         ProtoWriter.WriteInt32((int)9, writer);
                         break;
-                    case NetMessages.Status.INVALID_ID:
+                    case NetMessages.Status.OS_VERSION_IS_TOO_SHORT:
                         ProtoWriter.WriteInt32((int)11, writer);
                         break;
-                    case NetMessages.Status.SERVER_UPGRADE:
+                    case NetMessages.Status.OS_VERSION_IS_TOO_LONG:
                         ProtoWriter.WriteInt32((int)12, writer);
                         break;
-                    case NetMessages.Status.SERVER_MAINTENANCE:
+                    case NetMessages.Status.OS_VERSION_HAS_ILLEGAL_CHARACTERS:
                         ProtoWriter.WriteInt32((int)13, writer);
                         break;
-                    case NetMessages.Status.SERVICE_TIMEOUT:
+                    case NetMessages.Status.HW_VERSION_IS_TOO_SHORT:
                         ProtoWriter.WriteInt32((int)14, writer);
                         break;
-                    case NetMessages.Status.UNRECOGNIZED_MESSAGE:
+                    case NetMessages.Status.HW_VERSION_IS_TOO_LONG:
                         ProtoWriter.WriteInt32((int)15, writer);
                         break;
-                    case NetMessages.Status.VERSION_NEGOTIATE_FAILED:
+                    case NetMessages.Status.HW_VERSION_HAS_ILLEGAL_CHARACTERS:
                         ProtoWriter.WriteInt32((int)16, writer);
                         break;
-                    case NetMessages.Status.PROTOCOL_ERROR:
+                    case NetMessages.Status.DEVICE_ID_IS_TOO_SHORT:
                         ProtoWriter.WriteInt32((int)17, writer);
                         break;
-                    case NetMessages.Status.NETWORK_TIMEOUT:
+                    case NetMessages.Status.DEVICE_ID_IS_TOO_LONG:
                         ProtoWriter.WriteInt32((int)18, writer);
                         break;
-                    case NetMessages.Status.NETWORK_INACTIVITY:
+                    case NetMessages.Status.DEVICE_ID_HAS_ILLEGAL_CHARACTERS:
                         ProtoWriter.WriteInt32((int)19, writer);
                         break;
-                    case NetMessages.Status.NETWORK_UNREACHABLE:
+                    case NetMessages.Status.PRODUCT_NAME_IS_TOO_SHORT:
                         ProtoWriter.WriteInt32((int)20, writer);
                         break;
-                    case NetMessages.Status.INVALID_SIGNATURE:
+                    case NetMessages.Status.PRODUCT_NAME_IS_TOO_LONG:
                         ProtoWriter.WriteInt32((int)21, writer);
                         break;
-                    case NetMessages.Status.RATE_LIMITED:
+                    case NetMessages.Status.PRODUCT_NAME_HAS_ILLEGAL_CHARACTERS:
                         ProtoWriter.WriteInt32((int)22, writer);
                         break;
-                    case NetMessages.Status.AGENT_VERIFY_ERROR:
+                    case NetMessages.Status.PRODUCT_VERSION_IS_TOO_SHORT:
                         ProtoWriter.WriteInt32((int)23, writer);
                         break;
-                    case NetMessages.Status.AGENT_UPGRADING:
+                    case NetMessages.Status.PRODUCT_VERSION_IS_TOO_LONG:
                         ProtoWriter.WriteInt32((int)24, writer);
                         break;
-                    case NetMessages.Status.ACCESS_DENIED:
+                    case NetMessages.Status.PRODUCT_VERSION_HAS_ILLEGAL_CHARACTERS:
                         ProtoWriter.WriteInt32((int)25, writer);
                         break;
-                    case NetMessages.Status.BAD_SNAPSHOT:
+                    case NetMessages.Status.FACEBOOK_UID_IS_INVALID:
                         ProtoWriter.WriteInt32((int)26, writer);
                         break;
-                    case NetMessages.Status.UNKNOWN_ACCOUNT:
+                    case NetMessages.Status.FACEBOOK_SESSION_KEY_IS_INVALID:
                         ProtoWriter.WriteInt32((int)27, writer);
                         break;
-                    case NetMessages.Status.INVALID_VERSION:
+                    case NetMessages.Status.FACEBOOK_REQUIRED_PERMISSION_IS_MISSING:
                         ProtoWriter.WriteInt32((int)28, writer);
                         break;
-                    case NetMessages.Status.BAD_PAYMENT_RECEIPT:
+                    case NetMessages.Status.FACEBOOK_ACCOUNT_IS_NOT_SET:
                         ProtoWriter.WriteInt32((int)29, writer);
                         break;
-                    case NetMessages.Status.INVALID_ADDRESS:
+                    case NetMessages.Status.FACEBOOK_API_IS_BORKEN:
                         ProtoWriter.WriteInt32((int)30, writer);
                         break;
-                    case NetMessages.Status.INSUFFICIENT_BALANCE:
+                    case NetMessages.Status.EVENT_IS_INVALID_FOR_PRODUCT:
                         ProtoWriter.WriteInt32((int)31, writer);
                         break;
-                    case NetMessages.Status.BAD_TRANSACTION_ID:
+                    case NetMessages.Status.EVENT_NAME_IS_TOO_LONG:
                         ProtoWriter.WriteInt32((int)32, writer);
                         break;
-                    case NetMessages.Status.INVALID_FORMAT:
+                    case NetMessages.Status.EVENT_DATA_IS_TOO_LARGE:
                         ProtoWriter.WriteInt32((int)33, writer);
                         break;
-                    case NetMessages.Status.BAD_TRANSACTION_SIGNATURE:
+                    case NetMessages.Status.ACCOUNT_IS_NOT_A_GROUP_MEMBER:
                         ProtoWriter.WriteInt32((int)34, writer);
                         break;
-                    case NetMessages.Status.NOT_IMPLEMENTED:
+                    case NetMessages.Status.GROUP_ID_IS_INVALID:
                         ProtoWriter.WriteInt32((int)35, writer);
                         break;
-                    case NetMessages.Status.TOO_MANY_CURRENT_FEATURED_OWNERS:
+                    case NetMessages.Status.INVITATION_CREATION_HAS_FAILED:
                         ProtoWriter.WriteInt32((int)36, writer);
                         break;
-                    case NetMessages.Status.COIN_NOT_FOUND:
+                    case NetMessages.Status.INVITATION_HAS_BEEN_ANSWERED:
                         ProtoWriter.WriteInt32((int)37, writer);
                         break;
-                    case NetMessages.Status.BAD_COIN_RWARDS:
+                    case NetMessages.Status.INVITATION_DOES_NOT_EXIST:
                         ProtoWriter.WriteInt32((int)38, writer);
                         break;
-                    case NetMessages.Status.COIN_SOLD_OUT:
+                    case NetMessages.Status.INVITATION_GUEST_IS_HOST:
                         ProtoWriter.WriteInt32((int)39, writer);
                         break;
-                    case NetMessages.Status.COIN_HAD_BEEN_SOLD:
+                    case NetMessages.Status.RESOURCE_ID_IS_INVALID:
                         ProtoWriter.WriteInt32((int)40, writer);
                         break;
-                    case NetMessages.Status.FRIEND_ALREADY_EXIST:
+                    case NetMessages.Status.RESOURCE_VERSION_IS_INVALID:
                         ProtoWriter.WriteInt32((int)41, writer);
                         break;
-                    case NetMessages.Status.TOO_MANY_FRIENDS:
+                    case NetMessages.Status.DOWNLOAD_AUTHORIZATION_IS_INVALID:
                         ProtoWriter.WriteInt32((int)42, writer);
                         break;
-                    case NetMessages.Status.NOT_FRIEND:
+                    case NetMessages.Status.REQUESTED_BYTE_INDEX_IS_INVALID:
                         ProtoWriter.WriteInt32((int)43, writer);
                         break;
-                    case NetMessages.Status.APP_NOT_FOUND:
+                    case NetMessages.Status.RATING_ID_IS_INVALID:
                         ProtoWriter.WriteInt32((int)44, writer);
                         break;
-                    case NetMessages.Status.BAD_APP_ID:
+                    case NetMessages.Status.RATING_FILTER_IS_INVALID:
                         ProtoWriter.WriteInt32((int)45, writer);
                         break;
-                    case NetMessages.Status.BAD_NAME:
+                    case NetMessages.Status.RATING_LIMIT_IS_INVALID:
                         ProtoWriter.WriteInt32((int)46, writer);
                         break;
-                    case NetMessages.Status.BAD_TYPE:
+                    case NetMessages.Status.RATING_ORDER_IS_INVALID:
                         ProtoWriter.WriteInt32((int)47, writer);
                         break;
-                    case NetMessages.Status.BAD_HANDLE:
+                    case NetMessages.Status.RATING_KEY_IS_INVALID:
                         ProtoWriter.WriteInt32((int)48, writer);
                         break;
-                    case NetMessages.Status.UNACCEPTABLE_CONTENT:
+                    case NetMessages.Status.RATING_COUNTS_ARE_NOT_AVAILABLE:
                         ProtoWriter.WriteInt32((int)49, writer);
                         break;
-                    case NetMessages.Status.LOW_SCORE:
+                    case NetMessages.Status.RATING_SUBMISSION_IS_CLOSED:
                         ProtoWriter.WriteInt32((int)50, writer);
                         break;
-                    case NetMessages.Status.CHECKSUM_MISMATCH:
+                    case NetMessages.Status.RATING_VALUE_IS_OUT_OF_RANGE:
                         ProtoWriter.WriteInt32((int)51, writer);
                         break;
-                    case NetMessages.Status.INVALID_MESH_DATA:
+                    case NetMessages.Status.RATING_COUNTS_MUST_BE_ZERO_OR_POSITIVE:
                         ProtoWriter.WriteInt32((int)52, writer);
                         break;
-                    case NetMessages.Status.MESHES_MISMATCH:
+                    case NetMessages.Status.RATING_COUNTS_ARE_ALREADY_SUBMITTED:
                         ProtoWriter.WriteInt32((int)53, writer);
                         break;
-                    case NetMessages.Status.BAD_BLOB:
+                    case NetMessages.Status.RATING_TOO_FEW_COUNTS_WERE_SUBMITTED:
                         ProtoWriter.WriteInt32((int)54, writer);
                         break;
-                    case NetMessages.Status.BAD_VAULT_PASSWORD:
+                    case NetMessages.Status.RATING_TOO_MANY_COUNTS_WERE_SUBMITTED:
                         ProtoWriter.WriteInt32((int)55, writer);
                         break;
-                    case NetMessages.Status.NEED_SEND_VALIDATION_EMAIL:
+                    case NetMessages.Status.TWITTER_API_IS_UNAVAILABLE:
                         ProtoWriter.WriteInt32((int)56, writer);
                         break;
-                    case NetMessages.Status.ACCOUNT_IS_FROZDEN:
+                    case NetMessages.Status.COIN_BALANCE_IS_INSUFFICIENT:
                         ProtoWriter.WriteInt32((int)57, writer);
                         break;
-                    case NetMessages.Status.ACCOUNT_IS_BANNED:
+                    case NetMessages.Status.TOURNAMENT_SCHEDULE_GENRE_INVALID:
                         ProtoWriter.WriteInt32((int)58, writer);
                         break;
-                    case NetMessages.Status.NICK_NAME_ALREADY_EXIST:
+                    case NetMessages.Status.TOURNAMENT_SCHEDULE_NAME_INVALID:
                         ProtoWriter.WriteInt32((int)59, writer);
                         break;
-                    case NetMessages.Status.NICK_NAME_INVALID:
+                    case NetMessages.Status.TOURNAMENT_SCHEDULE_TIME_INVALID:
                         ProtoWriter.WriteInt32((int)60, writer);
                         break;
-                    case NetMessages.Status.NICK_NAME_TOO_LONG:
+                    case NetMessages.Status.ACCOUNT_ID_ALREADY_EXISTS:
                         ProtoWriter.WriteInt32((int)61, writer);
                         break;
-                    case NetMessages.Status.NICK_NAME_FIRST_CHAR_MUST_NOT_BE_DIGIT:
+                    case NetMessages.Status.REPOSITORY_DATA_NOT_FOUND:
                         ProtoWriter.WriteInt32((int)62, writer);
                         break;
-                    case NetMessages.Status.INVALID_PARAMETER:
+                    case NetMessages.Status.REPOSITORY_ATTRIBUTES_MISSING:
                         ProtoWriter.WriteInt32((int)63, writer);
                         break;
-                    case NetMessages.Status.VAULT_FULL:
+                    case NetMessages.Status.REPOSITORY_TYPE_CONFLICT:
                         ProtoWriter.WriteInt32((int)64, writer);
                         break;
-                    case NetMessages.Status.GM_LOCKED:
+                    case NetMessages.Status.TOURNAMENT_SCHEDULE_ID_INVALID:
                         ProtoWriter.WriteInt32((int)65, writer);
                         break;
-                    case NetMessages.Status.ROOMID_NOT_FOUND:
+                    case NetMessages.Status.TOURNAMENT_SCHEDULE_NOT_ACTIVE:
                         ProtoWriter.WriteInt32((int)66, writer);
                         break;
-                    case NetMessages.Status.IS_IN_ROOM:
+                    case NetMessages.Status.REPOSITORY_YOU_ALREADY_HAVE_LATEST:
                         ProtoWriter.WriteInt32((int)67, writer);
                         break;
-                    case NetMessages.Status.IS_NOT_IN_ROOM:
+                    case NetMessages.Status.TOURNAMENT_PLAYER_RECORD_MISSING:
                         ProtoWriter.WriteInt32((int)68, writer);
                         break;
-                    case NetMessages.Status.CONTENT_UPDATE_FAILED:
+                    case NetMessages.Status.TOURNAMENT_NOT_ENTER:
                         ProtoWriter.WriteInt32((int)69, writer);
                         break;
-                    case NetMessages.Status.RUN_DENIED:
+                    case NetMessages.Status.TOURNAMENT_CONFIG_SYNTAX_ERROR:
                         ProtoWriter.WriteInt32((int)70, writer);
                         break;
-                    case NetMessages.Status.ANTIADDICTION_LIMIT:
+                    case NetMessages.Status.TOURNAMENT_CONFIG_FIELD_MISSING:
                         ProtoWriter.WriteInt32((int)71, writer);
                         break;
-                    case NetMessages.Status.ALREADY_PURCHASED:
+                    case NetMessages.Status.TOURNAMENT_CONFIG_INVALID_VALUE:
                         ProtoWriter.WriteInt32((int)72, writer);
                         break;
-                    case NetMessages.Status.PAYMENT_ORDER_NOT_FOUND:
+                    case NetMessages.Status.TOURNAMENT_CONFIG_WRONG_ACTION:
                         ProtoWriter.WriteInt32((int)73, writer);
                         break;
-                    case NetMessages.Status.CHANNEL_NOT_FOUND:
+                    case NetMessages.Status.VALIDATOR_SERVER_IS_NOT_AVAILABLE:
                         ProtoWriter.WriteInt32((int)74, writer);
                         break;
-                    case NetMessages.Status.VERIFY_FAILED:
+                    case NetMessages.Status.VALIDATOR_SERVER_HAS_BAD_CERTIFICATE:
                         ProtoWriter.WriteInt32((int)75, writer);
                         break;
-                    case NetMessages.Status.PAYMENT_RECEIPT_TIMEOUT:
+                    case NetMessages.Status.VALIDATOR_SERVER_RETURNS_GIBBERISH:
                         ProtoWriter.WriteInt32((int)76, writer);
                         break;
-                    case NetMessages.Status.MONITOR_AUTH_FAILED:
+                    case NetMessages.Status.VALIDATOR_APPLE_REJECTS_JSON:
                         ProtoWriter.WriteInt32((int)77, writer);
                         break;
-                    case NetMessages.Status.BINDING_NOT_FOUND:
+                    case NetMessages.Status.VALIDATOR_APPLE_REJECTS_RECEIPT_DATA:
                         ProtoWriter.WriteInt32((int)78, writer);
                         break;
-                    case NetMessages.Status.EMAIL_IS_ALREADY_BINDING:
+                    case NetMessages.Status.VALIDATOR_APPLE_REJECTS_RECEIPT:
                         ProtoWriter.WriteInt32((int)79, writer);
                         break;
-                    case NetMessages.Status.EMAIL_IS_ALREADY_VALIDATION:
+                    case NetMessages.Status.VALIDATOR_APPLE_REJECTS_SHARED_SECRET:
                         ProtoWriter.WriteInt32((int)80, writer);
                         break;
-                    case NetMessages.Status.NEED_RESEND_VERIFY_EMAIL:
+                    case NetMessages.Status.VALIDATOR_APPLE_SERVER_IS_NOT_AVAILABLE:
                         ProtoWriter.WriteInt32((int)81, writer);
                         break;
-                    case NetMessages.Status.OLD_EMAIL_NOT_BINDING:
+                    case NetMessages.Status.VALIDATOR_SUBSCRIPTION_IS_EXPIRED:
                         ProtoWriter.WriteInt32((int)82, writer);
                         break;
-                    case NetMessages.Status.ACCOUNT_NOT_BINDING_EMAIL:
+                    case NetMessages.Status.VALIDATOR_RECEIPT_CAME_FROM_SANDBOX:
                         ProtoWriter.WriteInt32((int)83, writer);
                         break;
-                    case NetMessages.Status.FRIEND_RELATION_VERIFY:
+                    case NetMessages.Status.VALIDATOR_RECEIPT_CAME_FROM_PRODUCTION:
                         ProtoWriter.WriteInt32((int)84, writer);
                         break;
-                    case NetMessages.Status.FRIEND_EACH_OTHER_AND_VERIFIED:
+                    case NetMessages.Status.FOREIGN_CREATE_ACCOUNT_FAILURE:
                         ProtoWriter.WriteInt32((int)85, writer);
                         break;
-                    case NetMessages.Status.BAD_VERSION_SNAPSHOT:
+                    case NetMessages.Status.FOREIGN_LOGIN_FAILURE:
                         ProtoWriter.WriteInt32((int)86, writer);
                         break;
-                    case NetMessages.Status.COIN_NOT_SALE:
+                    case NetMessages.Status.NOTIFICATION_NEW_SWITCH_SETTINGS_ADDED:
                         ProtoWriter.WriteInt32((int)87, writer);
                         break;
-                    case NetMessages.Status.ACHIEVE_ALREADY_FINISHED:
+                    case NetMessages.Status.ACCOUNT_NEW_TOKEN_ADDED:
                         ProtoWriter.WriteInt32((int)88, writer);
                         break;
-                    case NetMessages.Status.GRANT_ALREADY_AWARDED:
+                    case NetMessages.Status.NOTIFICATION_INVALID_SCHEDULE:
                         ProtoWriter.WriteInt32((int)89, writer);
                         break;
-                    case NetMessages.Status.DOES_NOT_MEET_GRANT_AWARDED_CONDITIONS:
+                    case NetMessages.Status.AMP_INVALID_MATCH_ID:
                         ProtoWriter.WriteInt32((int)90, writer);
                         break;
-                    case NetMessages.Status.CHANNEL_ALREADY_EXIST:
+                    case NetMessages.Status.AMP_COIN_ACCOUNT_MISSING:
                         ProtoWriter.WriteInt32((int)91, writer);
                         break;
-                    case NetMessages.Status.INVALID_PASSSWORD:
+                    case NetMessages.Status.AMP_MATCH_RECORD_ALREADY_POSTED:
                         ProtoWriter.WriteInt32((int)92, writer);
                         break;
-                    case NetMessages.Status.INVALID_GM_ID:
+                    case NetMessages.Status.AMP_INVALID_MAX_PROGRESS:
                         ProtoWriter.WriteInt32((int)93, writer);
                         break;
-                    case NetMessages.Status.FRIEND_WAIT_TO_AGREE:
+                    case NetMessages.Status.AMP_USER_NAME_MISSING:
                         ProtoWriter.WriteInt32((int)94, writer);
                         break;
-                    case NetMessages.Status.GIVE_FRIEND_MAX_POINT:
+                    case NetMessages.Status.AMP_HAS_NOT_REGISTERED:
                         ProtoWriter.WriteInt32((int)95, writer);
                         break;
-                    case NetMessages.Status.RECEIVE_FRIEND_MAX_POINT:
+                    case NetMessages.Status.AMP_HIT_ACTIVE_GAME_LIMIT:
                         ProtoWriter.WriteInt32((int)96, writer);
                         break;
-                    case NetMessages.Status.TODAY_GAVE_FRIEND_POINT:
+                    case NetMessages.Status.AMP_CHALLENGE_ACCOUNT_ID_IS_INVALID:
                         ProtoWriter.WriteInt32((int)97, writer);
                         break;
-                    case NetMessages.Status.GAVED_FINENDS:
+                    case NetMessages.Status.AMP_PROGRESS_ALREADY_UPDATED:
                         ProtoWriter.WriteInt32((int)98, writer);
                         break;
                     // INVALID_ORDER maps to 100, not 99. The Read table must keep the same pairing
                     // or round trips would change the status.
-                    case NetMessages.Status.INVALID_ORDER:
+                    case NetMessages.Status.INVALID_CLIENT_VERSION:
                         ProtoWriter.WriteInt32((int)100, writer);
                         break;
-                    case NetMessages.Status.ACHIEVE_CANT_DELETE:
+                    case NetMessages.Status.SUCCESS_NUM_DAYS_TO_EXPIRE:
                         ProtoWriter.WriteInt32((int)101, writer);
                         break;
                     default:
@@ -350,7 +350,7 @@ namespace Merge.Blade
                 // play_times is written as an unsigned varint. For example, 5 takes one byte after
                 // header byte 0x20, and 200 takes two.
                 uint val = (uint)msg.play_times;
-                ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
                 ProtoWriter.WriteUInt32(val, writer);
             }
             if (msg.serializedSpecified)
@@ -421,104 +421,104 @@ namespace Merge.Blade
                             {
                                 // NONE is matched by wire number 0 like every other member. A
                                 // status field explicitly carrying 0 is accepted and stored.
-                                case (int)0: msg.status = NetMessages.Status.NONE; break;
-                                case (int)1: msg.status = NetMessages.Status.OK; break;
-                                case (int)2: msg.status = NetMessages.Status.BAD_REQUEST; break;
-                                case (int)3: msg.status = NetMessages.Status.NOT_FOUND; break;
-                                case (int)4: msg.status = NetMessages.Status.SERVER_ERROR; break;
-                                case (int)9: msg.status = NetMessages.Status.ALREADY_EXISTS; break;
-                                case (int)11: msg.status = NetMessages.Status.INVALID_ID; break;
-                                case (int)12: msg.status = NetMessages.Status.SERVER_UPGRADE; break;
-                                case (int)13: msg.status = NetMessages.Status.SERVER_MAINTENANCE; break;
-                                case (int)14: msg.status = NetMessages.Status.SERVICE_TIMEOUT; break;
-                                case (int)15: msg.status = NetMessages.Status.UNRECOGNIZED_MESSAGE; break;
-                                case (int)16: msg.status = NetMessages.Status.VERSION_NEGOTIATE_FAILED; break;
-                                case (int)17: msg.status = NetMessages.Status.PROTOCOL_ERROR; break;
-                                case (int)18: msg.status = NetMessages.Status.NETWORK_TIMEOUT; break;
-                                case (int)19: msg.status = NetMessages.Status.NETWORK_INACTIVITY; break;
-                                case (int)20: msg.status = NetMessages.Status.NETWORK_UNREACHABLE; break;
-                                case (int)21: msg.status = NetMessages.Status.INVALID_SIGNATURE; break;
-                                case (int)22: msg.status = NetMessages.Status.RATE_LIMITED; break;
-                                case (int)23: msg.status = NetMessages.Status.AGENT_VERIFY_ERROR; break;
-                                case (int)24: msg.status = NetMessages.Status.AGENT_UPGRADING; break;
-                                case (int)25: msg.status = NetMessages.Status.ACCESS_DENIED; break;
-                                case (int)26: msg.status = NetMessages.Status.BAD_SNAPSHOT; break;
-                                case (int)27: msg.status = NetMessages.Status.UNKNOWN_ACCOUNT; break;
-                                case (int)28: msg.status = NetMessages.Status.INVALID_VERSION; break;
-                                case (int)29: msg.status = NetMessages.Status.BAD_PAYMENT_RECEIPT; break;
-                                case (int)30: msg.status = NetMessages.Status.INVALID_ADDRESS; break;
-                                case (int)31: msg.status = NetMessages.Status.INSUFFICIENT_BALANCE; break;
-                                case (int)32: msg.status = NetMessages.Status.BAD_TRANSACTION_ID; break;
-                                case (int)33: msg.status = NetMessages.Status.INVALID_FORMAT; break;
-                                case (int)34: msg.status = NetMessages.Status.BAD_TRANSACTION_SIGNATURE; break;
-                                case (int)35: msg.status = NetMessages.Status.NOT_IMPLEMENTED; break;
-                                case (int)36: msg.status = NetMessages.Status.TOO_MANY_CURRENT_FEATURED_OWNERS; break;
-                                case (int)37: msg.status = NetMessages.Status.COIN_NOT_FOUND; break;
-                                case (int)38: msg.status = NetMessages.Status.BAD_COIN_RWARDS; break;
-                                case (int)39: msg.status = NetMessages.Status.COIN_SOLD_OUT; break;
-                                case (int)40: msg.status = NetMessages.Status.COIN_HAD_BEEN_SOLD; break;
-                                case (int)41: msg.status = NetMessages.Status.FRIEND_ALREADY_EXIST; break;
-                                case (int)42: msg.status = NetMessages.Status.TOO_MANY_FRIENDS; break;
-                                case (int)43: msg.status = NetMessages.Status.NOT_FRIEND; break;
-                                case (int)44: msg.status = NetMessages.Status.APP_NOT_FOUND; break;
-                                case (int)45: msg.status = NetMessages.Status.BAD_APP_ID; break;
-                                case (int)46: msg.status = NetMessages.Status.BAD_NAME; break;
-                                case (int)47: msg.status = NetMessages.Status.BAD_TYPE; break;
-                                case (int)48: msg.status = NetMessages.Status.BAD_HANDLE; break;
-                                case (int)49: msg.status = NetMessages.Status.UNACCEPTABLE_CONTENT; break;
-                                case (int)50: msg.status = NetMessages.Status.LOW_SCORE; break;
-                                case (int)51: msg.status = NetMessages.Status.CHECKSUM_MISMATCH; break;
-                                case (int)52: msg.status = NetMessages.Status.INVALID_MESH_DATA; break;
-                                case (int)53: msg.status = NetMessages.Status.MESHES_MISMATCH; break;
-                                case (int)54: msg.status = NetMessages.Status.BAD_BLOB; break;
-                                case (int)55: msg.status = NetMessages.Status.BAD_VAULT_PASSWORD; break;
-                                case (int)56: msg.status = NetMessages.Status.NEED_SEND_VALIDATION_EMAIL; break;
-                                case (int)57: msg.status = NetMessages.Status.ACCOUNT_IS_FROZDEN; break;
-                                case (int)58: msg.status = NetMessages.Status.ACCOUNT_IS_BANNED; break;
-                                case (int)59: msg.status = NetMessages.Status.NICK_NAME_ALREADY_EXIST; break;
-                                case (int)60: msg.status = NetMessages.Status.NICK_NAME_INVALID; break;
-                                case (int)61: msg.status = NetMessages.Status.NICK_NAME_TOO_LONG; break;
-                                case (int)62: msg.status = NetMessages.Status.NICK_NAME_FIRST_CHAR_MUST_NOT_BE_DIGIT; break;
-                                case (int)63: msg.status = NetMessages.Status.INVALID_PARAMETER; break;
-                                case (int)64: msg.status = NetMessages.Status.VAULT_FULL; break;
-                                case (int)65: msg.status = NetMessages.Status.GM_LOCKED; break;
-                                case (int)66: msg.status = NetMessages.Status.ROOMID_NOT_FOUND; break;
-                                case (int)67: msg.status = NetMessages.Status.IS_IN_ROOM; break;
-                                case (int)68: msg.status = NetMessages.Status.IS_NOT_IN_ROOM; break;
-                                case (int)69: msg.status = NetMessages.Status.CONTENT_UPDATE_FAILED; break;
-                                case (int)70: msg.status = NetMessages.Status.RUN_DENIED; break;
-                                case (int)71: msg.status = NetMessages.Status.ANTIADDICTION_LIMIT; break;
-                                case (int)72: msg.status = NetMessages.Status.ALREADY_PURCHASED; break;
-                                case (int)73: msg.status = NetMessages.Status.PAYMENT_ORDER_NOT_FOUND; break;
-                                case (int)74: msg.status = NetMessages.Status.CHANNEL_NOT_FOUND; break;
-                                case (int)75: msg.status = NetMessages.Status.VERIFY_FAILED; break;
-                                case (int)76: msg.status = NetMessages.Status.PAYMENT_RECEIPT_TIMEOUT; break;
-                                case (int)77: msg.status = NetMessages.Status.MONITOR_AUTH_FAILED; break;
-                                case (int)78: msg.status = NetMessages.Status.BINDING_NOT_FOUND; break;
-                                case (int)79: msg.status = NetMessages.Status.EMAIL_IS_ALREADY_BINDING; break;
-                                case (int)80: msg.status = NetMessages.Status.EMAIL_IS_ALREADY_VALIDATION; break;
-                                case (int)81: msg.status = NetMessages.Status.NEED_RESEND_VERIFY_EMAIL; break;
-                                case (int)82: msg.status = NetMessages.Status.OLD_EMAIL_NOT_BINDING; break;
-                                case (int)83: msg.status = NetMessages.Status.ACCOUNT_NOT_BINDING_EMAIL; break;
-                                case (int)84: msg.status = NetMessages.Status.FRIEND_RELATION_VERIFY; break;
-                                case (int)85: msg.status = NetMessages.Status.FRIEND_EACH_OTHER_AND_VERIFIED; break;
-                                case (int)86: msg.status = NetMessages.Status.BAD_VERSION_SNAPSHOT; break;
-                                case (int)87: msg.status = NetMessages.Status.COIN_NOT_SALE; break;
-                                case (int)88: msg.status = NetMessages.Status.ACHIEVE_ALREADY_FINISHED; break;
-                                case (int)89: msg.status = NetMessages.Status.GRANT_ALREADY_AWARDED; break;
-                                case (int)90: msg.status = NetMessages.Status.DOES_NOT_MEET_GRANT_AWARDED_CONDITIONS; break;
-                                case (int)91: msg.status = NetMessages.Status.CHANNEL_ALREADY_EXIST; break;
-                                case (int)92: msg.status = NetMessages.Status.INVALID_PASSSWORD; break;
-                                case (int)93: msg.status = NetMessages.Status.INVALID_GM_ID; break;
-                                case (int)94: msg.status = NetMessages.Status.FRIEND_WAIT_TO_AGREE; break;
-                                case (int)95: msg.status = NetMessages.Status.GIVE_FRIEND_MAX_POINT; break;
-                                case (int)96: msg.status = NetMessages.Status.RECEIVE_FRIEND_MAX_POINT; break;
-                                case (int)97: msg.status = NetMessages.Status.TODAY_GAVE_FRIEND_POINT; break;
-                                case (int)98: msg.status = NetMessages.Status.GAVED_FINENDS; break;
+                                case (int)0: msg.status = NetMessages.Status.SUCCESS; break;
+                                case (int)1: msg.status = NetMessages.Status.USER_NAME_IS_TOO_SHORT; break;
+                                case (int)2: msg.status = NetMessages.Status.USER_NAME_IS_TOO_LONG; break;
+                                case (int)3: msg.status = NetMessages.Status.USER_NAME_HAS_ILLEGAL_CHARACTERS; break;
+                                case (int)4: msg.status = NetMessages.Status.USER_NAME_FILTER_IS_NOT_AVAILABLE; break;
+                                case (int)9: msg.status = NetMessages.Status.ACCOUNT_ID_IS_INVALID; break;
+                                case (int)11: msg.status = NetMessages.Status.OS_VERSION_IS_TOO_SHORT; break;
+                                case (int)12: msg.status = NetMessages.Status.OS_VERSION_IS_TOO_LONG; break;
+                                case (int)13: msg.status = NetMessages.Status.OS_VERSION_HAS_ILLEGAL_CHARACTERS; break;
+                                case (int)14: msg.status = NetMessages.Status.HW_VERSION_IS_TOO_SHORT; break;
+                                case (int)15: msg.status = NetMessages.Status.HW_VERSION_IS_TOO_LONG; break;
+                                case (int)16: msg.status = NetMessages.Status.HW_VERSION_HAS_ILLEGAL_CHARACTERS; break;
+                                case (int)17: msg.status = NetMessages.Status.DEVICE_ID_IS_TOO_SHORT; break;
+                                case (int)18: msg.status = NetMessages.Status.DEVICE_ID_IS_TOO_LONG; break;
+                                case (int)19: msg.status = NetMessages.Status.DEVICE_ID_HAS_ILLEGAL_CHARACTERS; break;
+                                case (int)20: msg.status = NetMessages.Status.PRODUCT_NAME_IS_TOO_SHORT; break;
+                                case (int)21: msg.status = NetMessages.Status.PRODUCT_NAME_IS_TOO_LONG; break;
+                                case (int)22: msg.status = NetMessages.Status.PRODUCT_NAME_HAS_ILLEGAL_CHARACTERS; break;
+                                case (int)23: msg.status = NetMessages.Status.PRODUCT_VERSION_IS_TOO_SHORT; break;
+                                case (int)24: msg.status = NetMessages.Status.PRODUCT_VERSION_IS_TOO_LONG; break;
+                                case (int)25: msg.status = NetMessages.Status.PRODUCT_VERSION_HAS_ILLEGAL_CHARACTERS; break;
+                                case (int)26: msg.status = NetMessages.Status.FACEBOOK_UID_IS_INVALID; break;
+                                case (int)27: msg.status = NetMessages.Status.FACEBOOK_SESSION_KEY_IS_INVALID; break;
+                                case (int)28: msg.status = NetMessages.Status.FACEBOOK_REQUIRED_PERMISSION_IS_MISSING; break;
+                                case (int)29: msg.status = NetMessages.Status.FACEBOOK_ACCOUNT_IS_NOT_SET; break;
+                                case (int)30: msg.status = NetMessages.Status.FACEBOOK_API_IS_BORKEN; break;
+                                case (int)31: msg.status = NetMessages.Status.EVENT_IS_INVALID_FOR_PRODUCT; break;
+                                case (int)32: msg.status = NetMessages.Status.EVENT_NAME_IS_TOO_LONG; break;
+                                case (int)33: msg.status = NetMessages.Status.EVENT_DATA_IS_TOO_LARGE; break;
+                                case (int)34: msg.status = NetMessages.Status.ACCOUNT_IS_NOT_A_GROUP_MEMBER; break;
+                                case (int)35: msg.status = NetMessages.Status.GROUP_ID_IS_INVALID; break;
+                                case (int)36: msg.status = NetMessages.Status.INVITATION_CREATION_HAS_FAILED; break;
+                                case (int)37: msg.status = NetMessages.Status.INVITATION_HAS_BEEN_ANSWERED; break;
+                                case (int)38: msg.status = NetMessages.Status.INVITATION_DOES_NOT_EXIST; break;
+                                case (int)39: msg.status = NetMessages.Status.INVITATION_GUEST_IS_HOST; break;
+                                case (int)40: msg.status = NetMessages.Status.RESOURCE_ID_IS_INVALID; break;
+                                case (int)41: msg.status = NetMessages.Status.RESOURCE_VERSION_IS_INVALID; break;
+                                case (int)42: msg.status = NetMessages.Status.DOWNLOAD_AUTHORIZATION_IS_INVALID; break;
+                                case (int)43: msg.status = NetMessages.Status.REQUESTED_BYTE_INDEX_IS_INVALID; break;
+                                case (int)44: msg.status = NetMessages.Status.RATING_ID_IS_INVALID; break;
+                                case (int)45: msg.status = NetMessages.Status.RATING_FILTER_IS_INVALID; break;
+                                case (int)46: msg.status = NetMessages.Status.RATING_LIMIT_IS_INVALID; break;
+                                case (int)47: msg.status = NetMessages.Status.RATING_ORDER_IS_INVALID; break;
+                                case (int)48: msg.status = NetMessages.Status.RATING_KEY_IS_INVALID; break;
+                                case (int)49: msg.status = NetMessages.Status.RATING_COUNTS_ARE_NOT_AVAILABLE; break;
+                                case (int)50: msg.status = NetMessages.Status.RATING_SUBMISSION_IS_CLOSED; break;
+                                case (int)51: msg.status = NetMessages.Status.RATING_VALUE_IS_OUT_OF_RANGE; break;
+                                case (int)52: msg.status = NetMessages.Status.RATING_COUNTS_MUST_BE_ZERO_OR_POSITIVE; break;
+                                case (int)53: msg.status = NetMessages.Status.RATING_COUNTS_ARE_ALREADY_SUBMITTED; break;
+                                case (int)54: msg.status = NetMessages.Status.RATING_TOO_FEW_COUNTS_WERE_SUBMITTED; break;
+                                case (int)55: msg.status = NetMessages.Status.RATING_TOO_MANY_COUNTS_WERE_SUBMITTED; break;
+                                case (int)56: msg.status = NetMessages.Status.TWITTER_API_IS_UNAVAILABLE; break;
+                                case (int)57: msg.status = NetMessages.Status.COIN_BALANCE_IS_INSUFFICIENT; break;
+                                case (int)58: msg.status = NetMessages.Status.TOURNAMENT_SCHEDULE_GENRE_INVALID; break;
+                                case (int)59: msg.status = NetMessages.Status.TOURNAMENT_SCHEDULE_NAME_INVALID; break;
+                                case (int)60: msg.status = NetMessages.Status.TOURNAMENT_SCHEDULE_TIME_INVALID; break;
+                                case (int)61: msg.status = NetMessages.Status.ACCOUNT_ID_ALREADY_EXISTS; break;
+                                case (int)62: msg.status = NetMessages.Status.REPOSITORY_DATA_NOT_FOUND; break;
+                                case (int)63: msg.status = NetMessages.Status.REPOSITORY_ATTRIBUTES_MISSING; break;
+                                case (int)64: msg.status = NetMessages.Status.REPOSITORY_TYPE_CONFLICT; break;
+                                case (int)65: msg.status = NetMessages.Status.TOURNAMENT_SCHEDULE_ID_INVALID; break;
+                                case (int)66: msg.status = NetMessages.Status.TOURNAMENT_SCHEDULE_NOT_ACTIVE; break;
+                                case (int)67: msg.status = NetMessages.Status.REPOSITORY_YOU_ALREADY_HAVE_LATEST; break;
+                                case (int)68: msg.status = NetMessages.Status.TOURNAMENT_PLAYER_RECORD_MISSING; break;
+                                case (int)69: msg.status = NetMessages.Status.TOURNAMENT_NOT_ENTER; break;
+                                case (int)70: msg.status = NetMessages.Status.TOURNAMENT_CONFIG_SYNTAX_ERROR; break;
+                                case (int)71: msg.status = NetMessages.Status.TOURNAMENT_CONFIG_FIELD_MISSING; break;
+                                case (int)72: msg.status = NetMessages.Status.TOURNAMENT_CONFIG_INVALID_VALUE; break;
+                                case (int)73: msg.status = NetMessages.Status.TOURNAMENT_CONFIG_WRONG_ACTION; break;
+                                case (int)74: msg.status = NetMessages.Status.VALIDATOR_SERVER_IS_NOT_AVAILABLE; break;
+                                case (int)75: msg.status = NetMessages.Status.VALIDATOR_SERVER_HAS_BAD_CERTIFICATE; break;
+                                case (int)76: msg.status = NetMessages.Status.VALIDATOR_SERVER_RETURNS_GIBBERISH; break;
+                                case (int)77: msg.status = NetMessages.Status.VALIDATOR_APPLE_REJECTS_JSON; break;
+                                case (int)78: msg.status = NetMessages.Status.VALIDATOR_APPLE_REJECTS_RECEIPT_DATA; break;
+                                case (int)79: msg.status = NetMessages.Status.VALIDATOR_APPLE_REJECTS_RECEIPT; break;
+                                case (int)80: msg.status = NetMessages.Status.VALIDATOR_APPLE_REJECTS_SHARED_SECRET; break;
+                                case (int)81: msg.status = NetMessages.Status.VALIDATOR_APPLE_SERVER_IS_NOT_AVAILABLE; break;
+                                case (int)82: msg.status = NetMessages.Status.VALIDATOR_SUBSCRIPTION_IS_EXPIRED; break;
+                                case (int)83: msg.status = NetMessages.Status.VALIDATOR_RECEIPT_CAME_FROM_SANDBOX; break;
+                                case (int)84: msg.status = NetMessages.Status.VALIDATOR_RECEIPT_CAME_FROM_PRODUCTION; break;
+                                case (int)85: msg.status = NetMessages.Status.FOREIGN_CREATE_ACCOUNT_FAILURE; break;
+                                case (int)86: msg.status = NetMessages.Status.FOREIGN_LOGIN_FAILURE; break;
+                                case (int)87: msg.status = NetMessages.Status.NOTIFICATION_NEW_SWITCH_SETTINGS_ADDED; break;
+                                case (int)88: msg.status = NetMessages.Status.ACCOUNT_NEW_TOKEN_ADDED; break;
+                                case (int)89: msg.status = NetMessages.Status.NOTIFICATION_INVALID_SCHEDULE; break;
+                                case (int)90: msg.status = NetMessages.Status.AMP_INVALID_MATCH_ID; break;
+                                case (int)91: msg.status = NetMessages.Status.AMP_COIN_ACCOUNT_MISSING; break;
+                                case (int)92: msg.status = NetMessages.Status.AMP_MATCH_RECORD_ALREADY_POSTED; break;
+                                case (int)93: msg.status = NetMessages.Status.AMP_INVALID_MAX_PROGRESS; break;
+                                case (int)94: msg.status = NetMessages.Status.AMP_USER_NAME_MISSING; break;
+                                case (int)95: msg.status = NetMessages.Status.AMP_HAS_NOT_REGISTERED; break;
+                                case (int)96: msg.status = NetMessages.Status.AMP_HIT_ACTIVE_GAME_LIMIT; break;
+                                case (int)97: msg.status = NetMessages.Status.AMP_CHALLENGE_ACCOUNT_ID_IS_INVALID; break;
+                                case (int)98: msg.status = NetMessages.Status.AMP_PROGRESS_ALREADY_UPDATED; break;
                                 // The number jumps from 98 to 100 here. An incoming 99 reaches the
                                 // default branch and throws.
-                                case (int)100: msg.status = NetMessages.Status.INVALID_ORDER; break;
-                                case (int)101: msg.status = NetMessages.Status.ACHIEVE_CANT_DELETE; break;
+                                case (int)100: msg.status = NetMessages.Status.INVALID_CLIENT_VERSION; break;
+                                case (int)101: msg.status = NetMessages.Status.SUCCESS_NUM_DAYS_TO_EXPIRE; break;
                                 // An unknown status number aborts the whole read instead of
                                 // falling through to extension data. A peer that sends a new
                                 // status code makes this message undecodable until a case for it

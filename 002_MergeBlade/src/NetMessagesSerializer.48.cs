@@ -790,16 +790,16 @@ namespace Merge.Blade
                 ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
                 switch (num3)
                 {
-                    case NetMessages.TournamentStatus.TournamentStatus_STATUS_NOT_STARTED:
+                    case NetMessages.TournamentStatus.UNKNOWN:
                         ProtoWriter.WriteInt32(0, dest);
                         break;
-                    case NetMessages.TournamentStatus.TournamentStatus_STATUS_RUNNING:
+                    case NetMessages.TournamentStatus.EXPIRED:
                         ProtoWriter.WriteInt32(1, dest);
                         break;
-                    case NetMessages.TournamentStatus.TournamentStatus_STATUS_FINISHED:
+                    case NetMessages.TournamentStatus.ACTIVATED:
                         ProtoWriter.WriteInt32(2, dest);
                         break;
-                    case NetMessages.TournamentStatus.TournamentStatus_STATUS_RESULTS:
+                    case NetMessages.TournamentStatus.SCHEDULED:
                         ProtoWriter.WriteInt32(3, dest);
                         break;
                     default:

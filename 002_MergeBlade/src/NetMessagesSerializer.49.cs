@@ -54,16 +54,16 @@ namespace Merge.Blade
 						switch (num3)
 						{
 							case 0:
-								iTipoInterno00 = NetMessages.TournamentStatus.PENDING;
+								iTipoInterno00 = NetMessages.TournamentStatus.UNKNOWN;
 								break;
 							case 1:
-								iTipoInterno00 = NetMessages.TournamentStatus.ACTIVE;
+								iTipoInterno00 = NetMessages.TournamentStatus.EXPIRED;
 								break;
 							case 2:
-								iTipoInterno00 = NetMessages.TournamentStatus.COMPLETE;
+								iTipoInterno00 = NetMessages.TournamentStatus.ACTIVATED;
 								break;
 							case 3:
-								iTipoInterno00 = NetMessages.TournamentStatus.CANCELLED_DUE_TO_LACK_OF_PARTICIPATION;
+								iTipoInterno00 = NetMessages.TournamentStatus.SCHEDULED;
 								break;
 							default:
 								// The call throws, so an unrecognised status such as 7 fails the
@@ -123,16 +123,16 @@ namespace Merge.Blade
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			switch (obj)
 			{
-				case NetMessages.TournamentStatus.PENDING:
+				case NetMessages.TournamentStatus.UNKNOWN:
 					ProtoWriter.WriteInt32(0, writer);
 					break;
-				case NetMessages.TournamentStatus.ACTIVE:
+				case NetMessages.TournamentStatus.EXPIRED:
 					ProtoWriter.WriteInt32(1, writer);
 					break;
-				case NetMessages.TournamentStatus.COMPLETE:
+				case NetMessages.TournamentStatus.ACTIVATED:
 					ProtoWriter.WriteInt32(2, writer);
 					break;
-				case NetMessages.TournamentStatus.CANCELLED_DUE_TO_LACK_OF_PARTICIPATION:
+				case NetMessages.TournamentStatus.SCHEDULED:
 					ProtoWriter.WriteInt32(3, writer);
 					break;
 				default:
@@ -153,22 +153,22 @@ namespace Merge.Blade
 			switch (Switch0)
 			{
 				case 0:
-					opcion0 = NetMessages.TournamentStatus.PENDING;
+					opcion0 = NetMessages.TournamentStatus.UNKNOWN;
 					break;
 				case 1:
-					opcion0 = NetMessages.TournamentStatus.ACTIVE;
+					opcion0 = NetMessages.TournamentStatus.EXPIRED;
 					break;
 				case 2:
-					opcion0 = NetMessages.TournamentStatus.COMPLETE;
+					opcion0 = NetMessages.TournamentStatus.ACTIVATED;
 					break;
 				case 3:
-					opcion0 = NetMessages.TournamentStatus.CANCELLED_DUE_TO_LACK_OF_PARTICIPATION;
+					opcion0 = NetMessages.TournamentStatus.SCHEDULED;
 					break;
 				default:
 					reader.ThrowEnumException(typeof(NetMessages.TournamentStatus), Switch0);
 				// This is unreachable because the call above throws. It exists only for definite
 				// assignment.
-				opcion0 = NetMessages.TournamentStatus.PENDING;
+				opcion0 = NetMessages.TournamentStatus.UNKNOWN;
 					break;
 			}
 			NetMessages.TournamentStatus op1 = opcion0;
@@ -310,289 +310,289 @@ namespace Merge.Blade
 				case NetMessages.Status.SUCCESS:
 					ProtoWriter.WriteInt32(0, writer);
 					break;
-				case NetMessages.Status.RECEIPT_SEARCHED:
+				case NetMessages.Status.USER_NAME_IS_TOO_SHORT:
 					ProtoWriter.WriteInt32(1, writer);
 					break;
-				case NetMessages.Status.RECEIPT_SEARCH_PENDING:
+				case NetMessages.Status.USER_NAME_IS_TOO_LONG:
 					ProtoWriter.WriteInt32(2, writer);
 					break;
-				case NetMessages.Status.RECEIPT_SEARCH_FAILED:
+				case NetMessages.Status.USER_NAME_HAS_ILLEGAL_CHARACTERS:
 					ProtoWriter.WriteInt32(3, writer);
 					break;
-				case NetMessages.Status.RECEIPT_SEARCH_NOT_FOUND:
+				case NetMessages.Status.USER_NAME_FILTER_IS_NOT_AVAILABLE:
 					ProtoWriter.WriteInt32(4, writer);
 					break;
-				case NetMessages.Status.INVALID_RECEIPT:
+				case NetMessages.Status.ACCOUNT_ID_IS_INVALID:
 					ProtoWriter.WriteInt32(9, writer);
 					break;
-				case NetMessages.Status.INVALID_ACCOUNT_NAME:
+				case NetMessages.Status.OS_VERSION_IS_TOO_SHORT:
 					ProtoWriter.WriteInt32(11, writer);
 					break;
-				case NetMessages.Status.INVALID_DEVICE_ID:
+				case NetMessages.Status.OS_VERSION_IS_TOO_LONG:
 					ProtoWriter.WriteInt32(12, writer);
 					break;
-				case NetMessages.Status.INVALID_PRODUCT_ID:
+				case NetMessages.Status.OS_VERSION_HAS_ILLEGAL_CHARACTERS:
 					ProtoWriter.WriteInt32(13, writer);
 					break;
-				case NetMessages.Status.INVALID_TRANSACTION:
+				case NetMessages.Status.HW_VERSION_IS_TOO_SHORT:
 					ProtoWriter.WriteInt32(14, writer);
 					break;
-				case NetMessages.Status.INVALID_RECEIPT_AS_11:
+				case NetMessages.Status.HW_VERSION_IS_TOO_LONG:
 					ProtoWriter.WriteInt32(15, writer);
 					break;
-				case NetMessages.Status.INVALID_SECRET:
+				case NetMessages.Status.HW_VERSION_HAS_ILLEGAL_CHARACTERS:
 					ProtoWriter.WriteInt32(16, writer);
 					break;
-				case NetMessages.Status.INVALID_STATE_CANNOT_BE_ZERO:
+				case NetMessages.Status.DEVICE_ID_IS_TOO_SHORT:
 					ProtoWriter.WriteInt32(17, writer);
 					break;
-				case NetMessages.Status.INVALID_STATE_CANNOT_EXCEED_SQLMAX:
+				case NetMessages.Status.DEVICE_ID_IS_TOO_LONG:
 					ProtoWriter.WriteInt32(18, writer);
 					break;
-				case NetMessages.Status.INVALID_STATE_INVALID_ACCESS:
+				case NetMessages.Status.DEVICE_ID_HAS_ILLEGAL_CHARACTERS:
 					ProtoWriter.WriteInt32(19, writer);
 					break;
-				case NetMessages.Status.INVALID_CONSUMABLE_BALANCE:
+				case NetMessages.Status.PRODUCT_NAME_IS_TOO_SHORT:
 					ProtoWriter.WriteInt32(20, writer);
 					break;
-				case NetMessages.Status.INVALID_RECEIPT_WRONG_AREA_AS_11:
+				case NetMessages.Status.PRODUCT_NAME_IS_TOO_LONG:
 					ProtoWriter.WriteInt32(21, writer);
 					break;
-				case NetMessages.Status.INVALID_PRICE:
+				case NetMessages.Status.PRODUCT_NAME_HAS_ILLEGAL_CHARACTERS:
 					ProtoWriter.WriteInt32(22, writer);
 					break;
-				case NetMessages.Status.SERIALIZATION_ERROR:
+				case NetMessages.Status.PRODUCT_VERSION_IS_TOO_SHORT:
 					ProtoWriter.WriteInt32(23, writer);
 					break;
-				case NetMessages.Status.INVALID_ARGUMENT_TO_PLAYFAB:
+				case NetMessages.Status.PRODUCT_VERSION_IS_TOO_LONG:
 					ProtoWriter.WriteInt32(24, writer);
 					break;
-				case NetMessages.Status.INVALID_PAYER:
+				case NetMessages.Status.PRODUCT_VERSION_HAS_ILLEGAL_CHARACTERS:
 					ProtoWriter.WriteInt32(25, writer);
 					break;
-				case NetMessages.Status.PLAYFAB_SERVICE_UNAVAILABLE:
+				case NetMessages.Status.FACEBOOK_UID_IS_INVALID:
 					ProtoWriter.WriteInt32(26, writer);
 					break;
-				case NetMessages.Status.WORKER_QUEUE_ERROR:
+				case NetMessages.Status.FACEBOOK_SESSION_KEY_IS_INVALID:
 					ProtoWriter.WriteInt32(27, writer);
 					break;
-				case NetMessages.Status.UNKNOWN_CONSUMABLE_PRODUCT:
+				case NetMessages.Status.FACEBOOK_REQUIRED_PERMISSION_IS_MISSING:
 					ProtoWriter.WriteInt32(28, writer);
 					break;
-				case NetMessages.Status.AS_UNAVAILABLE:
+				case NetMessages.Status.FACEBOOK_ACCOUNT_IS_NOT_SET:
 					ProtoWriter.WriteInt32(29, writer);
 					break;
-				case NetMessages.Status.SANDBOX_RECEIPT_ERROR:
+				case NetMessages.Status.FACEBOOK_API_IS_BORKEN:
 					ProtoWriter.WriteInt32(30, writer);
 					break;
-				case NetMessages.Status.INVALID_RECEIPT_MISMATCHED_RECIPIENT_AS_11:
+				case NetMessages.Status.EVENT_IS_INVALID_FOR_PRODUCT:
 					ProtoWriter.WriteInt32(31, writer);
 					break;
-				case NetMessages.Status.INVALID_RECEIPT_APP_DELETED:
+				case NetMessages.Status.EVENT_NAME_IS_TOO_LONG:
 					ProtoWriter.WriteInt32(32, writer);
 					break;
-				case NetMessages.Status.REFUND_NOT_FOUND:
+				case NetMessages.Status.EVENT_DATA_IS_TOO_LARGE:
 					ProtoWriter.WriteInt32(33, writer);
 					break;
-				case NetMessages.Status.UNSUPPORTED_CONSUMABLE_TYPE:
+				case NetMessages.Status.ACCOUNT_IS_NOT_A_GROUP_MEMBER:
 					ProtoWriter.WriteInt32(34, writer);
 					break;
-				case NetMessages.Status.RECEIPT_SEARCH_NOT_FOUND_FOR_VOID:
+				case NetMessages.Status.GROUP_ID_IS_INVALID:
 					ProtoWriter.WriteInt32(35, writer);
 					break;
-				case NetMessages.Status.INVALID_XOR_KEY_VERSION:
+				case NetMessages.Status.INVITATION_CREATION_HAS_FAILED:
 					ProtoWriter.WriteInt32(36, writer);
 					break;
-				case NetMessages.Status.INVALID_SHARED_SECRET:
+				case NetMessages.Status.INVITATION_HAS_BEEN_ANSWERED:
 					ProtoWriter.WriteInt32(37, writer);
 					break;
-				case NetMessages.Status.INVALID_RECEIPT_SIGNATURE:
+				case NetMessages.Status.INVITATION_DOES_NOT_EXIST:
 					ProtoWriter.WriteInt32(38, writer);
 					break;
-				case NetMessages.Status.UNKNOWN_ORDER_ID:
+				case NetMessages.Status.INVITATION_GUEST_IS_HOST:
 					ProtoWriter.WriteInt32(39, writer);
 					break;
-				case NetMessages.Status.USERNAME_EXISTS:
+				case NetMessages.Status.RESOURCE_ID_IS_INVALID:
 					ProtoWriter.WriteInt32(40, writer);
 					break;
-				case NetMessages.Status.INVALID_EMAIL:
+				case NetMessages.Status.RESOURCE_VERSION_IS_INVALID:
 					ProtoWriter.WriteInt32(41, writer);
 					break;
-				case NetMessages.Status.INVALID_USER_CREDENTIALS:
+				case NetMessages.Status.DOWNLOAD_AUTHORIZATION_IS_INVALID:
 					ProtoWriter.WriteInt32(42, writer);
 					break;
-				case NetMessages.Status.INVALID_CURRENCY:
+				case NetMessages.Status.REQUESTED_BYTE_INDEX_IS_INVALID:
 					ProtoWriter.WriteInt32(43, writer);
 					break;
-				case NetMessages.Status.RECEIPT_SEARCH_CAPACITY_ERROR:
+				case NetMessages.Status.RATING_ID_IS_INVALID:
 					ProtoWriter.WriteInt32(44, writer);
 					break;
-				case NetMessages.Status.USER_NOT_FOUND:
+				case NetMessages.Status.RATING_FILTER_IS_INVALID:
 					ProtoWriter.WriteInt32(45, writer);
 					break;
-				case NetMessages.Status.KEY_GENERATION_FAILED:
+				case NetMessages.Status.RATING_LIMIT_IS_INVALID:
 					ProtoWriter.WriteInt32(46, writer);
 					break;
-				case NetMessages.Status.UNKNOWN_SEGMENT_ID:
+				case NetMessages.Status.RATING_ORDER_IS_INVALID:
 					ProtoWriter.WriteInt32(47, writer);
 					break;
-				case NetMessages.Status.UUID_MISMATCH:
+				case NetMessages.Status.RATING_KEY_IS_INVALID:
 					ProtoWriter.WriteInt32(48, writer);
 					break;
-				case NetMessages.Status.INVALID_RECEIPT_AS_11_SANDBOX_WITHOUT_CRITERIA:
+				case NetMessages.Status.RATING_COUNTS_ARE_NOT_AVAILABLE:
 					ProtoWriter.WriteInt32(49, writer);
 					break;
-				case NetMessages.Status.VALIDATION_SERVICE_CAPACITY_ERROR:
+				case NetMessages.Status.RATING_SUBMISSION_IS_CLOSED:
 					ProtoWriter.WriteInt32(50, writer);
 					break;
-				case NetMessages.Status.UNKNOWN_AREA_ID:
+				case NetMessages.Status.RATING_VALUE_IS_OUT_OF_RANGE:
 					ProtoWriter.WriteInt32(51, writer);
 					break;
-				case NetMessages.Status.MISSING_ARGUMENT_TO_PLAYFAB:
+				case NetMessages.Status.RATING_COUNTS_MUST_BE_ZERO_OR_POSITIVE:
 					ProtoWriter.WriteInt32(52, writer);
 					break;
-				case NetMessages.Status.ACCOUNT_NAME_DEVICE_ID_MISMATCH:
+				case NetMessages.Status.RATING_COUNTS_ARE_ALREADY_SUBMITTED:
 					ProtoWriter.WriteInt32(53, writer);
 					break;
-				case NetMessages.Status.PREVIOUS_TRANSACTION_FAILED:
+				case NetMessages.Status.RATING_TOO_FEW_COUNTS_WERE_SUBMITTED:
 					ProtoWriter.WriteInt32(54, writer);
 					break;
-				case NetMessages.Status.PIRACY_CHECK_FAILED:
+				case NetMessages.Status.RATING_TOO_MANY_COUNTS_WERE_SUBMITTED:
 					ProtoWriter.WriteInt32(55, writer);
 					break;
-				case NetMessages.Status.RECEIPT_RECORD_NOT_FOUND:
+				case NetMessages.Status.TWITTER_API_IS_UNAVAILABLE:
 					ProtoWriter.WriteInt32(56, writer);
 					break;
-				case NetMessages.Status.BIND_PUT_FAILED:
+				case NetMessages.Status.COIN_BALANCE_IS_INSUFFICIENT:
 					ProtoWriter.WriteInt32(57, writer);
 					break;
-				case NetMessages.Status.TRANSACTION_NOT_ACTIVE:
+				case NetMessages.Status.TOURNAMENT_SCHEDULE_GENRE_INVALID:
 					ProtoWriter.WriteInt32(58, writer);
 					break;
-				case NetMessages.Status.MISSING_DEVICE_ID:
+				case NetMessages.Status.TOURNAMENT_SCHEDULE_NAME_INVALID:
 					ProtoWriter.WriteInt32(59, writer);
 					break;
-				case NetMessages.Status.STATE_PUT_FAILED:
+				case NetMessages.Status.TOURNAMENT_SCHEDULE_TIME_INVALID:
 					ProtoWriter.WriteInt32(60, writer);
 					break;
-				case NetMessages.Status.UNKNOWN_PRIMARY_AXES:
+				case NetMessages.Status.ACCOUNT_ID_ALREADY_EXISTS:
 					ProtoWriter.WriteInt32(61, writer);
 					break;
-				case NetMessages.Status.ACCOUNT_NAME_CHANGED:
+				case NetMessages.Status.REPOSITORY_DATA_NOT_FOUND:
 					ProtoWriter.WriteInt32(62, writer);
 					break;
-				case NetMessages.Status.ACCOUNT_NAME_ALREADY_BOUND:
+				case NetMessages.Status.REPOSITORY_ATTRIBUTES_MISSING:
 					ProtoWriter.WriteInt32(63, writer);
 					break;
-				case NetMessages.Status.UNKNOWN_ERROR:
+				case NetMessages.Status.REPOSITORY_TYPE_CONFLICT:
 					ProtoWriter.WriteInt32(64, writer);
 					break;
-				case NetMessages.Status.NEMESIS_AUTH_FAILED:
+				case NetMessages.Status.TOURNAMENT_SCHEDULE_ID_INVALID:
 					ProtoWriter.WriteInt32(65, writer);
 					break;
-				case NetMessages.Status.AGGREGATOR_PIRACY_OVER_THRESHOLD:
+				case NetMessages.Status.TOURNAMENT_SCHEDULE_NOT_ACTIVE:
 					ProtoWriter.WriteInt32(66, writer);
 					break;
-				case NetMessages.Status.ENTIRE_BUNDLE_CANCELLED:
+				case NetMessages.Status.REPOSITORY_YOU_ALREADY_HAVE_LATEST:
 					ProtoWriter.WriteInt32(67, writer);
 					break;
-				case NetMessages.Status.INVALID_JSON:
+				case NetMessages.Status.TOURNAMENT_PLAYER_RECORD_MISSING:
 					ProtoWriter.WriteInt32(68, writer);
 					break;
-				case NetMessages.Status.SUPERCELL_VERIFICATION_FAILED:
+				case NetMessages.Status.TOURNAMENT_NOT_ENTER:
 					ProtoWriter.WriteInt32(69, writer);
 					break;
-				case NetMessages.Status.MANUAL_GRANT_AUTH_FAILED:
+				case NetMessages.Status.TOURNAMENT_CONFIG_SYNTAX_ERROR:
 					ProtoWriter.WriteInt32(70, writer);
 					break;
-				case NetMessages.Status.ACCESS_DENIED_MISSING_ACCESS_TOKEN:
+				case NetMessages.Status.TOURNAMENT_CONFIG_FIELD_MISSING:
 					ProtoWriter.WriteInt32(71, writer);
 					break;
-				case NetMessages.Status.ACCESS_DENIED_INVALID_ACCESS_TOKEN:
+				case NetMessages.Status.TOURNAMENT_CONFIG_INVALID_VALUE:
 					ProtoWriter.WriteInt32(72, writer);
 					break;
-				case NetMessages.Status.ACCESS_DENIED_REVOKED_ACCESS_TOKEN:
+				case NetMessages.Status.TOURNAMENT_CONFIG_WRONG_ACTION:
 					ProtoWriter.WriteInt32(73, writer);
 					break;
-				case NetMessages.Status.ACCESS_DENIED_EXPIRED_VALIDITY_PERIOD:
+				case NetMessages.Status.VALIDATOR_SERVER_IS_NOT_AVAILABLE:
 					ProtoWriter.WriteInt32(74, writer);
 					break;
-				case NetMessages.Status.OPERATION_NOT_ALLOWED:
+				case NetMessages.Status.VALIDATOR_SERVER_HAS_BAD_CERTIFICATE:
 					ProtoWriter.WriteInt32(75, writer);
 					break;
-				case NetMessages.Status.INVALID_TRANSACTION_TYPE:
+				case NetMessages.Status.VALIDATOR_SERVER_RETURNS_GIBBERISH:
 					ProtoWriter.WriteInt32(76, writer);
 					break;
-				case NetMessages.Status.INVALID_PID:
+				case NetMessages.Status.VALIDATOR_APPLE_REJECTS_JSON:
 					ProtoWriter.WriteInt32(77, writer);
 					break;
-				case NetMessages.Status.MANUAL_GRANT_AUTH_NOT_FOUND:
+				case NetMessages.Status.VALIDATOR_APPLE_REJECTS_RECEIPT_DATA:
 					ProtoWriter.WriteInt32(78, writer);
 					break;
-				case NetMessages.Status.UNKNOWN_PRODUCT:
+				case NetMessages.Status.VALIDATOR_APPLE_REJECTS_RECEIPT:
 					ProtoWriter.WriteInt32(79, writer);
 					break;
-				case NetMessages.Status.UNKNOWN_FIELD:
+				case NetMessages.Status.VALIDATOR_APPLE_REJECTS_SHARED_SECRET:
 					ProtoWriter.WriteInt32(80, writer);
 					break;
-				case NetMessages.Status.UNKNOWN_COUNTRY:
+				case NetMessages.Status.VALIDATOR_APPLE_SERVER_IS_NOT_AVAILABLE:
 					ProtoWriter.WriteInt32(81, writer);
 					break;
-				case NetMessages.Status.PRODUCT_LOAD_FAILED:
+				case NetMessages.Status.VALIDATOR_SUBSCRIPTION_IS_EXPIRED:
 					ProtoWriter.WriteInt32(82, writer);
 					break;
-				case NetMessages.Status.UNKNOWN_NATIVE_PRODUCT:
+				case NetMessages.Status.VALIDATOR_RECEIPT_CAME_FROM_SANDBOX:
 					ProtoWriter.WriteInt32(83, writer);
 					break;
-				case NetMessages.Status.INVALID_NATIVE_PRODUCT:
+				case NetMessages.Status.VALIDATOR_RECEIPT_CAME_FROM_PRODUCTION:
 					ProtoWriter.WriteInt32(84, writer);
 					break;
-				case NetMessages.Status.INVALID_OWNER:
+				case NetMessages.Status.FOREIGN_CREATE_ACCOUNT_FAILURE:
 					ProtoWriter.WriteInt32(85, writer);
 					break;
-				case NetMessages.Status.MISSING_CURRENCY:
+				case NetMessages.Status.FOREIGN_LOGIN_FAILURE:
 					ProtoWriter.WriteInt32(86, writer);
 					break;
-				case NetMessages.Status.MISSING_AMOUNT:
+				case NetMessages.Status.NOTIFICATION_NEW_SWITCH_SETTINGS_ADDED:
 					ProtoWriter.WriteInt32(87, writer);
 					break;
-				case NetMessages.Status.MISSING_TICK:
+				case NetMessages.Status.ACCOUNT_NEW_TOKEN_ADDED:
 					ProtoWriter.WriteInt32(88, writer);
 					break;
-				case NetMessages.Status.MISSING_CASH_AMOUNT:
+				case NetMessages.Status.NOTIFICATION_INVALID_SCHEDULE:
 					ProtoWriter.WriteInt32(89, writer);
 					break;
-				case NetMessages.Status.MISSING_GOLD_AMOUNT:
+				case NetMessages.Status.AMP_INVALID_MATCH_ID:
 					ProtoWriter.WriteInt32(90, writer);
 					break;
-				case NetMessages.Status.MISSING_BEST_MAP_SCORE:
+				case NetMessages.Status.AMP_COIN_ACCOUNT_MISSING:
 					ProtoWriter.WriteInt32(91, writer);
 					break;
-				case NetMessages.Status.MISSING_BEST_MAP_ID:
+				case NetMessages.Status.AMP_MATCH_RECORD_ALREADY_POSTED:
 					ProtoWriter.WriteInt32(92, writer);
 					break;
-				case NetMessages.Status.MISSING_TOURNAMENT_ID:
+				case NetMessages.Status.AMP_INVALID_MAX_PROGRESS:
 					ProtoWriter.WriteInt32(93, writer);
 					break;
-				case NetMessages.Status.MISSING_KEY:
+				case NetMessages.Status.AMP_USER_NAME_MISSING:
 					ProtoWriter.WriteInt32(94, writer);
 					break;
-				case NetMessages.Status.INVALID_KEY:
+				case NetMessages.Status.AMP_HAS_NOT_REGISTERED:
 					ProtoWriter.WriteInt32(95, writer);
 					break;
-				case NetMessages.Status.INVALID_LEVEL:
+				case NetMessages.Status.AMP_HIT_ACTIVE_GAME_LIMIT:
 					ProtoWriter.WriteInt32(96, writer);
 					break;
-				case NetMessages.Status.INVALID_TIMESTAMP:
+				case NetMessages.Status.AMP_CHALLENGE_ACCOUNT_ID_IS_INVALID:
 					ProtoWriter.WriteInt32(97, writer);
 					break;
-				case NetMessages.Status.INVALID_STRING_LENGTH:
+				case NetMessages.Status.AMP_PROGRESS_ALREADY_UPDATED:
 					ProtoWriter.WriteInt32(98, writer);
 					break;
-				case NetMessages.Status.NEGATIVE_CONSTANTS:
+				case NetMessages.Status.INVALID_CLIENT_VERSION:
 					ProtoWriter.WriteInt32(100, writer);
 					break;
-				case NetMessages.Status.UNKNOWN_ENCRYPTION_KEY_ID:
+				case NetMessages.Status.SUCCESS_NUM_DAYS_TO_EXPIRE:
 					ProtoWriter.WriteInt32(101, writer);
 					break;
 				default:

@@ -22,292 +22,292 @@ namespace Merge.Blade {
             case NetMessages.Status.SUCCESS:
                 ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                 break;
-            case NetMessages.Status.ERROR_UNKNOWN:
+            case NetMessages.Status.USER_NAME_IS_TOO_SHORT:
                 ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                 break;
-            case NetMessages.Status.ERROR_EMAIL_INVALID:
+            case NetMessages.Status.USER_NAME_IS_TOO_LONG:
                 ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                 break;
-            case NetMessages.Status.ERROR_MERGE_USER_UNKNOWN:
+            case NetMessages.Status.USER_NAME_HAS_ILLEGAL_CHARACTERS:
                 ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                 break;
-            case NetMessages.Status.ERROR_ACCOUNT_SUSPENDED:
+            case NetMessages.Status.USER_NAME_FILTER_IS_NOT_AVAILABLE:
                 ProtoBuf.ProtoWriter.WriteInt32(4, writer);
                 break;
             // No member maps to 5 through 8; the next wire number after 4 is 9.
-            case NetMessages.Status.ERROR_MERGE_USER_NOT_AVAILABLE:
+            case NetMessages.Status.ACCOUNT_ID_IS_INVALID:
                 ProtoBuf.ProtoWriter.WriteInt32(9, writer);
                 break;
             // 10 is also unused here.
-            case NetMessages.Status.ERROR_NO_ID_AVAILABLE:
+            case NetMessages.Status.OS_VERSION_IS_TOO_SHORT:
                 ProtoBuf.ProtoWriter.WriteInt32(11, writer);
                 break;
-            case NetMessages.Status.ERROR_SAFETY_COURSE_INELLIGABLE:
+            case NetMessages.Status.OS_VERSION_IS_TOO_LONG:
                 ProtoBuf.ProtoWriter.WriteInt32(12, writer);
                 break;
-            case NetMessages.Status.ERROR_RED_POINT:
+            case NetMessages.Status.OS_VERSION_HAS_ILLEGAL_CHARACTERS:
                 ProtoBuf.ProtoWriter.WriteInt32(13, writer);
                 break;
-            case NetMessages.Status.ERROR_STAFF:
+            case NetMessages.Status.HW_VERSION_IS_TOO_SHORT:
                 ProtoBuf.ProtoWriter.WriteInt32(14, writer);
                 break;
-            case NetMessages.Status.ERROR_HAS_MERGE_USERNAME:
+            case NetMessages.Status.HW_VERSION_IS_TOO_LONG:
                 ProtoBuf.ProtoWriter.WriteInt32(15, writer);
                 break;
-            case NetMessages.Status.ERROR_INVALID_PHONE_NUMBER:
+            case NetMessages.Status.HW_VERSION_HAS_ILLEGAL_CHARACTERS:
                 ProtoBuf.ProtoWriter.WriteInt32(16, writer);
                 break;
-            case NetMessages.Status.ERROR_NO_FRIEND_CODE:
+            case NetMessages.Status.DEVICE_ID_IS_TOO_SHORT:
                 ProtoBuf.ProtoWriter.WriteInt32(17, writer);
                 break;
-            case NetMessages.Status.ERROR_INVALID_PASSWORD:
+            case NetMessages.Status.DEVICE_ID_IS_TOO_LONG:
                 ProtoBuf.ProtoWriter.WriteInt32(18, writer);
                 break;
-            case NetMessages.Status.ERROR_EMAIL_ALREADY_IN_USE:
+            case NetMessages.Status.DEVICE_ID_HAS_ILLEGAL_CHARACTERS:
                 ProtoBuf.ProtoWriter.WriteInt32(19, writer);
                 break;
-            case NetMessages.Status.ERROR_SERVER_STARTUP_FAILED:
+            case NetMessages.Status.PRODUCT_NAME_IS_TOO_SHORT:
                 ProtoBuf.ProtoWriter.WriteInt32(20, writer);
                 break;
-            case NetMessages.Status.ERROR_XBL_TOKEN:
+            case NetMessages.Status.PRODUCT_NAME_IS_TOO_LONG:
                 ProtoBuf.ProtoWriter.WriteInt32(21, writer);
                 break;
-            case NetMessages.Status.ERROR_STEAM_TOKEN:
+            case NetMessages.Status.PRODUCT_NAME_HAS_ILLEGAL_CHARACTERS:
                 ProtoBuf.ProtoWriter.WriteInt32(22, writer);
                 break;
-            case NetMessages.Status.ERROR_UNSUPPORTED_ABBA:
+            case NetMessages.Status.PRODUCT_VERSION_IS_TOO_SHORT:
                 ProtoBuf.ProtoWriter.WriteInt32(23, writer);
                 break;
-            case NetMessages.Status.ERROR_AUTH_ATTEMPTS_UNEXPIRED:
+            case NetMessages.Status.PRODUCT_VERSION_IS_TOO_LONG:
                 ProtoBuf.ProtoWriter.WriteInt32(24, writer);
                 break;
-            case NetMessages.Status.ERROR_PROFANE_PASSWORD:
+            case NetMessages.Status.PRODUCT_VERSION_HAS_ILLEGAL_CHARACTERS:
                 ProtoBuf.ProtoWriter.WriteInt32(25, writer);
                 break;
-            case NetMessages.Status.ERROR_UNKNOWN_XBOX_USERNAME:
+            case NetMessages.Status.FACEBOOK_UID_IS_INVALID:
                 ProtoBuf.ProtoWriter.WriteInt32(26, writer);
                 break;
-            case NetMessages.Status.ERROR_PROFANE_USERNAME:
+            case NetMessages.Status.FACEBOOK_SESSION_KEY_IS_INVALID:
                 ProtoBuf.ProtoWriter.WriteInt32(27, writer);
                 break;
-            case NetMessages.Status.ERROR_BATTLE_TAG_ALREADY_IN_USE:
+            case NetMessages.Status.FACEBOOK_REQUIRED_PERMISSION_IS_MISSING:
                 ProtoBuf.ProtoWriter.WriteInt32(28, writer);
                 break;
-            case NetMessages.Status.ERROR_DEVELOPER_REGION_INVALID:
+            case NetMessages.Status.FACEBOOK_ACCOUNT_IS_NOT_SET:
                 ProtoBuf.ProtoWriter.WriteInt32(29, writer);
                 break;
-            case NetMessages.Status.ERROR_DEVELOPER_TOU_NOT_ACCEPTED:
+            case NetMessages.Status.FACEBOOK_API_IS_BORKEN:
                 ProtoBuf.ProtoWriter.WriteInt32(30, writer);
                 break;
-            case NetMessages.Status.ERROR_NO_LOCKBOX_SIGNUP:
+            case NetMessages.Status.EVENT_IS_INVALID_FOR_PRODUCT:
                 ProtoBuf.ProtoWriter.WriteInt32(31, writer);
                 break;
-            case NetMessages.Status.ERROR_NO_LOCKBOX_ACCESS:
+            case NetMessages.Status.EVENT_NAME_IS_TOO_LONG:
                 ProtoBuf.ProtoWriter.WriteInt32(32, writer);
                 break;
-            case NetMessages.Status.ERROR_LOCKBOX_MIGRATION_INCOMPLETE:
+            case NetMessages.Status.EVENT_DATA_IS_TOO_LARGE:
                 ProtoBuf.ProtoWriter.WriteInt32(33, writer);
                 break;
-            case NetMessages.Status.ERROR_SUBSCRIPTION_AND_SUBSCRIPTION_PROMO_BOTH_ACTIVE:
+            case NetMessages.Status.ACCOUNT_IS_NOT_A_GROUP_MEMBER:
                 ProtoBuf.ProtoWriter.WriteInt32(34, writer);
                 break;
-            case NetMessages.Status.ERROR_THIRD_PARTY_APP_CHANGES_DISABLED:
+            case NetMessages.Status.GROUP_ID_IS_INVALID:
                 ProtoBuf.ProtoWriter.WriteInt32(35, writer);
                 break;
-            case NetMessages.Status.ERROR_MERGE_USER_PAST_RED_POINT:
+            case NetMessages.Status.INVITATION_CREATION_HAS_FAILED:
                 ProtoBuf.ProtoWriter.WriteInt32(36, writer);
                 break;
-            case NetMessages.Status.ERROR_3P_ONLY_DEVELOPER_TOKEN_MISSING:
+            case NetMessages.Status.INVITATION_HAS_BEEN_ANSWERED:
                 ProtoBuf.ProtoWriter.WriteInt32(37, writer);
                 break;
-            case NetMessages.Status.ERROR_EMAIL_NOT_VERIFIED:
+            case NetMessages.Status.INVITATION_DOES_NOT_EXIST:
                 ProtoBuf.ProtoWriter.WriteInt32(38, writer);
                 break;
-            case NetMessages.Status.ERROR_PROFANE_GUILD_NAME:
+            case NetMessages.Status.INVITATION_GUEST_IS_HOST:
                 ProtoBuf.ProtoWriter.WriteInt32(39, writer);
                 break;
-            case NetMessages.Status.ERROR_GUILD_LIMIT_REACHED:
+            case NetMessages.Status.RESOURCE_ID_IS_INVALID:
                 ProtoBuf.ProtoWriter.WriteInt32(40, writer);
                 break;
-            case NetMessages.Status.ERROR_GUILD_EQUIVALENT_NAME_EXISTS:
+            case NetMessages.Status.RESOURCE_VERSION_IS_INVALID:
                 ProtoBuf.ProtoWriter.WriteInt32(41, writer);
                 break;
-            case NetMessages.Status.ERROR_INVALID_PET_DIFICULTY:
+            case NetMessages.Status.DOWNLOAD_AUTHORIZATION_IS_INVALID:
                 ProtoBuf.ProtoWriter.WriteInt32(42, writer);
                 break;
-            case NetMessages.Status.ERROR_GUILD_ACTIVE_MEMBERS_LIMIT_REACHED:
+            case NetMessages.Status.REQUESTED_BYTE_INDEX_IS_INVALID:
                 ProtoBuf.ProtoWriter.WriteInt32(43, writer);
                 break;
-            case NetMessages.Status.ERROR_ITEM_ALREADY_EQUIPPED:
+            case NetMessages.Status.RATING_ID_IS_INVALID:
                 ProtoBuf.ProtoWriter.WriteInt32(44, writer);
                 break;
-            case NetMessages.Status.ERROR_MOTD_LIMIT_REACHED:
+            case NetMessages.Status.RATING_FILTER_IS_INVALID:
                 ProtoBuf.ProtoWriter.WriteInt32(45, writer);
                 break;
-            case NetMessages.Status.ERROR_MOTD_GUILD_ALREADY_HAS_MOTD:
+            case NetMessages.Status.RATING_LIMIT_IS_INVALID:
                 ProtoBuf.ProtoWriter.WriteInt32(46, writer);
                 break;
-            case NetMessages.Status.ERROR_MOTD_NOT_FOUND:
+            case NetMessages.Status.RATING_ORDER_IS_INVALID:
                 ProtoBuf.ProtoWriter.WriteInt32(47, writer);
                 break;
-            case NetMessages.Status.ERROR_NOT_GUILD_ADMIN:
+            case NetMessages.Status.RATING_KEY_IS_INVALID:
                 ProtoBuf.ProtoWriter.WriteInt32(48, writer);
                 break;
-            case NetMessages.Status.ERROR_NOT_IN_GUILD:
+            case NetMessages.Status.RATING_COUNTS_ARE_NOT_AVAILABLE:
                 ProtoBuf.ProtoWriter.WriteInt32(49, writer);
                 break;
-            case NetMessages.Status.ERROR_PROFANE_MOTD:
+            case NetMessages.Status.RATING_SUBMISSION_IS_CLOSED:
                 ProtoBuf.ProtoWriter.WriteInt32(50, writer);
                 break;
-            case NetMessages.Status.ERROR_GUILD_STILL_HAS_MEMBERS:
+            case NetMessages.Status.RATING_VALUE_IS_OUT_OF_RANGE:
                 ProtoBuf.ProtoWriter.WriteInt32(51, writer);
                 break;
-            case NetMessages.Status.ERROR_GUILD_ALREADY_HAS_ADMIN_ROLE:
+            case NetMessages.Status.RATING_COUNTS_MUST_BE_ZERO_OR_POSITIVE:
                 ProtoBuf.ProtoWriter.WriteInt32(52, writer);
                 break;
-            case NetMessages.Status.ERROR_GUILD_ALREADY_HAS_BANKER_ROLE:
+            case NetMessages.Status.RATING_COUNTS_ARE_ALREADY_SUBMITTED:
                 ProtoBuf.ProtoWriter.WriteInt32(53, writer);
                 break;
-            case NetMessages.Status.ERROR_AD_BLOCK_DETECTION_ACTIVE:
+            case NetMessages.Status.RATING_TOO_FEW_COUNTS_WERE_SUBMITTED:
                 ProtoBuf.ProtoWriter.WriteInt32(54, writer);
                 break;
-            case NetMessages.Status.ERROR_INVALID_PROMOTION_STATE:
+            case NetMessages.Status.RATING_TOO_MANY_COUNTS_WERE_SUBMITTED:
                 ProtoBuf.ProtoWriter.WriteInt32(55, writer);
                 break;
-            case NetMessages.Status.ERROR_TRANSACTION_WAS_ALREADY_COMPLETED:
+            case NetMessages.Status.TWITTER_API_IS_UNAVAILABLE:
                 ProtoBuf.ProtoWriter.WriteInt32(56, writer);
                 break;
-            case NetMessages.Status.ERROR_INVALID_DUEL_OPPONENT:
+            case NetMessages.Status.COIN_BALANCE_IS_INSUFFICIENT:
                 ProtoBuf.ProtoWriter.WriteInt32(57, writer);
                 break;
-            case NetMessages.Status.ERROR_REALMEYE_SYNC_FAILED:
+            case NetMessages.Status.TOURNAMENT_SCHEDULE_GENRE_INVALID:
                 ProtoBuf.ProtoWriter.WriteInt32(58, writer);
                 break;
-            case NetMessages.Status.ERROR_COMPETITIVE_PERFORMANCE_MODE_ACTIVE:
+            case NetMessages.Status.TOURNAMENT_SCHEDULE_NAME_INVALID:
                 ProtoBuf.ProtoWriter.WriteInt32(59, writer);
                 break;
-            case NetMessages.Status.ERROR_PCT_UNEQUAL:
+            case NetMessages.Status.TOURNAMENT_SCHEDULE_TIME_INVALID:
                 ProtoBuf.ProtoWriter.WriteInt32(60, writer);
                 break;
-            case NetMessages.Status.ERROR_PCT_NOT_RANKED:
+            case NetMessages.Status.ACCOUNT_ID_ALREADY_EXISTS:
                 ProtoBuf.ProtoWriter.WriteInt32(61, writer);
                 break;
-            case NetMessages.Status.ERROR_PCT_NOT_ENOUGH_PLAYERS:
+            case NetMessages.Status.REPOSITORY_DATA_NOT_FOUND:
                 ProtoBuf.ProtoWriter.WriteInt32(62, writer);
                 break;
-            case NetMessages.Status.ERROR_P2P_SERVER_DOWN:
+            case NetMessages.Status.REPOSITORY_ATTRIBUTES_MISSING:
                 ProtoBuf.ProtoWriter.WriteInt32(63, writer);
                 break;
-            case NetMessages.Status.ERROR_ACCOUNT_NOT_VERIFIED:
+            case NetMessages.Status.REPOSITORY_TYPE_CONFLICT:
                 ProtoBuf.ProtoWriter.WriteInt32(64, writer);
                 break;
-            case NetMessages.Status.ERROR_OH_FISH:
+            case NetMessages.Status.TOURNAMENT_SCHEDULE_ID_INVALID:
                 ProtoBuf.ProtoWriter.WriteInt32(65, writer);
                 break;
-            case NetMessages.Status.ERROR_ALREADY_CLAIMED:
+            case NetMessages.Status.TOURNAMENT_SCHEDULE_NOT_ACTIVE:
                 ProtoBuf.ProtoWriter.WriteInt32(66, writer);
                 break;
-            case NetMessages.Status.ERROR_TEAM_CANT_ACCEPT_CAPTAINS:
+            case NetMessages.Status.REPOSITORY_YOU_ALREADY_HAVE_LATEST:
                 ProtoBuf.ProtoWriter.WriteInt32(67, writer);
                 break;
-            case NetMessages.Status.ERROR_PCT_CANT_JOIN_BOSS:
+            case NetMessages.Status.TOURNAMENT_PLAYER_RECORD_MISSING:
                 ProtoBuf.ProtoWriter.WriteInt32(68, writer);
                 break;
-            case NetMessages.Status.ERROR_TEAM_INVITE_INVALID:
+            case NetMessages.Status.TOURNAMENT_NOT_ENTER:
                 ProtoBuf.ProtoWriter.WriteInt32(69, writer);
                 break;
-            case NetMessages.Status.ERROR_TEAM_CANT_JOIN:
+            case NetMessages.Status.TOURNAMENT_CONFIG_SYNTAX_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(70, writer);
                 break;
-            case NetMessages.Status.ERROR_F2P_BAG_ERROR:
+            case NetMessages.Status.TOURNAMENT_CONFIG_FIELD_MISSING:
                 ProtoBuf.ProtoWriter.WriteInt32(71, writer);
                 break;
-            case NetMessages.Status.ERROR_PLAYER_MUTED:
+            case NetMessages.Status.TOURNAMENT_CONFIG_INVALID_VALUE:
                 ProtoBuf.ProtoWriter.WriteInt32(72, writer);
                 break;
-            case NetMessages.Status.ERROR_GL_BAD_PLAYER_APPEARANCE:
+            case NetMessages.Status.TOURNAMENT_CONFIG_WRONG_ACTION:
                 ProtoBuf.ProtoWriter.WriteInt32(73, writer);
                 break;
-            case NetMessages.Status.ERROR_GL_GRAVE_ROBBERS_ON_COOLDOWN:
+            case NetMessages.Status.VALIDATOR_SERVER_IS_NOT_AVAILABLE:
                 ProtoBuf.ProtoWriter.WriteInt32(74, writer);
                 break;
-            case NetMessages.Status.ERROR_NOT_VERIFIED_FOR_CHAT:
+            case NetMessages.Status.VALIDATOR_SERVER_HAS_BAD_CERTIFICATE:
                 ProtoBuf.ProtoWriter.WriteInt32(75, writer);
                 break;
-            case NetMessages.Status.ERROR_NOT_VERIFIED_FOR_LOOT:
+            case NetMessages.Status.VALIDATOR_SERVER_RETURNS_GIBBERISH:
                 ProtoBuf.ProtoWriter.WriteInt32(76, writer);
                 break;
-            case NetMessages.Status.ERROR_ALREADY_HAS_UNCLAIMED_LEADERBOARD_REWARD:
+            case NetMessages.Status.VALIDATOR_APPLE_REJECTS_JSON:
                 ProtoBuf.ProtoWriter.WriteInt32(77, writer);
                 break;
-            case NetMessages.Status.ERROR_RE_REQUEST_CODE_MISSING:
+            case NetMessages.Status.VALIDATOR_APPLE_REJECTS_RECEIPT_DATA:
                 ProtoBuf.ProtoWriter.WriteInt32(78, writer);
                 break;
-            case NetMessages.Status.ERROR_SHOP_DEPRECATED:
+            case NetMessages.Status.VALIDATOR_APPLE_REJECTS_RECEIPT:
                 ProtoBuf.ProtoWriter.WriteInt32(79, writer);
                 break;
-            case NetMessages.Status.ERROR_CANT_ADD_FRIEND_FROM_ALT:
+            case NetMessages.Status.VALIDATOR_APPLE_REJECTS_SHARED_SECRET:
                 ProtoBuf.ProtoWriter.WriteInt32(80, writer);
                 break;
-            case NetMessages.Status.ERROR_UNDER_13_BLOCKING_FRIEND_REQUEST:
+            case NetMessages.Status.VALIDATOR_APPLE_SERVER_IS_NOT_AVAILABLE:
                 ProtoBuf.ProtoWriter.WriteInt32(81, writer);
                 break;
-            case NetMessages.Status.ERROR_ITEM_ALREADY_UNLOCKED:
+            case NetMessages.Status.VALIDATOR_SUBSCRIPTION_IS_EXPIRED:
                 ProtoBuf.ProtoWriter.WriteInt32(82, writer);
                 break;
-            case NetMessages.Status.ERROR_BLEAK_ERROR:
+            case NetMessages.Status.VALIDATOR_RECEIPT_CAME_FROM_SANDBOX:
                 ProtoBuf.ProtoWriter.WriteInt32(83, writer);
                 break;
-            case NetMessages.Status.ERROR_BRC_INVALID_PHASE:
+            case NetMessages.Status.VALIDATOR_RECEIPT_CAME_FROM_PRODUCTION:
                 ProtoBuf.ProtoWriter.WriteInt32(84, writer);
                 break;
-            case NetMessages.Status.ERROR_BRC_NO_ROWS_READY:
+            case NetMessages.Status.FOREIGN_CREATE_ACCOUNT_FAILURE:
                 ProtoBuf.ProtoWriter.WriteInt32(85, writer);
                 break;
-            case NetMessages.Status.ERROR_BRC_ALREADY_REDEEMED:
+            case NetMessages.Status.FOREIGN_LOGIN_FAILURE:
                 ProtoBuf.ProtoWriter.WriteInt32(86, writer);
                 break;
-            case NetMessages.Status.ERROR_BRC_NOT_WON:
+            case NetMessages.Status.NOTIFICATION_NEW_SWITCH_SETTINGS_ADDED:
                 ProtoBuf.ProtoWriter.WriteInt32(87, writer);
                 break;
-            case NetMessages.Status.ERROR_FT_CHANGES_LOCKED_DOWN:
+            case NetMessages.Status.ACCOUNT_NEW_TOKEN_ADDED:
                 ProtoBuf.ProtoWriter.WriteInt32(88, writer);
                 break;
-            case NetMessages.Status.ERROR_BCP_INVALID_PHASE:
+            case NetMessages.Status.NOTIFICATION_INVALID_SCHEDULE:
                 ProtoBuf.ProtoWriter.WriteInt32(89, writer);
                 break;
-            case NetMessages.Status.ERROR_BCP_CONTINUE_NOT_CHOSEN:
+            case NetMessages.Status.AMP_INVALID_MATCH_ID:
                 ProtoBuf.ProtoWriter.WriteInt32(90, writer);
                 break;
-            case NetMessages.Status.ERROR_BCP_NOT_REDEEMED:
+            case NetMessages.Status.AMP_COIN_ACCOUNT_MISSING:
                 ProtoBuf.ProtoWriter.WriteInt32(91, writer);
                 break;
-            case NetMessages.Status.ERROR_BCP_NOT_WON:
+            case NetMessages.Status.AMP_MATCH_RECORD_ALREADY_POSTED:
                 ProtoBuf.ProtoWriter.WriteInt32(92, writer);
                 break;
-            case NetMessages.Status.ERROR_BP_NEW_SEASON_EXISTS:
+            case NetMessages.Status.AMP_INVALID_MAX_PROGRESS:
                 ProtoBuf.ProtoWriter.WriteInt32(93, writer);
                 break;
-            case NetMessages.Status.ERROR_BP_FULL_MCT_NOT_OWNED:
+            case NetMessages.Status.AMP_USER_NAME_MISSING:
                 ProtoBuf.ProtoWriter.WriteInt32(94, writer);
                 break;
-            case NetMessages.Status.ERROR_BP_LEVEL_OUT_OF_RANGE:
+            case NetMessages.Status.AMP_HAS_NOT_REGISTERED:
                 ProtoBuf.ProtoWriter.WriteInt32(95, writer);
                 break;
-            case NetMessages.Status.ERROR_BP_FULL_SEASON_NOT_OWNED:
+            case NetMessages.Status.AMP_HIT_ACTIVE_GAME_LIMIT:
                 ProtoBuf.ProtoWriter.WriteInt32(96, writer);
                 break;
-            case NetMessages.Status.ERROR_RESOURCE_SYSTEM_UNAVAILABLE:
+            case NetMessages.Status.AMP_CHALLENGE_ACCOUNT_ID_IS_INVALID:
                 ProtoBuf.ProtoWriter.WriteInt32(97, writer);
                 break;
-            case NetMessages.Status.ERROR_ALREADY_IN_GROUP:
+            case NetMessages.Status.AMP_PROGRESS_ALREADY_UPDATED:
                 ProtoBuf.ProtoWriter.WriteInt32(98, writer);
                 break;
             // 99 is unused; the list resumes at 100.
-            case NetMessages.Status.ERROR_CHANNELS_ARE_UNAVAILABLE:
+            case NetMessages.Status.INVALID_CLIENT_VERSION:
                 ProtoBuf.ProtoWriter.WriteInt32(100, writer);
                 break;
-            case NetMessages.Status.ERROR_TEAM_CANT_ACCEPT_INVITED_MEMBERS:
+            case NetMessages.Status.SUCCESS_NUM_DAYS_TO_EXPIRE:
                 ProtoBuf.ProtoWriter.WriteInt32(101, writer);
                 break;
             // Any value not listed above, such as an arbitrary number cast to Status, throws
@@ -362,291 +362,291 @@ namespace Merge.Blade {
                         status = NetMessages.Status.SUCCESS;
                         break;
                     case 1:
-                        status = NetMessages.Status.ERROR_UNKNOWN;
+                        status = NetMessages.Status.USER_NAME_IS_TOO_SHORT;
                         break;
                     case 2:
-                        status = NetMessages.Status.ERROR_EMAIL_INVALID;
+                        status = NetMessages.Status.USER_NAME_IS_TOO_LONG;
                         break;
                     case 3:
-                        status = NetMessages.Status.ERROR_MERGE_USER_UNKNOWN;
+                        status = NetMessages.Status.USER_NAME_HAS_ILLEGAL_CHARACTERS;
                         break;
                     case 4:
-                        status = NetMessages.Status.ERROR_ACCOUNT_SUSPENDED;
+                        status = NetMessages.Status.USER_NAME_FILTER_IS_NOT_AVAILABLE;
                         break;
                     // 5 through 8 have no member, so they fall to the default and throw.
                     case 9:
-                        status = NetMessages.Status.ERROR_MERGE_USER_NOT_AVAILABLE;
+                        status = NetMessages.Status.ACCOUNT_ID_IS_INVALID;
                         break;
                     case 11:
-                        status = NetMessages.Status.ERROR_NO_ID_AVAILABLE;
+                        status = NetMessages.Status.OS_VERSION_IS_TOO_SHORT;
                         break;
                     case 12:
-                        status = NetMessages.Status.ERROR_SAFETY_COURSE_INELLIGABLE;
+                        status = NetMessages.Status.OS_VERSION_IS_TOO_LONG;
                         break;
                     case 13:
-                        status = NetMessages.Status.ERROR_RED_POINT;
+                        status = NetMessages.Status.OS_VERSION_HAS_ILLEGAL_CHARACTERS;
                         break;
                     case 14:
-                        status = NetMessages.Status.ERROR_STAFF;
+                        status = NetMessages.Status.HW_VERSION_IS_TOO_SHORT;
                         break;
                     case 15:
-                        status = NetMessages.Status.ERROR_HAS_MERGE_USERNAME;
+                        status = NetMessages.Status.HW_VERSION_IS_TOO_LONG;
                         break;
                     case 16:
-                        status = NetMessages.Status.ERROR_INVALID_PHONE_NUMBER;
+                        status = NetMessages.Status.HW_VERSION_HAS_ILLEGAL_CHARACTERS;
                         break;
                     case 17:
-                        status = NetMessages.Status.ERROR_NO_FRIEND_CODE;
+                        status = NetMessages.Status.DEVICE_ID_IS_TOO_SHORT;
                         break;
                     case 18:
-                        status = NetMessages.Status.ERROR_INVALID_PASSWORD;
+                        status = NetMessages.Status.DEVICE_ID_IS_TOO_LONG;
                         break;
                     case 19:
-                        status = NetMessages.Status.ERROR_EMAIL_ALREADY_IN_USE;
+                        status = NetMessages.Status.DEVICE_ID_HAS_ILLEGAL_CHARACTERS;
                         break;
                     case 20:
-                        status = NetMessages.Status.ERROR_SERVER_STARTUP_FAILED;
+                        status = NetMessages.Status.PRODUCT_NAME_IS_TOO_SHORT;
                         break;
                     case 21:
-                        status = NetMessages.Status.ERROR_XBL_TOKEN;
+                        status = NetMessages.Status.PRODUCT_NAME_IS_TOO_LONG;
                         break;
                     case 22:
-                        status = NetMessages.Status.ERROR_STEAM_TOKEN;
+                        status = NetMessages.Status.PRODUCT_NAME_HAS_ILLEGAL_CHARACTERS;
                         break;
                     case 23:
-                        status = NetMessages.Status.ERROR_UNSUPPORTED_ABBA;
+                        status = NetMessages.Status.PRODUCT_VERSION_IS_TOO_SHORT;
                         break;
                     case 24:
-                        status = NetMessages.Status.ERROR_AUTH_ATTEMPTS_UNEXPIRED;
+                        status = NetMessages.Status.PRODUCT_VERSION_IS_TOO_LONG;
                         break;
                     case 25:
-                        status = NetMessages.Status.ERROR_PROFANE_PASSWORD;
+                        status = NetMessages.Status.PRODUCT_VERSION_HAS_ILLEGAL_CHARACTERS;
                         break;
                     case 26:
-                        status = NetMessages.Status.ERROR_UNKNOWN_XBOX_USERNAME;
+                        status = NetMessages.Status.FACEBOOK_UID_IS_INVALID;
                         break;
                     case 27:
-                        status = NetMessages.Status.ERROR_PROFANE_USERNAME;
+                        status = NetMessages.Status.FACEBOOK_SESSION_KEY_IS_INVALID;
                         break;
                     case 28:
-                        status = NetMessages.Status.ERROR_BATTLE_TAG_ALREADY_IN_USE;
+                        status = NetMessages.Status.FACEBOOK_REQUIRED_PERMISSION_IS_MISSING;
                         break;
                     case 29:
-                        status = NetMessages.Status.ERROR_DEVELOPER_REGION_INVALID;
+                        status = NetMessages.Status.FACEBOOK_ACCOUNT_IS_NOT_SET;
                         break;
                     case 30:
-                        status = NetMessages.Status.ERROR_DEVELOPER_TOU_NOT_ACCEPTED;
+                        status = NetMessages.Status.FACEBOOK_API_IS_BORKEN;
                         break;
                     case 31:
-                        status = NetMessages.Status.ERROR_NO_LOCKBOX_SIGNUP;
+                        status = NetMessages.Status.EVENT_IS_INVALID_FOR_PRODUCT;
                         break;
                     case 32:
-                        status = NetMessages.Status.ERROR_NO_LOCKBOX_ACCESS;
+                        status = NetMessages.Status.EVENT_NAME_IS_TOO_LONG;
                         break;
                     case 33:
-                        status = NetMessages.Status.ERROR_LOCKBOX_MIGRATION_INCOMPLETE;
+                        status = NetMessages.Status.EVENT_DATA_IS_TOO_LARGE;
                         break;
                     case 34:
-                        status = NetMessages.Status.ERROR_SUBSCRIPTION_AND_SUBSCRIPTION_PROMO_BOTH_ACTIVE;
+                        status = NetMessages.Status.ACCOUNT_IS_NOT_A_GROUP_MEMBER;
                         break;
                     case 35:
-                        status = NetMessages.Status.ERROR_THIRD_PARTY_APP_CHANGES_DISABLED;
+                        status = NetMessages.Status.GROUP_ID_IS_INVALID;
                         break;
                     case 36:
-                        status = NetMessages.Status.ERROR_MERGE_USER_PAST_RED_POINT;
+                        status = NetMessages.Status.INVITATION_CREATION_HAS_FAILED;
                         break;
                     case 37:
-                        status = NetMessages.Status.ERROR_3P_ONLY_DEVELOPER_TOKEN_MISSING;
+                        status = NetMessages.Status.INVITATION_HAS_BEEN_ANSWERED;
                         break;
                     case 38:
-                        status = NetMessages.Status.ERROR_EMAIL_NOT_VERIFIED;
+                        status = NetMessages.Status.INVITATION_DOES_NOT_EXIST;
                         break;
                     case 39:
-                        status = NetMessages.Status.ERROR_PROFANE_GUILD_NAME;
+                        status = NetMessages.Status.INVITATION_GUEST_IS_HOST;
                         break;
                     case 40:
-                        status = NetMessages.Status.ERROR_GUILD_LIMIT_REACHED;
+                        status = NetMessages.Status.RESOURCE_ID_IS_INVALID;
                         break;
                     case 41:
-                        status = NetMessages.Status.ERROR_GUILD_EQUIVALENT_NAME_EXISTS;
+                        status = NetMessages.Status.RESOURCE_VERSION_IS_INVALID;
                         break;
                     case 42:
-                        status = NetMessages.Status.ERROR_INVALID_PET_DIFICULTY;
+                        status = NetMessages.Status.DOWNLOAD_AUTHORIZATION_IS_INVALID;
                         break;
                     case 43:
-                        status = NetMessages.Status.ERROR_GUILD_ACTIVE_MEMBERS_LIMIT_REACHED;
+                        status = NetMessages.Status.REQUESTED_BYTE_INDEX_IS_INVALID;
                         break;
                     case 44:
-                        status = NetMessages.Status.ERROR_ITEM_ALREADY_EQUIPPED;
+                        status = NetMessages.Status.RATING_ID_IS_INVALID;
                         break;
                     case 45:
-                        status = NetMessages.Status.ERROR_MOTD_LIMIT_REACHED;
+                        status = NetMessages.Status.RATING_FILTER_IS_INVALID;
                         break;
                     case 46:
-                        status = NetMessages.Status.ERROR_MOTD_GUILD_ALREADY_HAS_MOTD;
+                        status = NetMessages.Status.RATING_LIMIT_IS_INVALID;
                         break;
                     case 47:
-                        status = NetMessages.Status.ERROR_MOTD_NOT_FOUND;
+                        status = NetMessages.Status.RATING_ORDER_IS_INVALID;
                         break;
                     case 48:
-                        status = NetMessages.Status.ERROR_NOT_GUILD_ADMIN;
+                        status = NetMessages.Status.RATING_KEY_IS_INVALID;
                         break;
                     case 49:
-                        status = NetMessages.Status.ERROR_NOT_IN_GUILD;
+                        status = NetMessages.Status.RATING_COUNTS_ARE_NOT_AVAILABLE;
                         break;
                     case 50:
-                        status = NetMessages.Status.ERROR_PROFANE_MOTD;
+                        status = NetMessages.Status.RATING_SUBMISSION_IS_CLOSED;
                         break;
                     case 51:
-                        status = NetMessages.Status.ERROR_GUILD_STILL_HAS_MEMBERS;
+                        status = NetMessages.Status.RATING_VALUE_IS_OUT_OF_RANGE;
                         break;
                     case 52:
-                        status = NetMessages.Status.ERROR_GUILD_ALREADY_HAS_ADMIN_ROLE;
+                        status = NetMessages.Status.RATING_COUNTS_MUST_BE_ZERO_OR_POSITIVE;
                         break;
                     case 53:
-                        status = NetMessages.Status.ERROR_GUILD_ALREADY_HAS_BANKER_ROLE;
+                        status = NetMessages.Status.RATING_COUNTS_ARE_ALREADY_SUBMITTED;
                         break;
                     case 54:
-                        status = NetMessages.Status.ERROR_AD_BLOCK_DETECTION_ACTIVE;
+                        status = NetMessages.Status.RATING_TOO_FEW_COUNTS_WERE_SUBMITTED;
                         break;
                     case 55:
-                        status = NetMessages.Status.ERROR_INVALID_PROMOTION_STATE;
+                        status = NetMessages.Status.RATING_TOO_MANY_COUNTS_WERE_SUBMITTED;
                         break;
                     case 56:
-                        status = NetMessages.Status.ERROR_TRANSACTION_WAS_ALREADY_COMPLETED;
+                        status = NetMessages.Status.TWITTER_API_IS_UNAVAILABLE;
                         break;
                     case 57:
-                        status = NetMessages.Status.ERROR_INVALID_DUEL_OPPONENT;
+                        status = NetMessages.Status.COIN_BALANCE_IS_INSUFFICIENT;
                         break;
                     case 58:
-                        status = NetMessages.Status.ERROR_REALMEYE_SYNC_FAILED;
+                        status = NetMessages.Status.TOURNAMENT_SCHEDULE_GENRE_INVALID;
                         break;
                     case 59:
-                        status = NetMessages.Status.ERROR_COMPETITIVE_PERFORMANCE_MODE_ACTIVE;
+                        status = NetMessages.Status.TOURNAMENT_SCHEDULE_NAME_INVALID;
                         break;
                     case 60:
-                        status = NetMessages.Status.ERROR_PCT_UNEQUAL;
+                        status = NetMessages.Status.TOURNAMENT_SCHEDULE_TIME_INVALID;
                         break;
                     case 61:
-                        status = NetMessages.Status.ERROR_PCT_NOT_RANKED;
+                        status = NetMessages.Status.ACCOUNT_ID_ALREADY_EXISTS;
                         break;
                     case 62:
-                        status = NetMessages.Status.ERROR_PCT_NOT_ENOUGH_PLAYERS;
+                        status = NetMessages.Status.REPOSITORY_DATA_NOT_FOUND;
                         break;
                     case 63:
-                        status = NetMessages.Status.ERROR_P2P_SERVER_DOWN;
+                        status = NetMessages.Status.REPOSITORY_ATTRIBUTES_MISSING;
                         break;
                     case 64:
-                        status = NetMessages.Status.ERROR_ACCOUNT_NOT_VERIFIED;
+                        status = NetMessages.Status.REPOSITORY_TYPE_CONFLICT;
                         break;
                     case 65:
-                        status = NetMessages.Status.ERROR_OH_FISH;
+                        status = NetMessages.Status.TOURNAMENT_SCHEDULE_ID_INVALID;
                         break;
                     case 66:
-                        status = NetMessages.Status.ERROR_ALREADY_CLAIMED;
+                        status = NetMessages.Status.TOURNAMENT_SCHEDULE_NOT_ACTIVE;
                         break;
                     case 67:
-                        status = NetMessages.Status.ERROR_TEAM_CANT_ACCEPT_CAPTAINS;
+                        status = NetMessages.Status.REPOSITORY_YOU_ALREADY_HAVE_LATEST;
                         break;
                     case 68:
-                        status = NetMessages.Status.ERROR_PCT_CANT_JOIN_BOSS;
+                        status = NetMessages.Status.TOURNAMENT_PLAYER_RECORD_MISSING;
                         break;
                     case 69:
-                        status = NetMessages.Status.ERROR_TEAM_INVITE_INVALID;
+                        status = NetMessages.Status.TOURNAMENT_NOT_ENTER;
                         break;
                     case 70:
-                        status = NetMessages.Status.ERROR_TEAM_CANT_JOIN;
+                        status = NetMessages.Status.TOURNAMENT_CONFIG_SYNTAX_ERROR;
                         break;
                     case 71:
-                        status = NetMessages.Status.ERROR_F2P_BAG_ERROR;
+                        status = NetMessages.Status.TOURNAMENT_CONFIG_FIELD_MISSING;
                         break;
                     case 72:
-                        status = NetMessages.Status.ERROR_PLAYER_MUTED;
+                        status = NetMessages.Status.TOURNAMENT_CONFIG_INVALID_VALUE;
                         break;
                     case 73:
-                        status = NetMessages.Status.ERROR_GL_BAD_PLAYER_APPEARANCE;
+                        status = NetMessages.Status.TOURNAMENT_CONFIG_WRONG_ACTION;
                         break;
                     case 74:
-                        status = NetMessages.Status.ERROR_GL_GRAVE_ROBBERS_ON_COOLDOWN;
+                        status = NetMessages.Status.VALIDATOR_SERVER_IS_NOT_AVAILABLE;
                         break;
                     case 75:
-                        status = NetMessages.Status.ERROR_NOT_VERIFIED_FOR_CHAT;
+                        status = NetMessages.Status.VALIDATOR_SERVER_HAS_BAD_CERTIFICATE;
                         break;
                     case 76:
-                        status = NetMessages.Status.ERROR_NOT_VERIFIED_FOR_LOOT;
+                        status = NetMessages.Status.VALIDATOR_SERVER_RETURNS_GIBBERISH;
                         break;
                     case 77:
-                        status = NetMessages.Status.ERROR_ALREADY_HAS_UNCLAIMED_LEADERBOARD_REWARD;
+                        status = NetMessages.Status.VALIDATOR_APPLE_REJECTS_JSON;
                         break;
                     case 78:
-                        status = NetMessages.Status.ERROR_RE_REQUEST_CODE_MISSING;
+                        status = NetMessages.Status.VALIDATOR_APPLE_REJECTS_RECEIPT_DATA;
                         break;
                     case 79:
-                        status = NetMessages.Status.ERROR_SHOP_DEPRECATED;
+                        status = NetMessages.Status.VALIDATOR_APPLE_REJECTS_RECEIPT;
                         break;
                     case 80:
-                        status = NetMessages.Status.ERROR_CANT_ADD_FRIEND_FROM_ALT;
+                        status = NetMessages.Status.VALIDATOR_APPLE_REJECTS_SHARED_SECRET;
                         break;
                     case 81:
-                        status = NetMessages.Status.ERROR_UNDER_13_BLOCKING_FRIEND_REQUEST;
+                        status = NetMessages.Status.VALIDATOR_APPLE_SERVER_IS_NOT_AVAILABLE;
                         break;
                     case 82:
-                        status = NetMessages.Status.ERROR_ITEM_ALREADY_UNLOCKED;
+                        status = NetMessages.Status.VALIDATOR_SUBSCRIPTION_IS_EXPIRED;
                         break;
                     case 83:
-                        status = NetMessages.Status.ERROR_BLEAK_ERROR;
+                        status = NetMessages.Status.VALIDATOR_RECEIPT_CAME_FROM_SANDBOX;
                         break;
                     case 84:
-                        status = NetMessages.Status.ERROR_BRC_INVALID_PHASE;
+                        status = NetMessages.Status.VALIDATOR_RECEIPT_CAME_FROM_PRODUCTION;
                         break;
                     case 85:
-                        status = NetMessages.Status.ERROR_BRC_NO_ROWS_READY;
+                        status = NetMessages.Status.FOREIGN_CREATE_ACCOUNT_FAILURE;
                         break;
                     case 86:
-                        status = NetMessages.Status.ERROR_BRC_ALREADY_REDEEMED;
+                        status = NetMessages.Status.FOREIGN_LOGIN_FAILURE;
                         break;
                     case 87:
-                        status = NetMessages.Status.ERROR_BRC_NOT_WON;
+                        status = NetMessages.Status.NOTIFICATION_NEW_SWITCH_SETTINGS_ADDED;
                         break;
                     case 88:
-                        status = NetMessages.Status.ERROR_FT_CHANGES_LOCKED_DOWN;
+                        status = NetMessages.Status.ACCOUNT_NEW_TOKEN_ADDED;
                         break;
                     case 89:
-                        status = NetMessages.Status.ERROR_BCP_INVALID_PHASE;
+                        status = NetMessages.Status.NOTIFICATION_INVALID_SCHEDULE;
                         break;
                     case 90:
-                        status = NetMessages.Status.ERROR_BCP_CONTINUE_NOT_CHOSEN;
+                        status = NetMessages.Status.AMP_INVALID_MATCH_ID;
                         break;
                     case 91:
-                        status = NetMessages.Status.ERROR_BCP_NOT_REDEEMED;
+                        status = NetMessages.Status.AMP_COIN_ACCOUNT_MISSING;
                         break;
                     case 92:
-                        status = NetMessages.Status.ERROR_BCP_NOT_WON;
+                        status = NetMessages.Status.AMP_MATCH_RECORD_ALREADY_POSTED;
                         break;
                     case 93:
-                        status = NetMessages.Status.ERROR_BP_NEW_SEASON_EXISTS;
+                        status = NetMessages.Status.AMP_INVALID_MAX_PROGRESS;
                         break;
                     case 94:
-                        status = NetMessages.Status.ERROR_BP_FULL_MCT_NOT_OWNED;
+                        status = NetMessages.Status.AMP_USER_NAME_MISSING;
                         break;
                     case 95:
-                        status = NetMessages.Status.ERROR_BP_LEVEL_OUT_OF_RANGE;
+                        status = NetMessages.Status.AMP_HAS_NOT_REGISTERED;
                         break;
                     case 96:
-                        status = NetMessages.Status.ERROR_BP_FULL_SEASON_NOT_OWNED;
+                        status = NetMessages.Status.AMP_HIT_ACTIVE_GAME_LIMIT;
                         break;
                     case 97:
-                        status = NetMessages.Status.ERROR_RESOURCE_SYSTEM_UNAVAILABLE;
+                        status = NetMessages.Status.AMP_CHALLENGE_ACCOUNT_ID_IS_INVALID;
                         break;
                     case 98:
-                        status = NetMessages.Status.ERROR_ALREADY_IN_GROUP;
+                        status = NetMessages.Status.AMP_PROGRESS_ALREADY_UPDATED;
                         break;
                     // 99 has no member and throws like any other unlisted number.
                     case 100:
-                        status = NetMessages.Status.ERROR_CHANNELS_ARE_UNAVAILABLE;
+                        status = NetMessages.Status.INVALID_CLIENT_VERSION;
                         break;
                     case 101:
-                        status = NetMessages.Status.ERROR_TEAM_CANT_ACCEPT_INVITED_MEMBERS;
+                        status = NetMessages.Status.SUCCESS_NUM_DAYS_TO_EXPIRE;
                         break;
                     // An unlisted status number fails the whole read instead of being kept as
                     // extension data. A peer sending a status not in this table cannot be read.

@@ -45,289 +45,289 @@ namespace Merge.Blade
                 status_2 = Status.SUCCESS;
                 break;
               case 1:
-                status_2 = Status.UNKNOWN;
+                status_2 = Status.USER_NAME_IS_TOO_SHORT;
                 break;
               case 2:
-                status_2 = Status.INVALID_CLIENT_REQUEST;
+                status_2 = Status.USER_NAME_IS_TOO_LONG;
                 break;
               case 3:
-                status_2 = Status.ACCESS_DENIED;
+                status_2 = Status.USER_NAME_HAS_ILLEGAL_CHARACTERS;
                 break;
               case 4:
-                status_2 = Status.INVALID_USERNAME_OR_PASSWORD;
+                status_2 = Status.USER_NAME_FILTER_IS_NOT_AVAILABLE;
                 break;
               case 9:
-                status_2 = Status.INVALID_LOCALE;
+                status_2 = Status.ACCOUNT_ID_IS_INVALID;
                 break;
               case 11:
-                status_2 = Status.SESSION_ID_REQUIRED;
+                status_2 = Status.OS_VERSION_IS_TOO_SHORT;
                 break;
               case 12:
-                status_2 = Status.INVALID_SESSION_ID;
+                status_2 = Status.OS_VERSION_IS_TOO_LONG;
                 break;
               case 13:
-                status_2 = Status.ILLEGAL_OPERATION;
+                status_2 = Status.OS_VERSION_HAS_ILLEGAL_CHARACTERS;
                 break;
               case 14:
-                status_2 = Status.USERNAME_ALREADY_EXISTS;
+                status_2 = Status.HW_VERSION_IS_TOO_SHORT;
                 break;
               case 15:
-                status_2 = Status.CREDIT_CARD_NUMBER_REQUIRED;
+                status_2 = Status.HW_VERSION_IS_TOO_LONG;
                 break;
               case 16:
-                status_2 = Status.INVALID_CREDIT_CARD_NUMBER;
+                status_2 = Status.HW_VERSION_HAS_ILLEGAL_CHARACTERS;
                 break;
               case 17:
-                status_2 = Status.INVALID_CREDIT_CARD_CVV2;
+                status_2 = Status.DEVICE_ID_IS_TOO_SHORT;
                 break;
               case 18:
-                status_2 = Status.INVALID_CREDIT_CARD_EXPIRATION_DATE;
+                status_2 = Status.DEVICE_ID_IS_TOO_LONG;
                 break;
               case 19:
-                status_2 = Status.RECEIPT_VALIDATION_ERROR;
+                status_2 = Status.DEVICE_ID_HAS_ILLEGAL_CHARACTERS;
                 break;
               case 20:
-                status_2 = Status.PURCHASE_TRANSACTION_NOT_FOUND;
+                status_2 = Status.PRODUCT_NAME_IS_TOO_SHORT;
                 break;
               case 21:
-                status_2 = Status.DUPLICATED_TRANSACTION_ID;
+                status_2 = Status.PRODUCT_NAME_IS_TOO_LONG;
                 break;
               case 22:
-                status_2 = Status.INVALID_GOLD_TYPE;
+                status_2 = Status.PRODUCT_NAME_HAS_ILLEGAL_CHARACTERS;
                 break;
               case 23:
-                status_2 = Status.ITEM_RECORD_NOT_FOUND;
+                status_2 = Status.PRODUCT_VERSION_IS_TOO_SHORT;
                 break;
               case 24:
-                status_2 = Status.ITEM_BUY_PRICE_NOT_FOUND;
+                status_2 = Status.PRODUCT_VERSION_IS_TOO_LONG;
                 break;
               case 25:
-                status_2 = Status.INSUFFICIENT_FUNDS;
+                status_2 = Status.PRODUCT_VERSION_HAS_ILLEGAL_CHARACTERS;
                 break;
               case 26:
-                status_2 = Status.INVALID_PURCHASE_COUNT;
+                status_2 = Status.FACEBOOK_UID_IS_INVALID;
                 break;
               case 27:
-                status_2 = Status.INVALID_DESCRIPTOR;
+                status_2 = Status.FACEBOOK_SESSION_KEY_IS_INVALID;
                 break;
               case 28:
-                status_2 = Status.INVALID_PROPERTY_VALUE;
+                status_2 = Status.FACEBOOK_REQUIRED_PERMISSION_IS_MISSING;
                 break;
               case 29:
-                status_2 = Status.ITEM_NOT_INSTANTIABLE;
+                status_2 = Status.FACEBOOK_ACCOUNT_IS_NOT_SET;
                 break;
               case 30:
-                status_2 = Status.ITEM_INSTANCE_DESCRIPTOR_NOT_FOUND;
+                status_2 = Status.FACEBOOK_API_IS_BORKEN;
                 break;
               case 31:
-                status_2 = Status.ITEM_NOT_SHOPABLE;
+                status_2 = Status.EVENT_IS_INVALID_FOR_PRODUCT;
                 break;
               case 32:
-                status_2 = Status.USER_RECORD_NOT_FOUND;
+                status_2 = Status.EVENT_NAME_IS_TOO_LONG;
                 break;
               case 33:
-                status_2 = Status.ITEM_INSTANCE_NOT_USABLE;
+                status_2 = Status.EVENT_DATA_IS_TOO_LARGE;
                 break;
               case 34:
-                status_2 = Status.ITEM_INSTANCE_LIMIT_EXCEEDED;
+                status_2 = Status.ACCOUNT_IS_NOT_A_GROUP_MEMBER;
                 break;
               case 35:
-                status_2 = Status.ITEM_PURCHASE_LIMIT_EXCEEDED;
+                status_2 = Status.GROUP_ID_IS_INVALID;
                 break;
               case 36:
-                status_2 = Status.UPC_CODE_REQUIRED;
+                status_2 = Status.INVITATION_CREATION_HAS_FAILED;
                 break;
               case 37:
-                status_2 = Status.INVALID_UPC_CODE;
+                status_2 = Status.INVITATION_HAS_BEEN_ANSWERED;
                 break;
               case 38:
-                status_2 = Status.INVALID_ITEM_STATE;
+                status_2 = Status.INVITATION_DOES_NOT_EXIST;
                 break;
               case 39:
-                status_2 = Status.ITEM_INSTANCE_FLAGS_REQUIRED;
+                status_2 = Status.INVITATION_GUEST_IS_HOST;
                 break;
               case 40:
-                status_2 = Status.INVALID_ITEM_INSTANCE_FLAGS;
+                status_2 = Status.RESOURCE_ID_IS_INVALID;
                 break;
               case 41:
-                status_2 = Status.ITEM_INSTANCE_CONSUMED;
+                status_2 = Status.RESOURCE_VERSION_IS_INVALID;
                 break;
               case 42:
-                status_2 = Status.INVALID_MAIL_ADDRESS;
+                status_2 = Status.DOWNLOAD_AUTHORIZATION_IS_INVALID;
                 break;
               case 43:
-                status_2 = Status.ORDER_COMMENT_TOO_LONG;
+                status_2 = Status.REQUESTED_BYTE_INDEX_IS_INVALID;
                 break;
               case 44:
-                status_2 = Status.IRREVOCABLE_ORDER;
+                status_2 = Status.RATING_ID_IS_INVALID;
                 break;
               case 45:
-                status_2 = Status.INVALID_ORDER_ID;
+                status_2 = Status.RATING_FILTER_IS_INVALID;
                 break;
               case 46:
-                status_2 = Status.INVALID_ORDER_STATE;
+                status_2 = Status.RATING_LIMIT_IS_INVALID;
                 break;
               case 47:
-                status_2 = Status.MULTIPLE_ORDERS_NOT_FOUND;
+                status_2 = Status.RATING_ORDER_IS_INVALID;
                 break;
               case 48:
-                status_2 = Status.REVISION_NOT_FOUND;
+                status_2 = Status.RATING_KEY_IS_INVALID;
                 break;
               case 49:
-                status_2 = Status.REVISION_DOES_NOT_APPLY_TO_REVIEW;
+                status_2 = Status.RATING_COUNTS_ARE_NOT_AVAILABLE;
                 break;
               case 50:
-                status_2 = Status.UNDERSIZED_REVIEW;
+                status_2 = Status.RATING_SUBMISSION_IS_CLOSED;
                 break;
               case 51:
-                status_2 = Status.OVERSIZED_REVIEW;
+                status_2 = Status.RATING_VALUE_IS_OUT_OF_RANGE;
                 break;
               case 52:
-                status_2 = Status.INVALID_REVIEW_VALUES;
+                status_2 = Status.RATING_COUNTS_MUST_BE_ZERO_OR_POSITIVE;
                 break;
               case 53:
-                status_2 = Status.INVALID_RATING_NUMBER;
+                status_2 = Status.RATING_COUNTS_ARE_ALREADY_SUBMITTED;
                 break;
               case 54:
-                status_2 = Status.RATING_REMOVAL_NOT_ALLOWED;
+                status_2 = Status.RATING_TOO_FEW_COUNTS_WERE_SUBMITTED;
                 break;
               case 55:
-                status_2 = Status.DATABASE_STATE_ERROR;
+                status_2 = Status.RATING_TOO_MANY_COUNTS_WERE_SUBMITTED;
                 break;
               case 56:
-                status_2 = Status.UNDERSIZED_SEARCH_KEY;
+                status_2 = Status.TWITTER_API_IS_UNAVAILABLE;
                 break;
               case 57:
-                status_2 = Status.NICKNAME_ALREADY_EXISTS;
+                status_2 = Status.COIN_BALANCE_IS_INSUFFICIENT;
                 break;
               case 58:
-                status_2 = Status.UNDERSIZED_NICKNAME;
+                status_2 = Status.TOURNAMENT_SCHEDULE_GENRE_INVALID;
                 break;
               case 59:
-                status_2 = Status.OVERSIZED_NICKNAME;
+                status_2 = Status.TOURNAMENT_SCHEDULE_NAME_INVALID;
                 break;
               case 60:
-                status_2 = Status.INVALID_NICKNAME_CHARS;
+                status_2 = Status.TOURNAMENT_SCHEDULE_TIME_INVALID;
                 break;
               case 61:
-                status_2 = Status.NICKNAME_NOT_AVAILABLE;
+                status_2 = Status.ACCOUNT_ID_ALREADY_EXISTS;
                 break;
               case 62:
-                status_2 = Status.INVALID_PASSWORD;
+                status_2 = Status.REPOSITORY_DATA_NOT_FOUND;
                 break;
               case 63:
-                status_2 = Status.PASSWORD_REQUIRED;
+                status_2 = Status.REPOSITORY_ATTRIBUTES_MISSING;
                 break;
               case 64:
-                status_2 = Status.INVALID_NAME;
+                status_2 = Status.REPOSITORY_TYPE_CONFLICT;
                 break;
               case 65:
-                status_2 = Status.INVALID_EMAIL;
+                status_2 = Status.TOURNAMENT_SCHEDULE_ID_INVALID;
                 break;
               case 66:
-                status_2 = Status.INVALID_ADDRESS;
+                status_2 = Status.TOURNAMENT_SCHEDULE_NOT_ACTIVE;
                 break;
               case 67:
-                status_2 = Status.INVALID_AGE;
+                status_2 = Status.REPOSITORY_YOU_ALREADY_HAVE_LATEST;
                 break;
               case 68:
-                status_2 = Status.INVALID_GENDER;
+                status_2 = Status.TOURNAMENT_PLAYER_RECORD_MISSING;
                 break;
               case 69:
-                status_2 = Status.INVALID_REFERRER;
+                status_2 = Status.TOURNAMENT_NOT_ENTER;
                 break;
               case 70:
-                status_2 = Status.OVERSIZED_MESSAGE;
+                status_2 = Status.TOURNAMENT_CONFIG_SYNTAX_ERROR;
                 break;
               case 71:
-                status_2 = Status.INVALID_WISP_TYPE;
+                status_2 = Status.TOURNAMENT_CONFIG_FIELD_MISSING;
                 break;
               case 72:
-                status_2 = Status.INVALID_CREDIT_CARD_NAME;
+                status_2 = Status.TOURNAMENT_CONFIG_INVALID_VALUE;
                 break;
               case 73:
-                status_2 = Status.INVALID_PROPERTY_TYPE;
+                status_2 = Status.TOURNAMENT_CONFIG_WRONG_ACTION;
                 break;
               case 74:
-                status_2 = Status.INVALID_APPLICATION_ID;
+                status_2 = Status.VALIDATOR_SERVER_IS_NOT_AVAILABLE;
                 break;
               case 75:
-                status_2 = Status.INVALID_APPLICATION_PROGRAM_TYPE;
+                status_2 = Status.VALIDATOR_SERVER_HAS_BAD_CERTIFICATE;
                 break;
               case 76:
-                status_2 = Status.INVALID_PROTOCOL_TYPE;
+                status_2 = Status.VALIDATOR_SERVER_RETURNS_GIBBERISH;
                 break;
               case 77:
-                status_2 = Status.INVALID_METHOD;
+                status_2 = Status.VALIDATOR_APPLE_REJECTS_JSON;
                 break;
               case 78:
-                status_2 = Status.CLIENT_PROTOCOL_VERSION_MISMATCH;
+                status_2 = Status.VALIDATOR_APPLE_REJECTS_RECEIPT_DATA;
                 break;
               case 79:
-                status_2 = Status.DATABASE_TIMEOUT_ERROR;
+                status_2 = Status.VALIDATOR_APPLE_REJECTS_RECEIPT;
                 break;
               case 80:
-                status_2 = Status.DATABASE_CASE_ERROR;
+                status_2 = Status.VALIDATOR_APPLE_REJECTS_SHARED_SECRET;
                 break;
               case 81:
-                status_2 = Status.DATABASE_KEY_CONFLICT_ERROR;
+                status_2 = Status.VALIDATOR_APPLE_SERVER_IS_NOT_AVAILABLE;
                 break;
               case 82:
-                status_2 = Status.DATABASE_NOT_FOUND_ERROR;
+                status_2 = Status.VALIDATOR_SUBSCRIPTION_IS_EXPIRED;
                 break;
               case 83:
-                status_2 = Status.DATABASE_VALIDATION_ERROR;
+                status_2 = Status.VALIDATOR_RECEIPT_CAME_FROM_SANDBOX;
                 break;
               case 84:
-                status_2 = Status.DATABASE_READONLY_ERROR;
+                status_2 = Status.VALIDATOR_RECEIPT_CAME_FROM_PRODUCTION;
                 break;
               case 85:
-                status_2 = Status.DATABASE_LIMIT_ERROR;
+                status_2 = Status.FOREIGN_CREATE_ACCOUNT_FAILURE;
                 break;
               case 86:
-                status_2 = Status.DATABASE_INTERRUPTED_ERROR;
+                status_2 = Status.FOREIGN_LOGIN_FAILURE;
                 break;
               case 87:
-                status_2 = Status.DATABASE_TYPING_ERROR;
+                status_2 = Status.NOTIFICATION_NEW_SWITCH_SETTINGS_ADDED;
                 break;
               case 88:
-                status_2 = Status.DATABASE_REQUEST_ERROR;
+                status_2 = Status.ACCOUNT_NEW_TOKEN_ADDED;
                 break;
               case 89:
-                status_2 = Status.DATABASE_SERIALIZE_ERROR;
+                status_2 = Status.NOTIFICATION_INVALID_SCHEDULE;
                 break;
               case 90:
-                status_2 = Status.DATABASE_INVALID_DATA_ERROR;
+                status_2 = Status.AMP_INVALID_MATCH_ID;
                 break;
               case 91:
-                status_2 = Status.DATABASE_IO_ERROR;
+                status_2 = Status.AMP_COIN_ACCOUNT_MISSING;
                 break;
               case 92:
-                status_2 = Status.DATABASE_UNKNOWN_ERROR;
+                status_2 = Status.AMP_MATCH_RECORD_ALREADY_POSTED;
                 break;
               case 93:
-                status_2 = Status.OUTDATED_VERSION;
+                status_2 = Status.AMP_INVALID_MAX_PROGRESS;
                 break;
               case 94:
-                status_2 = Status.INVALID_RATING;
+                status_2 = Status.AMP_USER_NAME_MISSING;
                 break;
               case 95:
-                status_2 = Status.INVALID_EVAL_STRING;
+                status_2 = Status.AMP_HAS_NOT_REGISTERED;
                 break;
               case 96:
-                status_2 = Status.INVALID_EVAL_POS_TAG;
+                status_2 = Status.AMP_HIT_ACTIVE_GAME_LIMIT;
                 break;
               case 97:
-                status_2 = Status.INVALID_EVAL_INDEX;
+                status_2 = Status.AMP_CHALLENGE_ACCOUNT_ID_IS_INVALID;
                 break;
               case 98:
-                status_2 = Status.ENCRYPTION_ERROR;
+                status_2 = Status.AMP_PROGRESS_ALREADY_UPDATED;
                 break;
               case 100:
-                status_2 = Status.HTTP_EVAL_FAILED;
+                status_2 = Status.INVALID_CLIENT_VERSION;
                 break;
               case 101:
-                status_2 = Status.BYTECODE_EVAL_FAILED;
+                status_2 = Status.SUCCESS_NUM_DAYS_TO_EXPIRE;
                 break;
               // Any unlisted value, including a negative one, raises an enum exception instead of
               // being stored. A status number unknown here therefore fails the whole read rather
@@ -482,289 +482,289 @@ namespace Merge.Blade
         case Status.SUCCESS:
           ProtoWriter.WriteInt32(0, dest);
           break;
-        case Status.UNKNOWN:
+        case Status.USER_NAME_IS_TOO_SHORT:
           ProtoWriter.WriteInt32(1, dest);
           break;
-        case Status.INVALID_CLIENT_REQUEST:
+        case Status.USER_NAME_IS_TOO_LONG:
           ProtoWriter.WriteInt32(2, dest);
           break;
-        case Status.ACCESS_DENIED:
+        case Status.USER_NAME_HAS_ILLEGAL_CHARACTERS:
           ProtoWriter.WriteInt32(3, dest);
           break;
-        case Status.INVALID_USERNAME_OR_PASSWORD:
+        case Status.USER_NAME_FILTER_IS_NOT_AVAILABLE:
           ProtoWriter.WriteInt32(4, dest);
           break;
-        case Status.INVALID_LOCALE:
+        case Status.ACCOUNT_ID_IS_INVALID:
           ProtoWriter.WriteInt32(9, dest);
           break;
-        case Status.SESSION_ID_REQUIRED:
+        case Status.OS_VERSION_IS_TOO_SHORT:
           ProtoWriter.WriteInt32(11, dest);
           break;
-        case Status.INVALID_SESSION_ID:
+        case Status.OS_VERSION_IS_TOO_LONG:
           ProtoWriter.WriteInt32(12, dest);
           break;
-        case Status.ILLEGAL_OPERATION:
+        case Status.OS_VERSION_HAS_ILLEGAL_CHARACTERS:
           ProtoWriter.WriteInt32(13, dest);
           break;
-        case Status.USERNAME_ALREADY_EXISTS:
+        case Status.HW_VERSION_IS_TOO_SHORT:
           ProtoWriter.WriteInt32(14, dest);
           break;
-        case Status.CREDIT_CARD_NUMBER_REQUIRED:
+        case Status.HW_VERSION_IS_TOO_LONG:
           ProtoWriter.WriteInt32(15, dest);
           break;
-        case Status.INVALID_CREDIT_CARD_NUMBER:
+        case Status.HW_VERSION_HAS_ILLEGAL_CHARACTERS:
           ProtoWriter.WriteInt32(16, dest);
           break;
-        case Status.INVALID_CREDIT_CARD_CVV2:
+        case Status.DEVICE_ID_IS_TOO_SHORT:
           ProtoWriter.WriteInt32(17, dest);
           break;
-        case Status.INVALID_CREDIT_CARD_EXPIRATION_DATE:
+        case Status.DEVICE_ID_IS_TOO_LONG:
           ProtoWriter.WriteInt32(18, dest);
           break;
-        case Status.RECEIPT_VALIDATION_ERROR:
+        case Status.DEVICE_ID_HAS_ILLEGAL_CHARACTERS:
           ProtoWriter.WriteInt32(19, dest);
           break;
-        case Status.PURCHASE_TRANSACTION_NOT_FOUND:
+        case Status.PRODUCT_NAME_IS_TOO_SHORT:
           ProtoWriter.WriteInt32(20, dest);
           break;
-        case Status.DUPLICATED_TRANSACTION_ID:
+        case Status.PRODUCT_NAME_IS_TOO_LONG:
           ProtoWriter.WriteInt32(21, dest);
           break;
-        case Status.INVALID_GOLD_TYPE:
+        case Status.PRODUCT_NAME_HAS_ILLEGAL_CHARACTERS:
           ProtoWriter.WriteInt32(22, dest);
           break;
-        case Status.ITEM_RECORD_NOT_FOUND:
+        case Status.PRODUCT_VERSION_IS_TOO_SHORT:
           ProtoWriter.WriteInt32(23, dest);
           break;
-        case Status.ITEM_BUY_PRICE_NOT_FOUND:
+        case Status.PRODUCT_VERSION_IS_TOO_LONG:
           ProtoWriter.WriteInt32(24, dest);
           break;
-        case Status.INSUFFICIENT_FUNDS:
+        case Status.PRODUCT_VERSION_HAS_ILLEGAL_CHARACTERS:
           ProtoWriter.WriteInt32(25, dest);
           break;
-        case Status.INVALID_PURCHASE_COUNT:
+        case Status.FACEBOOK_UID_IS_INVALID:
           ProtoWriter.WriteInt32(26, dest);
           break;
-        case Status.INVALID_DESCRIPTOR:
+        case Status.FACEBOOK_SESSION_KEY_IS_INVALID:
           ProtoWriter.WriteInt32(27, dest);
           break;
-        case Status.INVALID_PROPERTY_VALUE:
+        case Status.FACEBOOK_REQUIRED_PERMISSION_IS_MISSING:
           ProtoWriter.WriteInt32(28, dest);
           break;
-        case Status.ITEM_NOT_INSTANTIABLE:
+        case Status.FACEBOOK_ACCOUNT_IS_NOT_SET:
           ProtoWriter.WriteInt32(29, dest);
           break;
-        case Status.ITEM_INSTANCE_DESCRIPTOR_NOT_FOUND:
+        case Status.FACEBOOK_API_IS_BORKEN:
           ProtoWriter.WriteInt32(30, dest);
           break;
-        case Status.ITEM_NOT_SHOPABLE:
+        case Status.EVENT_IS_INVALID_FOR_PRODUCT:
           ProtoWriter.WriteInt32(31, dest);
           break;
-        case Status.USER_RECORD_NOT_FOUND:
+        case Status.EVENT_NAME_IS_TOO_LONG:
           ProtoWriter.WriteInt32(32, dest);
           break;
-        case Status.ITEM_INSTANCE_NOT_USABLE:
+        case Status.EVENT_DATA_IS_TOO_LARGE:
           ProtoWriter.WriteInt32(33, dest);
           break;
-        case Status.ITEM_INSTANCE_LIMIT_EXCEEDED:
+        case Status.ACCOUNT_IS_NOT_A_GROUP_MEMBER:
           ProtoWriter.WriteInt32(34, dest);
           break;
-        case Status.ITEM_PURCHASE_LIMIT_EXCEEDED:
+        case Status.GROUP_ID_IS_INVALID:
           ProtoWriter.WriteInt32(35, dest);
           break;
-        case Status.UPC_CODE_REQUIRED:
+        case Status.INVITATION_CREATION_HAS_FAILED:
           ProtoWriter.WriteInt32(36, dest);
           break;
-        case Status.INVALID_UPC_CODE:
+        case Status.INVITATION_HAS_BEEN_ANSWERED:
           ProtoWriter.WriteInt32(37, dest);
           break;
-        case Status.INVALID_ITEM_STATE:
+        case Status.INVITATION_DOES_NOT_EXIST:
           ProtoWriter.WriteInt32(38, dest);
           break;
-        case Status.ITEM_INSTANCE_FLAGS_REQUIRED:
+        case Status.INVITATION_GUEST_IS_HOST:
           ProtoWriter.WriteInt32(39, dest);
           break;
-        case Status.INVALID_ITEM_INSTANCE_FLAGS:
+        case Status.RESOURCE_ID_IS_INVALID:
           ProtoWriter.WriteInt32(40, dest);
           break;
-        case Status.ITEM_INSTANCE_CONSUMED:
+        case Status.RESOURCE_VERSION_IS_INVALID:
           ProtoWriter.WriteInt32(41, dest);
           break;
-        case Status.INVALID_MAIL_ADDRESS:
+        case Status.DOWNLOAD_AUTHORIZATION_IS_INVALID:
           ProtoWriter.WriteInt32(42, dest);
           break;
-        case Status.ORDER_COMMENT_TOO_LONG:
+        case Status.REQUESTED_BYTE_INDEX_IS_INVALID:
           ProtoWriter.WriteInt32(43, dest);
           break;
-        case Status.IRREVOCABLE_ORDER:
+        case Status.RATING_ID_IS_INVALID:
           ProtoWriter.WriteInt32(44, dest);
           break;
-        case Status.INVALID_ORDER_ID:
+        case Status.RATING_FILTER_IS_INVALID:
           ProtoWriter.WriteInt32(45, dest);
           break;
-        case Status.INVALID_ORDER_STATE:
+        case Status.RATING_LIMIT_IS_INVALID:
           ProtoWriter.WriteInt32(46, dest);
           break;
-        case Status.MULTIPLE_ORDERS_NOT_FOUND:
+        case Status.RATING_ORDER_IS_INVALID:
           ProtoWriter.WriteInt32(47, dest);
           break;
-        case Status.REVISION_NOT_FOUND:
+        case Status.RATING_KEY_IS_INVALID:
           ProtoWriter.WriteInt32(48, dest);
           break;
-        case Status.REVISION_DOES_NOT_APPLY_TO_REVIEW:
+        case Status.RATING_COUNTS_ARE_NOT_AVAILABLE:
           ProtoWriter.WriteInt32(49, dest);
           break;
-        case Status.UNDERSIZED_REVIEW:
+        case Status.RATING_SUBMISSION_IS_CLOSED:
           ProtoWriter.WriteInt32(50, dest);
           break;
-        case Status.OVERSIZED_REVIEW:
+        case Status.RATING_VALUE_IS_OUT_OF_RANGE:
           ProtoWriter.WriteInt32(51, dest);
           break;
-        case Status.INVALID_REVIEW_VALUES:
+        case Status.RATING_COUNTS_MUST_BE_ZERO_OR_POSITIVE:
           ProtoWriter.WriteInt32(52, dest);
           break;
-        case Status.INVALID_RATING_NUMBER:
+        case Status.RATING_COUNTS_ARE_ALREADY_SUBMITTED:
           ProtoWriter.WriteInt32(53, dest);
           break;
-        case Status.RATING_REMOVAL_NOT_ALLOWED:
+        case Status.RATING_TOO_FEW_COUNTS_WERE_SUBMITTED:
           ProtoWriter.WriteInt32(54, dest);
           break;
-        case Status.DATABASE_STATE_ERROR:
+        case Status.RATING_TOO_MANY_COUNTS_WERE_SUBMITTED:
           ProtoWriter.WriteInt32(55, dest);
           break;
-        case Status.UNDERSIZED_SEARCH_KEY:
+        case Status.TWITTER_API_IS_UNAVAILABLE:
           ProtoWriter.WriteInt32(56, dest);
           break;
-        case Status.NICKNAME_ALREADY_EXISTS:
+        case Status.COIN_BALANCE_IS_INSUFFICIENT:
           ProtoWriter.WriteInt32(57, dest);
           break;
-        case Status.UNDERSIZED_NICKNAME:
+        case Status.TOURNAMENT_SCHEDULE_GENRE_INVALID:
           ProtoWriter.WriteInt32(58, dest);
           break;
-        case Status.OVERSIZED_NICKNAME:
+        case Status.TOURNAMENT_SCHEDULE_NAME_INVALID:
           ProtoWriter.WriteInt32(59, dest);
           break;
-        case Status.INVALID_NICKNAME_CHARS:
+        case Status.TOURNAMENT_SCHEDULE_TIME_INVALID:
           ProtoWriter.WriteInt32(60, dest);
           break;
-        case Status.NICKNAME_NOT_AVAILABLE:
+        case Status.ACCOUNT_ID_ALREADY_EXISTS:
           ProtoWriter.WriteInt32(61, dest);
           break;
-        case Status.INVALID_PASSWORD:
+        case Status.REPOSITORY_DATA_NOT_FOUND:
           ProtoWriter.WriteInt32(62, dest);
           break;
-        case Status.PASSWORD_REQUIRED:
+        case Status.REPOSITORY_ATTRIBUTES_MISSING:
           ProtoWriter.WriteInt32(63, dest);
           break;
-        case Status.INVALID_NAME:
+        case Status.REPOSITORY_TYPE_CONFLICT:
           ProtoWriter.WriteInt32(64, dest);
           break;
-        case Status.INVALID_EMAIL:
+        case Status.TOURNAMENT_SCHEDULE_ID_INVALID:
           ProtoWriter.WriteInt32(65, dest);
           break;
-        case Status.INVALID_ADDRESS:
+        case Status.TOURNAMENT_SCHEDULE_NOT_ACTIVE:
           ProtoWriter.WriteInt32(66, dest);
           break;
-        case Status.INVALID_AGE:
+        case Status.REPOSITORY_YOU_ALREADY_HAVE_LATEST:
           ProtoWriter.WriteInt32(67, dest);
           break;
-        case Status.INVALID_GENDER:
+        case Status.TOURNAMENT_PLAYER_RECORD_MISSING:
           ProtoWriter.WriteInt32(68, dest);
           break;
-        case Status.INVALID_REFERRER:
+        case Status.TOURNAMENT_NOT_ENTER:
           ProtoWriter.WriteInt32(69, dest);
           break;
-        case Status.OVERSIZED_MESSAGE:
+        case Status.TOURNAMENT_CONFIG_SYNTAX_ERROR:
           ProtoWriter.WriteInt32(70, dest);
           break;
-        case Status.INVALID_WISP_TYPE:
+        case Status.TOURNAMENT_CONFIG_FIELD_MISSING:
           ProtoWriter.WriteInt32(71, dest);
           break;
-        case Status.INVALID_CREDIT_CARD_NAME:
+        case Status.TOURNAMENT_CONFIG_INVALID_VALUE:
           ProtoWriter.WriteInt32(72, dest);
           break;
-        case Status.INVALID_PROPERTY_TYPE:
+        case Status.TOURNAMENT_CONFIG_WRONG_ACTION:
           ProtoWriter.WriteInt32(73, dest);
           break;
-        case Status.INVALID_APPLICATION_ID:
+        case Status.VALIDATOR_SERVER_IS_NOT_AVAILABLE:
           ProtoWriter.WriteInt32(74, dest);
           break;
-        case Status.INVALID_APPLICATION_PROGRAM_TYPE:
+        case Status.VALIDATOR_SERVER_HAS_BAD_CERTIFICATE:
           ProtoWriter.WriteInt32(75, dest);
           break;
-        case Status.INVALID_PROTOCOL_TYPE:
+        case Status.VALIDATOR_SERVER_RETURNS_GIBBERISH:
           ProtoWriter.WriteInt32(76, dest);
           break;
-        case Status.INVALID_METHOD:
+        case Status.VALIDATOR_APPLE_REJECTS_JSON:
           ProtoWriter.WriteInt32(77, dest);
           break;
-        case Status.CLIENT_PROTOCOL_VERSION_MISMATCH:
+        case Status.VALIDATOR_APPLE_REJECTS_RECEIPT_DATA:
           ProtoWriter.WriteInt32(78, dest);
           break;
-        case Status.DATABASE_TIMEOUT_ERROR:
+        case Status.VALIDATOR_APPLE_REJECTS_RECEIPT:
           ProtoWriter.WriteInt32(79, dest);
           break;
-        case Status.DATABASE_CASE_ERROR:
+        case Status.VALIDATOR_APPLE_REJECTS_SHARED_SECRET:
           ProtoWriter.WriteInt32(80, dest);
           break;
-        case Status.DATABASE_KEY_CONFLICT_ERROR:
+        case Status.VALIDATOR_APPLE_SERVER_IS_NOT_AVAILABLE:
           ProtoWriter.WriteInt32(81, dest);
           break;
-        case Status.DATABASE_NOT_FOUND_ERROR:
+        case Status.VALIDATOR_SUBSCRIPTION_IS_EXPIRED:
           ProtoWriter.WriteInt32(82, dest);
           break;
-        case Status.DATABASE_VALIDATION_ERROR:
+        case Status.VALIDATOR_RECEIPT_CAME_FROM_SANDBOX:
           ProtoWriter.WriteInt32(83, dest);
           break;
-        case Status.DATABASE_READONLY_ERROR:
+        case Status.VALIDATOR_RECEIPT_CAME_FROM_PRODUCTION:
           ProtoWriter.WriteInt32(84, dest);
           break;
-        case Status.DATABASE_LIMIT_ERROR:
+        case Status.FOREIGN_CREATE_ACCOUNT_FAILURE:
           ProtoWriter.WriteInt32(85, dest);
           break;
-        case Status.DATABASE_INTERRUPTED_ERROR:
+        case Status.FOREIGN_LOGIN_FAILURE:
           ProtoWriter.WriteInt32(86, dest);
           break;
-        case Status.DATABASE_TYPING_ERROR:
+        case Status.NOTIFICATION_NEW_SWITCH_SETTINGS_ADDED:
           ProtoWriter.WriteInt32(87, dest);
           break;
-        case Status.DATABASE_REQUEST_ERROR:
+        case Status.ACCOUNT_NEW_TOKEN_ADDED:
           ProtoWriter.WriteInt32(88, dest);
           break;
-        case Status.DATABASE_SERIALIZE_ERROR:
+        case Status.NOTIFICATION_INVALID_SCHEDULE:
           ProtoWriter.WriteInt32(89, dest);
           break;
-        case Status.DATABASE_INVALID_DATA_ERROR:
+        case Status.AMP_INVALID_MATCH_ID:
           ProtoWriter.WriteInt32(90, dest);
           break;
-        case Status.DATABASE_IO_ERROR:
+        case Status.AMP_COIN_ACCOUNT_MISSING:
           ProtoWriter.WriteInt32(91, dest);
           break;
-        case Status.DATABASE_UNKNOWN_ERROR:
+        case Status.AMP_MATCH_RECORD_ALREADY_POSTED:
           ProtoWriter.WriteInt32(92, dest);
           break;
-        case Status.OUTDATED_VERSION:
+        case Status.AMP_INVALID_MAX_PROGRESS:
           ProtoWriter.WriteInt32(93, dest);
           break;
-        case Status.INVALID_RATING:
+        case Status.AMP_USER_NAME_MISSING:
           ProtoWriter.WriteInt32(94, dest);
           break;
-        case Status.INVALID_EVAL_STRING:
+        case Status.AMP_HAS_NOT_REGISTERED:
           ProtoWriter.WriteInt32(95, dest);
           break;
-        case Status.INVALID_EVAL_POS_TAG:
+        case Status.AMP_HIT_ACTIVE_GAME_LIMIT:
           ProtoWriter.WriteInt32(96, dest);
           break;
-        case Status.INVALID_EVAL_INDEX:
+        case Status.AMP_CHALLENGE_ACCOUNT_ID_IS_INVALID:
           ProtoWriter.WriteInt32(97, dest);
           break;
-        case Status.ENCRYPTION_ERROR:
+        case Status.AMP_PROGRESS_ALREADY_UPDATED:
           ProtoWriter.WriteInt32(98, dest);
           break;
-        case Status.HTTP_EVAL_FAILED:
+        case Status.INVALID_CLIENT_VERSION:
           ProtoWriter.WriteInt32(100, dest);
           break;
-        case Status.BYTECODE_EVAL_FAILED:
+        case Status.SUCCESS_NUM_DAYS_TO_EXPIRE:
           ProtoWriter.WriteInt32(101, dest);
           break;
         // A Status value with no case here throws rather than writing a number the reader would
@@ -775,6 +775,336 @@ namespace Merge.Blade
       }
       // Extension data kept on obj is appended after the status field.
       ProtoWriter.AppendExtensionData((IExtensible) obj, dest);
+    }
+
+    private static WithdrawInvitationResponse Read(WithdrawInvitationResponse obj, ProtoReader source)
+    {
+      Status status_2 = default(Status);
+      int fieldNumber;
+      while ((fieldNumber = source.ReadFieldHeader()) > 0)
+        switch (fieldNumber)
+        {
+          case 1:
+            if (obj == null)
+            {
+              var local1 = new WithdrawInvitationResponse();
+              ProtoReader.NoteObject(local1, source);
+              obj = local1;
+            }
+            int value = source.ReadInt32();
+            switch (value)
+            {
+              case 0:
+                status_2 = Status.SUCCESS;
+                break;
+              case 1:
+                status_2 = Status.USER_NAME_IS_TOO_SHORT;
+                break;
+              case 2:
+                status_2 = Status.USER_NAME_IS_TOO_LONG;
+                break;
+              case 3:
+                status_2 = Status.USER_NAME_HAS_ILLEGAL_CHARACTERS;
+                break;
+              case 4:
+                status_2 = Status.USER_NAME_FILTER_IS_NOT_AVAILABLE;
+                break;
+              case 9:
+                status_2 = Status.ACCOUNT_ID_IS_INVALID;
+                break;
+              case 11:
+                status_2 = Status.OS_VERSION_IS_TOO_SHORT;
+                break;
+              case 12:
+                status_2 = Status.OS_VERSION_IS_TOO_LONG;
+                break;
+              case 13:
+                status_2 = Status.OS_VERSION_HAS_ILLEGAL_CHARACTERS;
+                break;
+              case 14:
+                status_2 = Status.HW_VERSION_IS_TOO_SHORT;
+                break;
+              case 15:
+                status_2 = Status.HW_VERSION_IS_TOO_LONG;
+                break;
+              case 16:
+                status_2 = Status.HW_VERSION_HAS_ILLEGAL_CHARACTERS;
+                break;
+              case 17:
+                status_2 = Status.DEVICE_ID_IS_TOO_SHORT;
+                break;
+              case 18:
+                status_2 = Status.DEVICE_ID_IS_TOO_LONG;
+                break;
+              case 19:
+                status_2 = Status.DEVICE_ID_HAS_ILLEGAL_CHARACTERS;
+                break;
+              case 20:
+                status_2 = Status.PRODUCT_NAME_IS_TOO_SHORT;
+                break;
+              case 21:
+                status_2 = Status.PRODUCT_NAME_IS_TOO_LONG;
+                break;
+              case 22:
+                status_2 = Status.PRODUCT_NAME_HAS_ILLEGAL_CHARACTERS;
+                break;
+              case 23:
+                status_2 = Status.PRODUCT_VERSION_IS_TOO_SHORT;
+                break;
+              case 24:
+                status_2 = Status.PRODUCT_VERSION_IS_TOO_LONG;
+                break;
+              case 25:
+                status_2 = Status.PRODUCT_VERSION_HAS_ILLEGAL_CHARACTERS;
+                break;
+              case 26:
+                status_2 = Status.FACEBOOK_UID_IS_INVALID;
+                break;
+              case 27:
+                status_2 = Status.FACEBOOK_SESSION_KEY_IS_INVALID;
+                break;
+              case 28:
+                status_2 = Status.FACEBOOK_REQUIRED_PERMISSION_IS_MISSING;
+                break;
+              case 29:
+                status_2 = Status.FACEBOOK_ACCOUNT_IS_NOT_SET;
+                break;
+              case 30:
+                status_2 = Status.FACEBOOK_API_IS_BORKEN;
+                break;
+              case 31:
+                status_2 = Status.EVENT_IS_INVALID_FOR_PRODUCT;
+                break;
+              case 32:
+                status_2 = Status.EVENT_NAME_IS_TOO_LONG;
+                break;
+              case 33:
+                status_2 = Status.EVENT_DATA_IS_TOO_LARGE;
+                break;
+              case 34:
+                status_2 = Status.ACCOUNT_IS_NOT_A_GROUP_MEMBER;
+                break;
+              case 35:
+                status_2 = Status.GROUP_ID_IS_INVALID;
+                break;
+              case 36:
+                status_2 = Status.INVITATION_CREATION_HAS_FAILED;
+                break;
+              case 37:
+                status_2 = Status.INVITATION_HAS_BEEN_ANSWERED;
+                break;
+              case 38:
+                status_2 = Status.INVITATION_DOES_NOT_EXIST;
+                break;
+              case 39:
+                status_2 = Status.INVITATION_GUEST_IS_HOST;
+                break;
+              case 40:
+                status_2 = Status.RESOURCE_ID_IS_INVALID;
+                break;
+              case 41:
+                status_2 = Status.RESOURCE_VERSION_IS_INVALID;
+                break;
+              case 42:
+                status_2 = Status.DOWNLOAD_AUTHORIZATION_IS_INVALID;
+                break;
+              case 43:
+                status_2 = Status.REQUESTED_BYTE_INDEX_IS_INVALID;
+                break;
+              case 44:
+                status_2 = Status.RATING_ID_IS_INVALID;
+                break;
+              case 45:
+                status_2 = Status.RATING_FILTER_IS_INVALID;
+                break;
+              case 46:
+                status_2 = Status.RATING_LIMIT_IS_INVALID;
+                break;
+              case 47:
+                status_2 = Status.RATING_ORDER_IS_INVALID;
+                break;
+              case 48:
+                status_2 = Status.RATING_KEY_IS_INVALID;
+                break;
+              case 49:
+                status_2 = Status.RATING_COUNTS_ARE_NOT_AVAILABLE;
+                break;
+              case 50:
+                status_2 = Status.RATING_SUBMISSION_IS_CLOSED;
+                break;
+              case 51:
+                status_2 = Status.RATING_VALUE_IS_OUT_OF_RANGE;
+                break;
+              case 52:
+                status_2 = Status.RATING_COUNTS_MUST_BE_ZERO_OR_POSITIVE;
+                break;
+              case 53:
+                status_2 = Status.RATING_COUNTS_ARE_ALREADY_SUBMITTED;
+                break;
+              case 54:
+                status_2 = Status.RATING_TOO_FEW_COUNTS_WERE_SUBMITTED;
+                break;
+              case 55:
+                status_2 = Status.RATING_TOO_MANY_COUNTS_WERE_SUBMITTED;
+                break;
+              case 56:
+                status_2 = Status.TWITTER_API_IS_UNAVAILABLE;
+                break;
+              case 57:
+                status_2 = Status.COIN_BALANCE_IS_INSUFFICIENT;
+                break;
+              case 58:
+                status_2 = Status.TOURNAMENT_SCHEDULE_GENRE_INVALID;
+                break;
+              case 59:
+                status_2 = Status.TOURNAMENT_SCHEDULE_NAME_INVALID;
+                break;
+              case 60:
+                status_2 = Status.TOURNAMENT_SCHEDULE_TIME_INVALID;
+                break;
+              case 61:
+                status_2 = Status.ACCOUNT_ID_ALREADY_EXISTS;
+                break;
+              case 62:
+                status_2 = Status.REPOSITORY_DATA_NOT_FOUND;
+                break;
+              case 63:
+                status_2 = Status.REPOSITORY_ATTRIBUTES_MISSING;
+                break;
+              case 64:
+                status_2 = Status.REPOSITORY_TYPE_CONFLICT;
+                break;
+              case 65:
+                status_2 = Status.TOURNAMENT_SCHEDULE_ID_INVALID;
+                break;
+              case 66:
+                status_2 = Status.TOURNAMENT_SCHEDULE_NOT_ACTIVE;
+                break;
+              case 67:
+                status_2 = Status.REPOSITORY_YOU_ALREADY_HAVE_LATEST;
+                break;
+              case 68:
+                status_2 = Status.TOURNAMENT_PLAYER_RECORD_MISSING;
+                break;
+              case 69:
+                status_2 = Status.TOURNAMENT_NOT_ENTER;
+                break;
+              case 70:
+                status_2 = Status.TOURNAMENT_CONFIG_SYNTAX_ERROR;
+                break;
+              case 71:
+                status_2 = Status.TOURNAMENT_CONFIG_FIELD_MISSING;
+                break;
+              case 72:
+                status_2 = Status.TOURNAMENT_CONFIG_INVALID_VALUE;
+                break;
+              case 73:
+                status_2 = Status.TOURNAMENT_CONFIG_WRONG_ACTION;
+                break;
+              case 74:
+                status_2 = Status.VALIDATOR_SERVER_IS_NOT_AVAILABLE;
+                break;
+              case 75:
+                status_2 = Status.VALIDATOR_SERVER_HAS_BAD_CERTIFICATE;
+                break;
+              case 76:
+                status_2 = Status.VALIDATOR_SERVER_RETURNS_GIBBERISH;
+                break;
+              case 77:
+                status_2 = Status.VALIDATOR_APPLE_REJECTS_JSON;
+                break;
+              case 78:
+                status_2 = Status.VALIDATOR_APPLE_REJECTS_RECEIPT_DATA;
+                break;
+              case 79:
+                status_2 = Status.VALIDATOR_APPLE_REJECTS_RECEIPT;
+                break;
+              case 80:
+                status_2 = Status.VALIDATOR_APPLE_REJECTS_SHARED_SECRET;
+                break;
+              case 81:
+                status_2 = Status.VALIDATOR_APPLE_SERVER_IS_NOT_AVAILABLE;
+                break;
+              case 82:
+                status_2 = Status.VALIDATOR_SUBSCRIPTION_IS_EXPIRED;
+                break;
+              case 83:
+                status_2 = Status.VALIDATOR_RECEIPT_CAME_FROM_SANDBOX;
+                break;
+              case 84:
+                status_2 = Status.VALIDATOR_RECEIPT_CAME_FROM_PRODUCTION;
+                break;
+              case 85:
+                status_2 = Status.FOREIGN_CREATE_ACCOUNT_FAILURE;
+                break;
+              case 86:
+                status_2 = Status.FOREIGN_LOGIN_FAILURE;
+                break;
+              case 87:
+                status_2 = Status.NOTIFICATION_NEW_SWITCH_SETTINGS_ADDED;
+                break;
+              case 88:
+                status_2 = Status.ACCOUNT_NEW_TOKEN_ADDED;
+                break;
+              case 89:
+                status_2 = Status.NOTIFICATION_INVALID_SCHEDULE;
+                break;
+              case 90:
+                status_2 = Status.AMP_INVALID_MATCH_ID;
+                break;
+              case 91:
+                status_2 = Status.AMP_COIN_ACCOUNT_MISSING;
+                break;
+              case 92:
+                status_2 = Status.AMP_MATCH_RECORD_ALREADY_POSTED;
+                break;
+              case 93:
+                status_2 = Status.AMP_INVALID_MAX_PROGRESS;
+                break;
+              case 94:
+                status_2 = Status.AMP_USER_NAME_MISSING;
+                break;
+              case 95:
+                status_2 = Status.AMP_HAS_NOT_REGISTERED;
+                break;
+              case 96:
+                status_2 = Status.AMP_HIT_ACTIVE_GAME_LIMIT;
+                break;
+              case 97:
+                status_2 = Status.AMP_CHALLENGE_ACCOUNT_ID_IS_INVALID;
+                break;
+              case 98:
+                status_2 = Status.AMP_PROGRESS_ALREADY_UPDATED;
+                break;
+              case 100:
+                status_2 = Status.INVALID_CLIENT_VERSION;
+                break;
+              case 101:
+                status_2 = Status.SUCCESS_NUM_DAYS_TO_EXPIRE;
+                break;
+              default:
+                source.ThrowEnumException(typeof (Status), value);
+                break;
+            }
+            obj.status = status_2;
+            break;
+          default:
+            if (obj == null)
+            {
+              var local4 = new WithdrawInvitationResponse();
+              ProtoReader.NoteObject(local4, source);
+              obj = local4;
+            }
+            source.AppendExtensionData((IExtensible) obj);
+            break;
+        }
+      if (obj == null)
+      {
+        var local5 = new WithdrawInvitationResponse();
+        ProtoReader.NoteObject(local5, source);
+        obj = local5;
+      }
+      return obj;
     }
   }
 }

@@ -15,7 +15,7 @@ namespace Merge.Blade
     /// InvalidCastException before any byte is written, so a wrong key never yields a half-written
     /// message.
     /// </summary>
-    protected internal override void Serialize(Int32 tag, Object value, ProtoWriter writer)
+    protected override void Serialize(Int32 tag, Object value, ProtoWriter writer)
     {
       // There is no default branch. A key outside 0x00 to 0xca matches nothing, so the method
       // returns without writing and without raising an error. The caller cannot tell from here

@@ -13,7 +13,7 @@ namespace Merge.Blade
 		/// If value is null, the matching Read is given null. Otherwise value is cast to that type
 		/// and passed on, so a value of another type makes the cast throw an InvalidCastException.
 		/// </summary>
-		protected internal override object Deserialize(int key, object value, ProtoBuf.ProtoReader source)
+		protected override object Deserialize(int key, object value, ProtoBuf.ProtoReader source)
 		{
 			// Each key number is tied to one type. Renumbering or reordering cases changes which
 			// type an existing key gets read as, so a new type needs a new number rather than a

@@ -22,54 +22,54 @@ namespace Merge.Blade
             NetMessages.Status status = message.status;
             // The status header is written before the value is checked, so a rejected value throws
             // partway through the message.
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             // The named members are written as their integer values. Any other value must pass the
             // range test below to be written.
             switch (status) {
-                case NetMessages.Status.NONE:
                 case NetMessages.Status.SUCCESS:
-                case NetMessages.Status.FAILURE:
-                case NetMessages.Status.UNABLE_TO_JOIN:
-                case NetMessages.Status.AUTH_TOKEN_USED:
-                case NetMessages.Status.BAD_PARAM_TO_CREATE_GROUP:
-                case NetMessages.Status.BAD_PARAM_TO_JOIN_GROUP:
-                case NetMessages.Status.BAD_PARAM_TO_LEAVE_GROUP:
-                case NetMessages.Status.BAD_GROUP_OPERATION:
-                case NetMessages.Status.NOT_GROUP_LEADER:
-                case NetMessages.Status.REGISTRY_TEST_USER_ALREADY_ADDED:
-                case NetMessages.Status.REGISTRY_TEST_USER_NOT_FOUND:
-                case NetMessages.Status.SCORES_META_BAD_RESPONSE:
-                case NetMessages.Status.UNAUTHORIZED_CREATE_SCORE:
-                case NetMessages.Status.UNAUTHORIZED_EDIT_SCORE:
-                case NetMessages.Status.SCORE_ACTION_FAILURE:
-                case NetMessages.Status.CANT_ACTIVATE_SCORE_VERSION:
-                case NetMessages.Status.SCORE_EDIT_SELECT_FAILURE:
-                case NetMessages.Status.BAD_SCORE_VERSION:
-                case NetMessages.Status.USER_IS_ALSO_UPLOADER:
-                case NetMessages.Status.USER_RATED_OWN_SCORE:
-                case NetMessages.Status.SCORE_REQUIRES_CLAIMED_PERSONAS_FOR_SCORE_USERS:
-                case NetMessages.Status.BAD_PARAM_TO_CREATE_EVENT:
-                case NetMessages.Status.EVENT_CANT_BE_EDITED:
-                case NetMessages.Status.SCORE_DESCRIPTION_CONTAINS_INVALID_CHARACTERS:
-                case NetMessages.Status.SCORE_SEARCH_DURATION_NON_POSITIVE:
-                case NetMessages.Status.BAD_PARAM_TO_CREATE_TEAM:
-                case NetMessages.Status.BAD_PARAM_TO_JOIN_TEAM:
-                case NetMessages.Status.BAD_PARAM_TO_LEAVE_TEAM:
-                case NetMessages.Status.INVALID_TEAM_TYPE:
-                case NetMessages.Status.UNABLE_TO_CREATE_TEAM_WHILE_IN_GROUP:
-                case NetMessages.Status.SET_PRESENCE_UNAVAILABLE_NOT_ALLOWED:
-                case NetMessages.Status.SET_PRESENCE_FAILED:
-                case NetMessages.Status.REQUEST_LIGHT_SETTINGS_FAILED:
-                case NetMessages.Status.AMP_CREATE_MATCH_FAILED:
-                case NetMessages.Status.AMP_CREATE_TOKEN_PROVIDER_FAILED:
-                case NetMessages.Status.AMP_MATCH_NOT_FOUND:
-                case NetMessages.Status.AMP_TOKEN_NOT_FOUND:
-                case NetMessages.Status.AMP_METADATA_TOO_LARGE:
-                case NetMessages.Status.SCORE_ADD_FRIEND:
-                case NetMessages.Status.SCORE_REPORT_FILTERED:
-                case NetMessages.Status.INVALID_PRESENCE_INFO:
-                case NetMessages.Status.TN_CREATE_TICKET_FAILED:
-                case NetMessages.Status.UPLOADER_OFFLINE:
+                case NetMessages.Status.USER_NAME_IS_TOO_SHORT:
+                case NetMessages.Status.USER_NAME_IS_TOO_LONG:
+                case NetMessages.Status.USER_NAME_HAS_ILLEGAL_CHARACTERS:
+                case NetMessages.Status.USER_NAME_FILTER_IS_NOT_AVAILABLE:
+                case NetMessages.Status.ACCOUNT_ID_IS_INVALID:
+                case NetMessages.Status.OS_VERSION_IS_TOO_SHORT:
+                case NetMessages.Status.OS_VERSION_IS_TOO_LONG:
+                case NetMessages.Status.OS_VERSION_HAS_ILLEGAL_CHARACTERS:
+                case NetMessages.Status.HW_VERSION_IS_TOO_SHORT:
+                case NetMessages.Status.HW_VERSION_IS_TOO_LONG:
+                case NetMessages.Status.HW_VERSION_HAS_ILLEGAL_CHARACTERS:
+                case NetMessages.Status.DEVICE_ID_IS_TOO_SHORT:
+                case NetMessages.Status.DEVICE_ID_IS_TOO_LONG:
+                case NetMessages.Status.DEVICE_ID_HAS_ILLEGAL_CHARACTERS:
+                case NetMessages.Status.PRODUCT_NAME_IS_TOO_SHORT:
+                case NetMessages.Status.PRODUCT_NAME_IS_TOO_LONG:
+                case NetMessages.Status.PRODUCT_NAME_HAS_ILLEGAL_CHARACTERS:
+                case NetMessages.Status.PRODUCT_VERSION_IS_TOO_SHORT:
+                case NetMessages.Status.PRODUCT_VERSION_IS_TOO_LONG:
+                case NetMessages.Status.PRODUCT_VERSION_HAS_ILLEGAL_CHARACTERS:
+                case NetMessages.Status.FACEBOOK_UID_IS_INVALID:
+                case NetMessages.Status.FACEBOOK_SESSION_KEY_IS_INVALID:
+                case NetMessages.Status.FACEBOOK_REQUIRED_PERMISSION_IS_MISSING:
+                case NetMessages.Status.FACEBOOK_ACCOUNT_IS_NOT_SET:
+                case NetMessages.Status.FACEBOOK_API_IS_BORKEN:
+                case NetMessages.Status.EVENT_IS_INVALID_FOR_PRODUCT:
+                case NetMessages.Status.EVENT_NAME_IS_TOO_LONG:
+                case NetMessages.Status.EVENT_DATA_IS_TOO_LARGE:
+                case NetMessages.Status.ACCOUNT_IS_NOT_A_GROUP_MEMBER:
+                case NetMessages.Status.GROUP_ID_IS_INVALID:
+                case NetMessages.Status.INVITATION_CREATION_HAS_FAILED:
+                case NetMessages.Status.INVITATION_HAS_BEEN_ANSWERED:
+                case NetMessages.Status.INVITATION_DOES_NOT_EXIST:
+                case NetMessages.Status.INVITATION_GUEST_IS_HOST:
+                case NetMessages.Status.RESOURCE_ID_IS_INVALID:
+                case NetMessages.Status.RESOURCE_VERSION_IS_INVALID:
+                case NetMessages.Status.DOWNLOAD_AUTHORIZATION_IS_INVALID:
+                case NetMessages.Status.REQUESTED_BYTE_INDEX_IS_INVALID:
+                case NetMessages.Status.RATING_ID_IS_INVALID:
+                case NetMessages.Status.RATING_FILTER_IS_INVALID:
+                case NetMessages.Status.RATING_LIMIT_IS_INVALID:
+                case NetMessages.Status.RATING_ORDER_IS_INVALID:
+                case NetMessages.Status.RATING_KEY_IS_INVALID:
                     ProtoWriter.WriteInt32((int)status, writer);
                     break;
                 default:
@@ -126,136 +126,136 @@ namespace Merge.Blade
                     // the default branch, where they fail the range test and throw.
                     switch (statusValue) {
                         case 0:
-                            status2 = NetMessages.Status.NONE;
-                            break;
-                        case 1:
                             status2 = NetMessages.Status.SUCCESS;
                             break;
+                        case 1:
+                            status2 = NetMessages.Status.USER_NAME_IS_TOO_SHORT;
+                            break;
                         case 2:
-                            status2 = NetMessages.Status.FAILURE;
+                            status2 = NetMessages.Status.USER_NAME_IS_TOO_LONG;
                             break;
                         case 3:
-                            status2 = NetMessages.Status.UNABLE_TO_JOIN;
+                            status2 = NetMessages.Status.USER_NAME_HAS_ILLEGAL_CHARACTERS;
                             break;
                         case 4:
-                            status2 = NetMessages.Status.AUTH_TOKEN_USED;
+                            status2 = NetMessages.Status.USER_NAME_FILTER_IS_NOT_AVAILABLE;
                             break;
                         case 9:
-                            status2 = NetMessages.Status.BAD_PARAM_TO_CREATE_GROUP;
+                            status2 = NetMessages.Status.ACCOUNT_ID_IS_INVALID;
                             break;
                         case 11:
-                            status2 = NetMessages.Status.BAD_PARAM_TO_JOIN_GROUP;
+                            status2 = NetMessages.Status.OS_VERSION_IS_TOO_SHORT;
                             break;
                         case 12:
-                            status2 = NetMessages.Status.BAD_PARAM_TO_LEAVE_GROUP;
+                            status2 = NetMessages.Status.OS_VERSION_IS_TOO_LONG;
                             break;
                         case 13:
-                            status2 = NetMessages.Status.BAD_GROUP_OPERATION;
+                            status2 = NetMessages.Status.OS_VERSION_HAS_ILLEGAL_CHARACTERS;
                             break;
                         case 14:
-                            status2 = NetMessages.Status.NOT_GROUP_LEADER;
+                            status2 = NetMessages.Status.HW_VERSION_IS_TOO_SHORT;
                             break;
                         case 15:
-                            status2 = NetMessages.Status.REGISTRY_TEST_USER_ALREADY_ADDED;
+                            status2 = NetMessages.Status.HW_VERSION_IS_TOO_LONG;
                             break;
                         case 16:
-                            status2 = NetMessages.Status.REGISTRY_TEST_USER_NOT_FOUND;
+                            status2 = NetMessages.Status.HW_VERSION_HAS_ILLEGAL_CHARACTERS;
                             break;
                         case 17:
-                            status2 = NetMessages.Status.SCORES_META_BAD_RESPONSE;
+                            status2 = NetMessages.Status.DEVICE_ID_IS_TOO_SHORT;
                             break;
                         case 18:
-                            status2 = NetMessages.Status.UNAUTHORIZED_CREATE_SCORE;
+                            status2 = NetMessages.Status.DEVICE_ID_IS_TOO_LONG;
                             break;
                         case 19:
-                            status2 = NetMessages.Status.UNAUTHORIZED_EDIT_SCORE;
+                            status2 = NetMessages.Status.DEVICE_ID_HAS_ILLEGAL_CHARACTERS;
                             break;
                         case 20:
-                            status2 = NetMessages.Status.SCORE_ACTION_FAILURE;
+                            status2 = NetMessages.Status.PRODUCT_NAME_IS_TOO_SHORT;
                             break;
                         case 21:
-                            status2 = NetMessages.Status.CANT_ACTIVATE_SCORE_VERSION;
+                            status2 = NetMessages.Status.PRODUCT_NAME_IS_TOO_LONG;
                             break;
                         case 22:
-                            status2 = NetMessages.Status.SCORE_EDIT_SELECT_FAILURE;
+                            status2 = NetMessages.Status.PRODUCT_NAME_HAS_ILLEGAL_CHARACTERS;
                             break;
                         case 23:
-                            status2 = NetMessages.Status.BAD_SCORE_VERSION;
+                            status2 = NetMessages.Status.PRODUCT_VERSION_IS_TOO_SHORT;
                             break;
                         case 24:
-                            status2 = NetMessages.Status.USER_IS_ALSO_UPLOADER;
+                            status2 = NetMessages.Status.PRODUCT_VERSION_IS_TOO_LONG;
                             break;
                         case 25:
-                            status2 = NetMessages.Status.USER_RATED_OWN_SCORE;
+                            status2 = NetMessages.Status.PRODUCT_VERSION_HAS_ILLEGAL_CHARACTERS;
                             break;
                         case 26:
-                            status2 = NetMessages.Status.SCORE_REQUIRES_CLAIMED_PERSONAS_FOR_SCORE_USERS;
+                            status2 = NetMessages.Status.FACEBOOK_UID_IS_INVALID;
                             break;
                         case 27:
-                            status2 = NetMessages.Status.BAD_PARAM_TO_CREATE_EVENT;
+                            status2 = NetMessages.Status.FACEBOOK_SESSION_KEY_IS_INVALID;
                             break;
                         case 28:
-                            status2 = NetMessages.Status.EVENT_CANT_BE_EDITED;
+                            status2 = NetMessages.Status.FACEBOOK_REQUIRED_PERMISSION_IS_MISSING;
                             break;
                         case 29:
-                            status2 = NetMessages.Status.SCORE_DESCRIPTION_CONTAINS_INVALID_CHARACTERS;
+                            status2 = NetMessages.Status.FACEBOOK_ACCOUNT_IS_NOT_SET;
                             break;
                         case 30:
-                            status2 = NetMessages.Status.SCORE_SEARCH_DURATION_NON_POSITIVE;
+                            status2 = NetMessages.Status.FACEBOOK_API_IS_BORKEN;
                             break;
                         case 31:
-                            status2 = NetMessages.Status.BAD_PARAM_TO_CREATE_TEAM;
+                            status2 = NetMessages.Status.EVENT_IS_INVALID_FOR_PRODUCT;
                             break;
                         case 32:
-                            status2 = NetMessages.Status.BAD_PARAM_TO_JOIN_TEAM;
+                            status2 = NetMessages.Status.EVENT_NAME_IS_TOO_LONG;
                             break;
                         case 33:
-                            status2 = NetMessages.Status.BAD_PARAM_TO_LEAVE_TEAM;
+                            status2 = NetMessages.Status.EVENT_DATA_IS_TOO_LARGE;
                             break;
                         case 34:
-                            status2 = NetMessages.Status.INVALID_TEAM_TYPE;
+                            status2 = NetMessages.Status.ACCOUNT_IS_NOT_A_GROUP_MEMBER;
                             break;
                         case 35:
-                            status2 = NetMessages.Status.UNABLE_TO_CREATE_TEAM_WHILE_IN_GROUP;
+                            status2 = NetMessages.Status.GROUP_ID_IS_INVALID;
                             break;
                         case 36:
-                            status2 = NetMessages.Status.SET_PRESENCE_UNAVAILABLE_NOT_ALLOWED;
+                            status2 = NetMessages.Status.INVITATION_CREATION_HAS_FAILED;
                             break;
                         case 37:
-                            status2 = NetMessages.Status.SET_PRESENCE_FAILED;
+                            status2 = NetMessages.Status.INVITATION_HAS_BEEN_ANSWERED;
                             break;
                         case 38:
-                            status2 = NetMessages.Status.REQUEST_LIGHT_SETTINGS_FAILED;
+                            status2 = NetMessages.Status.INVITATION_DOES_NOT_EXIST;
                             break;
                         case 39:
-                            status2 = NetMessages.Status.AMP_CREATE_MATCH_FAILED;
+                            status2 = NetMessages.Status.INVITATION_GUEST_IS_HOST;
                             break;
                         case 40:
-                            status2 = NetMessages.Status.AMP_CREATE_TOKEN_PROVIDER_FAILED;
+                            status2 = NetMessages.Status.RESOURCE_ID_IS_INVALID;
                             break;
                         case 41:
-                            status2 = NetMessages.Status.AMP_MATCH_NOT_FOUND;
+                            status2 = NetMessages.Status.RESOURCE_VERSION_IS_INVALID;
                             break;
                         case 42:
-                            status2 = NetMessages.Status.AMP_TOKEN_NOT_FOUND;
+                            status2 = NetMessages.Status.DOWNLOAD_AUTHORIZATION_IS_INVALID;
                             break;
                         case 43:
-                            status2 = NetMessages.Status.AMP_METADATA_TOO_LARGE;
+                            status2 = NetMessages.Status.REQUESTED_BYTE_INDEX_IS_INVALID;
                             break;
                         case 44:
-                            status2 = NetMessages.Status.SCORE_ADD_FRIEND;
+                            status2 = NetMessages.Status.RATING_ID_IS_INVALID;
                             break;
                         case 45:
-                            status2 = NetMessages.Status.SCORE_REPORT_FILTERED;
+                            status2 = NetMessages.Status.RATING_FILTER_IS_INVALID;
                             break;
                         case 46:
-                            status2 = NetMessages.Status.INVALID_PRESENCE_INFO;
+                            status2 = NetMessages.Status.RATING_LIMIT_IS_INVALID;
                             break;
                         case 47:
-                            status2 = NetMessages.Status.TN_CREATE_TICKET_FAILED;
+                            status2 = NetMessages.Status.RATING_ORDER_IS_INVALID;
                             break;
                         case 48:
-                            status2 = NetMessages.Status.UPLOADER_OFFLINE;
+                            status2 = NetMessages.Status.RATING_KEY_IS_INVALID;
                             break;
                         default:
                             // Same accepted ranges as in Write. Values in them are kept as unnamed
@@ -331,7 +331,7 @@ namespace Merge.Blade
             uint mp = message.max_progress;
             // The progress limit is written even when it is 0, so the reader always receives field
             // 3's neighbour field 2 explicitly.
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(mp,writer);
             // client_data is written only when client_dataSpecified is true and the array is
             // non-null. A specified but empty array still goes out as a zero-length field 3.

@@ -78,109 +78,109 @@ public sealed partial class NetMessagesSerializer : ProtoBuf.Meta.TypeModel
         NetMessages.Status statusValue = message.status;
         // The status is written unconditionally, so StatusSuccess still costs a header plus a
         // one-byte varint 0 on the wire.
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         NetMessages.Status value;
         // Each enum member maps to a fixed wire number. The numbering has gaps: 5 to 8, 10 and 99
         // have no member. Renumbering any case breaks compatibility with peers that decode the old
         // numbers. This table must stay the exact inverse of the one in Read.
         switch(value = statusValue)
         {
-            case Status.StatusSuccess: ProtoWriter.WriteInt32(0, writer); break;
-            case Status.StatusInvalidRequest: ProtoWriter.WriteInt32(1, writer); break;
-            case Status.StatusInvalidRegion: ProtoWriter.WriteInt32(2, writer); break;
-            case Status.StatusInvalidUserData: ProtoWriter.WriteInt32(3, writer); break;
-            case Status.StatusVersionMismatch: ProtoWriter.WriteInt32(4, writer); break;
-            case Status.StatusFlowControl: ProtoWriter.WriteInt32(9, writer); break;
-            case Status.StatusMatchTicketCreated: ProtoWriter.WriteInt32(11, writer); break;
-            case Status.StatusMatchTicketMissing: ProtoWriter.WriteInt32(12, writer); break;
-            case Status.StatusMatchTicketCancelled: ProtoWriter.WriteInt32(13, writer); break;
-            case Status.StatusMatchQueueFull: ProtoWriter.WriteInt32(14, writer); break;
-            case Status.StatusCardTooHigh: ProtoWriter.WriteInt32(15, writer); break;
-            case Status.StatusCardTooLow: ProtoWriter.WriteInt32(16, writer); break;
-            case Status.StatusMatchTooSlow: ProtoWriter.WriteInt32(17, writer); break;
-            case Status.StatusMatchTooFast: ProtoWriter.WriteInt32(18, writer); break;
-            case Status.StatusIdenticalServers: ProtoWriter.WriteInt32(19, writer); break;
-            case Status.StatusTooFarFromSafety: ProtoWriter.WriteInt32(20, writer); break;
-            case Status.StatusNotOnAnySide: ProtoWriter.WriteInt32(21, writer); break;
-            case Status.StatusNoHostMigration: ProtoWriter.WriteInt32(22, writer); break;
-            case Status.StatusTestSuiteFailure: ProtoWriter.WriteInt32(23, writer); break;
-            case Status.StatusDataEncryptionMessagingFailure: ProtoWriter.WriteInt32(24, writer); break;
-            case Status.StatusDataEncryptionClientInitializationFailure: ProtoWriter.WriteInt32(25, writer); break;
-            case Status.StatusDataEncryptionCryptographicFailure: ProtoWriter.WriteInt32(26, writer); break;
-            case Status.StatusDataEncryptionServerInitializationFailure: ProtoWriter.WriteInt32(27, writer); break;
-            case Status.StatusClientVersionTooOld: ProtoWriter.WriteInt32(28, writer); break;
-            case Status.StatusClientVersionTooNew: ProtoWriter.WriteInt32(29, writer); break;
-            case Status.StatusServerReservedWritePermissionUnavailable: ProtoWriter.WriteInt32(30, writer); break;
-            case Status.StatusServerWorkingSetAllocationFailure: ProtoWriter.WriteInt32(31, writer); break;
-            case Status.StatusServerRegionNotEnabled: ProtoWriter.WriteInt32(32, writer); break;
-            case Status.StatusServerScheduledMaintenance: ProtoWriter.WriteInt32(33, writer); break;
-            case Status.StatusServerScheduledNoQueueing: ProtoWriter.WriteInt32(34, writer); break;
-            case Status.StatusServerScheduledNoQueueingAllocation: ProtoWriter.WriteInt32(35, writer); break;
-            case Status.StatusServerFault: ProtoWriter.WriteInt32(36, writer); break;
-            case Status.StatusServerTerminal: ProtoWriter.WriteInt32(37, writer); break;
-            case Status.StatusServerRegionStatus: ProtoWriter.WriteInt32(38, writer); break;
-            case Status.StatusServerRegionNotAvailable: ProtoWriter.WriteInt32(39, writer); break;
-            case Status.StatusServerRegionHasError: ProtoWriter.WriteInt32(40, writer); break;
-            case Status.StatusRdcInvalidRequest: ProtoWriter.WriteInt32(41, writer); break;
-            case Status.StatusRdcVersionMismatch: ProtoWriter.WriteInt32(42, writer); break;
-            case Status.StatusRdcFlowControl: ProtoWriter.WriteInt32(43, writer); break;
-            case Status.StatusRdcProcessorInvalid: ProtoWriter.WriteInt32(44, writer); break;
-            case Status.StatusRdcNeedsRefresh: ProtoWriter.WriteInt32(45, writer); break;
-            case Status.StatusRdcTimeout: ProtoWriter.WriteInt32(46, writer); break;
-            case Status.StatusRdcDatabase: ProtoWriter.WriteInt32(47, writer); break;
-            case Status.StatusDuplicateApplicationId: ProtoWriter.WriteInt32(48, writer); break;
-            case Status.StatusFlexMatchFlowControl: ProtoWriter.WriteInt32(49, writer); break;
-            case Status.StatusServerReservedWithOverride: ProtoWriter.WriteInt32(50, writer); break;
-            case Status.StatusThunkUnavailable: ProtoWriter.WriteInt32(51, writer); break;
-            case Status.StatusUnavailableResource: ProtoWriter.WriteInt32(52, writer); break;
-            case Status.StatusModNotSupported: ProtoWriter.WriteInt32(53, writer); break;
-            case Status.StatusClientTooKTraceful: ProtoWriter.WriteInt32(54, writer); break;
-            case Status.StatusInvalidAccount: ProtoWriter.WriteInt32(55, writer); break;
-            case Status.StatusInvalidSessionToken: ProtoWriter.WriteInt32(56, writer); break;
-            case Status.StatusSessionTokenExpired: ProtoWriter.WriteInt32(57, writer); break;
-            case Status.StatusInvalidSessionTicket: ProtoWriter.WriteInt32(58, writer); break;
-            case Status.StatusMigrationInProgress: ProtoWriter.WriteInt32(59, writer); break;
-            case Status.StatusMatchQueueFailure: ProtoWriter.WriteInt32(60, writer); break;
-            case Status.StatusMissingClientMapping: ProtoWriter.WriteInt32(61, writer); break;
-            case Status.StatusMemberBanned: ProtoWriter.WriteInt32(62, writer); break;
-            case Status.StatusPriorityBreak: ProtoWriter.WriteInt32(63, writer); break;
-            case Status.StatusServerFullAssignment: ProtoWriter.WriteInt32(64, writer); break;
-            case Status.StatusClientUserMismatch: ProtoWriter.WriteInt32(65, writer); break;
-            case Status.StatusMatchmakingBlocked: ProtoWriter.WriteInt32(66, writer); break;
-            case Status.StatusMigrationFailed: ProtoWriter.WriteInt32(67, writer); break;
-            case Status.StatusMatchHasStarted: ProtoWriter.WriteInt32(68, writer); break;
-            case Status.StatusMatchHasEnded: ProtoWriter.WriteInt32(69, writer); break;
-            case Status.StatusInvalidMap: ProtoWriter.WriteInt32(70, writer); break;
-            case Status.StatusMapIncompatible: ProtoWriter.WriteInt32(71, writer); break;
-            case Status.StatusInvalidGameType: ProtoWriter.WriteInt32(72, writer); break;
-            case Status.StatusGameTypeIncompatible: ProtoWriter.WriteInt32(73, writer); break;
-            case Status.StatusInvalidGameSetting: ProtoWriter.WriteInt32(74, writer); break;
-            case Status.StatusRoundCancelled: ProtoWriter.WriteInt32(75, writer); break;
-            case Status.StatusKicked: ProtoWriter.WriteInt32(76, writer); break;
-            case Status.StatusScriptFailure: ProtoWriter.WriteInt32(77, writer); break;
-            case Status.StatusUserStatReset: ProtoWriter.WriteInt32(78, writer); break;
-            case Status.StatusCurlFailure: ProtoWriter.WriteInt32(79, writer); break;
-            case Status.StatusCurlResultFailure: ProtoWriter.WriteInt32(80, writer); break;
-            case Status.StatusWaitingForFlexMatchTicket: ProtoWriter.WriteInt32(81, writer); break;
-            case Status.StatusSessionStopped: ProtoWriter.WriteInt32(82, writer); break;
-            case Status.StatusInvalidMatchType: ProtoWriter.WriteInt32(83, writer); break;
-            case Status.StatusRedisTimeout: ProtoWriter.WriteInt32(84, writer); break;
-            case Status.StatusInsufficientMemory: ProtoWriter.WriteInt32(85, writer); break;
-            case Status.StatusUpdateRequired: ProtoWriter.WriteInt32(86, writer); break;
-            case Status.StatusJsonMapReplaceFailure: ProtoWriter.WriteInt32(87, writer); break;
-            case Status.StatusDbUserDataCheckFailure: ProtoWriter.WriteInt32(88, writer); break;
-            case Status.StatusMatchmakingRestrictions: ProtoWriter.WriteInt32(89, writer); break;
-            case Status.StatusAccountKeyMissing: ProtoWriter.WriteInt32(90, writer); break;
-            case Status.StatusErMachineIsFull: ProtoWriter.WriteInt32(91, writer); break;
-            case Status.StatusErInsufficientMemory: ProtoWriter.WriteInt32(92, writer); break;
-            case Status.StatusErEnvironmentDestroyed: ProtoWriter.WriteInt32(93, writer); break;
-            case Status.StatusErMachineTerminated: ProtoWriter.WriteInt32(94, writer); break;
-            case Status.StatusErStopped: ProtoWriter.WriteInt32(95, writer); break;
-            case Status.StatusClientInUseConflict: ProtoWriter.WriteInt32(96, writer); break;
-            case Status.StatusClientIsConnecting: ProtoWriter.WriteInt32(97, writer); break;
-            case Status.StatusClientInvalidIp: ProtoWriter.WriteInt32(98, writer); break;
-            case Status.StatusPredictedWaitTimeTooLong: ProtoWriter.WriteInt32(100, writer); break;
-            case Status.StatusPingsNotSet: ProtoWriter.WriteInt32(101, writer); break;
+            case Status.SUCCESS: ProtoWriter.WriteInt32(0, writer); break;
+            case Status.USER_NAME_IS_TOO_SHORT: ProtoWriter.WriteInt32(1, writer); break;
+            case Status.USER_NAME_IS_TOO_LONG: ProtoWriter.WriteInt32(2, writer); break;
+            case Status.USER_NAME_HAS_ILLEGAL_CHARACTERS: ProtoWriter.WriteInt32(3, writer); break;
+            case Status.USER_NAME_FILTER_IS_NOT_AVAILABLE: ProtoWriter.WriteInt32(4, writer); break;
+            case Status.ACCOUNT_ID_IS_INVALID: ProtoWriter.WriteInt32(9, writer); break;
+            case Status.OS_VERSION_IS_TOO_SHORT: ProtoWriter.WriteInt32(11, writer); break;
+            case Status.OS_VERSION_IS_TOO_LONG: ProtoWriter.WriteInt32(12, writer); break;
+            case Status.OS_VERSION_HAS_ILLEGAL_CHARACTERS: ProtoWriter.WriteInt32(13, writer); break;
+            case Status.HW_VERSION_IS_TOO_SHORT: ProtoWriter.WriteInt32(14, writer); break;
+            case Status.HW_VERSION_IS_TOO_LONG: ProtoWriter.WriteInt32(15, writer); break;
+            case Status.HW_VERSION_HAS_ILLEGAL_CHARACTERS: ProtoWriter.WriteInt32(16, writer); break;
+            case Status.DEVICE_ID_IS_TOO_SHORT: ProtoWriter.WriteInt32(17, writer); break;
+            case Status.DEVICE_ID_IS_TOO_LONG: ProtoWriter.WriteInt32(18, writer); break;
+            case Status.DEVICE_ID_HAS_ILLEGAL_CHARACTERS: ProtoWriter.WriteInt32(19, writer); break;
+            case Status.PRODUCT_NAME_IS_TOO_SHORT: ProtoWriter.WriteInt32(20, writer); break;
+            case Status.PRODUCT_NAME_IS_TOO_LONG: ProtoWriter.WriteInt32(21, writer); break;
+            case Status.PRODUCT_NAME_HAS_ILLEGAL_CHARACTERS: ProtoWriter.WriteInt32(22, writer); break;
+            case Status.PRODUCT_VERSION_IS_TOO_SHORT: ProtoWriter.WriteInt32(23, writer); break;
+            case Status.PRODUCT_VERSION_IS_TOO_LONG: ProtoWriter.WriteInt32(24, writer); break;
+            case Status.PRODUCT_VERSION_HAS_ILLEGAL_CHARACTERS: ProtoWriter.WriteInt32(25, writer); break;
+            case Status.FACEBOOK_UID_IS_INVALID: ProtoWriter.WriteInt32(26, writer); break;
+            case Status.FACEBOOK_SESSION_KEY_IS_INVALID: ProtoWriter.WriteInt32(27, writer); break;
+            case Status.FACEBOOK_REQUIRED_PERMISSION_IS_MISSING: ProtoWriter.WriteInt32(28, writer); break;
+            case Status.FACEBOOK_ACCOUNT_IS_NOT_SET: ProtoWriter.WriteInt32(29, writer); break;
+            case Status.FACEBOOK_API_IS_BORKEN: ProtoWriter.WriteInt32(30, writer); break;
+            case Status.EVENT_IS_INVALID_FOR_PRODUCT: ProtoWriter.WriteInt32(31, writer); break;
+            case Status.EVENT_NAME_IS_TOO_LONG: ProtoWriter.WriteInt32(32, writer); break;
+            case Status.EVENT_DATA_IS_TOO_LARGE: ProtoWriter.WriteInt32(33, writer); break;
+            case Status.ACCOUNT_IS_NOT_A_GROUP_MEMBER: ProtoWriter.WriteInt32(34, writer); break;
+            case Status.GROUP_ID_IS_INVALID: ProtoWriter.WriteInt32(35, writer); break;
+            case Status.INVITATION_CREATION_HAS_FAILED: ProtoWriter.WriteInt32(36, writer); break;
+            case Status.INVITATION_HAS_BEEN_ANSWERED: ProtoWriter.WriteInt32(37, writer); break;
+            case Status.INVITATION_DOES_NOT_EXIST: ProtoWriter.WriteInt32(38, writer); break;
+            case Status.INVITATION_GUEST_IS_HOST: ProtoWriter.WriteInt32(39, writer); break;
+            case Status.RESOURCE_ID_IS_INVALID: ProtoWriter.WriteInt32(40, writer); break;
+            case Status.RESOURCE_VERSION_IS_INVALID: ProtoWriter.WriteInt32(41, writer); break;
+            case Status.DOWNLOAD_AUTHORIZATION_IS_INVALID: ProtoWriter.WriteInt32(42, writer); break;
+            case Status.REQUESTED_BYTE_INDEX_IS_INVALID: ProtoWriter.WriteInt32(43, writer); break;
+            case Status.RATING_ID_IS_INVALID: ProtoWriter.WriteInt32(44, writer); break;
+            case Status.RATING_FILTER_IS_INVALID: ProtoWriter.WriteInt32(45, writer); break;
+            case Status.RATING_LIMIT_IS_INVALID: ProtoWriter.WriteInt32(46, writer); break;
+            case Status.RATING_ORDER_IS_INVALID: ProtoWriter.WriteInt32(47, writer); break;
+            case Status.RATING_KEY_IS_INVALID: ProtoWriter.WriteInt32(48, writer); break;
+            case Status.RATING_COUNTS_ARE_NOT_AVAILABLE: ProtoWriter.WriteInt32(49, writer); break;
+            case Status.RATING_SUBMISSION_IS_CLOSED: ProtoWriter.WriteInt32(50, writer); break;
+            case Status.RATING_VALUE_IS_OUT_OF_RANGE: ProtoWriter.WriteInt32(51, writer); break;
+            case Status.RATING_COUNTS_MUST_BE_ZERO_OR_POSITIVE: ProtoWriter.WriteInt32(52, writer); break;
+            case Status.RATING_COUNTS_ARE_ALREADY_SUBMITTED: ProtoWriter.WriteInt32(53, writer); break;
+            case Status.RATING_TOO_FEW_COUNTS_WERE_SUBMITTED: ProtoWriter.WriteInt32(54, writer); break;
+            case Status.RATING_TOO_MANY_COUNTS_WERE_SUBMITTED: ProtoWriter.WriteInt32(55, writer); break;
+            case Status.TWITTER_API_IS_UNAVAILABLE: ProtoWriter.WriteInt32(56, writer); break;
+            case Status.COIN_BALANCE_IS_INSUFFICIENT: ProtoWriter.WriteInt32(57, writer); break;
+            case Status.TOURNAMENT_SCHEDULE_GENRE_INVALID: ProtoWriter.WriteInt32(58, writer); break;
+            case Status.TOURNAMENT_SCHEDULE_NAME_INVALID: ProtoWriter.WriteInt32(59, writer); break;
+            case Status.TOURNAMENT_SCHEDULE_TIME_INVALID: ProtoWriter.WriteInt32(60, writer); break;
+            case Status.ACCOUNT_ID_ALREADY_EXISTS: ProtoWriter.WriteInt32(61, writer); break;
+            case Status.REPOSITORY_DATA_NOT_FOUND: ProtoWriter.WriteInt32(62, writer); break;
+            case Status.REPOSITORY_ATTRIBUTES_MISSING: ProtoWriter.WriteInt32(63, writer); break;
+            case Status.REPOSITORY_TYPE_CONFLICT: ProtoWriter.WriteInt32(64, writer); break;
+            case Status.TOURNAMENT_SCHEDULE_ID_INVALID: ProtoWriter.WriteInt32(65, writer); break;
+            case Status.TOURNAMENT_SCHEDULE_NOT_ACTIVE: ProtoWriter.WriteInt32(66, writer); break;
+            case Status.REPOSITORY_YOU_ALREADY_HAVE_LATEST: ProtoWriter.WriteInt32(67, writer); break;
+            case Status.TOURNAMENT_PLAYER_RECORD_MISSING: ProtoWriter.WriteInt32(68, writer); break;
+            case Status.TOURNAMENT_NOT_ENTER: ProtoWriter.WriteInt32(69, writer); break;
+            case Status.TOURNAMENT_CONFIG_SYNTAX_ERROR: ProtoWriter.WriteInt32(70, writer); break;
+            case Status.TOURNAMENT_CONFIG_FIELD_MISSING: ProtoWriter.WriteInt32(71, writer); break;
+            case Status.TOURNAMENT_CONFIG_INVALID_VALUE: ProtoWriter.WriteInt32(72, writer); break;
+            case Status.TOURNAMENT_CONFIG_WRONG_ACTION: ProtoWriter.WriteInt32(73, writer); break;
+            case Status.VALIDATOR_SERVER_IS_NOT_AVAILABLE: ProtoWriter.WriteInt32(74, writer); break;
+            case Status.VALIDATOR_SERVER_HAS_BAD_CERTIFICATE: ProtoWriter.WriteInt32(75, writer); break;
+            case Status.VALIDATOR_SERVER_RETURNS_GIBBERISH: ProtoWriter.WriteInt32(76, writer); break;
+            case Status.VALIDATOR_APPLE_REJECTS_JSON: ProtoWriter.WriteInt32(77, writer); break;
+            case Status.VALIDATOR_APPLE_REJECTS_RECEIPT_DATA: ProtoWriter.WriteInt32(78, writer); break;
+            case Status.VALIDATOR_APPLE_REJECTS_RECEIPT: ProtoWriter.WriteInt32(79, writer); break;
+            case Status.VALIDATOR_APPLE_REJECTS_SHARED_SECRET: ProtoWriter.WriteInt32(80, writer); break;
+            case Status.VALIDATOR_APPLE_SERVER_IS_NOT_AVAILABLE: ProtoWriter.WriteInt32(81, writer); break;
+            case Status.VALIDATOR_SUBSCRIPTION_IS_EXPIRED: ProtoWriter.WriteInt32(82, writer); break;
+            case Status.VALIDATOR_RECEIPT_CAME_FROM_SANDBOX: ProtoWriter.WriteInt32(83, writer); break;
+            case Status.VALIDATOR_RECEIPT_CAME_FROM_PRODUCTION: ProtoWriter.WriteInt32(84, writer); break;
+            case Status.FOREIGN_CREATE_ACCOUNT_FAILURE: ProtoWriter.WriteInt32(85, writer); break;
+            case Status.FOREIGN_LOGIN_FAILURE: ProtoWriter.WriteInt32(86, writer); break;
+            case Status.NOTIFICATION_NEW_SWITCH_SETTINGS_ADDED: ProtoWriter.WriteInt32(87, writer); break;
+            case Status.ACCOUNT_NEW_TOKEN_ADDED: ProtoWriter.WriteInt32(88, writer); break;
+            case Status.NOTIFICATION_INVALID_SCHEDULE: ProtoWriter.WriteInt32(89, writer); break;
+            case Status.AMP_INVALID_MATCH_ID: ProtoWriter.WriteInt32(90, writer); break;
+            case Status.AMP_COIN_ACCOUNT_MISSING: ProtoWriter.WriteInt32(91, writer); break;
+            case Status.AMP_MATCH_RECORD_ALREADY_POSTED: ProtoWriter.WriteInt32(92, writer); break;
+            case Status.AMP_INVALID_MAX_PROGRESS: ProtoWriter.WriteInt32(93, writer); break;
+            case Status.AMP_USER_NAME_MISSING: ProtoWriter.WriteInt32(94, writer); break;
+            case Status.AMP_HAS_NOT_REGISTERED: ProtoWriter.WriteInt32(95, writer); break;
+            case Status.AMP_HIT_ACTIVE_GAME_LIMIT: ProtoWriter.WriteInt32(96, writer); break;
+            case Status.AMP_CHALLENGE_ACCOUNT_ID_IS_INVALID: ProtoWriter.WriteInt32(97, writer); break;
+            case Status.AMP_PROGRESS_ALREADY_UPDATED: ProtoWriter.WriteInt32(98, writer); break;
+            case Status.INVALID_CLIENT_VERSION: ProtoWriter.WriteInt32(100, writer); break;
+            case Status.SUCCESS_NUM_DAYS_TO_EXPIRE: ProtoWriter.WriteInt32(101, writer); break;
             // A Status value with no case here, such as one cast from an unlisted integer, throws
             // instead of writing an undefined number.
             default: ProtoWriter.ThrowEnumException(writer, value); break;
@@ -213,197 +213,197 @@ public sealed partial class NetMessagesSerializer : ProtoBuf.Meta.TypeModel
                     switch(field = reader.ReadInt32())
                     {
                         case 0:
-                            statusValue = Status.StatusSuccess; break;
+                            statusValue = Status.SUCCESS; break;
                         case 1:
-                            statusValue = Status.StatusInvalidRequest; break;
+                            statusValue = Status.USER_NAME_IS_TOO_SHORT; break;
                         case 2:
-                            statusValue = Status.StatusInvalidRegion; break;
+                            statusValue = Status.USER_NAME_IS_TOO_LONG; break;
                         case 3:
-                            statusValue = Status.StatusInvalidUserData; break;
+                            statusValue = Status.USER_NAME_HAS_ILLEGAL_CHARACTERS; break;
                         case 4:
-                            statusValue = Status.StatusVersionMismatch; break;
+                            statusValue = Status.USER_NAME_FILTER_IS_NOT_AVAILABLE; break;
                         case 9:
-                            statusValue = Status.StatusFlowControl; break;
+                            statusValue = Status.ACCOUNT_ID_IS_INVALID; break;
                         case 11:
-                            statusValue = Status.StatusMatchTicketCreated; break;
+                            statusValue = Status.OS_VERSION_IS_TOO_SHORT; break;
                         case 12:
-                            statusValue = Status.StatusMatchTicketMissing; break;
+                            statusValue = Status.OS_VERSION_IS_TOO_LONG; break;
                         case 13:
-                            statusValue = Status.StatusMatchTicketCancelled; break;
+                            statusValue = Status.OS_VERSION_HAS_ILLEGAL_CHARACTERS; break;
                         case 14:
-                            statusValue = Status.StatusMatchQueueFull; break;
+                            statusValue = Status.HW_VERSION_IS_TOO_SHORT; break;
                         case 15:
-                            statusValue = Status.StatusCardTooHigh; break;
+                            statusValue = Status.HW_VERSION_IS_TOO_LONG; break;
                         case 16:
-                            statusValue = Status.StatusCardTooLow; break;
+                            statusValue = Status.HW_VERSION_HAS_ILLEGAL_CHARACTERS; break;
                         case 17:
-                            statusValue = Status.StatusMatchTooSlow; break;
+                            statusValue = Status.DEVICE_ID_IS_TOO_SHORT; break;
                         case 18:
-                            statusValue = Status.StatusMatchTooFast; break;
+                            statusValue = Status.DEVICE_ID_IS_TOO_LONG; break;
                         case 19:
-                            statusValue = Status.StatusIdenticalServers; break;
+                            statusValue = Status.DEVICE_ID_HAS_ILLEGAL_CHARACTERS; break;
                         case 20:
-                            statusValue = Status.StatusTooFarFromSafety; break;
+                            statusValue = Status.PRODUCT_NAME_IS_TOO_SHORT; break;
                         case 21:
-                            statusValue = Status.StatusNotOnAnySide; break;
+                            statusValue = Status.PRODUCT_NAME_IS_TOO_LONG; break;
                         case 22:
-                            statusValue = Status.StatusNoHostMigration; break;
+                            statusValue = Status.PRODUCT_NAME_HAS_ILLEGAL_CHARACTERS; break;
                         case 23:
-                            statusValue = Status.StatusTestSuiteFailure; break;
+                            statusValue = Status.PRODUCT_VERSION_IS_TOO_SHORT; break;
                         case 24:
-                            statusValue = Status.StatusDataEncryptionMessagingFailure; break;
+                            statusValue = Status.PRODUCT_VERSION_IS_TOO_LONG; break;
                         case 25:
-                            statusValue = Status.StatusDataEncryptionClientInitializationFailure; break;
+                            statusValue = Status.PRODUCT_VERSION_HAS_ILLEGAL_CHARACTERS; break;
                         case 26:
-                            statusValue = Status.StatusDataEncryptionCryptographicFailure; break;
+                            statusValue = Status.FACEBOOK_UID_IS_INVALID; break;
                         case 27:
-                            statusValue = Status.StatusDataEncryptionServerInitializationFailure; break;
+                            statusValue = Status.FACEBOOK_SESSION_KEY_IS_INVALID; break;
                         case 28:
-                            statusValue = Status.StatusClientVersionTooOld; break;
+                            statusValue = Status.FACEBOOK_REQUIRED_PERMISSION_IS_MISSING; break;
                         case 29:
-                            statusValue = Status.StatusClientVersionTooNew; break;
+                            statusValue = Status.FACEBOOK_ACCOUNT_IS_NOT_SET; break;
                         case 30:
-                            statusValue = Status.StatusServerReservedWritePermissionUnavailable; break;
+                            statusValue = Status.FACEBOOK_API_IS_BORKEN; break;
                         case 31:
-                            statusValue = Status.StatusServerWorkingSetAllocationFailure; break;
+                            statusValue = Status.EVENT_IS_INVALID_FOR_PRODUCT; break;
                         case 32:
-                            statusValue = Status.StatusServerRegionNotEnabled; break;
+                            statusValue = Status.EVENT_NAME_IS_TOO_LONG; break;
                         case 33:
-                            statusValue = Status.StatusServerScheduledMaintenance; break;
+                            statusValue = Status.EVENT_DATA_IS_TOO_LARGE; break;
                         case 34:
-                            statusValue = Status.StatusServerScheduledNoQueueing; break;
+                            statusValue = Status.ACCOUNT_IS_NOT_A_GROUP_MEMBER; break;
                         case 35:
-                            statusValue = Status.StatusServerScheduledNoQueueingAllocation; break;
+                            statusValue = Status.GROUP_ID_IS_INVALID; break;
                         case 36:
-                            statusValue = Status.StatusServerFault; break;
+                            statusValue = Status.INVITATION_CREATION_HAS_FAILED; break;
                         case 37:
-                            statusValue = Status.StatusServerTerminal; break;
+                            statusValue = Status.INVITATION_HAS_BEEN_ANSWERED; break;
                         case 38:
-                            statusValue = Status.StatusServerRegionStatus; break;
+                            statusValue = Status.INVITATION_DOES_NOT_EXIST; break;
                         case 39:
-                            statusValue = Status.StatusServerRegionNotAvailable; break;
+                            statusValue = Status.INVITATION_GUEST_IS_HOST; break;
                         case 40:
-                            statusValue = Status.StatusServerRegionHasError; break;
+                            statusValue = Status.RESOURCE_ID_IS_INVALID; break;
                         case 41:
-                            statusValue = Status.StatusRdcInvalidRequest; break;
+                            statusValue = Status.RESOURCE_VERSION_IS_INVALID; break;
                         case 42:
-                            statusValue = Status.StatusRdcVersionMismatch; break;
+                            statusValue = Status.DOWNLOAD_AUTHORIZATION_IS_INVALID; break;
                         case 43:
-                            statusValue = Status.StatusRdcFlowControl; break;
+                            statusValue = Status.REQUESTED_BYTE_INDEX_IS_INVALID; break;
                         case 44:
-                            statusValue = Status.StatusRdcProcessorInvalid; break;
+                            statusValue = Status.RATING_ID_IS_INVALID; break;
                         case 45:
-                            statusValue = Status.StatusRdcNeedsRefresh; break;
+                            statusValue = Status.RATING_FILTER_IS_INVALID; break;
                         case 46:
-                            statusValue = Status.StatusRdcTimeout; break;
+                            statusValue = Status.RATING_LIMIT_IS_INVALID; break;
                         case 47:
-                            statusValue = Status.StatusRdcDatabase; break;
+                            statusValue = Status.RATING_ORDER_IS_INVALID; break;
                         case 48:
-                            statusValue = Status.StatusDuplicateApplicationId; break;
+                            statusValue = Status.RATING_KEY_IS_INVALID; break;
                         case 49:
-                            statusValue = Status.StatusFlexMatchFlowControl; break;
+                            statusValue = Status.RATING_COUNTS_ARE_NOT_AVAILABLE; break;
                         case 50:
-                            statusValue = Status.StatusServerReservedWithOverride; break;
+                            statusValue = Status.RATING_SUBMISSION_IS_CLOSED; break;
                         case 51:
-                            statusValue = Status.StatusThunkUnavailable; break;
+                            statusValue = Status.RATING_VALUE_IS_OUT_OF_RANGE; break;
                         case 52:
-                            statusValue = Status.StatusUnavailableResource; break;
+                            statusValue = Status.RATING_COUNTS_MUST_BE_ZERO_OR_POSITIVE; break;
                         case 53:
-                            statusValue = Status.StatusModNotSupported; break;
+                            statusValue = Status.RATING_COUNTS_ARE_ALREADY_SUBMITTED; break;
                         case 54:
-                            statusValue = Status.StatusClientTooKTraceful; break;
+                            statusValue = Status.RATING_TOO_FEW_COUNTS_WERE_SUBMITTED; break;
                         case 55:
-                            statusValue = Status.StatusInvalidAccount; break;
+                            statusValue = Status.RATING_TOO_MANY_COUNTS_WERE_SUBMITTED; break;
                         case 56:
-                            statusValue = Status.StatusInvalidSessionToken; break;
+                            statusValue = Status.TWITTER_API_IS_UNAVAILABLE; break;
                         case 57:
-                            statusValue = Status.StatusSessionTokenExpired; break;
+                            statusValue = Status.COIN_BALANCE_IS_INSUFFICIENT; break;
                         case 58:
-                            statusValue = Status.StatusInvalidSessionTicket; break;
+                            statusValue = Status.TOURNAMENT_SCHEDULE_GENRE_INVALID; break;
                         case 59:
-                            statusValue = Status.StatusMigrationInProgress; break;
+                            statusValue = Status.TOURNAMENT_SCHEDULE_NAME_INVALID; break;
                         case 60:
-                            statusValue = Status.StatusMatchQueueFailure; break;
+                            statusValue = Status.TOURNAMENT_SCHEDULE_TIME_INVALID; break;
                         case 61:
-                            statusValue = Status.StatusMissingClientMapping; break;
+                            statusValue = Status.ACCOUNT_ID_ALREADY_EXISTS; break;
                         case 62:
-                            statusValue = Status.StatusMemberBanned; break;
+                            statusValue = Status.REPOSITORY_DATA_NOT_FOUND; break;
                         case 63:
-                            statusValue = Status.StatusPriorityBreak; break;
+                            statusValue = Status.REPOSITORY_ATTRIBUTES_MISSING; break;
                         case 64:
-                            statusValue = Status.StatusServerFullAssignment; break;
+                            statusValue = Status.REPOSITORY_TYPE_CONFLICT; break;
                         case 65:
-                            statusValue = Status.StatusClientUserMismatch; break;
+                            statusValue = Status.TOURNAMENT_SCHEDULE_ID_INVALID; break;
                         case 66:
-                            statusValue = Status.StatusMatchmakingBlocked; break;
+                            statusValue = Status.TOURNAMENT_SCHEDULE_NOT_ACTIVE; break;
                         case 67:
-                            statusValue = Status.StatusMigrationFailed; break;
+                            statusValue = Status.REPOSITORY_YOU_ALREADY_HAVE_LATEST; break;
                         case 68:
-                            statusValue = Status.StatusMatchHasStarted; break;
+                            statusValue = Status.TOURNAMENT_PLAYER_RECORD_MISSING; break;
                         case 69:
-                            statusValue = Status.StatusMatchHasEnded; break;
+                            statusValue = Status.TOURNAMENT_NOT_ENTER; break;
                         case 70:
-                            statusValue = Status.StatusInvalidMap; break;
+                            statusValue = Status.TOURNAMENT_CONFIG_SYNTAX_ERROR; break;
                         case 71:
-                            statusValue = Status.StatusMapIncompatible; break;
+                            statusValue = Status.TOURNAMENT_CONFIG_FIELD_MISSING; break;
                         case 72:
-                            statusValue = Status.StatusInvalidGameType; break;
+                            statusValue = Status.TOURNAMENT_CONFIG_INVALID_VALUE; break;
                         case 73:
-                            statusValue = Status.StatusGameTypeIncompatible; break;
+                            statusValue = Status.TOURNAMENT_CONFIG_WRONG_ACTION; break;
                         case 74:
-                            statusValue = Status.StatusInvalidGameSetting; break;
+                            statusValue = Status.VALIDATOR_SERVER_IS_NOT_AVAILABLE; break;
                         case 75:
-                            statusValue = Status.StatusRoundCancelled; break;
+                            statusValue = Status.VALIDATOR_SERVER_HAS_BAD_CERTIFICATE; break;
                         case 76:
-                            statusValue = Status.StatusKicked; break;
+                            statusValue = Status.VALIDATOR_SERVER_RETURNS_GIBBERISH; break;
                         case 77:
-                            statusValue = Status.StatusScriptFailure; break;
+                            statusValue = Status.VALIDATOR_APPLE_REJECTS_JSON; break;
                         case 78:
-                            statusValue = Status.StatusUserStatReset; break;
+                            statusValue = Status.VALIDATOR_APPLE_REJECTS_RECEIPT_DATA; break;
                         case 79:
-                            statusValue = Status.StatusCurlFailure; break;
+                            statusValue = Status.VALIDATOR_APPLE_REJECTS_RECEIPT; break;
                         case 80:
-                            statusValue = Status.StatusCurlResultFailure; break;
+                            statusValue = Status.VALIDATOR_APPLE_REJECTS_SHARED_SECRET; break;
                         case 81:
-                            statusValue = Status.StatusWaitingForFlexMatchTicket; break;
+                            statusValue = Status.VALIDATOR_APPLE_SERVER_IS_NOT_AVAILABLE; break;
                         case 82:
-                            statusValue = Status.StatusSessionStopped; break;
+                            statusValue = Status.VALIDATOR_SUBSCRIPTION_IS_EXPIRED; break;
                         case 83:
-                            statusValue = Status.StatusInvalidMatchType; break;
+                            statusValue = Status.VALIDATOR_RECEIPT_CAME_FROM_SANDBOX; break;
                         case 84:
-                            statusValue = Status.StatusRedisTimeout; break;
+                            statusValue = Status.VALIDATOR_RECEIPT_CAME_FROM_PRODUCTION; break;
                         case 85:
-                            statusValue = Status.StatusInsufficientMemory; break;
+                            statusValue = Status.FOREIGN_CREATE_ACCOUNT_FAILURE; break;
                         case 86:
-                            statusValue = Status.StatusUpdateRequired; break;
+                            statusValue = Status.FOREIGN_LOGIN_FAILURE; break;
                         case 87:
-                            statusValue = Status.StatusJsonMapReplaceFailure; break;
+                            statusValue = Status.NOTIFICATION_NEW_SWITCH_SETTINGS_ADDED; break;
                         case 88:
-                            statusValue = Status.StatusDbUserDataCheckFailure; break;
+                            statusValue = Status.ACCOUNT_NEW_TOKEN_ADDED; break;
                         case 89:
-                            statusValue = Status.StatusMatchmakingRestrictions; break;
+                            statusValue = Status.NOTIFICATION_INVALID_SCHEDULE; break;
                         case 90:
-                            statusValue = Status.StatusAccountKeyMissing; break;
+                            statusValue = Status.AMP_INVALID_MATCH_ID; break;
                         case 91:
-                            statusValue = Status.StatusErMachineIsFull; break;
+                            statusValue = Status.AMP_COIN_ACCOUNT_MISSING; break;
                         case 92:
-                            statusValue = Status.StatusErInsufficientMemory; break;
+                            statusValue = Status.AMP_MATCH_RECORD_ALREADY_POSTED; break;
                         case 93:
-                            statusValue = Status.StatusErEnvironmentDestroyed; break;
+                            statusValue = Status.AMP_INVALID_MAX_PROGRESS; break;
                         case 94:
-                            statusValue = Status.StatusErMachineTerminated; break;
+                            statusValue = Status.AMP_USER_NAME_MISSING; break;
                         case 95:
-                            statusValue = Status.StatusErStopped; break;
+                            statusValue = Status.AMP_HAS_NOT_REGISTERED; break;
                         case 96:
-                            statusValue = Status.StatusClientInUseConflict; break;
+                            statusValue = Status.AMP_HIT_ACTIVE_GAME_LIMIT; break;
                         case 97:
-                            statusValue = Status.StatusClientIsConnecting; break;
+                            statusValue = Status.AMP_CHALLENGE_ACCOUNT_ID_IS_INVALID; break;
                         case 98:
-                            statusValue = Status.StatusClientInvalidIp; break;
+                            statusValue = Status.AMP_PROGRESS_ALREADY_UPDATED; break;
                         case 100:
-                            statusValue = Status.StatusPredictedWaitTimeTooLong; break;
+                            statusValue = Status.INVALID_CLIENT_VERSION; break;
                         case 101:
-                            statusValue = Status.StatusPingsNotSet; break;
+                            statusValue = Status.SUCCESS_NUM_DAYS_TO_EXPIRE; break;
                         default:
                             // A number outside the table, for example 5 or 99, throws rather than
                             // producing an unnamed Status value. A newer peer sending a code added
@@ -469,7 +469,7 @@ public sealed partial class NetMessagesSerializer : ProtoBuf.Meta.TypeModel
         // The check-in time has no presence check and is always written. A value of 0 is emitted
         // as a one-byte varint rather than skipped.
         UInt64 checkinTime = message.checkin_time;
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
         ProtoWriter.WriteUInt64(checkinTime, writer);
         // Extension data is appended last, after all known fields.
         ProtoWriter.AppendExtensionData((IExtensible)message, writer);

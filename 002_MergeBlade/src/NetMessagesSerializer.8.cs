@@ -93,7 +93,7 @@ namespace Merge.Blade {
       // Only the exact type is accepted. A subclass throws here rather than being encoded as its
       // base with its own fields dropped.
       if (((object) (_instance.GetType()) != typeof(global::NetMessages.AmpUpdateGameProgressRequest))) {
-        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::NetMessages.AmpUpdateGameProgressRequest), ((object) (_instance.GetType())));
+        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::NetMessages.AmpUpdateGameProgressRequest), _instance.GetType());
       }
       uint tmp0 = _instance.match_id;
       // The header byte is (1 << 3) | 0 = 0x08. match_id 300 then follows as the two varint bytes
@@ -203,7 +203,7 @@ namespace Merge.Blade {
     /// </summary>
     private static void Write(global::NetMessages.AmpUpdateGameProgressResponse _instance, ProtoWriter dest) {
       if (((object) (_instance.GetType()) != typeof(global::NetMessages.AmpUpdateGameProgressResponse))) {
-        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::NetMessages.AmpUpdateGameProgressResponse), ((object) (_instance.GetType())));
+        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::NetMessages.AmpUpdateGameProgressResponse), _instance.GetType());
       }
       // The status number is taken from this table and never from a cast of the enum. Reordering
       // or renumbering the enum members leaves the wire format unchanged.
@@ -212,295 +212,295 @@ namespace Merge.Blade {
       // The wire numbers are not contiguous: 5 to 8, 10 and 99 have no member. A new member must
       // be added here with its number, or writing it throws.
       switch (((global::NetMessages.Status) (tmp3))) {
-        case global::NetMessages.Status.k_EResultOK:
+        case global::NetMessages.Status.SUCCESS:
         ProtoWriter.WriteInt32(((int) (0)), dest);
         break;
-        case global::NetMessages.Status.k_EResultFail:
+        case global::NetMessages.Status.USER_NAME_IS_TOO_SHORT:
         ProtoWriter.WriteInt32(((int) (1)), dest);
         break;
-        case global::NetMessages.Status.k_EResultNoConnection:
+        case global::NetMessages.Status.USER_NAME_IS_TOO_LONG:
         ProtoWriter.WriteInt32(((int) (2)), dest);
         break;
-        case global::NetMessages.Status.k_EResultInvalidPassword:
+        case global::NetMessages.Status.USER_NAME_HAS_ILLEGAL_CHARACTERS:
         ProtoWriter.WriteInt32(((int) (3)), dest);
         break;
-        case global::NetMessages.Status.k_EResultLoggedInElsewhere:
+        case global::NetMessages.Status.USER_NAME_FILTER_IS_NOT_AVAILABLE:
         ProtoWriter.WriteInt32(((int) (4)), dest);
         break;
-        case global::NetMessages.Status.k_EResultExpired:
+        case global::NetMessages.Status.ACCOUNT_ID_IS_INVALID:
         // Here the table jumps from 4 to 9. Every listed number is below 128, so each status value
         // fits in one varint byte, e.g. 16 encodes as 0x10.
         ProtoWriter.WriteInt32(((int) (9)), dest);
         break;
-        case global::NetMessages.Status.k_EResultAccountLocked:
+        case global::NetMessages.Status.OS_VERSION_IS_TOO_SHORT:
         ProtoWriter.WriteInt32(((int) (11)), dest);
         break;
-        case global::NetMessages.Status.k_EResultAccountLogonDenied:
+        case global::NetMessages.Status.OS_VERSION_IS_TOO_LONG:
         ProtoWriter.WriteInt32(((int) (12)), dest);
         break;
-        case global::NetMessages.Status.k_EResultAlreadyLoggedInThisLocation:
+        case global::NetMessages.Status.OS_VERSION_HAS_ILLEGAL_CHARACTERS:
         ProtoWriter.WriteInt32(((int) (13)), dest);
         break;
-        case global::NetMessages.Status.k_EResultInvalidProtocolVer:
+        case global::NetMessages.Status.HW_VERSION_IS_TOO_SHORT:
         ProtoWriter.WriteInt32(((int) (14)), dest);
         break;
-        case global::NetMessages.Status.k_EResultAccessDenied:
+        case global::NetMessages.Status.HW_VERSION_IS_TOO_LONG:
         ProtoWriter.WriteInt32(((int) (15)), dest);
         break;
-        case global::NetMessages.Status.k_EResultTimeout:
+        case global::NetMessages.Status.HW_VERSION_HAS_ILLEGAL_CHARACTERS:
         ProtoWriter.WriteInt32(((int) (16)), dest);
         break;
-        case global::NetMessages.Status.k_EResultBanned:
+        case global::NetMessages.Status.DEVICE_ID_IS_TOO_SHORT:
         ProtoWriter.WriteInt32(((int) (17)), dest);
         break;
-        case global::NetMessages.Status.k_EResultAccountNotFound:
+        case global::NetMessages.Status.DEVICE_ID_IS_TOO_LONG:
         ProtoWriter.WriteInt32(((int) (18)), dest);
         break;
-        case global::NetMessages.Status.k_EResultInvalidSteamID:
+        case global::NetMessages.Status.DEVICE_ID_HAS_ILLEGAL_CHARACTERS:
         ProtoWriter.WriteInt32(((int) (19)), dest);
         break;
-        case global::NetMessages.Status.k_EResultServiceUnavailable:
+        case global::NetMessages.Status.PRODUCT_NAME_IS_TOO_SHORT:
         ProtoWriter.WriteInt32(((int) (20)), dest);
         break;
-        case global::NetMessages.Status.k_EResultNotLoggedOn:
+        case global::NetMessages.Status.PRODUCT_NAME_IS_TOO_LONG:
         ProtoWriter.WriteInt32(((int) (21)), dest);
         break;
-        case global::NetMessages.Status.k_EResultPending:
+        case global::NetMessages.Status.PRODUCT_NAME_HAS_ILLEGAL_CHARACTERS:
         ProtoWriter.WriteInt32(((int) (22)), dest);
         break;
-        case global::NetMessages.Status.k_EResultEncryptionFailure:
+        case global::NetMessages.Status.PRODUCT_VERSION_IS_TOO_SHORT:
         ProtoWriter.WriteInt32(((int) (23)), dest);
         break;
-        case global::NetMessages.Status.k_EResultInsufficientPrivilege:
+        case global::NetMessages.Status.PRODUCT_VERSION_IS_TOO_LONG:
         ProtoWriter.WriteInt32(((int) (24)), dest);
         break;
-        case global::NetMessages.Status.k_EResultLimitExceeded:
+        case global::NetMessages.Status.PRODUCT_VERSION_HAS_ILLEGAL_CHARACTERS:
         ProtoWriter.WriteInt32(((int) (25)), dest);
         break;
-        case global::NetMessages.Status.k_EResultRevoked:
+        case global::NetMessages.Status.FACEBOOK_UID_IS_INVALID:
         ProtoWriter.WriteInt32(((int) (26)), dest);
         break;
-        case global::NetMessages.Status.k_EResultExists:
+        case global::NetMessages.Status.FACEBOOK_SESSION_KEY_IS_INVALID:
         ProtoWriter.WriteInt32(((int) (27)), dest);
         break;
-        case global::NetMessages.Status.k_EResultNotWhitelistedClient:
+        case global::NetMessages.Status.FACEBOOK_REQUIRED_PERMISSION_IS_MISSING:
         ProtoWriter.WriteInt32(((int) (28)), dest);
         break;
-        case global::NetMessages.Status.k_EResultInvalidCert:
+        case global::NetMessages.Status.FACEBOOK_ACCOUNT_IS_NOT_SET:
         ProtoWriter.WriteInt32(((int) (29)), dest);
         break;
-        case global::NetMessages.Status.k_EResultExpiredCert:
+        case global::NetMessages.Status.FACEBOOK_API_IS_BORKEN:
         ProtoWriter.WriteInt32(((int) (30)), dest);
         break;
-        case global::NetMessages.Status.k_EResultInvalidUser:
+        case global::NetMessages.Status.EVENT_IS_INVALID_FOR_PRODUCT:
         ProtoWriter.WriteInt32(((int) (31)), dest);
         break;
-        case global::NetMessages.Status.k_EResultInvalidPassword2:
+        case global::NetMessages.Status.EVENT_NAME_IS_TOO_LONG:
         ProtoWriter.WriteInt32(((int) (32)), dest);
         break;
-        case global::NetMessages.Status.k_EResultTradingVeto:
+        case global::NetMessages.Status.EVENT_DATA_IS_TOO_LARGE:
         ProtoWriter.WriteInt32(((int) (33)), dest);
         break;
-        case global::NetMessages.Status.k_EResultServiceReadOnly:
+        case global::NetMessages.Status.ACCOUNT_IS_NOT_A_GROUP_MEMBER:
         ProtoWriter.WriteInt32(((int) (34)), dest);
         break;
-        case global::NetMessages.Status.k_EResultAccountNotFeatured:
+        case global::NetMessages.Status.GROUP_ID_IS_INVALID:
         ProtoWriter.WriteInt32(((int) (35)), dest);
         break;
-        case global::NetMessages.Status.k_EResultAdministratorOK:
+        case global::NetMessages.Status.INVITATION_CREATION_HAS_FAILED:
         ProtoWriter.WriteInt32(((int) (36)), dest);
         break;
-        case global::NetMessages.Status.k_EResultContentVersion:
+        case global::NetMessages.Status.INVITATION_HAS_BEEN_ANSWERED:
         ProtoWriter.WriteInt32(((int) (37)), dest);
         break;
-        case global::NetMessages.Status.k_EResultTryAnotherCM:
+        case global::NetMessages.Status.INVITATION_DOES_NOT_EXIST:
         ProtoWriter.WriteInt32(((int) (38)), dest);
         break;
-        case global::NetMessages.Status.k_EResultPasswordRequiredToKickSession:
+        case global::NetMessages.Status.INVITATION_GUEST_IS_HOST:
         ProtoWriter.WriteInt32(((int) (39)), dest);
         break;
-        case global::NetMessages.Status.k_EResultAlreadyLoggedInElsewhere:
+        case global::NetMessages.Status.RESOURCE_ID_IS_INVALID:
         ProtoWriter.WriteInt32(((int) (40)), dest);
         break;
-        case global::NetMessages.Status.k_EResultSuspended:
+        case global::NetMessages.Status.RESOURCE_VERSION_IS_INVALID:
         ProtoWriter.WriteInt32(((int) (41)), dest);
         break;
-        case global::NetMessages.Status.k_EResultCancelled:
+        case global::NetMessages.Status.DOWNLOAD_AUTHORIZATION_IS_INVALID:
         ProtoWriter.WriteInt32(((int) (42)), dest);
         break;
-        case global::NetMessages.Status.k_EResultDataCorruption:
+        case global::NetMessages.Status.REQUESTED_BYTE_INDEX_IS_INVALID:
         ProtoWriter.WriteInt32(((int) (43)), dest);
         break;
-        case global::NetMessages.Status.k_EResultDiskFull:
+        case global::NetMessages.Status.RATING_ID_IS_INVALID:
         ProtoWriter.WriteInt32(((int) (44)), dest);
         break;
-        case global::NetMessages.Status.k_EResultRemoteCallFailed:
+        case global::NetMessages.Status.RATING_FILTER_IS_INVALID:
         ProtoWriter.WriteInt32(((int) (45)), dest);
         break;
-        case global::NetMessages.Status.k_EResultPasswordUnset:
+        case global::NetMessages.Status.RATING_LIMIT_IS_INVALID:
         ProtoWriter.WriteInt32(((int) (46)), dest);
         break;
-        case global::NetMessages.Status.k_EResultExternalAccountUnlinked:
+        case global::NetMessages.Status.RATING_ORDER_IS_INVALID:
         ProtoWriter.WriteInt32(((int) (47)), dest);
         break;
-        case global::NetMessages.Status.k_EResultPSNTicketInvalid:
+        case global::NetMessages.Status.RATING_KEY_IS_INVALID:
         ProtoWriter.WriteInt32(((int) (48)), dest);
         break;
-        case global::NetMessages.Status.k_EResultExternalAccountAlreadyLinked:
+        case global::NetMessages.Status.RATING_COUNTS_ARE_NOT_AVAILABLE:
         ProtoWriter.WriteInt32(((int) (49)), dest);
         break;
-        case global::NetMessages.Status.k_EResultRemoteFileConflict:
+        case global::NetMessages.Status.RATING_SUBMISSION_IS_CLOSED:
         ProtoWriter.WriteInt32(((int) (50)), dest);
         break;
-        case global::NetMessages.Status.k_EResultIllegalPassword:
+        case global::NetMessages.Status.RATING_VALUE_IS_OUT_OF_RANGE:
         ProtoWriter.WriteInt32(((int) (51)), dest);
         break;
-        case global::NetMessages.Status.k_EResultSameAsPreviousValue:
+        case global::NetMessages.Status.RATING_COUNTS_MUST_BE_ZERO_OR_POSITIVE:
         ProtoWriter.WriteInt32(((int) (52)), dest);
         break;
-        case global::NetMessages.Status.k_EResultAccountLogonDeniedNoMail:
+        case global::NetMessages.Status.RATING_COUNTS_ARE_ALREADY_SUBMITTED:
         ProtoWriter.WriteInt32(((int) (53)), dest);
         break;
-        case global::NetMessages.Status.k_EResultHardwareNotCapableOfIPT:
+        case global::NetMessages.Status.RATING_TOO_FEW_COUNTS_WERE_SUBMITTED:
         ProtoWriter.WriteInt32(((int) (54)), dest);
         break;
-        case global::NetMessages.Status.k_EResultIPTInitError:
+        case global::NetMessages.Status.RATING_TOO_MANY_COUNTS_WERE_SUBMITTED:
         ProtoWriter.WriteInt32(((int) (55)), dest);
         break;
-        case global::NetMessages.Status.k_EResultParentalControlRestricted:
+        case global::NetMessages.Status.TWITTER_API_IS_UNAVAILABLE:
         ProtoWriter.WriteInt32(((int) (56)), dest);
         break;
-        case global::NetMessages.Status.k_EResultFacebookQueryError:
+        case global::NetMessages.Status.COIN_BALANCE_IS_INSUFFICIENT:
         ProtoWriter.WriteInt32(((int) (57)), dest);
         break;
-        case global::NetMessages.Status.k_EResultExpiredLoginAuthCode:
+        case global::NetMessages.Status.TOURNAMENT_SCHEDULE_GENRE_INVALID:
         ProtoWriter.WriteInt32(((int) (58)), dest);
         break;
-        case global::NetMessages.Status.k_EResultIPLoginRestrictionFailed:
+        case global::NetMessages.Status.TOURNAMENT_SCHEDULE_NAME_INVALID:
         ProtoWriter.WriteInt32(((int) (59)), dest);
         break;
-        case global::NetMessages.Status.k_EResultAccountLockedDown:
+        case global::NetMessages.Status.TOURNAMENT_SCHEDULE_TIME_INVALID:
         ProtoWriter.WriteInt32(((int) (60)), dest);
         break;
-        case global::NetMessages.Status.k_EResultAccountLogonDeniedVerifiedEmailRequired:
+        case global::NetMessages.Status.ACCOUNT_ID_ALREADY_EXISTS:
         ProtoWriter.WriteInt32(((int) (61)), dest);
         break;
-        case global::NetMessages.Status.k_EResultNoMatchingURL:
+        case global::NetMessages.Status.REPOSITORY_DATA_NOT_FOUND:
         ProtoWriter.WriteInt32(((int) (62)), dest);
         break;
-        case global::NetMessages.Status.k_EResultBadResponse:
+        case global::NetMessages.Status.REPOSITORY_ATTRIBUTES_MISSING:
         ProtoWriter.WriteInt32(((int) (63)), dest);
         break;
-        case global::NetMessages.Status.k_EResultRequirePasswordReEntry:
+        case global::NetMessages.Status.REPOSITORY_TYPE_CONFLICT:
         ProtoWriter.WriteInt32(((int) (64)), dest);
         break;
-        case global::NetMessages.Status.k_EResultValueOutOfRange:
+        case global::NetMessages.Status.TOURNAMENT_SCHEDULE_ID_INVALID:
         ProtoWriter.WriteInt32(((int) (65)), dest);
         break;
-        case global::NetMessages.Status.k_EResultUnexpectedError:
+        case global::NetMessages.Status.TOURNAMENT_SCHEDULE_NOT_ACTIVE:
         ProtoWriter.WriteInt32(((int) (66)), dest);
         break;
-        case global::NetMessages.Status.k_EResultDisabled:
+        case global::NetMessages.Status.REPOSITORY_YOU_ALREADY_HAVE_LATEST:
         ProtoWriter.WriteInt32(((int) (67)), dest);
         break;
-        case global::NetMessages.Status.k_EResultInvalidCEGSubmission:
+        case global::NetMessages.Status.TOURNAMENT_PLAYER_RECORD_MISSING:
         ProtoWriter.WriteInt32(((int) (68)), dest);
         break;
-        case global::NetMessages.Status.k_EResultRestrictedDevice:
+        case global::NetMessages.Status.TOURNAMENT_NOT_ENTER:
         ProtoWriter.WriteInt32(((int) (69)), dest);
         break;
-        case global::NetMessages.Status.k_EResultRegionLocked:
+        case global::NetMessages.Status.TOURNAMENT_CONFIG_SYNTAX_ERROR:
         ProtoWriter.WriteInt32(((int) (70)), dest);
         break;
-        case global::NetMessages.Status.k_EResultRateLimitExceeded:
+        case global::NetMessages.Status.TOURNAMENT_CONFIG_FIELD_MISSING:
         ProtoWriter.WriteInt32(((int) (71)), dest);
         break;
-        case global::NetMessages.Status.k_EResultAccountLoginDeniedNeedTwoFactor:
+        case global::NetMessages.Status.TOURNAMENT_CONFIG_INVALID_VALUE:
         ProtoWriter.WriteInt32(((int) (72)), dest);
         break;
-        case global::NetMessages.Status.k_EResultItemDeleted:
+        case global::NetMessages.Status.TOURNAMENT_CONFIG_WRONG_ACTION:
         ProtoWriter.WriteInt32(((int) (73)), dest);
         break;
-        case global::NetMessages.Status.k_EResultAccountLoginDeniedThrottle:
+        case global::NetMessages.Status.VALIDATOR_SERVER_IS_NOT_AVAILABLE:
         ProtoWriter.WriteInt32(((int) (74)), dest);
         break;
-        case global::NetMessages.Status.k_EResultTwoFactorCodeMismatch:
+        case global::NetMessages.Status.VALIDATOR_SERVER_HAS_BAD_CERTIFICATE:
         ProtoWriter.WriteInt32(((int) (75)), dest);
         break;
-        case global::NetMessages.Status.k_EResultTwoFactorActivationCodeMismatch:
+        case global::NetMessages.Status.VALIDATOR_SERVER_RETURNS_GIBBERISH:
         ProtoWriter.WriteInt32(((int) (76)), dest);
         break;
-        case global::NetMessages.Status.k_EResultAccountAssociatedToMultiplePlayers:
+        case global::NetMessages.Status.VALIDATOR_APPLE_REJECTS_JSON:
         ProtoWriter.WriteInt32(((int) (77)), dest);
         break;
-        case global::NetMessages.Status.k_EResultNotModified:
+        case global::NetMessages.Status.VALIDATOR_APPLE_REJECTS_RECEIPT_DATA:
         ProtoWriter.WriteInt32(((int) (78)), dest);
         break;
-        case global::NetMessages.Status.k_EResultNoMobileDevice:
+        case global::NetMessages.Status.VALIDATOR_APPLE_REJECTS_RECEIPT:
         ProtoWriter.WriteInt32(((int) (79)), dest);
         break;
-        case global::NetMessages.Status.k_EResultTimeNotSynced:
+        case global::NetMessages.Status.VALIDATOR_APPLE_REJECTS_SHARED_SECRET:
         ProtoWriter.WriteInt32(((int) (80)), dest);
         break;
-        case global::NetMessages.Status.k_EResultSmsCodeFailed:
+        case global::NetMessages.Status.VALIDATOR_APPLE_SERVER_IS_NOT_AVAILABLE:
         ProtoWriter.WriteInt32(((int) (81)), dest);
         break;
-        case global::NetMessages.Status.k_EResultAccountLimitExceeded:
+        case global::NetMessages.Status.VALIDATOR_SUBSCRIPTION_IS_EXPIRED:
         ProtoWriter.WriteInt32(((int) (82)), dest);
         break;
-        case global::NetMessages.Status.k_EResultAccountActivityLimitExceeded:
+        case global::NetMessages.Status.VALIDATOR_RECEIPT_CAME_FROM_SANDBOX:
         ProtoWriter.WriteInt32(((int) (83)), dest);
         break;
-        case global::NetMessages.Status.k_EResultPhoneActivityLimitExceeded:
+        case global::NetMessages.Status.VALIDATOR_RECEIPT_CAME_FROM_PRODUCTION:
         ProtoWriter.WriteInt32(((int) (84)), dest);
         break;
-        case global::NetMessages.Status.k_EResultRefundToWallet:
+        case global::NetMessages.Status.FOREIGN_CREATE_ACCOUNT_FAILURE:
         ProtoWriter.WriteInt32(((int) (85)), dest);
         break;
-        case global::NetMessages.Status.k_EResultEmailSendFailure:
+        case global::NetMessages.Status.FOREIGN_LOGIN_FAILURE:
         ProtoWriter.WriteInt32(((int) (86)), dest);
         break;
-        case global::NetMessages.Status.k_EResultNotSettled:
+        case global::NetMessages.Status.NOTIFICATION_NEW_SWITCH_SETTINGS_ADDED:
         ProtoWriter.WriteInt32(((int) (87)), dest);
         break;
-        case global::NetMessages.Status.k_EResultNeedCaptcha:
+        case global::NetMessages.Status.ACCOUNT_NEW_TOKEN_ADDED:
         ProtoWriter.WriteInt32(((int) (88)), dest);
         break;
-        case global::NetMessages.Status.k_EResultGSLTDenied:
+        case global::NetMessages.Status.NOTIFICATION_INVALID_SCHEDULE:
         ProtoWriter.WriteInt32(((int) (89)), dest);
         break;
-        case global::NetMessages.Status.k_EResultGSOwnerDenied:
+        case global::NetMessages.Status.AMP_INVALID_MATCH_ID:
         ProtoWriter.WriteInt32(((int) (90)), dest);
         break;
-        case global::NetMessages.Status.k_EResultInvalidItemType:
+        case global::NetMessages.Status.AMP_COIN_ACCOUNT_MISSING:
         ProtoWriter.WriteInt32(((int) (91)), dest);
         break;
-        case global::NetMessages.Status.k_EResultIPBanned:
+        case global::NetMessages.Status.AMP_MATCH_RECORD_ALREADY_POSTED:
         ProtoWriter.WriteInt32(((int) (92)), dest);
         break;
-        case global::NetMessages.Status.k_EResultGSLTExpired:
+        case global::NetMessages.Status.AMP_INVALID_MAX_PROGRESS:
         ProtoWriter.WriteInt32(((int) (93)), dest);
         break;
-        case global::NetMessages.Status.k_EResultInsufficientFunds:
+        case global::NetMessages.Status.AMP_USER_NAME_MISSING:
         ProtoWriter.WriteInt32(((int) (94)), dest);
         break;
-        case global::NetMessages.Status.k_EResultTooManyPlaytimeSessions:
+        case global::NetMessages.Status.AMP_HAS_NOT_REGISTERED:
         ProtoWriter.WriteInt32(((int) (95)), dest);
         break;
-        case global::NetMessages.Status.k_EResultNotSignedInToSteam:
+        case global::NetMessages.Status.AMP_HIT_ACTIVE_GAME_LIMIT:
         ProtoWriter.WriteInt32(((int) (96)), dest);
         break;
-        case global::NetMessages.Status.k_EResultFileNotFound:
+        case global::NetMessages.Status.AMP_CHALLENGE_ACCOUNT_ID_IS_INVALID:
         ProtoWriter.WriteInt32(((int) (97)), dest);
         break;
-        case global::NetMessages.Status.k_EResultFailedToCreateProcess:
+        case global::NetMessages.Status.AMP_PROGRESS_ALREADY_UPDATED:
         ProtoWriter.WriteInt32(((int) (98)), dest);
         break;
         // 99 is skipped, so this member maps to 100 and the next to 101.
-        case global::NetMessages.Status.k_EResultTooManyPending:
+        case global::NetMessages.Status.INVALID_CLIENT_VERSION:
         ProtoWriter.WriteInt32(((int) (100)), dest);
         break;
-        case global::NetMessages.Status.k_EResultNoSiteLicensesFound:
+        case global::NetMessages.Status.SUCCESS_NUM_DAYS_TO_EXPIRE:
         ProtoWriter.WriteInt32(((int) (101)), dest);
         break;
         // Any Status value not listed above, such as an integer cast to the enum, throws here. By

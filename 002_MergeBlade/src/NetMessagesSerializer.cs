@@ -10,6 +10,12 @@ namespace Merge.Blade
 	{
 		private static readonly Dictionary<Type, int> knownTypes;
 
+		protected override int GetKeyImpl(Type key)
+		{
+			int index;
+			return knownTypes.TryGetValue(key, out index) ? index : -1;
+		}
+
 		/// <summary>
 		/// Encodes a token registration as field 1 (device token, string) and field 2 (platform,
 		/// varint), followed by any retained unknown fields.
@@ -172,482 +178,482 @@ namespace Merge.Blade
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			switch (status)
 			{
-				case Status.NONE:
+				case Status.SUCCESS:
 				{
 					ProtoWriter.WriteInt32(0, writer);
 					break;
 				}
-				case Status.OK:
+				case Status.USER_NAME_IS_TOO_SHORT:
 				{
 					ProtoWriter.WriteInt32(1, writer);
 					break;
 				}
-				case Status.NOT_AUTHORIZED:
+				case Status.USER_NAME_IS_TOO_LONG:
 				{
 					ProtoWriter.WriteInt32(2, writer);
 					break;
 				}
-				case Status.ERROR:
+				case Status.USER_NAME_HAS_ILLEGAL_CHARACTERS:
 				{
 					ProtoWriter.WriteInt32(3, writer);
 					break;
 				}
-				case Status.INTERNAL_ERROR:
+				case Status.USER_NAME_FILTER_IS_NOT_AVAILABLE:
 				{
 					ProtoWriter.WriteInt32(4, writer);
 					break;
 				}
-				case Status.DB_ERROR:
+				case Status.ACCOUNT_ID_IS_INVALID:
 				{
 					ProtoWriter.WriteInt32(9, writer);
 					break;
 				}
-				case Status.INVALID_REQUEST:
+				case Status.OS_VERSION_IS_TOO_SHORT:
 				{
 					ProtoWriter.WriteInt32(11, writer);
 					break;
 				}
-				case Status.EMAIL_EXISTS:
+				case Status.OS_VERSION_IS_TOO_LONG:
 				{
 					ProtoWriter.WriteInt32(12, writer);
 					break;
 				}
-				case Status.NOT_FOUND:
+				case Status.OS_VERSION_HAS_ILLEGAL_CHARACTERS:
 				{
 					ProtoWriter.WriteInt32(13, writer);
 					break;
 				}
-				case Status.NOT_IMPLEMENTED:
+				case Status.HW_VERSION_IS_TOO_SHORT:
 				{
 					ProtoWriter.WriteInt32(14, writer);
 					break;
 				}
-				case Status.BUILD_VERSION_MISMATCH:
+				case Status.HW_VERSION_IS_TOO_LONG:
 				{
 					ProtoWriter.WriteInt32(15, writer);
 					break;
 				}
-				case Status.REDIS_ERROR:
+				case Status.HW_VERSION_HAS_ILLEGAL_CHARACTERS:
 				{
 					ProtoWriter.WriteInt32(16, writer);
 					break;
 				}
-				case Status.BAD_ARGUMENT:
+				case Status.DEVICE_ID_IS_TOO_SHORT:
 				{
 					ProtoWriter.WriteInt32(17, writer);
 					break;
 				}
-				case Status.UNSUPPORTED_PROTOCOL_VERSION:
+				case Status.DEVICE_ID_IS_TOO_LONG:
 				{
 					ProtoWriter.WriteInt32(18, writer);
 					break;
 				}
-				case Status.LOGIN_EXPIRED:
+				case Status.DEVICE_ID_HAS_ILLEGAL_CHARACTERS:
 				{
 					ProtoWriter.WriteInt32(19, writer);
 					break;
 				}
-				case Status.LOGIN_NOT_FOUND:
+				case Status.PRODUCT_NAME_IS_TOO_SHORT:
 				{
 					ProtoWriter.WriteInt32(20, writer);
 					break;
 				}
-				case Status.ACCOUNT_INFO_DB_ERROR:
+				case Status.PRODUCT_NAME_IS_TOO_LONG:
 				{
 					ProtoWriter.WriteInt32(21, writer);
 					break;
 				}
-				case Status.DECK_COLLECTION_DB_ERROR:
+				case Status.PRODUCT_NAME_HAS_ILLEGAL_CHARACTERS:
 				{
 					ProtoWriter.WriteInt32(22, writer);
 					break;
 				}
-				case Status.MATCH_ID_DB_ERROR:
+				case Status.PRODUCT_VERSION_IS_TOO_SHORT:
 				{
 					ProtoWriter.WriteInt32(23, writer);
 					break;
 				}
-				case Status.MATCH_STATE_DB_ERROR:
+				case Status.PRODUCT_VERSION_IS_TOO_LONG:
 				{
 					ProtoWriter.WriteInt32(24, writer);
 					break;
 				}
-				case Status.PLAYER_COLLECTION_DB_ERROR:
+				case Status.PRODUCT_VERSION_HAS_ILLEGAL_CHARACTERS:
 				{
 					ProtoWriter.WriteInt32(25, writer);
 					break;
 				}
-				case Status.FIND_ACTIVE_MATCH_DB_ERROR:
+				case Status.FACEBOOK_UID_IS_INVALID:
 				{
 					ProtoWriter.WriteInt32(26, writer);
 					break;
 				}
-				case Status.MATCH_RESULT_DB_ERROR:
+				case Status.FACEBOOK_SESSION_KEY_IS_INVALID:
 				{
 					ProtoWriter.WriteInt32(27, writer);
 					break;
 				}
-				case Status.PLAYER_COLLECTION_QUERY_ERROR:
+				case Status.FACEBOOK_REQUIRED_PERMISSION_IS_MISSING:
 				{
 					ProtoWriter.WriteInt32(28, writer);
 					break;
 				}
-				case Status.PARTIALLY_DELETED_USER:
+				case Status.FACEBOOK_ACCOUNT_IS_NOT_SET:
 				{
 					ProtoWriter.WriteInt32(29, writer);
 					break;
 				}
-				case Status.INCOMPLETE_ACCOUNT:
+				case Status.FACEBOOK_API_IS_BORKEN:
 				{
 					ProtoWriter.WriteInt32(30, writer);
 					break;
 				}
-				case Status.ACCOUNT_NOT_SUSPENDED:
+				case Status.EVENT_IS_INVALID_FOR_PRODUCT:
 				{
 					ProtoWriter.WriteInt32(31, writer);
 					break;
 				}
-				case Status.INVALID_DISCORD_CODE:
+				case Status.EVENT_NAME_IS_TOO_LONG:
 				{
 					ProtoWriter.WriteInt32(32, writer);
 					break;
 				}
-				case Status.DUPLICATE_MATCH:
+				case Status.EVENT_DATA_IS_TOO_LARGE:
 				{
 					ProtoWriter.WriteInt32(33, writer);
 					break;
 				}
-				case Status.INVALID_STATE_PLAYER_IN_MATCH:
+				case Status.ACCOUNT_IS_NOT_A_GROUP_MEMBER:
 				{
 					ProtoWriter.WriteInt32(34, writer);
 					break;
 				}
-				case Status.UNKNOWN_RESUME_DECK:
+				case Status.GROUP_ID_IS_INVALID:
 				{
 					ProtoWriter.WriteInt32(35, writer);
 					break;
 				}
-				case Status.INVALID_DECK_INDEX:
+				case Status.INVITATION_CREATION_HAS_FAILED:
 				{
 					ProtoWriter.WriteInt32(36, writer);
 					break;
 				}
-				case Status.BAD_REQUEST:
+				case Status.INVITATION_HAS_BEEN_ANSWERED:
 				{
 					ProtoWriter.WriteInt32(37, writer);
 					break;
 				}
-				case Status.BAD_INSTANCE_ID:
+				case Status.INVITATION_DOES_NOT_EXIST:
 				{
 					ProtoWriter.WriteInt32(38, writer);
 					break;
 				}
-				case Status.ACCOUNT_NOT_LOCKED:
+				case Status.INVITATION_GUEST_IS_HOST:
 				{
 					ProtoWriter.WriteInt32(39, writer);
 					break;
 				}
-				case Status.UPDATE_ALT_ARGUMENTS_ERROR:
+				case Status.RESOURCE_ID_IS_INVALID:
 				{
 					ProtoWriter.WriteInt32(40, writer);
 					break;
 				}
-				case Status.MATCH_KEY_DB_ERROR:
+				case Status.RESOURCE_VERSION_IS_INVALID:
 				{
 					ProtoWriter.WriteInt32(41, writer);
 					break;
 				}
-				case Status.ALLOW_MATCH_UPDATE_ERROR:
+				case Status.DOWNLOAD_AUTHORIZATION_IS_INVALID:
 				{
 					ProtoWriter.WriteInt32(42, writer);
 					break;
 				}
-				case Status.SET_IN_MATCH_STATUS_ERROR:
+				case Status.REQUESTED_BYTE_INDEX_IS_INVALID:
 				{
 					ProtoWriter.WriteInt32(43, writer);
 					break;
 				}
-				case Status.SET_MATCH_STATUS_ERROR:
+				case Status.RATING_ID_IS_INVALID:
 				{
 					ProtoWriter.WriteInt32(44, writer);
 					break;
 				}
-				case Status.TOO_SOON_UPDATE_ERROR:
+				case Status.RATING_FILTER_IS_INVALID:
 				{
 					ProtoWriter.WriteInt32(45, writer);
 					break;
 				}
-				case Status.TOO_LATE_UPDATE_ERROR:
+				case Status.RATING_LIMIT_IS_INVALID:
 				{
 					ProtoWriter.WriteInt32(46, writer);
 					break;
 				}
-				case Status.SET_ACTIVE_MATCH_DB_ERROR:
+				case Status.RATING_ORDER_IS_INVALID:
 				{
 					ProtoWriter.WriteInt32(47, writer);
 					break;
 				}
-				case Status.GET_MATCH_RESULT_DB_ERROR:
+				case Status.RATING_KEY_IS_INVALID:
 				{
 					ProtoWriter.WriteInt32(48, writer);
 					break;
 				}
-				case Status.SET_MATCH_RESULT_DB_ERROR:
+				case Status.RATING_COUNTS_ARE_NOT_AVAILABLE:
 				{
 					ProtoWriter.WriteInt32(49, writer);
 					break;
 				}
-				case Status.EARLY_MATCH_END_DB_ERROR:
+				case Status.RATING_SUBMISSION_IS_CLOSED:
 				{
 					ProtoWriter.WriteInt32(50, writer);
 					break;
 				}
-				case Status.LOSE_MATCH_DB_ERROR:
+				case Status.RATING_VALUE_IS_OUT_OF_RANGE:
 				{
 					ProtoWriter.WriteInt32(51, writer);
 					break;
 				}
-				case Status.WIN_MATCH_DB_ERROR:
+				case Status.RATING_COUNTS_MUST_BE_ZERO_OR_POSITIVE:
 				{
 					ProtoWriter.WriteInt32(52, writer);
 					break;
 				}
-				case Status.CLOSE_MATCH_DB_ERROR:
+				case Status.RATING_COUNTS_ARE_ALREADY_SUBMITTED:
 				{
 					ProtoWriter.WriteInt32(53, writer);
 					break;
 				}
-				case Status.GET_MATCHES_DB_ERROR:
+				case Status.RATING_TOO_FEW_COUNTS_WERE_SUBMITTED:
 				{
 					ProtoWriter.WriteInt32(54, writer);
 					break;
 				}
-				case Status.FIND_MATCH_EXPIRATION_DB_ERROR:
+				case Status.RATING_TOO_MANY_COUNTS_WERE_SUBMITTED:
 				{
 					ProtoWriter.WriteInt32(55, writer);
 					break;
 				}
-				case Status.CREATE_MATCH_EXPIRATION_DB_ERROR:
+				case Status.TWITTER_API_IS_UNAVAILABLE:
 				{
 					ProtoWriter.WriteInt32(56, writer);
 					break;
 				}
-				case Status.DELETE_MATCH_EXPIRATION_DB_ERROR:
+				case Status.COIN_BALANCE_IS_INSUFFICIENT:
 				{
 					ProtoWriter.WriteInt32(57, writer);
 					break;
 				}
-				case Status.CREATE_MATCH_DB_ERROR:
+				case Status.TOURNAMENT_SCHEDULE_GENRE_INVALID:
 				{
 					ProtoWriter.WriteInt32(58, writer);
 					break;
 				}
-				case Status.DELETE_MATCH_DB_ERROR:
+				case Status.TOURNAMENT_SCHEDULE_NAME_INVALID:
 				{
 					ProtoWriter.WriteInt32(59, writer);
 					break;
 				}
-				case Status.BAD_DECK_ARGUMENT:
+				case Status.TOURNAMENT_SCHEDULE_TIME_INVALID:
 				{
 					ProtoWriter.WriteInt32(60, writer);
 					break;
 				}
-				case Status.BAD_TAG_ARGUMENT:
+				case Status.ACCOUNT_ID_ALREADY_EXISTS:
 				{
 					ProtoWriter.WriteInt32(61, writer);
 					break;
 				}
-				case Status.FIND_PLAYER_IN_MATCH_DB_ERROR:
+				case Status.REPOSITORY_DATA_NOT_FOUND:
 				{
 					ProtoWriter.WriteInt32(62, writer);
 					break;
 				}
-				case Status.SET_PLAYER_IN_MATCH_DB_ERROR:
+				case Status.REPOSITORY_ATTRIBUTES_MISSING:
 				{
 					ProtoWriter.WriteInt32(63, writer);
 					break;
 				}
-				case Status.GET_CURRENT_MATCH_DB_ERROR:
+				case Status.REPOSITORY_TYPE_CONFLICT:
 				{
 					ProtoWriter.WriteInt32(64, writer);
 					break;
 				}
-				case Status.GET_MATCH_STATE_DB_ERROR:
+				case Status.TOURNAMENT_SCHEDULE_ID_INVALID:
 				{
 					ProtoWriter.WriteInt32(65, writer);
 					break;
 				}
-				case Status.SET_MATCH_STATE_DB_ERROR:
+				case Status.TOURNAMENT_SCHEDULE_NOT_ACTIVE:
 				{
 					ProtoWriter.WriteInt32(66, writer);
 					break;
 				}
-				case Status.FIND_SEAT_DB_ERROR:
+				case Status.REPOSITORY_YOU_ALREADY_HAVE_LATEST:
 				{
 					ProtoWriter.WriteInt32(67, writer);
 					break;
 				}
-				case Status.CREATE_MATCH_SEAT_DB_ERROR:
+				case Status.TOURNAMENT_PLAYER_RECORD_MISSING:
 				{
 					ProtoWriter.WriteInt32(68, writer);
 					break;
 				}
-				case Status.SET_MATCH_SEAT_FOR_PING_DB_ERROR:
+				case Status.TOURNAMENT_NOT_ENTER:
 				{
 					ProtoWriter.WriteInt32(69, writer);
 					break;
 				}
-				case Status.UPDATE_MATCH_SEAT_DB_ERROR:
+				case Status.TOURNAMENT_CONFIG_SYNTAX_ERROR:
 				{
 					ProtoWriter.WriteInt32(70, writer);
 					break;
 				}
-				case Status.DELETE_MATCH_SEAT_DB_ERROR:
+				case Status.TOURNAMENT_CONFIG_FIELD_MISSING:
 				{
 					ProtoWriter.WriteInt32(71, writer);
 					break;
 				}
-				case Status.MATCH_ID_DB_UPDATE_ERROR:
+				case Status.TOURNAMENT_CONFIG_INVALID_VALUE:
 				{
 					ProtoWriter.WriteInt32(72, writer);
 					break;
 				}
-				case Status.MATCH_STATE_DB_CREATE_ERROR:
+				case Status.TOURNAMENT_CONFIG_WRONG_ACTION:
 				{
 					ProtoWriter.WriteInt32(73, writer);
 					break;
 				}
-				case Status.MATCH_STATE_DB_UPDATE_ERROR:
+				case Status.VALIDATOR_SERVER_IS_NOT_AVAILABLE:
 				{
 					ProtoWriter.WriteInt32(74, writer);
 					break;
 				}
-				case Status.PLAYER_COLLECTION_UPDATE_ERROR:
+				case Status.VALIDATOR_SERVER_HAS_BAD_CERTIFICATE:
 				{
 					ProtoWriter.WriteInt32(75, writer);
 					break;
 				}
-				case Status.PLAYER_COLLECTION_DELETE_ERROR:
+				case Status.VALIDATOR_SERVER_RETURNS_GIBBERISH:
 				{
 					ProtoWriter.WriteInt32(76, writer);
 					break;
 				}
-				case Status.MATCH_NONCE_QUERY_ERROR:
+				case Status.VALIDATOR_APPLE_REJECTS_JSON:
 				{
 					ProtoWriter.WriteInt32(77, writer);
 					break;
 				}
-				case Status.MATCH_RESULT_QUERY_ERROR:
+				case Status.VALIDATOR_APPLE_REJECTS_RECEIPT_DATA:
 				{
 					ProtoWriter.WriteInt32(78, writer);
 					break;
 				}
-				case Status.PLAYER_HIGH_SCORE_COLLECTION_QUERY_ERROR:
+				case Status.VALIDATOR_APPLE_REJECTS_RECEIPT:
 				{
 					ProtoWriter.WriteInt32(79, writer);
 					break;
 				}
-				case Status.PLAYER_HIGH_SCORE_COLLECTION_UPDATE_ERROR:
+				case Status.VALIDATOR_APPLE_REJECTS_SHARED_SECRET:
 				{
 					ProtoWriter.WriteInt32(80, writer);
 					break;
 				}
-				case Status.RESUME_TOKEN_QUERY_ERROR:
+				case Status.VALIDATOR_APPLE_SERVER_IS_NOT_AVAILABLE:
 				{
 					ProtoWriter.WriteInt32(81, writer);
 					break;
 				}
-				case Status.RESUME_TOKEN_UPDATE_ERROR:
+				case Status.VALIDATOR_SUBSCRIPTION_IS_EXPIRED:
 				{
 					ProtoWriter.WriteInt32(82, writer);
 					break;
 				}
-				case Status.CURRENCY_CONVERSION_QUERY_ERROR:
+				case Status.VALIDATOR_RECEIPT_CAME_FROM_SANDBOX:
 				{
 					ProtoWriter.WriteInt32(83, writer);
 					break;
 				}
-				case Status.CURRENCY_WALLET_DB_ERROR:
+				case Status.VALIDATOR_RECEIPT_CAME_FROM_PRODUCTION:
 				{
 					ProtoWriter.WriteInt32(84, writer);
 					break;
 				}
-				case Status.ACCOUNT_ID_DB_ERROR:
+				case Status.FOREIGN_CREATE_ACCOUNT_FAILURE:
 				{
 					ProtoWriter.WriteInt32(85, writer);
 					break;
 				}
-				case Status.SERVER_HEARTBEAT_DB_ERROR:
+				case Status.FOREIGN_LOGIN_FAILURE:
 				{
 					ProtoWriter.WriteInt32(86, writer);
 					break;
 				}
-				case Status.CURRENCY_WALLET_QUERY_ERROR:
+				case Status.NOTIFICATION_NEW_SWITCH_SETTINGS_ADDED:
 				{
 					ProtoWriter.WriteInt32(87, writer);
 					break;
 				}
-				case Status.CURRENCY_WALLET_CREATE_ERROR:
+				case Status.ACCOUNT_NEW_TOKEN_ADDED:
 				{
 					ProtoWriter.WriteInt32(88, writer);
 					break;
 				}
-				case Status.PLAYER_ADDONS_COLLECTION_QUERY_ERROR:
+				case Status.NOTIFICATION_INVALID_SCHEDULE:
 				{
 					ProtoWriter.WriteInt32(89, writer);
 					break;
 				}
-				case Status.PLAYER_ADDONS_COLLECTION_UPDATE_ERROR:
+				case Status.AMP_INVALID_MATCH_ID:
 				{
 					ProtoWriter.WriteInt32(90, writer);
 					break;
 				}
-				case Status.INSUFFICIENT_CURRENCY_ERROR:
+				case Status.AMP_COIN_ACCOUNT_MISSING:
 				{
 					ProtoWriter.WriteInt32(91, writer);
 					break;
 				}
-				case Status.PLAYER_TOURNEY_STATE_QUERY_ERROR:
+				case Status.AMP_MATCH_RECORD_ALREADY_POSTED:
 				{
 					ProtoWriter.WriteInt32(92, writer);
 					break;
 				}
-				case Status.PLAYER_TOURNEY_USER_QUERY_ERROR:
+				case Status.AMP_INVALID_MAX_PROGRESS:
 				{
 					ProtoWriter.WriteInt32(93, writer);
 					break;
 				}
-				case Status.SERVER_HEARTBEAT_QUERY_ERROR:
+				case Status.AMP_USER_NAME_MISSING:
 				{
 					ProtoWriter.WriteInt32(94, writer);
 					break;
 				}
-				case Status.TAG_DELETION_DB_ERROR:
+				case Status.AMP_HAS_NOT_REGISTERED:
 				{
 					ProtoWriter.WriteInt32(95, writer);
 					break;
 				}
-				case Status.DUPLICATE_KEY_ERROR:
+				case Status.AMP_HIT_ACTIVE_GAME_LIMIT:
 				{
 					ProtoWriter.WriteInt32(96, writer);
 					break;
 				}
-				case Status.TOO_MANY_BAD_ARGUMENTS:
+				case Status.AMP_CHALLENGE_ACCOUNT_ID_IS_INVALID:
 				{
 					ProtoWriter.WriteInt32(97, writer);
 					break;
 				}
-				case Status.AI_UNAVAILABLE:
+				case Status.AMP_PROGRESS_ALREADY_UPDATED:
 				{
 					ProtoWriter.WriteInt32(98, writer);
 					break;
 				}
-				case Status.ZERO_MATCHES_TO_GENERATE_NEMESIS:
+				case Status.INVALID_CLIENT_VERSION:
 				{
 					ProtoWriter.WriteInt32(100, writer);
 					break;
 				}
-				case Status.NOT_ENOUGH_MATCHES_TO_GENERATE_NEMESIS:
+				case Status.SUCCESS_NUM_DAYS_TO_EXPIRE:
 				{
 					ProtoWriter.WriteInt32(101, writer);
 					break;
@@ -672,7 +678,7 @@ namespace Merge.Blade
 		{
 			// This is copied to obj only when field 1 is present. An absent field leaves
 			// obj.status untouched.
-			Status status = Status.NONE;
+			Status status = Status.SUCCESS;
 			int fieldNumber;
 			while ((fieldNumber = reader.ReadFieldHeader()) > 0)
 			{
@@ -691,482 +697,482 @@ namespace Merge.Blade
 					{
 						case 0:
 						{
-							status = Status.NONE;
+							status = Status.SUCCESS;
 							break;
 						}
 						case 1:
 						{
-							status = Status.OK;
+							status = Status.USER_NAME_IS_TOO_SHORT;
 							break;
 						}
 						case 2:
 						{
-							status = Status.NOT_AUTHORIZED;
+							status = Status.USER_NAME_IS_TOO_LONG;
 							break;
 						}
 						case 3:
 						{
-							status = Status.ERROR;
+							status = Status.USER_NAME_HAS_ILLEGAL_CHARACTERS;
 							break;
 						}
 						case 4:
 						{
-							status = Status.INTERNAL_ERROR;
+							status = Status.USER_NAME_FILTER_IS_NOT_AVAILABLE;
 							break;
 						}
 						case 9:
 						{
-							status = Status.DB_ERROR;
+							status = Status.ACCOUNT_ID_IS_INVALID;
 							break;
 						}
 						case 11:
 						{
-							status = Status.INVALID_REQUEST;
+							status = Status.OS_VERSION_IS_TOO_SHORT;
 							break;
 						}
 						case 12:
 						{
-							status = Status.EMAIL_EXISTS;
+							status = Status.OS_VERSION_IS_TOO_LONG;
 							break;
 						}
 						case 13:
 						{
-							status = Status.NOT_FOUND;
+							status = Status.OS_VERSION_HAS_ILLEGAL_CHARACTERS;
 							break;
 						}
 						case 14:
 						{
-							status = Status.NOT_IMPLEMENTED;
+							status = Status.HW_VERSION_IS_TOO_SHORT;
 							break;
 						}
 						case 15:
 						{
-							status = Status.BUILD_VERSION_MISMATCH;
+							status = Status.HW_VERSION_IS_TOO_LONG;
 							break;
 						}
 						case 16:
 						{
-							status = Status.REDIS_ERROR;
+							status = Status.HW_VERSION_HAS_ILLEGAL_CHARACTERS;
 							break;
 						}
 						case 17:
 						{
-							status = Status.BAD_ARGUMENT;
+							status = Status.DEVICE_ID_IS_TOO_SHORT;
 							break;
 						}
 						case 18:
 						{
-							status = Status.UNSUPPORTED_PROTOCOL_VERSION;
+							status = Status.DEVICE_ID_IS_TOO_LONG;
 							break;
 						}
 						case 19:
 						{
-							status = Status.LOGIN_EXPIRED;
+							status = Status.DEVICE_ID_HAS_ILLEGAL_CHARACTERS;
 							break;
 						}
 						case 20:
 						{
-							status = Status.LOGIN_NOT_FOUND;
+							status = Status.PRODUCT_NAME_IS_TOO_SHORT;
 							break;
 						}
 						case 21:
 						{
-							status = Status.ACCOUNT_INFO_DB_ERROR;
+							status = Status.PRODUCT_NAME_IS_TOO_LONG;
 							break;
 						}
 						case 22:
 						{
-							status = Status.DECK_COLLECTION_DB_ERROR;
+							status = Status.PRODUCT_NAME_HAS_ILLEGAL_CHARACTERS;
 							break;
 						}
 						case 23:
 						{
-							status = Status.MATCH_ID_DB_ERROR;
+							status = Status.PRODUCT_VERSION_IS_TOO_SHORT;
 							break;
 						}
 						case 24:
 						{
-							status = Status.MATCH_STATE_DB_ERROR;
+							status = Status.PRODUCT_VERSION_IS_TOO_LONG;
 							break;
 						}
 						case 25:
 						{
-							status = Status.PLAYER_COLLECTION_DB_ERROR;
+							status = Status.PRODUCT_VERSION_HAS_ILLEGAL_CHARACTERS;
 							break;
 						}
 						case 26:
 						{
-							status = Status.FIND_ACTIVE_MATCH_DB_ERROR;
+							status = Status.FACEBOOK_UID_IS_INVALID;
 							break;
 						}
 						case 27:
 						{
-							status = Status.MATCH_RESULT_DB_ERROR;
+							status = Status.FACEBOOK_SESSION_KEY_IS_INVALID;
 							break;
 						}
 						case 28:
 						{
-							status = Status.PLAYER_COLLECTION_QUERY_ERROR;
+							status = Status.FACEBOOK_REQUIRED_PERMISSION_IS_MISSING;
 							break;
 						}
 						case 29:
 						{
-							status = Status.PARTIALLY_DELETED_USER;
+							status = Status.FACEBOOK_ACCOUNT_IS_NOT_SET;
 							break;
 						}
 						case 30:
 						{
-							status = Status.INCOMPLETE_ACCOUNT;
+							status = Status.FACEBOOK_API_IS_BORKEN;
 							break;
 						}
 						case 31:
 						{
-							status = Status.ACCOUNT_NOT_SUSPENDED;
+							status = Status.EVENT_IS_INVALID_FOR_PRODUCT;
 							break;
 						}
 						case 32:
 						{
-							status = Status.INVALID_DISCORD_CODE;
+							status = Status.EVENT_NAME_IS_TOO_LONG;
 							break;
 						}
 						case 33:
 						{
-							status = Status.DUPLICATE_MATCH;
+							status = Status.EVENT_DATA_IS_TOO_LARGE;
 							break;
 						}
 						case 34:
 						{
-							status = Status.INVALID_STATE_PLAYER_IN_MATCH;
+							status = Status.ACCOUNT_IS_NOT_A_GROUP_MEMBER;
 							break;
 						}
 						case 35:
 						{
-							status = Status.UNKNOWN_RESUME_DECK;
+							status = Status.GROUP_ID_IS_INVALID;
 							break;
 						}
 						case 36:
 						{
-							status = Status.INVALID_DECK_INDEX;
+							status = Status.INVITATION_CREATION_HAS_FAILED;
 							break;
 						}
 						case 37:
 						{
-							status = Status.BAD_REQUEST;
+							status = Status.INVITATION_HAS_BEEN_ANSWERED;
 							break;
 						}
 						case 38:
 						{
-							status = Status.BAD_INSTANCE_ID;
+							status = Status.INVITATION_DOES_NOT_EXIST;
 							break;
 						}
 						case 39:
 						{
-							status = Status.ACCOUNT_NOT_LOCKED;
+							status = Status.INVITATION_GUEST_IS_HOST;
 							break;
 						}
 						case 40:
 						{
-							status = Status.UPDATE_ALT_ARGUMENTS_ERROR;
+							status = Status.RESOURCE_ID_IS_INVALID;
 							break;
 						}
 						case 41:
 						{
-							status = Status.MATCH_KEY_DB_ERROR;
+							status = Status.RESOURCE_VERSION_IS_INVALID;
 							break;
 						}
 						case 42:
 						{
-							status = Status.ALLOW_MATCH_UPDATE_ERROR;
+							status = Status.DOWNLOAD_AUTHORIZATION_IS_INVALID;
 							break;
 						}
 						case 43:
 						{
-							status = Status.SET_IN_MATCH_STATUS_ERROR;
+							status = Status.REQUESTED_BYTE_INDEX_IS_INVALID;
 							break;
 						}
 						case 44:
 						{
-							status = Status.SET_MATCH_STATUS_ERROR;
+							status = Status.RATING_ID_IS_INVALID;
 							break;
 						}
 						case 45:
 						{
-							status = Status.TOO_SOON_UPDATE_ERROR;
+							status = Status.RATING_FILTER_IS_INVALID;
 							break;
 						}
 						case 46:
 						{
-							status = Status.TOO_LATE_UPDATE_ERROR;
+							status = Status.RATING_LIMIT_IS_INVALID;
 							break;
 						}
 						case 47:
 						{
-							status = Status.SET_ACTIVE_MATCH_DB_ERROR;
+							status = Status.RATING_ORDER_IS_INVALID;
 							break;
 						}
 						case 48:
 						{
-							status = Status.GET_MATCH_RESULT_DB_ERROR;
+							status = Status.RATING_KEY_IS_INVALID;
 							break;
 						}
 						case 49:
 						{
-							status = Status.SET_MATCH_RESULT_DB_ERROR;
+							status = Status.RATING_COUNTS_ARE_NOT_AVAILABLE;
 							break;
 						}
 						case 50:
 						{
-							status = Status.EARLY_MATCH_END_DB_ERROR;
+							status = Status.RATING_SUBMISSION_IS_CLOSED;
 							break;
 						}
 						case 51:
 						{
-							status = Status.LOSE_MATCH_DB_ERROR;
+							status = Status.RATING_VALUE_IS_OUT_OF_RANGE;
 							break;
 						}
 						case 52:
 						{
-							status = Status.WIN_MATCH_DB_ERROR;
+							status = Status.RATING_COUNTS_MUST_BE_ZERO_OR_POSITIVE;
 							break;
 						}
 						case 53:
 						{
-							status = Status.CLOSE_MATCH_DB_ERROR;
+							status = Status.RATING_COUNTS_ARE_ALREADY_SUBMITTED;
 							break;
 						}
 						case 54:
 						{
-							status = Status.GET_MATCHES_DB_ERROR;
+							status = Status.RATING_TOO_FEW_COUNTS_WERE_SUBMITTED;
 							break;
 						}
 						case 55:
 						{
-							status = Status.FIND_MATCH_EXPIRATION_DB_ERROR;
+							status = Status.RATING_TOO_MANY_COUNTS_WERE_SUBMITTED;
 							break;
 						}
 						case 56:
 						{
-							status = Status.CREATE_MATCH_EXPIRATION_DB_ERROR;
+							status = Status.TWITTER_API_IS_UNAVAILABLE;
 							break;
 						}
 						case 57:
 						{
-							status = Status.DELETE_MATCH_EXPIRATION_DB_ERROR;
+							status = Status.COIN_BALANCE_IS_INSUFFICIENT;
 							break;
 						}
 						case 58:
 						{
-							status = Status.CREATE_MATCH_DB_ERROR;
+							status = Status.TOURNAMENT_SCHEDULE_GENRE_INVALID;
 							break;
 						}
 						case 59:
 						{
-							status = Status.DELETE_MATCH_DB_ERROR;
+							status = Status.TOURNAMENT_SCHEDULE_NAME_INVALID;
 							break;
 						}
 						case 60:
 						{
-							status = Status.BAD_DECK_ARGUMENT;
+							status = Status.TOURNAMENT_SCHEDULE_TIME_INVALID;
 							break;
 						}
 						case 61:
 						{
-							status = Status.BAD_TAG_ARGUMENT;
+							status = Status.ACCOUNT_ID_ALREADY_EXISTS;
 							break;
 						}
 						case 62:
 						{
-							status = Status.FIND_PLAYER_IN_MATCH_DB_ERROR;
+							status = Status.REPOSITORY_DATA_NOT_FOUND;
 							break;
 						}
 						case 63:
 						{
-							status = Status.SET_PLAYER_IN_MATCH_DB_ERROR;
+							status = Status.REPOSITORY_ATTRIBUTES_MISSING;
 							break;
 						}
 						case 64:
 						{
-							status = Status.GET_CURRENT_MATCH_DB_ERROR;
+							status = Status.REPOSITORY_TYPE_CONFLICT;
 							break;
 						}
 						case 65:
 						{
-							status = Status.GET_MATCH_STATE_DB_ERROR;
+							status = Status.TOURNAMENT_SCHEDULE_ID_INVALID;
 							break;
 						}
 						case 66:
 						{
-							status = Status.SET_MATCH_STATE_DB_ERROR;
+							status = Status.TOURNAMENT_SCHEDULE_NOT_ACTIVE;
 							break;
 						}
 						case 67:
 						{
-							status = Status.FIND_SEAT_DB_ERROR;
+							status = Status.REPOSITORY_YOU_ALREADY_HAVE_LATEST;
 							break;
 						}
 						case 68:
 						{
-							status = Status.CREATE_MATCH_SEAT_DB_ERROR;
+							status = Status.TOURNAMENT_PLAYER_RECORD_MISSING;
 							break;
 						}
 						case 69:
 						{
-							status = Status.SET_MATCH_SEAT_FOR_PING_DB_ERROR;
+							status = Status.TOURNAMENT_NOT_ENTER;
 							break;
 						}
 						case 70:
 						{
-							status = Status.UPDATE_MATCH_SEAT_DB_ERROR;
+							status = Status.TOURNAMENT_CONFIG_SYNTAX_ERROR;
 							break;
 						}
 						case 71:
 						{
-							status = Status.DELETE_MATCH_SEAT_DB_ERROR;
+							status = Status.TOURNAMENT_CONFIG_FIELD_MISSING;
 							break;
 						}
 						case 72:
 						{
-							status = Status.MATCH_ID_DB_UPDATE_ERROR;
+							status = Status.TOURNAMENT_CONFIG_INVALID_VALUE;
 							break;
 						}
 						case 73:
 						{
-							status = Status.MATCH_STATE_DB_CREATE_ERROR;
+							status = Status.TOURNAMENT_CONFIG_WRONG_ACTION;
 							break;
 						}
 						case 74:
 						{
-							status = Status.MATCH_STATE_DB_UPDATE_ERROR;
+							status = Status.VALIDATOR_SERVER_IS_NOT_AVAILABLE;
 							break;
 						}
 						case 75:
 						{
-							status = Status.PLAYER_COLLECTION_UPDATE_ERROR;
+							status = Status.VALIDATOR_SERVER_HAS_BAD_CERTIFICATE;
 							break;
 						}
 						case 76:
 						{
-							status = Status.PLAYER_COLLECTION_DELETE_ERROR;
+							status = Status.VALIDATOR_SERVER_RETURNS_GIBBERISH;
 							break;
 						}
 						case 77:
 						{
-							status = Status.MATCH_NONCE_QUERY_ERROR;
+							status = Status.VALIDATOR_APPLE_REJECTS_JSON;
 							break;
 						}
 						case 78:
 						{
-							status = Status.MATCH_RESULT_QUERY_ERROR;
+							status = Status.VALIDATOR_APPLE_REJECTS_RECEIPT_DATA;
 							break;
 						}
 						case 79:
 						{
-							status = Status.PLAYER_HIGH_SCORE_COLLECTION_QUERY_ERROR;
+							status = Status.VALIDATOR_APPLE_REJECTS_RECEIPT;
 							break;
 						}
 						case 80:
 						{
-							status = Status.PLAYER_HIGH_SCORE_COLLECTION_UPDATE_ERROR;
+							status = Status.VALIDATOR_APPLE_REJECTS_SHARED_SECRET;
 							break;
 						}
 						case 81:
 						{
-							status = Status.RESUME_TOKEN_QUERY_ERROR;
+							status = Status.VALIDATOR_APPLE_SERVER_IS_NOT_AVAILABLE;
 							break;
 						}
 						case 82:
 						{
-							status = Status.RESUME_TOKEN_UPDATE_ERROR;
+							status = Status.VALIDATOR_SUBSCRIPTION_IS_EXPIRED;
 							break;
 						}
 						case 83:
 						{
-							status = Status.CURRENCY_CONVERSION_QUERY_ERROR;
+							status = Status.VALIDATOR_RECEIPT_CAME_FROM_SANDBOX;
 							break;
 						}
 						case 84:
 						{
-							status = Status.CURRENCY_WALLET_DB_ERROR;
+							status = Status.VALIDATOR_RECEIPT_CAME_FROM_PRODUCTION;
 							break;
 						}
 						case 85:
 						{
-							status = Status.ACCOUNT_ID_DB_ERROR;
+							status = Status.FOREIGN_CREATE_ACCOUNT_FAILURE;
 							break;
 						}
 						case 86:
 						{
-							status = Status.SERVER_HEARTBEAT_DB_ERROR;
+							status = Status.FOREIGN_LOGIN_FAILURE;
 							break;
 						}
 						case 87:
 						{
-							status = Status.CURRENCY_WALLET_QUERY_ERROR;
+							status = Status.NOTIFICATION_NEW_SWITCH_SETTINGS_ADDED;
 							break;
 						}
 						case 88:
 						{
-							status = Status.CURRENCY_WALLET_CREATE_ERROR;
+							status = Status.ACCOUNT_NEW_TOKEN_ADDED;
 							break;
 						}
 						case 89:
 						{
-							status = Status.PLAYER_ADDONS_COLLECTION_QUERY_ERROR;
+							status = Status.NOTIFICATION_INVALID_SCHEDULE;
 							break;
 						}
 						case 90:
 						{
-							status = Status.PLAYER_ADDONS_COLLECTION_UPDATE_ERROR;
+							status = Status.AMP_INVALID_MATCH_ID;
 							break;
 						}
 						case 91:
 						{
-							status = Status.INSUFFICIENT_CURRENCY_ERROR;
+							status = Status.AMP_COIN_ACCOUNT_MISSING;
 							break;
 						}
 						case 92:
 						{
-							status = Status.PLAYER_TOURNEY_STATE_QUERY_ERROR;
+							status = Status.AMP_MATCH_RECORD_ALREADY_POSTED;
 							break;
 						}
 						case 93:
 						{
-							status = Status.PLAYER_TOURNEY_USER_QUERY_ERROR;
+							status = Status.AMP_INVALID_MAX_PROGRESS;
 							break;
 						}
 						case 94:
 						{
-							status = Status.SERVER_HEARTBEAT_QUERY_ERROR;
+							status = Status.AMP_USER_NAME_MISSING;
 							break;
 						}
 						case 95:
 						{
-							status = Status.TAG_DELETION_DB_ERROR;
+							status = Status.AMP_HAS_NOT_REGISTERED;
 							break;
 						}
 						case 96:
 						{
-							status = Status.DUPLICATE_KEY_ERROR;
+							status = Status.AMP_HIT_ACTIVE_GAME_LIMIT;
 							break;
 						}
 						case 97:
 						{
-							status = Status.TOO_MANY_BAD_ARGUMENTS;
+							status = Status.AMP_CHALLENGE_ACCOUNT_ID_IS_INVALID;
 							break;
 						}
 						case 98:
 						{
-							status = Status.AI_UNAVAILABLE;
+							status = Status.AMP_PROGRESS_ALREADY_UPDATED;
 							break;
 						}
 						case 100:
 						{
-							status = Status.ZERO_MATCHES_TO_GENERATE_NEMESIS;
+							status = Status.INVALID_CLIENT_VERSION;
 							break;
 						}
 						case 101:
 						{
-							status = Status.NOT_ENOUGH_MATCHES_TO_GENERATE_NEMESIS;
+							status = Status.SUCCESS_NUM_DAYS_TO_EXPIRE;
 							break;
 						}
 						// A code with no case here, such as 5 to 8, 10 or 99, throws instead of

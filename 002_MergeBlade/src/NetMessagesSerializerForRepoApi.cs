@@ -47,7 +47,7 @@ namespace Merge.Blade
             bool num1 = value.success;
             // The flag is always written, even when false. Field 1 with wire type varint gives
             // header byte (1 << 3) | 0 = 8, so false encodes as the two bytes 08 00.
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteBoolean(num1, dest);
             // Extension data captured on read is written after all known fields.
             ProtoWriter.AppendExtensionData(value, dest);
@@ -112,17 +112,17 @@ namespace Merge.Blade
                         global::NetMessages.EventHandler items = e.Current;
                         // The header is written before the value is checked. An unknown handler
                         // therefore throws with a partial field already in the output.
-                        ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+                        ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                         global::NetMessages.EventHandler num1 = items;
                         switch (num1)
                         {
                             // Wire numbers are fixed here explicitly and must match the reader
                             // below. Reordering or renumbering the enum members does not change
                             // the encoding unless these cases change too.
-                            case global::NetMessages.EventHandler.event_handler_mobile:
+                            case global::NetMessages.EventHandler.OnClick:
                                 ProtoWriter.WriteInt32(1, dest);
                                 continue;
-                            case global::NetMessages.EventHandler.event_handler_tablet:
+                            case global::NetMessages.EventHandler.OnGainFocus:
                                 ProtoWriter.WriteInt32(2, dest);
                                 continue;
                             default:
@@ -200,10 +200,10 @@ namespace Merge.Blade
                                 switch (num9)
                                 {
                                     case 1:
-                                        num1 = global::NetMessages.EventHandler.event_handler_mobile;
+                                        num1 = global::NetMessages.EventHandler.OnClick;
                                         break;
                                     case 2:
-                                        num1 = global::NetMessages.EventHandler.event_handler_tablet;
+                                        num1 = global::NetMessages.EventHandler.OnGainFocus;
                                         break;
                                     default:
                                         source.ThrowEnumException(typeof(global::NetMessages.EventHandler), num9);
@@ -220,17 +220,17 @@ namespace Merge.Blade
                             // varints until that length is used up, and EndSubItem checks that the
                             // block ended exactly there.
                             SubItemToken subItemToken1 = ProtoReader.StartSubItem(source);
-                            while (ProtoReader.HasSubValue(WireType.Varint, source))
+                            while (ProtoReader.HasSubValue(WireType.Variant, source))
                             {
                                 List<global::NetMessages.EventHandler> items = list;
                                 num9 = source.ReadInt32();
                                 switch (num9)
                                 {
                                     case 1:
-                                        num1 = global::NetMessages.EventHandler.event_handler_mobile;
+                                        num1 = global::NetMessages.EventHandler.OnClick;
                                         break;
                                     case 2:
-                                        num1 = global::NetMessages.EventHandler.event_handler_tablet;
+                                        num1 = global::NetMessages.EventHandler.OnGainFocus;
                                         break;
                                     default:
                                         source.ThrowEnumException(typeof(global::NetMessages.EventHandler), num9);
@@ -263,7 +263,7 @@ namespace Merge.Blade
         private static void Write(global::NetMessages.Product value, ProtoWriter dest)
         {
             // Field 1 with wire type varint gives header byte (1 << 3) | 0 = 8.
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             global::NetMessages.Product num1 = value;
             switch (num1)
             {
@@ -326,7 +326,7 @@ namespace Merge.Blade
         {
             if(value.GetType()!=typeof(global::NetMessages.Rating))ThrowUnexpectedSubtype(typeof(global::NetMessages.Rating), value.GetType());
             int num1 = value.id;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             // id, name, the timestamps and the bounds carry no presence flag. id, the timestamps
             // and the bounds are written even when zero, so a reader cannot tell a zero from a
             // missing field.
@@ -338,39 +338,39 @@ namespace Merge.Blade
                 ProtoWriter.WriteString(str, dest);
             }
             ulong num2 = value.opening_time_stamp;
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
             // Timestamps are unsigned 64-bit varints taking 1 to 10 bytes. A value below 128 fits
             // in one byte.
             ProtoWriter.WriteUInt64(num2, dest);
             ulong num3 = value.closing_time_stamp;
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
             ProtoWriter.WriteUInt64(num3, dest);
             int num4 = value.min_value;
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
             // A negative int32 is sign-extended to 64 bits on the wire. For example, min_value =
             // -1 takes 10 bytes rather than 1.
             ProtoWriter.WriteInt32(num4, dest);
             int num5 = value.max_value;
-            ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num5, dest);
             // Fields 7 to 9 are written only when their flags are set, so an explicit zero or
             // false can be told apart from an absent field.
             if(value.min_value_countSpecified)
             {
                 int num6 = value.min_value_count;
-                ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(num6, dest);
             }
             if(value.max_value_countSpecified)
             {
                 int num7 = value.max_value_count;
-                ProtoWriter.WriteFieldHeader(8, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(num7, dest);
             }
             if(value.allow_repeat_valuesSpecified)
             {
                 bool num8 = value.allow_repeat_values;
-                ProtoWriter.WriteFieldHeader(9, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
                 ProtoWriter.WriteBoolean(num8, dest);
             }
             List<global::NetMessages.RatingLabel> list = value.labels;
@@ -501,12 +501,12 @@ namespace Merge.Blade
             if(value.GetType()!=typeof(global::NetMessages.RatingCount))ThrowUnexpectedSubtype(typeof(global::NetMessages.RatingCount), value.GetType());
             // value is signed, so a negative rating value costs 10 bytes on the wire.
             int num1 = value.value;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num1, dest);
             // count is unsigned, so large counts never take the 10-byte negative form that the
             // signed value field can.
             uint num2 = value.count;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteUInt32(num2, dest);
             ProtoWriter.AppendExtensionData(value, dest);
         }
@@ -540,7 +540,7 @@ namespace Merge.Blade
         {
             if(value.GetType()!=typeof(global::NetMessages.RatingLabel))ThrowUnexpectedSubtype(typeof(global::NetMessages.RatingLabel), value.GetType());
             int num1 = value.value;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num1, dest);
             // A null name omits field 2 entirely. The reader then leaves the label's name at
             // whatever the instance already held.
@@ -591,7 +591,7 @@ namespace Merge.Blade
                 ProtoWriter.WriteString(str, dest);
             }
             int num1 = value.version;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num1, dest);
             ProtoWriter.AppendExtensionData(value, dest);
         }

@@ -45,292 +45,292 @@ namespace Merge.Blade
 						switch (rawValue) 
 						{
 							case 0:
-								status = global::NetMessages.Status.Success;
+								status = global::NetMessages.Status.SUCCESS;
 								break;
 							case 1:
-								status = global::NetMessages.Status.EngineError;
+								status = global::NetMessages.Status.USER_NAME_IS_TOO_SHORT;
 								break;
 							case 2:
-								status = global::NetMessages.Status.MalformedRequest;
+								status = global::NetMessages.Status.USER_NAME_IS_TOO_LONG;
 								break;
 							case 3:
-								status = global::NetMessages.Status.NotAuthenticated;
+								status = global::NetMessages.Status.USER_NAME_HAS_ILLEGAL_CHARACTERS;
 								break;
 							case 4:
-								status = global::NetMessages.Status.IncompatiableProtocolVersion;
+								status = global::NetMessages.Status.USER_NAME_FILTER_IS_NOT_AVAILABLE;
 								break;
 							case 9:
-								status = global::NetMessages.Status.ProfileNotFound;
+								status = global::NetMessages.Status.ACCOUNT_ID_IS_INVALID;
 								break;
 							case 11:
-								status = global::NetMessages.Status.NotConnected;
+								status = global::NetMessages.Status.OS_VERSION_IS_TOO_SHORT;
 								break;
 							case 12:
-								status = global::NetMessages.Status.FailedToConnectToEngine;
+								status = global::NetMessages.Status.OS_VERSION_IS_TOO_LONG;
 								break;
 							case 13:
-								status = global::NetMessages.Status.FailedToAllocateAccountId;
+								status = global::NetMessages.Status.OS_VERSION_HAS_ILLEGAL_CHARACTERS;
 								break;
 							case 14:
-								status = global::NetMessages.Status.AlreadyAuthenticated;
+								status = global::NetMessages.Status.HW_VERSION_IS_TOO_SHORT;
 								break;
 							case 15:
-								status = global::NetMessages.Status.ExceededMaxRequestsPerClient;
+								status = global::NetMessages.Status.HW_VERSION_IS_TOO_LONG;
 								break;
 							case 16:
-								status = global::NetMessages.Status.InvalidRequest;
+								status = global::NetMessages.Status.HW_VERSION_HAS_ILLEGAL_CHARACTERS;
 								break;
 							case 17:
-								status = global::NetMessages.Status.InsufficientCoins;
+								status = global::NetMessages.Status.DEVICE_ID_IS_TOO_SHORT;
 								break;
 							case 18:
-								status = global::NetMessages.Status.InvalidTag;
+								status = global::NetMessages.Status.DEVICE_ID_IS_TOO_LONG;
 								break;
 							case 19:
-								status = global::NetMessages.Status.MatchIsFull;
+								status = global::NetMessages.Status.DEVICE_ID_HAS_ILLEGAL_CHARACTERS;
 								break;
 							case 20:
-								status = global::NetMessages.Status.HuntAlreadyStarted;
+								status = global::NetMessages.Status.PRODUCT_NAME_IS_TOO_SHORT;
 								break;
 							case 21:
-								status = global::NetMessages.Status.GameInPlay;
+								status = global::NetMessages.Status.PRODUCT_NAME_IS_TOO_LONG;
 								break;
 							case 22:
-								status = global::NetMessages.Status.ServiceError;
+								status = global::NetMessages.Status.PRODUCT_NAME_HAS_ILLEGAL_CHARACTERS;
 								break;
 							case 23:
-								status = global::NetMessages.Status.X360AuthFailed;
+								status = global::NetMessages.Status.PRODUCT_VERSION_IS_TOO_SHORT;
 								break;
 							case 24:
-								status = global::NetMessages.Status.AuthMessageDataTooLarge;
+								status = global::NetMessages.Status.PRODUCT_VERSION_IS_TOO_LONG;
 								break;
 							case 25:
-								status = global::NetMessages.Status.InvalidTransactionId;
+								status = global::NetMessages.Status.PRODUCT_VERSION_HAS_ILLEGAL_CHARACTERS;
 								break;
 							case 26:
-								status = global::NetMessages.Status.InvalidProductId;
+								status = global::NetMessages.Status.FACEBOOK_UID_IS_INVALID;
 								break;
 							case 27:
-								status = global::NetMessages.Status.ProfileBanned;
+								status = global::NetMessages.Status.FACEBOOK_SESSION_KEY_IS_INVALID;
 								break;
 							case 28:
-								status = global::NetMessages.Status.ServiceUnavailable;
+								status = global::NetMessages.Status.FACEBOOK_REQUIRED_PERMISSION_IS_MISSING;
 								break;
 							case 29:
-								status = global::NetMessages.Status.MismatchedHuntServer;
+								status = global::NetMessages.Status.FACEBOOK_ACCOUNT_IS_NOT_SET;
 								break;
 							case 30:
-								status = global::NetMessages.Status.X360AchievementFullReport;
+								status = global::NetMessages.Status.FACEBOOK_API_IS_BORKEN;
 								break;
 							case 31:
-								status = global::NetMessages.Status.X360AchievementIncrementalReport;
+								status = global::NetMessages.Status.EVENT_IS_INVALID_FOR_PRODUCT;
 								break;
 							case 32:
-								status = global::NetMessages.Status.InvalidPuid;
+								status = global::NetMessages.Status.EVENT_NAME_IS_TOO_LONG;
 								break;
 							case 33:
-								status = global::NetMessages.Status.MissingConstraint;
+								status = global::NetMessages.Status.EVENT_DATA_IS_TOO_LARGE;
 								break;
 							case 34:
-								status = global::NetMessages.Status.InvalidView;
+								status = global::NetMessages.Status.ACCOUNT_IS_NOT_A_GROUP_MEMBER;
 								break;
 							case 35:
-								status = global::NetMessages.Status.InvalidModelId;
+								status = global::NetMessages.Status.GROUP_ID_IS_INVALID;
 								break;
 							case 36:
-								status = global::NetMessages.Status.LeaderboardDoesNotExist;
+								status = global::NetMessages.Status.INVITATION_CREATION_HAS_FAILED;
 								break;
 							case 37:
-								status = global::NetMessages.Status.ColumnDoesNotExist;
+								status = global::NetMessages.Status.INVITATION_HAS_BEEN_ANSWERED;
 								break;
 							case 38:
-								status = global::NetMessages.Status.InvalidColumnType;
+								status = global::NetMessages.Status.INVITATION_DOES_NOT_EXIST;
 								break;
 							case 39:
-								status = global::NetMessages.Status.NoSearchResults;
+								status = global::NetMessages.Status.INVITATION_GUEST_IS_HOST;
 								break;
 							case 40:
-								status = global::NetMessages.Status.InternalError;
+								status = global::NetMessages.Status.RESOURCE_ID_IS_INVALID;
 								break;
 							case 41:
-								status = global::NetMessages.Status.BadParameterValue;
+								status = global::NetMessages.Status.RESOURCE_VERSION_IS_INVALID;
 								break;
 							case 42:
-								status = global::NetMessages.Status.InvalidResumeAttachment;
+								status = global::NetMessages.Status.DOWNLOAD_AUTHORIZATION_IS_INVALID;
 								break;
 							case 43:
-								status = global::NetMessages.Status.PerResumeServiceProviderException;
+								status = global::NetMessages.Status.REQUESTED_BYTE_INDEX_IS_INVALID;
 								break;
 							case 44:
-								status = global::NetMessages.Status.NoResumeStored;
+								status = global::NetMessages.Status.RATING_ID_IS_INVALID;
 								break;
 							case 45:
-								status = global::NetMessages.Status.DuplicateResumeStored;
+								status = global::NetMessages.Status.RATING_FILTER_IS_INVALID;
 								break;
 							case 46:
-								status = global::NetMessages.Status.ConditionalWriteFailed;
+								status = global::NetMessages.Status.RATING_LIMIT_IS_INVALID;
 								break;
 							case 47:
-								status = global::NetMessages.Status.PickExpired;
+								status = global::NetMessages.Status.RATING_ORDER_IS_INVALID;
 								break;
 							case 48:
-								status = global::NetMessages.Status.EventCompleted;
+								status = global::NetMessages.Status.RATING_KEY_IS_INVALID;
 								break;
 							case 49:
-								status = global::NetMessages.Status.SteamNotLoggedIn;
+								status = global::NetMessages.Status.RATING_COUNTS_ARE_NOT_AVAILABLE;
 								break;
 							case 50:
-								status = global::NetMessages.Status.UnknownAppId;
+								status = global::NetMessages.Status.RATING_SUBMISSION_IS_CLOSED;
 								break;
 							case 51:
-								status = global::NetMessages.Status.ServerThisVersionNoLongerSupported;
+								status = global::NetMessages.Status.RATING_VALUE_IS_OUT_OF_RANGE;
 								break;
 							case 52:
-								status = global::NetMessages.Status.NotInitialized;
+								status = global::NetMessages.Status.RATING_COUNTS_MUST_BE_ZERO_OR_POSITIVE;
 								break;
 							case 53:
-								status = global::NetMessages.Status.EventClosed;
+								status = global::NetMessages.Status.RATING_COUNTS_ARE_ALREADY_SUBMITTED;
 								break;
 							case 54:
-								status = global::NetMessages.Status.NoPick;
+								status = global::NetMessages.Status.RATING_TOO_FEW_COUNTS_WERE_SUBMITTED;
 								break;
 							case 55:
-								status = global::NetMessages.Status.CanCreateMatchSucceeded;
+								status = global::NetMessages.Status.RATING_TOO_MANY_COUNTS_WERE_SUBMITTED;
 								break;
 							case 56:
-								status = global::NetMessages.Status.CanCreateMatchErrorDataServiceUnavailable;
+								status = global::NetMessages.Status.TWITTER_API_IS_UNAVAILABLE;
 								break;
 							case 57:
-								status = global::NetMessages.Status.CanCreateMatchErrorNoMatchmakerServer;
+								status = global::NetMessages.Status.COIN_BALANCE_IS_INSUFFICIENT;
 								break;
 							case 58:
-								status = global::NetMessages.Status.InvalidCoupon;
+								status = global::NetMessages.Status.TOURNAMENT_SCHEDULE_GENRE_INVALID;
 								break;
 							case 59:
-								status = global::NetMessages.Status.InvalidCoupon_NoTxAvailable;
+								status = global::NetMessages.Status.TOURNAMENT_SCHEDULE_NAME_INVALID;
 								break;
 							case 60:
-								status = global::NetMessages.Status.InvalidCoupon_NoCouponId;
+								status = global::NetMessages.Status.TOURNAMENT_SCHEDULE_TIME_INVALID;
 								break;
 							case 61:
-								status = global::NetMessages.Status.InvalidCoupon_NoOnlineUser;
+								status = global::NetMessages.Status.ACCOUNT_ID_ALREADY_EXISTS;
 								break;
 							case 62:
-								status = global::NetMessages.Status.InvalidCoupon_NoMasterUser;
+								status = global::NetMessages.Status.REPOSITORY_DATA_NOT_FOUND;
 								break;
 							case 63:
-								status = global::NetMessages.Status.InvalidMasterUserName;
+								status = global::NetMessages.Status.REPOSITORY_ATTRIBUTES_MISSING;
 								break;
 							case 64:
-								status = global::NetMessages.Status.InvalidOnlineUserName;
+								status = global::NetMessages.Status.REPOSITORY_TYPE_CONFLICT;
 								break;
 							case 65:
-								status = global::NetMessages.Status.InvalidCoupon_MasterUserSuspended;
+								status = global::NetMessages.Status.TOURNAMENT_SCHEDULE_ID_INVALID;
 								break;
 							case 66:
-								status = global::NetMessages.Status.InvalidCoupon_OnlineUserSuspended;
+								status = global::NetMessages.Status.TOURNAMENT_SCHEDULE_NOT_ACTIVE;
 								break;
 							case 67:
-								status = global::NetMessages.Status.InvalidCoupon_CouponSuspended;
+								status = global::NetMessages.Status.REPOSITORY_YOU_ALREADY_HAVE_LATEST;
 								break;
 							case 68:
-								status = global::NetMessages.Status.InvalidCoupon_NoCardInfo;
+								status = global::NetMessages.Status.TOURNAMENT_PLAYER_RECORD_MISSING;
 								break;
 							case 69:
-								status = global::NetMessages.Status.MismatchedSessionID;
+								status = global::NetMessages.Status.TOURNAMENT_NOT_ENTER;
 								break;
 							case 70:
-								status = global::NetMessages.Status.InvalidEmail;
+								status = global::NetMessages.Status.TOURNAMENT_CONFIG_SYNTAX_ERROR;
 								break;
 							case 71:
-								status = global::NetMessages.Status.InvalidPassword;
+								status = global::NetMessages.Status.TOURNAMENT_CONFIG_FIELD_MISSING;
 								break;
 							case 72:
-								status = global::NetMessages.Status.RateLimited;
+								status = global::NetMessages.Status.TOURNAMENT_CONFIG_INVALID_VALUE;
 								break;
 							case 73:
-								status = global::NetMessages.Status.InvalidBirthdate;
+								status = global::NetMessages.Status.TOURNAMENT_CONFIG_WRONG_ACTION;
 								break;
 							case 74:
-								status = global::NetMessages.Status.InvalidUserName;
+								status = global::NetMessages.Status.VALIDATOR_SERVER_IS_NOT_AVAILABLE;
 								break;
 							case 75:
-								status = global::NetMessages.Status.PasswordTooShort;
+								status = global::NetMessages.Status.VALIDATOR_SERVER_HAS_BAD_CERTIFICATE;
 								break;
 							case 76:
-								status = global::NetMessages.Status.EmailRequired;
+								status = global::NetMessages.Status.VALIDATOR_SERVER_RETURNS_GIBBERISH;
 								break;
 							case 77:
-								status = global::NetMessages.Status.PasswordRequired;
+								status = global::NetMessages.Status.VALIDATOR_APPLE_REJECTS_JSON;
 								break;
 							case 78:
-								status = global::NetMessages.Status.UserNameRequired;
+								status = global::NetMessages.Status.VALIDATOR_APPLE_REJECTS_RECEIPT_DATA;
 								break;
 							case 79:
-								status = global::NetMessages.Status.BirthdateRequired;
+								status = global::NetMessages.Status.VALIDATOR_APPLE_REJECTS_RECEIPT;
 								break;
 							case 80:
-								status = global::NetMessages.Status.UserNameTooShort;
+								status = global::NetMessages.Status.VALIDATOR_APPLE_REJECTS_SHARED_SECRET;
 								break;
 							case 81:
-								status = global::NetMessages.Status.InvalidCharsInUserName;
+								status = global::NetMessages.Status.VALIDATOR_APPLE_SERVER_IS_NOT_AVAILABLE;
 								break;
 							case 82:
-								status = global::NetMessages.Status.InvalidCharsInEmail;
+								status = global::NetMessages.Status.VALIDATOR_SUBSCRIPTION_IS_EXPIRED;
 								break;
 							case 83:
-								status = global::NetMessages.Status.EmailTooLong;
+								status = global::NetMessages.Status.VALIDATOR_RECEIPT_CAME_FROM_SANDBOX;
 								break;
 							case 84:
-								status = global::NetMessages.Status.EmailTooShort;
+								status = global::NetMessages.Status.VALIDATOR_RECEIPT_CAME_FROM_PRODUCTION;
 								break;
 							case 85:
-								status = global::NetMessages.Status.EmailInvalidLength;
+								status = global::NetMessages.Status.FOREIGN_CREATE_ACCOUNT_FAILURE;
 								break;
 							case 86:
-								status = global::NetMessages.Status.EmailInvalidCharacter;
+								status = global::NetMessages.Status.FOREIGN_LOGIN_FAILURE;
 								break;
 							case 87:
-								status = global::NetMessages.Status.EmailMissingDomain;
+								status = global::NetMessages.Status.NOTIFICATION_NEW_SWITCH_SETTINGS_ADDED;
 								break;
 							case 88:
-								status = global::NetMessages.Status.EmailInvalidDomain;
+								status = global::NetMessages.Status.ACCOUNT_NEW_TOKEN_ADDED;
 								break;
 							case 89:
-								status = global::NetMessages.Status.EmailInvalidTLD;
+								status = global::NetMessages.Status.NOTIFICATION_INVALID_SCHEDULE;
 								break;
 							case 90:
-								status = global::NetMessages.Status.PasswordTooLong;
+								status = global::NetMessages.Status.AMP_INVALID_MATCH_ID;
 								break;
 							case 91:
-								status = global::NetMessages.Status.PasswordInvalidLength;
+								status = global::NetMessages.Status.AMP_COIN_ACCOUNT_MISSING;
 								break;
 							case 92:
-								status = global::NetMessages.Status.UserNameTooLong;
+								status = global::NetMessages.Status.AMP_MATCH_RECORD_ALREADY_POSTED;
 								break;
 							case 93:
-								status = global::NetMessages.Status.UserNameInvalidLength;
+								status = global::NetMessages.Status.AMP_INVALID_MAX_PROGRESS;
 								break;
 							case 94:
-								status = global::NetMessages.Status.MissingBasicInfo;
+								status = global::NetMessages.Status.AMP_USER_NAME_MISSING;
 								break;
 							case 95:
-								status = global::NetMessages.Status.EngineThisVersionNoLongerSupported;
+								status = global::NetMessages.Status.AMP_HAS_NOT_REGISTERED;
 								break;
 							case 96:
-								status = global::NetMessages.Status.PurchaseManagerNotActive;
+								status = global::NetMessages.Status.AMP_HIT_ACTIVE_GAME_LIMIT;
 								break;
 							case 97:
-								status = global::NetMessages.Status.UserNameTaken;
+								status = global::NetMessages.Status.AMP_CHALLENGE_ACCOUNT_ID_IS_INVALID;
 								break;
 							case 98:
-								status = global::NetMessages.Status.CanCreateGameSucceeded;
+								status = global::NetMessages.Status.AMP_PROGRESS_ALREADY_UPDATED;
 								break;
 							case 100:
-								status = global::NetMessages.Status.ApplicationIdZero;
+								status = global::NetMessages.Status.INVALID_CLIENT_VERSION;
 								break;
 							case 101:
-								status = global::NetMessages.Status.ResumeSlotManagerNotActive;
+								status = global::NetMessages.Status.SUCCESS_NUM_DAYS_TO_EXPIRE;
 								break;
 							default:
 								// An unlisted number throws instead of being stored as an
@@ -412,7 +412,7 @@ namespace Merge.Blade
 					// This lets a reader tell an explicit false from an older value left on a
 					// reused instance.
 					bool fieldValue = obj.value;
-					global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+					global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
 					global::ProtoBuf.ProtoWriter.WriteBoolean(fieldValue, writer);
 				}
 			// Extension data goes after the known fields. Readers accept fields in any order, so
@@ -485,7 +485,7 @@ namespace Merge.Blade
 					// download_id is always written, even when it is 0. As a varint, 0 takes one
 					// byte, while 4294967295 takes five.
 					uint fieldValue = obj.download_id;
-					global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+					global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 					global::ProtoBuf.ProtoWriter.WriteUInt32(fieldValue, writer);
 				}
 			global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -638,7 +638,7 @@ namespace Merge.Blade
 				if (obj.account_idSpecified)
 				{
 					uint fieldValue = obj.account_id;
-					global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, writer);
+					global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, writer);
 					global::ProtoBuf.ProtoWriter.WriteUInt32(fieldValue, writer);
 				}
 			global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -814,7 +814,7 @@ namespace Merge.Blade
 					// example, 100 takes 1 byte and 300 takes 2, but any negative balance, such as
 					// -1, is sign-extended to 10 bytes.
 					int fieldValue = obj.balance;
-					global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+					global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 					global::ProtoBuf.ProtoWriter.WriteInt32(fieldValue, writer);
 				}
 			global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);

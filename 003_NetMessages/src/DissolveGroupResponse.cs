@@ -1,0 +1,18 @@
+using ProtoBuf;
+
+namespace NetMessages
+{
+    [ProtoContract(Name = "DissolveGroupResponse")]
+    public class DissolveGroupResponse : IExtensible
+    {
+        [ProtoMember(1, Name = "status", IsRequired = true)]
+        public Status status { get; set; }
+
+        private IExtension _extensionData;
+
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        {
+            return Extensible.GetExtensionObject(ref _extensionData, createIfMissing);
+        }
+    }
+}

@@ -1,0 +1,21 @@
+using ProtoBuf;
+
+namespace NetMessages
+{
+    [ProtoContract(Name = "FloatAttribute")]
+    public class FloatAttribute : IExtensible
+    {
+        [ProtoMember(1, Name = "key")]
+        public string key { get; set; }
+
+        [ProtoMember(2, Name = "value", IsRequired = true)]
+        public float value { get; set; }
+
+        private IExtension _extensionData;
+
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        {
+            return Extensible.GetExtensionObject(ref _extensionData, createIfMissing);
+        }
+    }
+}

@@ -1,0 +1,25 @@
+using ProtoBuf;
+
+namespace NetMessages
+{
+    [ProtoContract(Name = "GetAllMyGroupsAndMembersRequest")]
+    public class GetAllMyGroupsAndMembersRequest : IExtensible
+    {
+        [ProtoMember(1, Name = "include_me")]
+        public bool include_me
+        {
+            get { return _include_me; }
+            set { _include_me = value; include_meSpecified = true; }
+        }
+        private bool _include_me;
+
+        public bool include_meSpecified { get; set; }
+
+        private IExtension _extensionData;
+
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        {
+            return Extensible.GetExtensionObject(ref _extensionData, createIfMissing);
+        }
+    }
+}

@@ -1,0 +1,22 @@
+using System.Collections.Generic;
+using ProtoBuf;
+
+namespace NetMessages
+{
+    [ProtoContract(Name = "NotificationGetSchedulesResponse")]
+    public class NotificationGetSchedulesResponse : IExtensible
+    {
+        [ProtoMember(1, Name = "schedules")]
+        public List<NotificationSchedule> schedules { get; } = new List<NotificationSchedule>();
+
+        [ProtoMember(2, Name = "schedule_ids")]
+        public List<uint> schedule_ids { get; } = new List<uint>();
+
+        private IExtension _extensionData;
+
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        {
+            return Extensible.GetExtensionObject(ref _extensionData, createIfMissing);
+        }
+    }
+}

@@ -1,0 +1,21 @@
+using ProtoBuf;
+
+namespace NetMessages
+{
+    [ProtoContract(Name = "RepositorySetRawDataResponse")]
+    public class RepositorySetRawDataResponse : IExtensible
+    {
+        [ProtoMember(1, Name = "status", IsRequired = true)]
+        public Status status { get; set; }
+
+        [ProtoMember(2, Name = "version", IsRequired = true)]
+        public int version { get; set; }
+
+        private IExtension _extensionData;
+
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        {
+            return Extensible.GetExtensionObject(ref _extensionData, createIfMissing);
+        }
+    }
+}

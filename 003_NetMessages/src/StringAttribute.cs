@@ -1,0 +1,21 @@
+using ProtoBuf;
+
+namespace NetMessages
+{
+    [ProtoContract(Name = "StringAttribute")]
+    public class StringAttribute : IExtensible
+    {
+        [ProtoMember(1, Name = "key")]
+        public string key { get; set; }
+
+        [ProtoMember(2, Name = "value")]
+        public string value { get; set; }
+
+        private IExtension _extensionData;
+
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        {
+            return Extensible.GetExtensionObject(ref _extensionData, createIfMissing);
+        }
+    }
+}

@@ -1,0 +1,21 @@
+using ProtoBuf;
+
+namespace NetMessages
+{
+    [ProtoContract(Name = "TournamentEnterRequest")]
+    public class TournamentEnterRequest : IExtensible
+    {
+        [ProtoMember(1, Name = "tournament_id", IsRequired = true)]
+        public uint tournament_id { get; set; }
+
+        [ProtoMember(2, Name = "serialized")]
+        public byte[] serialized { get; set; }
+
+        private IExtension _extensionData;
+
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        {
+            return Extensible.GetExtensionObject(ref _extensionData, createIfMissing);
+        }
+    }
+}
