@@ -88,7 +88,7 @@ public class AmpSystem
 
 	/// <summary>
 	/// Must run before any request method; until then _amp is null and every request reports
-	/// UnknownError to its callback immediately.
+	/// AMP_HAS_NOT_REGISTERED to its callback immediately.
 	/// </summary>
 	public void _OnLogin()
 	{
@@ -110,7 +110,7 @@ public class AmpSystem
 			_amp.Register();
 		} else if(callback != null)
 		{
-			callback(Status.UnknownError);
+			callback(Status.AMP_HAS_NOT_REGISTERED);
 		}
 	}
 
@@ -124,7 +124,7 @@ public class AmpSystem
 		}
 		else if(callback != null)
 		{
-			callback(Status.UnknownError);
+			callback(Status.AMP_HAS_NOT_REGISTERED);
 		}
 	}
 
@@ -138,7 +138,7 @@ public class AmpSystem
 		}
 		else if(callback != null)
 		{
-			callback(Status.UnknownError);
+			callback(Status.AMP_HAS_NOT_REGISTERED);
 		}
 	}
 
@@ -152,7 +152,7 @@ public class AmpSystem
 		}
 		else if(callback != null)
 		{
-			callback(Status.UnknownError);
+			callback(Status.AMP_HAS_NOT_REGISTERED);
 		}
 	}
 
@@ -166,7 +166,7 @@ public class AmpSystem
 		}
 		else if(callback != null)
 		{
-			callback(Status.UnknownError);
+			callback(Status.AMP_HAS_NOT_REGISTERED);
 		}
 	}
 
@@ -179,7 +179,7 @@ public class AmpSystem
 			_amp.GetMatches();
 		} else if(callback != null)
 		{
-			callback(Status.UnknownError);
+			callback(Status.AMP_HAS_NOT_REGISTERED);
 		}
 	}
 
@@ -199,7 +199,7 @@ public class AmpSystem
 			foreach(AmpGame game in CurrentMatch.games)
 			{
 				// Keeps the last matching index; with a null PlayerId no game matches and the call
-				// fails with UnknownError.
+				// fails with AMP_HAS_NOT_REGISTERED.
 				if(game.player_id == NetworkAccount.Instance.AmpSystem.PlayerId)
 				{
 					gameIndex = CurrentMatch.games.IndexOf(game);
@@ -220,17 +220,17 @@ public class AmpSystem
 				}
 				else if(callback != null)
 				{
-					callback(Status.UnknownError);
+					callback(Status.AMP_HAS_NOT_REGISTERED);
 				}
 			}
 			else if(callback != null)
 			{
-				callback(Status.UnknownError);
+				callback(Status.AMP_HAS_NOT_REGISTERED);
 			}
 		}
 		else if(callback != null)
 		{
-			callback(Status.UnknownError);
+			callback(Status.AMP_HAS_NOT_REGISTERED);
 		}
 	}
 
@@ -270,7 +270,7 @@ public class AmpSystem
 			_amp.SendMessage(matchId, note);
 		} else if(callback != null)
 		{
-			callback(Status.UnknownError);
+			callback(Status.AMP_HAS_NOT_REGISTERED);
 		}
 	}
 
@@ -284,7 +284,7 @@ public class AmpSystem
 		}
 		else if(callback != null)
 		{
-			callback(Status.UnknownError);
+			callback(Status.AMP_HAS_NOT_REGISTERED);
 		}
 	}
 
@@ -293,7 +293,7 @@ public class AmpSystem
 		Utils.Log("_OnRegister status = " + status);
 
 		// A failed or empty registration leaves any earlier PlayerId in place.
-		if(status == Status.Success && playerId != null)
+		if(status == Status.SUCCESS && playerId != null)
 		{
 			PlayerId = playerId;
 		}
@@ -320,7 +320,7 @@ public class AmpSystem
 		{
 			AmpCB callback = _ampCB;
 			_ampCB = null;
-			callback(Status.Success);
+			callback(Status.SUCCESS);
 		}
 	}
 
@@ -346,7 +346,7 @@ public class AmpSystem
 		{
 			AmpCB callback = _ampCB;
 			_ampCB = null;
-			callback(Status.Success);
+			callback(Status.SUCCESS);
 		}
 	}
 
@@ -378,7 +378,7 @@ public class AmpSystem
 	{
 		Utils.Log("_OnQuickMatch status = " + status);
 
-		if(status == Status.Success)
+		if(status == Status.SUCCESS)
 		{
 			NetworkAccount.Instance.CoinSystem.GetServerBalance();
 		}
@@ -405,7 +405,7 @@ public class AmpSystem
 		{
 			AmpCB callback = _ampCB;
 			_ampCB = null;
-			callback(Status.Success);
+			callback(Status.SUCCESS);
 		}
 	}
 	
@@ -433,7 +433,7 @@ public class AmpSystem
 		{
 			AmpCB callback = _ampCB;
 			_ampCB = null;
-			callback(Status.Success);
+			callback(Status.SUCCESS);
 		}
 	}
 
@@ -462,8 +462,8 @@ public class AmpSystem
 	}
 
 	/// <summary>
-	/// Any transport error is reported to the pending callback as UnknownError, whichever request
-	/// was waiting.
+	/// Any transport error is reported to the pending callback as AMP_HAS_NOT_REGISTERED,
+	/// whichever request was waiting.
 	/// </summary>
 	private void _OnNetworkFailure(StreamError error)
 	{
@@ -473,7 +473,7 @@ public class AmpSystem
 		{
 			AmpCB callback = _ampCB;
 			_ampCB = null;
-			callback(Status.UnknownError);
+			callback(Status.AMP_HAS_NOT_REGISTERED);
 		}
 	}
 }

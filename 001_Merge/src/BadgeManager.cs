@@ -386,20 +386,20 @@ public class BadgeManager : MonoBehaviour {
 		TrekID curTrekID = GameStatus.Instance._selectedTrek.GetValueOrDefault();
 		StandID curStandID = GameStatus.Instance._selectedStand.GetValueOrDefault();
 
-		// Both adventure-one badges unlock at stand 3 of the blinds trek. The one for Adv01Badge02
+		// Both adventure-one badges unlock at stand 3 of Keyser, trek 1. The one for Adv01Badge02
 		// has no already-unlocked check here and relies on the filter in UnlockBadges.
 		if(badge._badgeID == BadgeID.Adv01Badge04) {
-			if(curTrekID == TrekID.TrekBlinds && curStandID == StandID.Stand3
+			if(curTrekID == TrekID.Keyser && curStandID == StandID.Stand3
 			 && !GameStatus.Instance.BadgeTracker.IsBadgeUnlocked(BadgeID.Adv01Badge04)) {
 				// The instance is fetched from _badgeData by ID instead of using the one passed
 				// in.
 				unlockedBadges.Add(_badgeData.GetBadge(BadgeID.Adv01Badge04));
 			}
 		} else if (badge._badgeID == BadgeID.Adv01Badge02) {
-			if(curTrekID == TrekID.TrekBlinds && curStandID == StandID.Stand3) {
+			if(curTrekID == TrekID.Keyser && curStandID == StandID.Stand3) {
 				unlockedBadges.Add(_badgeData.GetBadge(BadgeID.Adv01Badge02));
 			}
-		} else if(badge._badgeID == BadgeID.TutorialBadge) {
+		} else if(badge._badgeID == BadgeID.Adv01Badge02) {
 			unlockedBadges.Add(badge);
 		}
 	}
@@ -598,7 +598,7 @@ public class BadgeManager : MonoBehaviour {
 	private string BadgeProgressUnlockByTutorial(Badge badge) {
 		if(badge._badgeID == BadgeID.Adv01Badge04) {
 			return string.Empty;
-		} else if(badge._badgeID == BadgeID.TutorialBadge) {
+		} else if(badge._badgeID == BadgeID.Adv01Badge02) {
 			return string.Empty;
 		} else {
 			return string.Empty;

@@ -1067,19 +1067,19 @@ public class BonusGameState: MonoBehaviour
             // failures offer a retry, which posts the same score again.
             switch (status)
             {
-                case NetMessages.Status.TOURNAMENT_NOT_A_USER:
+                case NetMessages.Status.TOURNAMENT_NOT_ENTER:
                     tmp = Instantiate(Resources.Load("ConfirmationPopupOneButton", typeof(ConfirmationPopup))) as ConfirmationPopup;
                     tmp.SetupPopup("We're sorry.  There was a problem submitting your tournament score.  We have no record of you entering this tournament.",
                                    TournamentSystem.ConfirmOkayString, _ConfirmationExitCallback);
                     break;
                     
-                case NetMessages.Status.TOURNAMENT_NOT_FOUND:
+                case NetMessages.Status.TOURNAMENT_SCHEDULE_ID_INVALID:
                     tmp = Instantiate(Resources.Load("ConfirmationPopupOneButton", typeof(ConfirmationPopup))) as ConfirmationPopup;
                     tmp.SetupPopup("We're sorry.  There was a problem submitting your tournament score.  We have no record of this tournament on our server.",
                                    TournamentSystem.ConfirmOkayString, _ConfirmationExitCallback);
                     break;
 
-                case NetMessages.Status.TOURNAMENT_NOT_ACTIVE:
+                case NetMessages.Status.TOURNAMENT_SCHEDULE_NOT_ACTIVE:
                     tmp = Instantiate(Resources.Load("ConfirmationPopupOneButton", typeof(ConfirmationPopup))) as ConfirmationPopup;
                     tmp.SetupPopup("We're sorry.  There was a problem submitting your tournament score.  The tournament has ended.  Please try a new tournament.",
                                    TournamentSystem.ConfirmOkayString, _ConfirmationExitCallback);

@@ -36,9 +36,9 @@ public class BragginBoardState : EndOfAdventureState
 		AdventureStats stats = GameStatus.Instance.Player.GetSelectedAdventureStats();
 		// Each adventure owns three consecutive trek IDs, for example adventure 2 uses treks 6, 7
 		// and 8.
-		TrekStats trek1Stat = stats.GetTrekStats((TrekID)(GameStatus.Instance._selectedAdventure.Value * 3));
-		TrekStats trek2Stat = stats.GetTrekStats((TrekID)(GameStatus.Instance._selectedAdventure.Value * 3 + 1));
-		TrekStats trek3Stat = stats.GetTrekStats((TrekID)(GameStatus.Instance._selectedAdventure.Value * 3 + 2));
+		TrekStats trek1Stat = stats.GetTrekStats((TrekID)((int)GameStatus.Instance._selectedAdventure.Value * 3));
+		TrekStats trek2Stat = stats.GetTrekStats((TrekID)((int)GameStatus.Instance._selectedAdventure.Value * 3 + 1));
+		TrekStats trek3Stat = stats.GetTrekStats((TrekID)((int)GameStatus.Instance._selectedAdventure.Value * 3 + 2));
 		float trek1Accy = 0.0f;
 		float trek2Accy = 0.0f;
 		float trek3Accy = 0.0f;
@@ -68,11 +68,11 @@ public class BragginBoardState : EndOfAdventureState
 		}
 		
 		// UILabel replacement...
-		_trek1Name._keys[0] = NameLookup.GetTrekState((TrekID)(GameStatus.Instance._selectedAdventure.Value * 3));
+		_trek1Name._keys[0] = NameLookup.GetTrekState((TrekID)((int)GameStatus.Instance._selectedAdventure.Value * 3));
 		_trek1Name.UpdateLanguageText();
-		_trek2Name._keys[0] = NameLookup.GetTrekState((TrekID)(GameStatus.Instance._selectedAdventure.Value * 3 + 1));
+		_trek2Name._keys[0] = NameLookup.GetTrekState((TrekID)((int)GameStatus.Instance._selectedAdventure.Value * 3 + 1));
 		_trek2Name.UpdateLanguageText();
-		_trek3Name._keys[0] = NameLookup.GetTrekState((TrekID)(GameStatus.Instance._selectedAdventure.Value * 3 + 2));
+		_trek3Name._keys[0] = NameLookup.GetTrekState((TrekID)((int)GameStatus.Instance._selectedAdventure.Value * 3 + 2));
 		_trek3Name.UpdateLanguageText();
 		// Each label's existing text is used as the format template and then overwritten, so
 		// beginning this state a second time would find no placeholder left.

@@ -59,7 +59,7 @@ public class ChallengeAcceptHandler
             {
                 // Any exception counts as an internal failure so one bad request cannot stall the
                 // rest.
-                this._HandleTokenMatchAccept(Status.STATUS_INTERNAL);
+                this._HandleTokenMatchAccept(Status.AMP_HAS_NOT_REGISTERED);
             }
         }
         else

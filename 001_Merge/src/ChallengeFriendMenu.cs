@@ -90,12 +90,12 @@ public class ChallengeFriendMenu : ScrollableMenu
 		NetworkAccount.Instance.AmpSystem.TokenMatchChallenge (token, AmpSystem.MaxProgress, Merge.Blade.Network.Stream.Message.Serializer.SerializeMessage<AmpFacebookInfo>(fbInfo),(status) => {
 			NetworkIndicator.Instance.Hide();
 			_BlockInput(false);
-			if(status == Status.Ok){
+			if(status == Status.SUCCESS){
 				_SendFacebookRequest(friendId, token);
 			}else{
 				ConfirmationPopup popup = null;
 				switch(status){
-				case Status.AmpMaxMatches:
+				case Status.AMP_HIT_ACTIVE_GAME_LIMIT:
 					popup = Instantiate(Resources.Load("ConfirmationPopupOneButton", typeof(ConfirmationPopup))) as ConfirmationPopup;
 					popup.SetupPopup("We're sorry.  You have reached the maximum number of concurrent matches.  Please try again when finishing some of your matches.",
 					                 AmpSystem.ConfirmOkayString, delegate
@@ -103,7 +103,7 @@ public class ChallengeFriendMenu : ScrollableMenu
 
 					});
 					break;
-				case Status.AmpInsufficientQualification:
+				case Status.COIN_BALANCE_IS_INSUFFICIENT:
 					if(GameStatus.Instance.StoreSystem.IsPurchasingSupported() == true)
 					{
 						popup = Instantiate(Resources.Load("ConfirmationPopupTwoButton", typeof(ConfirmationPopup))) as ConfirmationPopup;
@@ -192,7 +192,7 @@ public class ChallengeFriendMenu : ScrollableMenu
 		// Input stays blocked and the indicator shown until the withdrawal settles, so the player
 		// cannot start another challenge against a match still held on the server.
 		NetworkAccount.Instance.AmpSystem.TokenMatchRejection (token, (status) => {
-			if(status == Status.Ok){
+			if(status == Status.SUCCESS){
 				NetworkIndicator.Instance.Hide();
 				_BlockInput(false);
 				StartCoroutine(GoBackMenu());

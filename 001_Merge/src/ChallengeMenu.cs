@@ -382,7 +382,7 @@ public class ChallengeMenu : ScrollableMenu
 								// Insufficient funds offers a coin purchase only where the store
 								// supports purchasing. Every other failure shows a one-button
 								// popup that refreshes on close.
-								if (status == Status.AMP_TOURNAMENT_CONCURRENT_MATCH_LIMIT)
+								if (status == Status.AMP_HIT_ACTIVE_GAME_LIMIT)
 								{
 									ConfirmationPopup confirmationPopup = UnityEngine.Object.Instantiate(Resources.Load("ConfirmationPopupOneButton", typeof(ConfirmationPopup))) as ConfirmationPopup;
 									confirmationPopup.SetupPopup("We're sorry.  You have reached the maximum number of concurrent matches.  Please try again after finishing some of your matches.", AmpSystem.ConfirmOkayString, delegate()
@@ -391,7 +391,7 @@ public class ChallengeMenu : ScrollableMenu
 										this._GetMatches();
 									});
 								}
-								else if (status != Status.AMP_TOURNAMENT_INSUFFICIENT_FUNDS)
+								else if (status != Status.COIN_BALANCE_IS_INSUFFICIENT)
 								{
 									ConfirmationPopup confirmationPopup1 = UnityEngine.Object.Instantiate(Resources.Load("ConfirmationPopupOneButton", typeof(ConfirmationPopup))) as ConfirmationPopup;
 									confirmationPopup1.SetupPopup("We're sorry, there was a problem accepting the match.  Please try again later.", AmpSystem.ConfirmOkayString, delegate()

@@ -172,7 +172,7 @@ public class ChallengeTypeSelectMenu : Menu
     // The indicator shown by _EnterQuickMatch is hidden on every result, success or failure.
     NetworkIndicator.Instance.Hide();
     
-    if (status == NetMessages.Status.Success)
+    if (status == NetMessages.Status.SUCCESS)
     {
       LocalyticsSystem.TagEvent(LocalyticsEvents.LocalyticEvent_QuickMatchRequested);
       StartCoroutine(ReturnToPreviousMenu());
@@ -185,7 +185,7 @@ public class ChallengeTypeSelectMenu : Menu
       // the previous menu.
       switch (status)
       {
-        case NetMessages.Status.ChallengeFromPlayerSlotsFull:
+        case NetMessages.Status.AMP_HIT_ACTIVE_GAME_LIMIT:
         {
           popup = Instantiate(Resources.Load("ConfirmationPopupOneButton", typeof(ConfirmationPopup))) as ConfirmationPopup;
           popup.SetupPopup("We're sorry.  You have reached the maximum number of concurrent matches.  Please try again after " +
@@ -193,7 +193,7 @@ public class ChallengeTypeSelectMenu : Menu
         }
           break;
         
-        case NetMessages.Status.InsufficientFunds:
+        case NetMessages.Status.COIN_BALANCE_IS_INSUFFICIENT:
         {
           // The buy-coins offer only appears where store purchases are supported; otherwise a
           // one-button notice is shown.

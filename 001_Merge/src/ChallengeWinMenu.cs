@@ -385,7 +385,7 @@ public class ChallengeWinMenu : Menu
 		
 		if (GameStatus.Instance.FacebookSystem.IsLoggedIn() && myGame.client_match_dataSpecified)
        	{
-			StagMessages.AmpFacebookInfo ampInfo = NetMessages.AmpGame.Serializer.DeserializeMessage<StagMessages.AmpFacebookInfo>(myGame.client_match_data);
+			StagMessages.AmpFacebookInfo ampInfo = Merge.Blade.Network.Stream.Message.Serializer.DeserializeMessage<StagMessages.AmpFacebookInfo>(myGame.client_match_data);
 			
 			GameStatus.Instance.FacebookSystem.GetUser((FacebookUser user) =>
 			{
@@ -601,7 +601,7 @@ public class ChallengeWinMenu : Menu
         NetMessages.AmpGame myGame = AmpUtils.GetMyGame(_match);
 		if (GameStatus.Instance.FacebookSystem.IsLoggedIn() && myGame.client_match_dataSpecified)
        	{
-			StagMessages.AmpFacebookInfo ampInfo = NetMessages.AmpGame.Serializer.DeserializeMessage<StagMessages.AmpFacebookInfo>(myGame.client_match_data);
+			StagMessages.AmpFacebookInfo ampInfo = Merge.Blade.Network.Stream.Message.Serializer.DeserializeMessage<StagMessages.AmpFacebookInfo>(myGame.client_match_data);
 			
 			UITexture myTexture = _player1Texture;
 			UITexture opponentTexture = _player2Texture;
@@ -675,7 +675,7 @@ public class ChallengeWinMenu : Menu
 			_myDescription.GetCumulativeScore() > _opponentDescription.GetCumulativeScore())
 		{
 			FacebookSystem fbSystem = GameStatus.Instance.FacebookSystem;
-			fbSystem.ShowPostDialogForEvent(FacebookPostInfo.EventType.ChallengeWin, 
+			fbSystem.ShowPostDialogForEvent(FacebookPostInfo.EventType.WonChallenge, 
 				success =>
 				{
 					completionHandler.fire();

@@ -142,7 +142,7 @@ public class ChatPopup : MonoBehaviour
 		_refreshTimer = 0.0f;
 		_networkState = _NetworkState.None;
 
-		if (status == NetMessages.Status.OK)
+		if (status == NetMessages.Status.SUCCESS)
 		{
 			// On failure the typed text stays on the label, so reopening the keyboard starts from
 			// it for a retry.
@@ -175,7 +175,7 @@ public class ChatPopup : MonoBehaviour
 		// the controls are simply re-enabled.
 		_networkState = _NetworkState.None;
 
-		if (status == NetMessages.Status.OK)
+		if (status == NetMessages.Status.SUCCESS)
 		{
 			for (int i = 0; i < NetworkAccount.Instance.AmpSystem.Matches.Count; ++i)
 			{

@@ -357,9 +357,9 @@ public class ChooseTrekMenu : ScrollableMenu
 
 				int atlasIndex = 0;
 				
-				// Adventures from USAlaska onward in enum order use the second upsell atlas;
+				// Adventures from UltimateHunter onward in enum order use the second upsell atlas;
 				// reordering AdventureID changes which atlas is used.
-				if(_selectedAdventure != null && _selectedAdventure.GetValueOrDefault() >= AdventureID.USAlaska)
+				if(_selectedAdventure != null && _selectedAdventure.GetValueOrDefault() >= AdventureID.UltimateHunter)
 				{
 					atlasIndex = 1;
 				}
@@ -426,7 +426,7 @@ public class ChooseTrekMenu : ScrollableMenu
 		
 		NetworkIndicator.Instance.Hide();
 		
-		if(status == NetMessages.Status.Ok)
+		if(status == NetMessages.Status.SUCCESS)
 		{
 			TournamentSystem tournamentSystem = NetworkAccount.Instance.TournamentSystem;
 			TournamentEntry tournamentEntry = tournamentSystem.GetActiveTournament();
@@ -455,7 +455,7 @@ public class ChooseTrekMenu : ScrollableMenu
 			
 			switch(status)
 			{
-				case NetMessages.Status.TournamentNotEnoughCoins:
+				case NetMessages.Status.COIN_BALANCE_IS_INSUFFICIENT:
 					if(GameStatus.Instance.StoreSystem.IsPurchasingSupported())
 					{
 						confirmPopup = Instantiate(Resources.Load("ConfirmationPopupTwoButton", typeof(ConfirmationPopup))) as ConfirmationPopup;
@@ -469,12 +469,12 @@ public class ChooseTrekMenu : ScrollableMenu
 					
 					break;
 					
-				case NetMessages.Status.TournamentNotInProgress:
+				case NetMessages.Status.TOURNAMENT_SCHEDULE_ID_INVALID:
 					confirmPopup = Instantiate(Resources.Load("ConfirmationPopupOneButton", typeof(ConfirmationPopup))) as ConfirmationPopup;
 					confirmPopup.SetupPopup("We're sorry.  We can't find the selected schedule. We'll refresh the active tournaments so you can try again.", TournamentSystem.ConfirmOkayString, _ConfirmationExitCallback);
 					break;
 					
-				case NetMessages.Status.TournamentEntryFinished:
+				case NetMessages.Status.TOURNAMENT_SCHEDULE_NOT_ACTIVE:
 					confirmPopup = Instantiate(Resources.Load("ConfirmationPopupOneButton", typeof(ConfirmationPopup))) as ConfirmationPopup;
 					confirmPopup.SetupPopup("We're sorry.  This tournament has already finished.  We'll refresh the active tournaments so you can try again.", TournamentSystem.ConfirmOkayString, _ConfirmationExitCallback);
 					break;
@@ -504,7 +504,7 @@ public class ChooseTrekMenu : ScrollableMenu
 		
 		NetworkIndicator.Instance.Hide();
 		
-		if(status == NetMessages.Status.Ok)
+		if(status == NetMessages.Status.SUCCESS)
 		{
 			BlockBack(false);
 			_BlockInput(false);

@@ -165,7 +165,7 @@ public class CoinSystem
 	{
 		Debug.Log("Withdraw failure! = " + errorType);
 		_coinAccount.SaveCacheToFile();
-		if(status == Status.INSUFFICIENT_COINS)
+		if(status == Status.COIN_BALANCE_IS_INSUFFICIENT)
 		{
 			Debug.Log("Not enough coins: " + currentBalance);
 		}

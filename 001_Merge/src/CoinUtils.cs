@@ -156,7 +156,7 @@ public class CoinUtils
 	{
 		switch( eventType )
 		{
-		case FacebookPostInfo.EventType.FIRST_POST:
+		case FacebookPostInfo.EventType.StartedPlaying:
 		{
 			return RemoteValues.Instance.GetValue( RemoteValues.Categories.FacebookFirstPostCoinValue );
 		}

@@ -296,7 +296,7 @@ public class DeathReplayState : TrekState
                     return _camChestLeft;
                 return _camChestRight;
             }
-            else if (location == TargetHit.Location.NonVital)
+            else if (location == TargetHit.Location.Middle)
             {
                 if (direction == TargetHit.Direction.Left)
                     return _camStomachLeft;

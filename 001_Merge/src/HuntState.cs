@@ -887,7 +887,7 @@ public class HuntState : TrekState
         NetworkIndicator.Instance.Hide();
 
         // Show error message if error occurs
-        if (status != NetMessages.Status.STATUS_OK)
+        if (status != NetMessages.Status.SUCCESS)
         {
             ConfirmationPopup confirmationPopup = Instantiate(Resources.Load("ConfirmationPopupTwoButton", typeof(ConfirmationPopup))) as ConfirmationPopup;
             confirmationPopup.SetupPopup(

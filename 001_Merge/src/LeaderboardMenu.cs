@@ -108,7 +108,7 @@ public class LeaderboardMenu : ScrollableMenu
             int atlasIndex = 0;
 		
 			// Grab the correct atlas to use
-            if (_selectedAdventure >= AdventureID.OwlPost)
+            if (_selectedAdventure >= AdventureID.UltimateHunter)
             {
                 atlasIndex = 1;
             }

@@ -25,12 +25,12 @@ public class LoadMainSceneWhenActivated : MonoBehaviour
                 // set value unchanged.
                 GameStatus.Instance._selectedVersion = GameStatus.Instance._selectedVersion ?? GameStatus.Instance._selectedVersion.GetValueOrDefault();
 				
-                TrekID trekID = GameStatus.Instance._selectedTrek.GetValueOrDefault();
-                StandID standID = GameStatus.Instance._selectedStand.GetValueOrDefault();
+                TrekID? trekID = GameStatus.Instance._selectedTrek;
+                StandID? standID = GameStatus.Instance._selectedStand;
 				
 				// Technically shouldn't be possible to reach this, but it's here for completeness
 				// Also can happen when user had progress from before but never started a trek. Doesn't erase progress
-				if (trekID == TrekID.None && standID == StandID.None)
+				if (trekID == null && standID == null)
 				{
 					GameStatus.Instance.Player.HasPreviousSingleTrek = false;
 					

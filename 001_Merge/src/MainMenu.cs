@@ -479,7 +479,7 @@ public class MainMenu : ScrollableMenu
 	{
 		Debug.Log("_HandleFetchingChallenges = " + status);
 
-		if (status == NetMessages.Status.OK)
+		if (status == NetMessages.Status.SUCCESS)
 		{
 			foreach (NetMessages.AmpMatch match in NetworkAccount.Instance.AmpSystem.Matches)
 			{
@@ -504,7 +504,7 @@ public class MainMenu : ScrollableMenu
 		Debug.Log("_HandleGetResults status = " + status);
 
 		_checkResultsState = _ResultsState.Done;
-		if (status == Status.OK && (NetworkAccount.Instance.TournamentSystem.WinnerResults.Count > 0))
+		if (status == Status.SUCCESS && (NetworkAccount.Instance.TournamentSystem.WinnerResults.Count > 0))
 		{
 			// Set before the coroutine so GoToMenu and the reward check are blocked during its
 			// delays.

@@ -1,5 +1,6 @@
 using UnityEngine;
 using StagMessages;
+using Vector3 = UnityEngine.Vector3;
 
 /// <summary>
 /// Lists an ongoing match, naming the opponent from the social network when logged in, else by

@@ -674,7 +674,7 @@ public class MatchDetailsMenu : Menu
         NetworkIndicator.Instance.Hide();
         _isRetrievingMatches = false;
 
-        if (status == NetMessages.Status.Ok)
+        if (status == NetMessages.Status.SUCCESS)
         {
             for (int i = 0; i < NetworkAccount.Instance.AmpSystem.Matches.Count; ++i)
             {

@@ -62,7 +62,7 @@ public class Menu : MonoBehaviour
         EnterImpl();
     }
 
-    public void Exit(Button selectedButton)
+    public void Exit(Button selectedButton = null)
     {
         if (!_exiting)
         {
@@ -174,9 +174,9 @@ public class Menu : MonoBehaviour
 		yield break;
 	}
 
-    public void BlockBack( bool blockBack )
+    public void BlockBack( bool status )
     {
-        _blockBack = blockBack;
+        _blockBack = status;
     }
 
     public bool GetHuntClubInfoBadgeShown()

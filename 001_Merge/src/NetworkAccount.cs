@@ -182,7 +182,7 @@ public class NetworkAccount : MonoBehaviour
 			Debug.Log("Log in success: " + response.status);
 
 			_isLoggingIn = false;
-			if (response.status == Status.ok)
+			if (response.status == Status.SUCCESS)
 			{
 				// New account: coins start from the remote starting amount; an existing account
 				// keeps its balance.
@@ -199,7 +199,7 @@ public class NetworkAccount : MonoBehaviour
 
 				_SendSetUserNameRequest();
 			}
-			else if (response.status == Status.account_already_exists)
+			else if (response.status == Status.ACCOUNT_ID_ALREADY_EXISTS)
 			{
 				IsLoggedIn = true;
 				CoinSystem._OnLogin(false);
@@ -212,7 +212,7 @@ public class NetworkAccount : MonoBehaviour
 
 				_SendSetUserNameRequest();
 			}
-			else if (response.status == Status.upgrade_mandatory)
+			else if (response.status == Status.INVALID_CLIENT_VERSION)
 			{
 				ConfirmationPopup popup = Instantiate(Resources.Load("ConfirmationPopupOneButton", typeof(ConfirmationPopup))) as ConfirmationPopup;
 
@@ -346,7 +346,7 @@ public class NetworkAccount : MonoBehaviour
 		NetworkSystem.SendAndReceive<SetUserNameRequest, SetUserNameResponse>(request,
 			delegate(uint transactionId, SetUserNameResponse response) { },
 			delegate(uint transactionId, StreamError error) { },
-			Message.StopReceivingBehavior.OnSingleResponse);
+			Merge.Blade.Network.Stream.Message.StopReceivingBehavior.OnSingleResponse);
 	}
 
 

@@ -224,8 +224,8 @@ public class NewAdventuresMenu : ScrollableMenu
 
 				// first find atlas from iapid
 				int atlasIndex = 0;
-				// The ranges below rely on enum order: ZooAdventure <= x < AfricaAdventure uses 1,
-				// AfricaAdventure <= x < AllAdventurePackOpenSeason1 uses 2, anything from the
+				// The ranges below rely on enum order: SnowToSand <= x < OpenSeasonHard uses 1,
+				// OpenSeasonHard <= x < AllAdventurePackOpenSeason1 uses 2, anything from the
 				// all-pack on uses 3.
 				if((IapID)_selectedIap == IapID.CanadaAdventure)
 				{
@@ -235,11 +235,11 @@ public class NewAdventuresMenu : ScrollableMenu
 				{
 					atlasIndex = 3;
 				}
-				else if((IapID)_selectedIap >= IapID.AfricaAdventure)
+				else if((IapID)_selectedIap >= IapID.OpenSeasonHard)
 				{
 					atlasIndex = 2;
 				}
-				else if((IapID)_selectedIap >= IapID.ZooAdventure)
+				else if((IapID)_selectedIap >= IapID.SnowToSand)
 				{
 					atlasIndex = 1;
 				}
@@ -279,7 +279,7 @@ public class NewAdventuresMenu : ScrollableMenu
 				{
 					atlasIndex = 2;
 				}
-				else if((IapID)_selectedIap > IapID.ZooAdventure)
+				else if((IapID)_selectedIap > IapID.SnowToSand)
 				{
 					atlasIndex = 1;
 				}
@@ -302,9 +302,9 @@ public class NewAdventuresMenu : ScrollableMenu
 
 			// Disable the powerup fader for the new adventures
 			{
-				// Packs that map to no single adventure (UNKNOWN) hide the bonus game fader.
+				// Packs that map to no single adventure (USBeginners fallback) hide the fader.
 				AdventureID truthAdventure = StoreUtils.GetAdventureFromIap((IapID)_selectedIap);
-				if(truthAdventure == AdventureID.UNKNOWN)
+				if(truthAdventure == AdventureID.USBeginners)
 				{
 					Utils.SetActive(_upsellBonusGameFader.gameObject, false);
 				}

@@ -115,7 +115,7 @@ public class NewChallengeInfoBox : MonoBehaviour
     {
 		NetworkIndicator.Instance.Hide();
 
-		if (status == NetMessages.Status.OK)
+		if (status == NetMessages.Status.SUCCESS)
 		{
             //Localytics - Quick match requested
             LocalyticsSystem.TagEvent(LocalyticsEvents.LocalyticEvent_QuickMatchRequested);
@@ -125,7 +125,7 @@ public class NewChallengeInfoBox : MonoBehaviour
 			ConfirmationPopup popup = null;
 			// The reply status picks the popup: match limit reached, too few coins, or a general
 			// failure offering a retry.
-			if (status == NetMessages.Status.TOO_MANY)
+			if (status == NetMessages.Status.AMP_HIT_ACTIVE_GAME_LIMIT)
 			{
 				popup = Instantiate(Resources.Load("ConfirmationPopupOneButton", typeof(ConfirmationPopup))) as ConfirmationPopup;
 				popup.SetupPopup("We're sorry.  You have reached the maximum number of concurrent matches.  Please try again after finishing some of your matches.",
@@ -134,8 +134,8 @@ public class NewChallengeInfoBox : MonoBehaviour
 			}
 			else 
             {
-                // Status value 57 is handled the same as INVALID_COINS.
-                if (status == NetMessages.Status.INVALID_COINS || status == (NetMessages.Status)57)
+                // Status value 57 is handled the same as AMP_COIN_ACCOUNT_MISSING.
+                if (status == NetMessages.Status.AMP_COIN_ACCOUNT_MISSING || status == (NetMessages.Status)57)
                 {
                     // A buy-coins choice is offered only where store purchasing is supported.
                     if (GameStatus.Instance.StoreSystem.IsPurchasingSupported())

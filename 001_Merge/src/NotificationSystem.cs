@@ -169,7 +169,7 @@ public sealed class NotificationSystem
 
 	private void _OnNotificationReceivedEvent(Dictionary<string, object> dict)
 	{
-		Utils.logObject(dict);
+		Utils.Log(dict);
 	}
 	private void _OnSetSwitchSuccess() { }
 	private void _OnSetSwitchFailure(uint switchCount) { }

@@ -396,13 +396,13 @@ public class RemoteValues : MonoBehaviour
 			var request = new NetMessages.DownloadResourceRequest();
 			request.resource_id = _remoteValuesPath;
 
-			NetworkAccount.Instance.NetworkSystem.SendAndReceiveUnauthenticated<NetMessages.DownloadResourceRequest, NetMessages.DownloadResourceResponse>( request , FileDownloadSucceeded , FileDownloadFailed , Message.StopReceivingBehavior.OnSingleResponse );
+			NetworkAccount.Instance.NetworkSystem.SendAndReceiveUnauthenticated<NetMessages.DownloadResourceRequest, NetMessages.DownloadResourceResponse>( request , FileDownloadSucceeded , FileDownloadFailed , Merge.Blade.Network.Stream.Message.StopReceivingBehavior.OnSingleResponse );
 		}
 	}
 
 	private void FileDownloadSucceeded( uint transactionID , NetMessages.DownloadResourceResponse response )
 	{
-		if( response.status == NetMessages.Status.STATUS__OK )
+		if( response.status == NetMessages.Status.SUCCESS )
 		{
 			Debug.Log("Download succeeded on " + response.resource_id);
 			var xmlDoc = new XmlDocument();
@@ -437,16 +437,16 @@ public class RemoteValues : MonoBehaviour
 		{
 			switch(response.status)
 			{
-				case NetMessages.Status.STATUS__INVALID_RESOURCE_ID:
+				case NetMessages.Status.RESOURCE_ID_IS_INVALID:
 					Debug.Log("Invalid Resource ID");
 					break;
-				case NetMessages.Status.STATUS__INVALID_RESOURCE_VERSION:
+				case NetMessages.Status.RESOURCE_VERSION_IS_INVALID:
 					Debug.Log("Resource Version is Invalid");
 					break;
-				case NetMessages.Status.STATUS__INVALID_AUTHORIZATION:
+				case NetMessages.Status.DOWNLOAD_AUTHORIZATION_IS_INVALID:
 					Debug.Log("Invalid Authorization");
 					break;
-				case NetMessages.Status.STATUS__INVALID_REQUEST_BYTE_INDEX:
+				case NetMessages.Status.REQUESTED_BYTE_INDEX_IS_INVALID:
 					Debug.Log("Requested Byte Index Invalid");
 					break;
 			}

@@ -57,7 +57,7 @@ public class ResumeTrekMenu : Menu
 		if (GameStatus.Instance.CurrentGameMode == GameMode.Tournament)
 		{
 			AdventureStatus advStatus = NetworkAccount.Instance.TournamentSystem.TournamentSaveData.GetAdventureStatus(GameStatus.Instance._selectedAdventure.Value);
-			StandID[] values = Enum<StandID>.GetValues();
+			StandID[] values = System.Linq.Enumerable.ToArray(Enum<StandID>.GetValues());
 			StandID[] array = values;
 			// Stands left in progress in a tournament count as finished when resuming.
 			foreach (StandID standID in array)
@@ -147,7 +147,7 @@ public class ResumeTrekMenu : Menu
 	{
 		Debug.Log(status);
 		NetworkIndicator.Instance.Hide();
-		if (status == Status.OK)
+		if (status == Status.SUCCESS)
 		{
 			TournamentSystem tournamentSystem = NetworkAccount.Instance.TournamentSystem;
 			TournamentEntry activeTournament = tournamentSystem.GetActiveTournament();
@@ -163,19 +163,19 @@ public class ResumeTrekMenu : Menu
 		}
 		switch (status)
 		{
-		case Status.NotEnoughCurrency:
+		case Status.COIN_BALANCE_IS_INSUFFICIENT:
 		{
 			ConfirmationPopup confirmationPopup2 = Object.Instantiate(Resources.Load("ConfirmationPopupOneButton", typeof(ConfirmationPopup))) as ConfirmationPopup;
 			confirmationPopup2.SetupPopup("You do not have enough coins to enter the tournament.  Get more coins and come back!", TournamentSystem.ConfirmOkayString, _ConfirmationCallback);
 			break;
 		}
-		case Status.InvalidSchedule:
+		case Status.TOURNAMENT_SCHEDULE_ID_INVALID:
 		{
 			ConfirmationPopup confirmationPopup3 = Object.Instantiate(Resources.Load("ConfirmationPopupOneButton", typeof(ConfirmationPopup))) as ConfirmationPopup;
 			confirmationPopup3.SetupPopup("We're sorry.  We can't find the selected schedule. We'll refresh the active tournaments so you can try again.", TournamentSystem.ConfirmOkayString, _ConfirmationCallback);
 			break;
 		}
-		case Status.AlreadyCompletd:
+		case Status.TOURNAMENT_SCHEDULE_NOT_ACTIVE:
 		{
 			ConfirmationPopup confirmationPopup4 = Object.Instantiate(Resources.Load("ConfirmationPopupOneButton", typeof(ConfirmationPopup))) as ConfirmationPopup;
 			confirmationPopup4.SetupPopup("We're sorry.  This tournament has already finished.  We'll refresh the active tournaments so you can try again.", TournamentSystem.ConfirmOkayString, _ConfirmationCallback);

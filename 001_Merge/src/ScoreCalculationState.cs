@@ -71,7 +71,7 @@ public class ScoreCalculationState : ShotReportState
             {
                 // _buckIndex must be in the range 0 to 3, or this indexing throws.
                 _shownBuckStats[trekAnimal._buckIndex]._buckModel = trekAnimal;
-                Utils.SetChild(GameObject.Find(_toLeft ? "ToLeft" : "ToRight"), _shownBuckStats[trekAnimal._buckIndex]._buckModel);
+                Utils.SetChild(GameObject.Find(_toLeft ? "ToLeft" : "ToRight"), _shownBuckStats[trekAnimal._buckIndex]._buckModel.gameObject);
 
                 _shownBuckStats[trekAnimal._buckIndex]._buckModel.GetComponent<Target>().HideEnabledHitMarks();
 
@@ -91,15 +91,15 @@ public class ScoreCalculationState : ShotReportState
             _critters.Add(animal);
             if (animal.IsCritterBird())
             {
-                Utils.SetChild(GameObject.Find(_toLeft ? "ToLeftBird" : "ToRightBird"), animal);
+                Utils.SetChild(GameObject.Find(_toLeft ? "ToLeftBird" : "ToRightBird"), animal.gameObject);
             }
 			else if (animal.IsCritterSmall())
 			{
-                Utils.SetChild(GameObject.Find(_toLeft ? "ToLeftSmall" : "ToRightSmall"), animal);
+                Utils.SetChild(GameObject.Find(_toLeft ? "ToLeftSmall" : "ToRightSmall"), animal.gameObject);
 			}
             else
             {
-                Utils.SetChild(GameObject.Find(_toLeft ? "ToLeft" : "ToRight"), animal);
+                Utils.SetChild(GameObject.Find(_toLeft ? "ToLeft" : "ToRight"), animal.gameObject);
                 // Only large critters get this vertical offset. Birds and small critters keep the
                 // position of their own anchors.
                 animal.transform.localPosition = new Vector3(0, -0.5f, 0);
@@ -248,7 +248,7 @@ public class ScoreCalculationState : ShotReportState
 
         // show the buck and fade in the measurements
         Utils.SetActive(_shownBuckStats[index]._buckHead, true);
-        Utils.SetActive(_shownBuckStats[index]._buckModel, true);
+        Utils.SetActive(_shownBuckStats[index]._buckModel.gameObject, true);
 
         AudioManager.Instance.PlaySound(_srSFXAudio._strongPunch);
 
@@ -406,7 +406,7 @@ public class ScoreCalculationState : ShotReportState
         yield return new WaitForSeconds(1f);
 
         _srUILabels._comboHeader.enabled = false;
-        Utils.SetActive(_shownBuckStats[index]._buckModel, false);
+        Utils.SetActive(_shownBuckStats[index]._buckModel.gameObject, false);
     }
 
     private IEnumerator DoAccuracyTally()
@@ -629,7 +629,7 @@ public class ScoreCalculationState : ShotReportState
             int bonus = 0;
             foreach (TrekAnimal animal in _critters)
             {
-                Utils.SetActive(animal, true);
+                Utils.SetActive(animal.gameObject, true);
                 animal.GetComponent<TrekAnimal>().RunInPlace();
 
                 // The nth critter (counter = n) earns n * 50, multiplied by its combo entry when
@@ -652,7 +652,7 @@ public class ScoreCalculationState : ShotReportState
                 
                 yield return new WaitForSeconds(1f);
 
-                Utils.SetActive(animal, false);
+                Utils.SetActive(animal.gameObject, false);
             }
 
             _scoreTally += bonus;
@@ -685,7 +685,7 @@ public class ScoreCalculationState : ShotReportState
 
                 if (null != _buckStat._buckModel)
                 {
-                    Utils.SetActive(_buckStat._buckModel, false);
+                    Utils.SetActive(_buckStat._buckModel.gameObject, false);
                 }
             }
         }

@@ -192,9 +192,9 @@ public class ScoreScreen : MonoBehaviour
         _headerText.GetComponent<SetLanguageUILabel>()._keys[1] = name;
         _headerText.GetComponent<SetLanguageUILabel>().UpdateLanguageText();
         
-        // Slot {3} is a " - " separator that is left empty for NoRank, so an unranked result shows
+        // Slot {3} is a " - " separator that is left empty for Rank.None, so an unranked result shows
         // no dangling dash; {4} takes the rank colour.
-        _accuracyText.GetComponent<SetLanguageUILabel>()._format = string.Format(_accuracyText.GetComponent<SetLanguageUILabel>()._format, new object[] { acc.ToString(), "{1}", "{2}", rank == Rank.NoRank ? string.Empty : " - ", NameLookup.GetRankColor(rank) });
+        _accuracyText.GetComponent<SetLanguageUILabel>()._format = string.Format(_accuracyText.GetComponent<SetLanguageUILabel>()._format, new object[] { acc.ToString(), "{1}", "{2}", rank == Rank.None ? string.Empty : " - ", NameLookup.GetRankColor(rank) });
         _accuracyText.GetComponent<SetLanguageUILabel>()._keys[2] = NameLookup.GetRank(rank);
         _accuracyText.GetComponent<SetLanguageUILabel>().UpdateLanguageText();
     }

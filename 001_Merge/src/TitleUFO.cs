@@ -1,10 +1,8 @@
 using UnityEngine;
 
-public class TitleUFO : IEntity
+public class TitleUFO : StandaloneEntity
 {
 	public GameObject _child = null;
-	
-	public Renderer _renderer = null;
 	
 	public override void Activate ()
 	{

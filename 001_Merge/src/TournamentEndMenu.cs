@@ -110,7 +110,7 @@ public class TournamentEndMenu : Menu
     {
         Debug.Log("_HandleEnterTournament status = " + status);
         NetworkIndicator.Instance.Hide();
-        if (status == Status.Ok) {
+        if (status == Status.SUCCESS) {
             TournamentSystem tournamentSystem = NetworkAccount.Instance.TournamentSystem;
             TournamentEntry tournament = tournamentSystem.GetActiveTournament();
             // The cast to uint assumes the retry fee is not negative.
@@ -138,7 +138,7 @@ public class TournamentEndMenu : Menu
             ConfirmationPopup panel = null;
             switch (status)
             {
-                case Status.TournamentInsufficientCoins:
+                case Status.COIN_BALANCE_IS_INSUFFICIENT:
                     if (GameStatus.Instance.StoreSystem.IsPurchasingSupported())
                     {
                         panel = (UnityEngine.Object.Instantiate(Resources.Load("ConfirmationPopupTwoButton", typeof(ConfirmationPopup))) as ConfirmationPopup);
@@ -150,11 +150,11 @@ public class TournamentEndMenu : Menu
                         panel.SetupPopup("You do not have enough coins to enter the tournament.  Get more coins and come back!", TournamentSystem.ConfirmOkayString, _ConfirmationExitToMainMenuCallback);
                     }
                     break;
-                case Status.TournamentDbNotFound:
+                case Status.TOURNAMENT_SCHEDULE_ID_INVALID:
                     panel = (UnityEngine.Object.Instantiate(Resources.Load("ConfirmationPopupOneButton", typeof(ConfirmationPopup))) as ConfirmationPopup);
                     panel.SetupPopup("We're sorry.  We can't find the selected schedule. We'll refresh the active tournaments so you can try again.", TournamentSystem.ConfirmOkayString, _ConfirmationExitToTournamentCallback);
                     break;
-                case Status.TournamentInactive:
+                case Status.TOURNAMENT_SCHEDULE_NOT_ACTIVE:
                     panel = (UnityEngine.Object.Instantiate(Resources.Load("ConfirmationPopupOneButton", typeof(ConfirmationPopup))) as ConfirmationPopup);
                     panel.SetupPopup("We're sorry.  This tournament has already finished.  We'll refresh the active tournaments so you can try again.", TournamentSystem.ConfirmOkayString, _ConfirmationExitToTournamentCallback);
                     break;
@@ -170,7 +170,7 @@ public class TournamentEndMenu : Menu
 	{
 		Debug.Log("_HandleRefreshLeaderboard status = " + status);
 		NetworkIndicator.Instance.Hide();
-		if (status == Status.Ok) {
+		if (status == Status.SUCCESS) {
 			// The flag is saved as false right away, so the tutorial appears on only one results
 			// screen even if the app closes. UpdateImpl saves it again when the tutorial ends.
 			if (GameStatus.Instance.FirstTournamentPlay) {

@@ -184,10 +184,10 @@ public class TournamentLeaderboardMenu : ScrollableMenu
 
 				_adventurePriceLabel.text = GameStatus.Instance.StoreSystem.GetIapFormattedPrice(StoreUtils.GetIapFromAdventureID(_selectedAdventure.GetValueOrDefault()));
 
-				// Adventures ordered at or after INBeginners use the second upsell atlas, the rest
+				// Adventures ordered at or after UltimateHunter use the second upsell atlas, the rest
 				// the first.
 				int atlasIndex = 0;
-				if(_selectedAdventure != null && _selectedAdventure >= AdventureID.INBeginners)
+				if(_selectedAdventure != null && _selectedAdventure >= AdventureID.UltimateHunter)
 				{
 					atlasIndex = 1;
 				}
@@ -344,7 +344,7 @@ public class TournamentLeaderboardMenu : ScrollableMenu
 	{
 		Debug.Log("_HandleRefreshAvailableLeaderboard status = " + status);
 		NetworkIndicator.Instance.Hide();
-		if(status == Status.Success)
+		if(status == Status.SUCCESS)
 		{
             _BlockInput(false);
 			SetupInfoBox();

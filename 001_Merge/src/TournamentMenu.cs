@@ -185,7 +185,7 @@ public class TournamentMenu : Menu
 	private void _HandleTournamentResults(Status status)
 	{
 		Debug.Log("Handle previous winners callback status = " + status);
-		if(status == Status.Success)
+		if(status == Status.SUCCESS)
 		{
 			// Pending winner results go to the winner screen first and skip the schedule loading;
 			// that menu is reached only through this branch.
@@ -222,7 +222,7 @@ public class TournamentMenu : Menu
 	private void _HandleRefreshAvailableTournaments(Status status)
 	{
 		Debug.Log("Refresh available tournaments callback status = " + status);
-		if(status == Status.Success)
+		if(status == Status.SUCCESS)
 		{
 			// Zero available tournaments ends the chain with an exit-only popup, since a retry
 			// would give the same result.
@@ -248,7 +248,7 @@ public class TournamentMenu : Menu
 	void _HandleRefreshCompletedTournaments(Status status)
 	{
 		Debug.Log("Refresh completed tournaments callback status = " + status);
-		if(status == Status.Success)
+		if(status == Status.SUCCESS)
 		{
 			NetworkAccount.Instance.TournamentSystem.RefreshPlayerClasses(_HandleRefreshPlayerClassTournaments);
 		}
@@ -266,7 +266,7 @@ public class TournamentMenu : Menu
 		
 		// Hidden before either branch, as this is the last call of the chain.
 		NetworkIndicator.Instance.Hide();
-		if(status == Status.Success)
+		if(status == Status.SUCCESS)
 		{
 			if(GameStatus.Instance.FirstTournamentPlay)
 			{

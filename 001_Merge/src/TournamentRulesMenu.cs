@@ -7,7 +7,7 @@ using UnityEngine;
 public class TournamentRulesMenu : ScrollableMenu
 {
     /// <summary>
-    /// Place i+1 reads a remote value at TournamentWinningCoinsFirst + i, so those categories must
+    /// Place i+1 reads a remote value at Tournament1stPlacePrize + i, so those categories must
     /// sit next to each other in place order for as many places as there are labels.
     /// </summary>
     [SerializeField] private UILabel[] _placeRewardLabels = new UILabel[10]; // coins
@@ -38,7 +38,7 @@ public class TournamentRulesMenu : ScrollableMenu
             }
             string placeString = place.ToString() + placeEnd;
             placeString += " place: ";
-            placeString += RemoteValues.Instance.GetValue((RemoteValues.Categories) ((int) RemoteValues.Categories.TournamentWinningCoinsFirst + i)).ToString();
+            placeString += RemoteValues.Instance.GetValue((RemoteValues.Categories) ((int) RemoteValues.Categories.Tournament1stPlacePrize + i)).ToString();
             placeString += " coins";
             _placeRewardLabels[i].text = placeString;
         }
@@ -62,8 +62,8 @@ public class TournamentRulesMenu : ScrollableMenu
             string placeString = place.ToString() + placeEnd;
             placeString += " place: ";
             // Weekend prizes use the same contiguous-category rule, starting from
-            // TournamentWeekendWinningCoinsFirst.
-            placeString += RemoteValues.Instance.GetValue((RemoteValues.Categories) ((int) RemoteValues.Categories.TournamentWeekendWinningCoinsFirst + i)).ToString();
+            // Tournament1stPlaceWeekendPrize.
+            placeString += RemoteValues.Instance.GetValue((RemoteValues.Categories) ((int) RemoteValues.Categories.Tournament1stPlaceWeekendPrize + i)).ToString();
             placeString += " coins";
             _placeRewardWeekendLabels[i].text = placeString;
         }

@@ -163,7 +163,7 @@ public class TournamentWinner : Menu
                 Dictionary<string, string> search = new Dictionary<string, string>();
                 // An unset rank of -1 makes the ordinal come out as "ERROR".
                 search.Add("%ordinal", GetOrdinalForRank(_highestRank));
-                GameStatus.Instance.FacebookSystem.ShowPostDialogForEvent(FacebookPostInfo.EventType.TOURNAMENT_FINISHED, fbAction, search);
+                GameStatus.Instance.FacebookSystem.ShowPostDialogForEvent(FacebookPostInfo.EventType.WonTournament, fbAction, search);
             }
         }
         _congratulationsSprite.transform.localScale = new Vector3(_currentScale*_congratulationsWidth, _currentScale*_congratulationsHeight, _congratulationsMinScale);

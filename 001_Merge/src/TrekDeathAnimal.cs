@@ -123,7 +123,7 @@ public class TrekDeathAnimal : MonoBehaviour
 		}
 		else
 		{
-			if(location == TargetHit.Location.Center)
+			if(location == TargetHit.Location.Middle)
 			{
 				if(direction == TargetHit.Direction.Left)
 					return _dieStomachLeft[index] ;

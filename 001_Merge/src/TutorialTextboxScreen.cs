@@ -107,7 +107,7 @@ public class TutorialTextboxScreen : MonoBehaviour
             {
                 // The attribute key is formed by appending the numeric tutorial ID, so each page
                 // reports under its own key.
-                LocalyticsSystem.TagEvent(LocalyticsEvents.LocalyticEvent_OnboardingEvent, LocalyticsAttributes.LocalyticAttribute_PageViewedStart + (int)_currentTutorialTextID, "Complete");
+                LocalyticsSystem.TagEvent(LocalyticsEvents.LocalyticEvent_OnboardingEvent, LocalyticsAttributes.LocalyticAttribute_OnboardingTutorialBegin + (int)_currentTutorialTextID, "Complete");
             }
 
             // fire() is called on the event even if nothing has subscribed.

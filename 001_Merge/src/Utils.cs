@@ -41,7 +41,7 @@ public class Utils
         transform.gameObject.SetActive(false);
     }
 
-    public static void SetActive(GameObject gameObject, bool active)
+    public static void SetActive(GameObject gameObject, bool status)
     {
         // Unity's == makes a destroyed object compare as null, so that is ignored too.
         if ((null == gameObject) || (null == gameObject.transform))
@@ -49,7 +49,7 @@ public class Utils
             return;
         }
 
-        if (active)
+        if (status)
         {
             Activate(gameObject.transform);
         }

@@ -170,13 +170,13 @@ namespace Merge.Blade.Network
         }
 
         /// <summary>
-        /// Picks success or failure by response.status alone. Only STATUS_OK counts as success, and
+        /// Picks success or failure by response.status alone. Only SUCCESS counts as success, and
         /// every other status goes to a failure handler. Once a reply is handled, both the success
         /// and failure entries for the id are removed, since only one of them can ever fire.
         /// </summary>
         private void _HandleTokenMatchChallenge(uint transactionId, AmpTokenMatchChallengeResponse response)
         {
-            if(response.status == Status.STATUS_OK)
+            if(response.status == Status.SUCCESS)
             {
                 if(_tokenMatchChallengeSuccessCbs.ContainsKey(transactionId))
                 {
@@ -216,11 +216,11 @@ namespace Merge.Blade.Network
 
         /// <summary>
         /// Follows the same split as the challenge reply. The match is passed on only with
-        /// STATUS_OK, and a failure handler gets just the status.
+        /// SUCCESS, and a failure handler gets just the status.
         /// </summary>
         private void _HandleTokenMatchAccept(uint transactionId, AmpTokenMatchAcceptanceResponse response)
         {
-            if(response.status == Status.STATUS_OK)
+            if(response.status == Status.SUCCESS)
             {
                 if(_tokenMatchAcceptSuccessCbs.ContainsKey(transactionId))
                 {
@@ -327,11 +327,11 @@ namespace Merge.Blade.Network
         }
 
         /// <summary>
-        /// Follows the same split. The conversation is passed on only with STATUS_OK.
+        /// Follows the same split. The conversation is passed on only with SUCCESS.
         /// </summary>
         private void _HandleSendMessage(uint transactionId, AmpSendMessageResponse response)
         {
-            if(response.status == Status.STATUS_OK)
+            if(response.status == Status.SUCCESS)
             {
                 if(_sendMessageSuccessCbs.ContainsKey(transactionId))
                 {

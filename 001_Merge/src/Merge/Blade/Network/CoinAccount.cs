@@ -230,7 +230,7 @@ namespace Merge.Blade.Network
                 failureAction = _callbacks._onWithdrawFailure;
             }
 
-            if (response.status == NetMessages.Status.Success)
+            if (response.status == NetMessages.Status.SUCCESS)
             {
                 // Only a successful withdrawal leaves the pending cache. An insufficient-balance
                 // or unknown status keeps the entry, so PostCache sends it again.
@@ -238,7 +238,7 @@ namespace Merge.Blade.Network
                 _trashTransactionIds.Add(response.transaction_id);
                 successAction(response.balance);
             }
-            else if (response.status == NetMessages.Status.CoinBalanceInsufficient)
+            else if (response.status == NetMessages.Status.COIN_BALANCE_IS_INSUFFICIENT)
             {
                 // The third argument carries the balance reported by the server, not the requested
                 // amount.
@@ -307,13 +307,13 @@ namespace Merge.Blade.Network
                     case _Operation.Withdraw:
                         if (_withdrawCbMap.ContainsKey(transactionId))
                         {
-                            // A network failure has no server status, so Success and 0 are passed.
+                            // A network failure has no server status, so SUCCESS and 0 are passed.
                             // Callers tell this case apart by errorType.
-                            _withdrawCbMap[transactionId]._onFailure(NetMessages.Status.Success, errorType, 0);
+                            _withdrawCbMap[transactionId]._onFailure(NetMessages.Status.SUCCESS, errorType, 0);
                         }
                         else
                         {
-                            _callbacks._onWithdrawFailure(NetMessages.Status.Success, errorType, 0);
+                            _callbacks._onWithdrawFailure(NetMessages.Status.SUCCESS, errorType, 0);
                         }
                         break;
                     // Failed confirms need no callback. The trash list is kept, so the next

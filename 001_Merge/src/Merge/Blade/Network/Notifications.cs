@@ -114,8 +114,8 @@ namespace Merge.Blade.Network
 
         private void HandleRegisterSuccess(uint transactionId, NetMessages.AccountTokenRegisterResponse response)
         {
-            // A token the server already holds counts as a successful registration.
-            if (response.status == NetMessages.Status.Success || response.status == NetMessages.Status.AutomessagesDeviceTokenExists)
+            // ACCOUNT_NEW_TOKEN_ADDED counts as a successful registration too.
+            if (response.status == NetMessages.Status.SUCCESS || response.status == NetMessages.Status.ACCOUNT_NEW_TOKEN_ADDED)
             {
                 // Success always goes to the default callbacks given to the constructor.
                 _callbacks.OnRegisterSuccess();
@@ -130,9 +130,9 @@ namespace Merge.Blade.Network
 
         private void HandleSetSwitchSuccess(uint transactionId, NetMessages.NotificationSetCategorySwitchResponse response)
         {
-            // NotifSwitchSuccessInfo is treated the same as Success. Any other status reports
-            // switch_count through the failure callback.
-            if (response.status == NetMessages.Status.Success || response.status == NetMessages.Status.NotifSwitchSuccessInfo)
+            // NOTIFICATION_NEW_SWITCH_SETTINGS_ADDED is treated the same as SUCCESS. Any other
+            // status reports switch_count through the failure callback.
+            if (response.status == NetMessages.Status.SUCCESS || response.status == NetMessages.Status.NOTIFICATION_NEW_SWITCH_SETTINGS_ADDED)
             {
                 _callbacks.OnSetSwitchSuccess();
             }
@@ -196,14 +196,14 @@ namespace Merge.Blade.Network
             switch (UnityEngine.Application.platform)
             {
                 case UnityEngine.RuntimePlatform.IPhonePlayer:
-                    request.platform = NetMessages.PlatformType.Apple;
+                    request.platform = NetMessages.PlatformType.IOS;
                     break;
                 case UnityEngine.RuntimePlatform.Android:
-                    request.platform = NetMessages.PlatformType.Android;
+                    request.platform = NetMessages.PlatformType.DEFAULT;
                     break;
                 default:
                     UnityEngine.Debug.Log("Notifications registering token for unexpected platform [" + UnityEngine.Application.platform.ToString() + "]");
-                    request.platform = NetMessages.PlatformType.Android;
+                    request.platform = NetMessages.PlatformType.DEFAULT;
                     break;
             }
             return _networkSystem.SendAndReceive<NetMessages.AccountTokenRegisterRequest, NetMessages.AccountTokenRegisterResponse>(request, HandleRegisterSuccess, HandleNetworkFailure, StopReceivingBehavior.OnSingleResponse);

@@ -157,7 +157,7 @@ namespace Merge.Blade.Network
         private void _HandleStoreSuccess(	uint										transactionId,
 		                                    NetMessages.RepositorySetRawDataResponse	response )
         {
-            if( response.status == NetMessages.Status.Success )
+            if( response.status == NetMessages.Status.SUCCESS )
             {
                 if( _storeCbDict.ContainsKey( transactionId ) )
                 {
@@ -188,30 +188,30 @@ namespace Merge.Blade.Network
         }
 
         /// <summary>
-        /// On Success the server blob replaces the cache and is saved. On SuccessButHasLatest the
-        /// cached blob is returned unchanged and hasLatest is true. NotFound leaves the cache
-        /// untouched.
+        /// On SUCCESS the server blob replaces the cache and is saved. On
+        /// REPOSITORY_YOU_ALREADY_HAVE_LATEST the cached blob is returned unchanged and hasLatest is
+        /// true. REPOSITORY_DATA_NOT_FOUND leaves the cache untouched.
         /// </summary>
         private void _HandleRetrieveSuccess( uint                                      transactionId, 
                                              NetMessages.RepositoryGetRawDataResponse  response  )
         {
             bool hasLatest	= false;
 
-            if( response.status == NetMessages.Status.Success )
+            if( response.status == NetMessages.Status.SUCCESS )
             {
                 _version	= response.version;
                 _cacheData.Clear();
                 _cacheData.AddRange( response.raw_data);
                 _WriteRVN();
             }
-            else if( response.status == NetMessages.Status.SuccessButHasLatest )
+            else if( response.status == NetMessages.Status.REPOSITORY_YOU_ALREADY_HAVE_LATEST )
             {
                 hasLatest	= true;
             }
 
             // Looked up once, so removal happens after the callback for every status.
             bool    haveCallback    = _retrieveCbDict.ContainsKey( transactionId );
-            if( response.status == NetMessages.Status.NotFound )
+            if( response.status == NetMessages.Status.REPOSITORY_DATA_NOT_FOUND )
             {
                 if( haveCallback )
                 {
@@ -282,8 +282,8 @@ namespace Merge.Blade.Network
         private uint _SendRetrieveRequest()
         {
             NetMessages.RepositoryGetRawDataRequest request	= new NetMessages.RepositoryGetRawDataRequest();
-            // Sends the cached version with the request; a status of SuccessButHasLatest leaves
-            // the cached blob in place.
+            // Sends the cached version with the request; a status of
+            // REPOSITORY_YOU_ALREADY_HAVE_LATEST leaves the cached blob in place.
             request.version	= _version;
 
             return _networkSystem.SendAndReceive<NetMessages.RepositoryGetRawDataRequest, NetMessages.RepositoryGetRawDataResponse>(

@@ -109,7 +109,7 @@ namespace Merge.Blade.Network
         }
         
         /// <summary>
-        /// The three handlers split the outcomes. onEnterSuccess gets a reply with Status.Success,
+        /// The three handlers split the outcomes. onEnterSuccess gets a reply with Status.SUCCESS,
         /// onEnterFailure gets a reply with any other status, and onNetworkFailure gets a reply
         /// that never arrived.
         /// </summary>
@@ -226,13 +226,13 @@ namespace Merge.Blade.Network
         }
 
         /// <summary>
-        /// A reply is split on its status. Status.Success goes to the success handler and every
+        /// A reply is split on its status. Status.SUCCESS goes to the success handler and every
         /// other status to the failure handler, and both receive the tournament id from the reply.
         /// </summary>
         private void _HandleEnterRequestSuccess(uint transactionId, TournamentEnterResponse response)
         {
             var hasSpecifiedCallbacks = _enterCbMap.ContainsKey(transactionId);
-            if (response.status == Status.Success)
+            if (response.status == Status.SUCCESS)
             {
                 if (hasSpecifiedCallbacks)
                 {
@@ -266,7 +266,7 @@ namespace Merge.Blade.Network
         private void _HandleAddRecordSuccess(uint transactionId, TournamentAddRecordResponse response)
         {
             var hasSpecifiedCallbacks = _recordCbMap.ContainsKey(transactionId);
-            if (response.status == Status.Success)
+            if (response.status == Status.SUCCESS)
             {
                 if (hasSpecifiedCallbacks)
                 {
@@ -302,7 +302,7 @@ namespace Merge.Blade.Network
         private void _HandleGetMyRecordSuccess(uint transactionId, TournamentGetMyRecordResponse response)
         {
             var hasSpecifiedCallbacks = _myRecordCbMap.ContainsKey(transactionId);
-            if (response.status == Status.Success)
+            if (response.status == Status.SUCCESS)
             {
                 var _myRecord = new TournamentRecord();
                 _myRecord.quantitative = response.quantitative;
@@ -349,13 +349,13 @@ namespace Merge.Blade.Network
         }
 
         /// <summary>
-        /// A reply with TournamentResultsNotReady is handled as a success as well, so the success
+        /// A reply with SUCCESS_NUM_DAYS_TO_EXPIRE is handled as a success as well, so the success
         /// handler can receive records for a tournament whose results are not final.
         /// </summary>
         private void _HandleLeaderboardSuccess(uint transactionId, TournamentGetLeaderboardResponse response)
         {
             var hasSpecifiedCallbacks = _leaderboardCbMap.ContainsKey(transactionId);
-            if (response.status == Status.Success || response.status == Status.TournamentResultsNotReady)
+            if (response.status == Status.SUCCESS || response.status == Status.SUCCESS_NUM_DAYS_TO_EXPIRE)
             {
                 // The player's own record is appended to the end of the reply's list. The list
                 // therefore has one more entry than the other players returned, and that last

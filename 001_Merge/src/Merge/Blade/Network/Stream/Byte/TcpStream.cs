@@ -335,7 +335,7 @@ internal class TcpStream : Stream
         else
         {
             // Zero bytes means the peer closed the connection gracefully.
-            StreamError error = (bytesRead == 0) ? StreamError.Close : StreamError.Network;
+            StreamError error = (bytesRead == 0) ? StreamError.ServerInitiated : StreamError.Network;
             _EnqueueOnError(error);
         }
     }

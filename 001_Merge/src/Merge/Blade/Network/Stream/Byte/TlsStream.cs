@@ -162,7 +162,7 @@ namespace Merge.Blade.Network.Stream.Byte
 		}
 
 		// Do not expose more than needed!
-		public override System.IO.Stream _InnerStream
+		public override global::System.IO.Stream _InnerStream
 		{
 			get
 			{

@@ -126,8 +126,8 @@ namespace Merge.Blade.Network.Stream.Message
             {
                 switch (response.status)
                 {
-                    case Status.STATUS_SUCCESS: // Success for new account.
-                    case Status.STATUS_ACCOUNT_EXISTS: // Success for existing account.
+                    case Status.SUCCESS: // Success for new account.
+                    case Status.ACCOUNT_ID_ALREADY_EXISTS: // Success for existing account.
                         // Other statuses leave the state unchanged, yet the caller's success
                         // callback still runs.
                         State = StreamState.Open;

@@ -138,7 +138,7 @@ namespace Merge.Blade.Network.Stream.Message
 
         private void _OnSuccess(uint transactionId, GetRouteResponse response)
         {
-            if (response.status == Status.STATUS_SUCCESS)
+            if (response.status == Status.SUCCESS)
             {
                 // No server given means the current connection is the right one, so the requests
                 // already sent there stand and the stored copies are dropped.
