@@ -1,10 +1,14 @@
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
+using System.Net;
+using System.Net.Sockets;
 using System.Runtime.CompilerServices;
 using System.Security.Cryptography;
 using System.Security.Cryptography.X509Certificates;
+using System.Text;
 using System.Threading;
+using System.Threading.Tasks;
 using Merge.Blade.Network;
 using Merge.Blade.Network.Stream.Message;
 using NetMessages;
@@ -33,6 +37,9 @@ public class NetworkTests : IDisposable
 		_server.Dispose();
 	}
 
+	// As NetworkAccount gives them to System (the message layer registers them for its own Header too).
+	static readonly ProtoBuf.Meta.TypeModel[] Models = { new Merge.Blade.NetMessagesSerializer() };
+
 	static ClientInfo Info()
 	{
 		return new ClientInfo { device_id = "Device Id", product_name = "Stag", product_version = "1.6.24" };
@@ -48,7 +55,7 @@ public class NetworkTests : IDisposable
 		public Stack(int port, float timeout = 7f)
 		{
 			Tcp = new Byte.TcpStream(StandIn.Host, (uint)port);
-			Routed = new RoutedStream(Info(), (host, p) => { Tcp.Close(); Tcp.SetPeer(host, p); Tcp.Open(); }, new MessageStream(Tcp, null, timeout));
+			Routed = new RoutedStream(Info(), (host, p) => { Tcp.Close(); Tcp.SetPeer(host, p); Tcp.Open(); }, new MessageStream(Tcp, Models, timeout));
 		}
 
 		public void Update(float delta)
@@ -258,24 +265,71 @@ public class NetworkTests : IDisposable
 		});
 	}
 
-	// TLS: a CA of the test's own and server certificates it signs for "localhost".
-	static X509Certificate2 MakeCa(string name, DateTimeOffset from, DateTimeOffset to)
+	// TLS: a CA of the test's own, publishing its (empty) revocation list on loopback, and server
+	// certificates it signs for localhost / 127.0.0.1. .NET checks revocation only for a chain to a
+	// root the machine trusts (otherwise it reports OfflineRevocation, which TlsStream refuses: see the
+	// skipped test below), so a trusted CA is put in the user's root store for the test's duration.
+	sealed class TestCa : IDisposable
 	{
-		var request = new CertificateRequest("CN=" + name, RSA.Create(2048), HashAlgorithmName.SHA256, RSASignaturePadding.Pkcs1);
-		request.CertificateExtensions.Add(new X509BasicConstraintsExtension(true, false, 0, true));
-		request.CertificateExtensions.Add(new X509KeyUsageExtension(X509KeyUsageFlags.KeyCertSign, true));
-		return request.CreateSelfSigned(from, to);
-	}
+		public readonly X509Certificate2 Certificate;
+		readonly TcpListener _crlServer = new TcpListener(IPAddress.Loopback, 0);
+		readonly bool _trusted;
 
-	static X509Certificate2 MakeServerCertificate(X509Certificate2 ca)
-	{
-		RSA key = RSA.Create(2048);
-		var request = new CertificateRequest("CN=localhost", key, HashAlgorithmName.SHA256, RSASignaturePadding.Pkcs1);
-		var names = new SubjectAlternativeNameBuilder();
-		names.AddDnsName("localhost");
-		request.CertificateExtensions.Add(names.Build());
-		using X509Certificate2 signed = request.Create(ca, ca.NotBefore.AddHours(1), ca.NotAfter.AddHours(-1), new byte[] { 1, 2, 3, 4 });
-		return X509CertificateLoader.LoadPkcs12(signed.CopyWithPrivateKey(key).Export(X509ContentType.Pfx), null);
+		public TestCa(string name, DateTimeOffset from, DateTimeOffset to, bool trusted = true)
+		{
+			var request = new CertificateRequest("CN=" + name, RSA.Create(2048), HashAlgorithmName.SHA256, RSASignaturePadding.Pkcs1);
+			request.CertificateExtensions.Add(new X509BasicConstraintsExtension(true, false, 0, true));
+			request.CertificateExtensions.Add(new X509KeyUsageExtension(X509KeyUsageFlags.KeyCertSign | X509KeyUsageFlags.CrlSign, true));
+			request.CertificateExtensions.Add(new X509SubjectKeyIdentifierExtension(request.PublicKey, false));
+			Certificate = request.CreateSelfSigned(from, to);
+			byte[] crl = new CertificateRevocationListBuilder().Build(Certificate, 1, DateTimeOffset.UtcNow.AddDays(7), HashAlgorithmName.SHA256, RSASignaturePadding.Pkcs1);
+			_crlServer.Start();
+			Task.Run(async () =>
+			{
+				try
+				{
+					while (true)
+					{
+						using TcpClient client = await _crlServer.AcceptTcpClientAsync();
+						var stream = client.GetStream();
+						await stream.ReadAsync(new byte[4096]);
+						await stream.WriteAsync(Encoding.ASCII.GetBytes("HTTP/1.1 200 OK\r\nContent-Length: " + crl.Length + "\r\nConnection: close\r\n\r\n"));
+						await stream.WriteAsync(crl);
+					}
+				}
+				catch (Exception) { }
+			});
+			_trusted = trusted;
+			if (trusted) RootStore(store => store.Add(X509CertificateLoader.LoadCertificate(Certificate.RawData)));
+		}
+
+		static void RootStore(Action<X509Store> change)
+		{
+			using X509Store store = new X509Store(StoreName.Root, StoreLocation.CurrentUser);
+			store.Open(OpenFlags.ReadWrite);
+			change(store);
+		}
+
+		public X509Certificate2 Issue(bool namingTheCrl = true)
+		{
+			RSA key = RSA.Create(2048);
+			var request = new CertificateRequest("CN=localhost", key, HashAlgorithmName.SHA256, RSASignaturePadding.Pkcs1);
+			var names = new SubjectAlternativeNameBuilder();
+			names.AddDnsName("localhost");
+			names.AddIpAddress(IPAddress.Loopback);
+			request.CertificateExtensions.Add(names.Build());
+			request.CertificateExtensions.Add(X509AuthorityKeyIdentifierExtension.CreateFromCertificate(Certificate, true, false));
+			if (namingTheCrl)
+				request.CertificateExtensions.Add(CertificateRevocationListBuilder.BuildCrlDistributionPointExtension(new[] { "http://127.0.0.1:" + ((IPEndPoint)_crlServer.LocalEndpoint).Port + "/ca.crl" }));
+			using X509Certificate2 signed = request.Create(Certificate, Certificate.NotBefore.AddHours(1), Certificate.NotAfter.AddHours(-1), Guid.NewGuid().ToByteArray());
+			return X509CertificateLoader.LoadPkcs12(signed.CopyWithPrivateKey(key).Export(X509ContentType.Pfx), null);
+		}
+
+		public void Dispose()
+		{
+			_crlServer.Stop();
+			if (_trusted) RootStore(store => store.Remove(X509CertificateLoader.LoadCertificate(Certificate.RawData)));
+		}
 	}
 
 	sealed class Events : Byte.IStreamEventHandler
@@ -288,7 +342,7 @@ public class NetworkTests : IDisposable
 		public void OnError(StreamError error) { Error = error; }
 	}
 
-	// Opens a TlsStream over a TcpStream to a TLS stand-in holding serverCertificate, trusting ca.
+	// Opens a TlsStream (host localhost, trusting ca) over a TcpStream to a TLS stand-in holding serverCertificate.
 	static Events OpenTls(X509Certificate2 serverCertificate, X509Certificate2 ca)
 	{
 		using StandIn server = new StandIn(0, serverCertificate);
@@ -303,19 +357,24 @@ public class NetworkTests : IDisposable
 	static readonly DateTimeOffset Today = DateTimeOffset.UtcNow;
 
 	[Fact]
-	public void TlsStreamOpensWithAServerCertificateFromItsCa()
+	public void TlsStreamOpensWithAServerCertificateFromItsCaAndCarriesTheMessages()
 	{
-		X509Certificate2 ca = MakeCa("Test CA", Today.AddDays(-1), Today.AddYears(1));
-		Events events = OpenTls(MakeServerCertificate(ca), ca);
-		Assert.True(events.Opened);
-		Assert.Null(events.Error);
+		using TestCa ca = new TestCa("Test CA", Today.AddDays(-1), Today.AddYears(1));
+		using StandIn server = new StandIn(0, ca.Issue());
+		var tls = new Byte.TlsStream("localhost", ca.Certificate, new Byte.TcpStream(StandIn.Host, (uint)server.Port));
+		var routed = new RoutedStream(Info(), (h, p) => { }, new MessageStream(tls, Models, 7f));
+		SetUserNameResponse answer = null;
+		routed.SendAndReceive<SetUserNameRequest, SetUserNameResponse>(new SetUserNameRequest { user_name = "x" }, (id, r) => answer = r, (id, e) => { });
+		Pump(routed.Update, () => answer != null);
+		Assert.Equal(StreamState.Open, routed.State);
+		Assert.Equal(Status.SUCCESS, answer.status);
 	}
 
 	[Fact]
 	public void TlsStreamRefusesACertificateFromAnotherCa()
 	{
-		X509Certificate2 other = MakeCa("Other CA", Today.AddDays(-1), Today.AddYears(1));
-		Events events = OpenTls(MakeServerCertificate(other), MakeCa("Test CA", Today.AddDays(-1), Today.AddYears(1)));
+		using TestCa ca = new TestCa("Test CA", Today.AddDays(-1), Today.AddYears(1)), other = new TestCa("Other CA", Today.AddDays(-1), Today.AddYears(1), trusted: false);
+		Events events = OpenTls(other.Issue(), ca.Certificate);
 		Assert.False(events.Opened);
 		Assert.Equal(StreamError.Network, events.Error);
 	}
@@ -323,8 +382,8 @@ public class NetworkTests : IDisposable
 	[Fact]
 	public void TlsStreamRefusesACertificateFromAnExpiredCa()
 	{
-		X509Certificate2 expired = MakeCa("Test CA", Today.AddYears(-2), Today.AddDays(-1));
-		Events events = OpenTls(MakeServerCertificate(expired), expired);
+		using TestCa expired = new TestCa("Test CA", Today.AddYears(-2), Today.AddDays(-1));
+		Events events = OpenTls(expired.Issue(), expired.Certificate);
 		Assert.False(events.Opened);
 		Assert.Equal(StreamError.Network, events.Error);
 	}
@@ -333,24 +392,27 @@ public class NetworkTests : IDisposable
 	public void SystemAgainstTheStandInEndsInTheFailureCallbacks()
 	{
 		// System connects to localhost on the port its codename gives; pick a codename whose port is free.
-		X509Certificate2 ca = MakeCa("Test CA", Today.AddDays(-1), Today.AddYears(1));
+		using TestCa ca = new TestCa("Test CA", Today.AddDays(-1), Today.AddYears(1));
 		StandIn server = null;
 		string codename = null;
 		for (int i = 0; server == null; i++)
 		{
 			codename = "Stag" + i;
 			uint crc = new Merge.Blade.Network.Security.Crc32().ComputeChecksum(global::System.Text.Encoding.ASCII.GetBytes(codename));
-			try { server = new StandIn((int)((crc & 0x3FFF) + 0xC000), MakeServerCertificate(ca)); }
+			try { server = new StandIn((int)((crc & 0x3FFF) + 0xC000), ca.Issue()); }
 			catch (global::System.Net.Sockets.SocketException) { Assert.True(i < 20); }
 		}
 		using (server)
 		{
-			NetSystem system = new NetSystem(codename, NetSystem.ServerType.Localhost, Info());
-			var errors = new List<StreamError>();
-			system.Login(_account, Info(), (id, r) => Assert.Fail("logged in"), (id, e) => errors.Add(e));
-			new CoinAccount(_account, null, system).GetBalance(b => Assert.Fail("balance"), e => errors.Add(e));
-			Pump(system.Update, () => errors.Count == 2);
-			Assert.All(errors, e => Assert.Equal(StreamError.Network, e));
+			NetSystem system = new NetSystem(codename, NetSystem.ServerType.Localhost, Info(), Models);
+			StreamError? login = null, balance = null;
+			bool answered = false;
+			system.Login(_account, Info(), (id, r) => answered = true, (id, e) => login = e);
+			new CoinAccount(_account, null, system).GetBalance(b => answered = true, e => balance = e);
+			Pump(system.Update, () => login != null && balance != null);
+			Assert.Equal(StreamError.Network, login);
+			Assert.Equal(StreamError.Network, balance);
+			Assert.False(answered);
 			Assert.Null(server.FindAccount(_account));
 		}
 	}

@@ -73,10 +73,14 @@ namespace UnityEngine
 	public sealed class PlayerPrefs
 	{
 		static Dictionary<string, object> s_Values;
+		static bool s_Dirty;
 
 		static string FilePath { get { return Path.Combine(Application.persistentDataPath, "PlayerPrefs.json"); } }
 
-		internal static void Unload() { s_Values = null; }
+		// Changes reach the file at the end of the frame (or on Save), and before the prefs are dropped.
+		internal static void Flush() { if (s_Dirty) Save(); }
+
+		internal static void Unload() { Flush(); s_Values = null; }
 
 		static Dictionary<string, object> Values
 		{
@@ -124,14 +128,15 @@ namespace UnityEngine
 			return Values.TryGetValue(key, out v) && v is int i ? i : 0;
 		}
 
-		public static void SetString(string key, string value) { Values[key] = value ?? ""; Save(); }
+		public static void SetString(string key, string value) { Values[key] = value ?? ""; s_Dirty = true; }
 
-		public static void SetInt(string key, int value) { Values[key] = value; Save(); }
+		public static void SetInt(string key, int value) { Values[key] = value; s_Dirty = true; }
 
-		public static void DeleteAll() { Values.Clear(); Save(); }
+		public static void DeleteAll() { Values.Clear(); s_Dirty = true; }
 
 		public static void Save()
 		{
+			s_Dirty = false;
 			StringBuilder sb = new StringBuilder();
 			using (MemoryStream ms = new MemoryStream())
 			{

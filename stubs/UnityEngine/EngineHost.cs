@@ -66,6 +66,7 @@ namespace UnityEngine
 				Runtime.ProcessDestroys();
 				if (s_PendingLevel != null) LoadPendingLevel();
 				Input.EndFrame();
+				PlayerPrefs.Flush();
 			}
 			finally
 			{
@@ -132,8 +133,8 @@ namespace UnityEngine
 			LevelLoaded = null;
 			QuitRequested = false;
 			Application.s_LoadedLevelName = "";
-			Application.s_PersistentDataPath = null;
 			PlayerPrefs.Unload();
+			Application.s_PersistentDataPath = null;
 			Resources.Reset();
 			Time.Reset();
 			Input.Reset();

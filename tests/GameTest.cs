@@ -1,0 +1,34 @@
+using System;
+using System.IO;
+using UnityEngine;
+using Xunit;
+
+// The engine stand-in is one global state, so tests run one after another.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+// Base of the tests that run the game's own classes on the engine stand-in: each test starts from
+// an empty engine and its own data folder (PlayerPrefs and the save files live there).
+public abstract class GameTest : IDisposable
+{
+	protected readonly string DataPath = Path.Combine(Path.GetTempPath(), "game-test-" + Guid.NewGuid().ToString("N"));
+
+	protected GameTest()
+	{
+		EngineHost.Reset();
+		EngineHost.PersistentDataPath = DataPath;
+	}
+
+	// Runs frames of the engine stand-in, 30 to the second.
+	protected static void Frames(int count)
+	{
+		for (int i = 0; i < count; i++)
+			EngineHost.RunFrame(1f / 30f);
+	}
+
+	public virtual void Dispose()
+	{
+		EngineHost.Reset();
+		if (Directory.Exists(DataPath))
+			Directory.Delete(DataPath, true);
+	}
+}
