@@ -1,8 +1,10 @@
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
+using System.IO;
 using System.Net;
 using System.Net.Sockets;
+using System.Reflection;
 using System.Runtime.CompilerServices;
 using System.Security.Cryptography;
 using System.Security.Cryptography.X509Certificates;
@@ -22,19 +24,15 @@ using StandIn = BladeServer.Server;
 // free loopback port: the layers as System composes them (message Stream, RoutedStream,
 // AuthenticatedStream) over a TcpStream, pumped by Update in bounded loops. The TLS layer is tested on
 // its own with the test's CA; System itself, with its embedded CA, only meets failure.
-public class NetworkTests : IDisposable
+public class NetworkTests : GameTest
 {
 	readonly StandIn _server = new StandIn();
 	readonly string _account = "A:" + Guid.NewGuid().ToString("N");
 
-	static NetworkTests()
-	{
-		UnityEngine.EngineHost.PersistentDataPath = global::System.IO.Path.Combine(global::System.IO.Path.GetTempPath(), "blade-network-tests");
-	}
-
-	public void Dispose()
+	public override void Dispose()
 	{
 		_server.Dispose();
+		base.Dispose();
 	}
 
 	// As NetworkAccount gives them to System (the message layer registers them for its own Header too).
@@ -94,8 +92,8 @@ public class NetworkTests : IDisposable
 	static NetSystem SystemOver(Stack stack)
 	{
 		NetSystem system = (NetSystem)RuntimeHelpers.GetUninitializedObject(typeof(NetSystem));
-		typeof(NetSystem).GetField("_routedStream", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance).SetValue(system, stack.Routed);
-		typeof(NetSystem).GetField("_authenticatedStream", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance).SetValue(system, stack.Auth);
+		typeof(NetSystem).GetField("_routedStream", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(system, stack.Routed);
+		typeof(NetSystem).GetField("_authenticatedStream", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(system, stack.Auth);
 		return system;
 	}
 
@@ -180,7 +178,7 @@ public class NetworkTests : IDisposable
 		Pump(stack.Update, () => stored);
 
 		// Without the local copy the library keeps, the data can only come from the server.
-		global::System.IO.File.Delete(global::System.IO.Path.Combine(UnityEngine.Application.persistentDataPath, "Repository_" + _account.Replace(":", "") + ".bin"));
+		File.Delete(Path.Combine(UnityEngine.Application.persistentDataPath, "Repository_" + _account.Replace(":", "") + ".bin"));
 		byte[] retrieved = null;
 		bool hasLatest = true;
 		new Repository(_account, callbacks, system).Retrieve((d, h) => { retrieved = d; hasLatest = h; }, () => Assert.Fail("not found"), e => Assert.Fail("retrieve failed: " + e));
@@ -346,7 +344,12 @@ public class NetworkTests : IDisposable
 	static Events OpenTls(X509Certificate2 serverCertificate, X509Certificate2 ca)
 	{
 		using StandIn server = new StandIn(0, serverCertificate);
-		var tls = new Byte.TlsStream("localhost", ca, new Byte.TcpStream(StandIn.Host, (uint)server.Port));
+		return OpenTlsTo(server.Port, ca);
+	}
+
+	static Events OpenTlsTo(int port, X509Certificate2 ca)
+	{
+		var tls = new Byte.TlsStream("localhost", ca, new Byte.TcpStream(StandIn.Host, (uint)port));
 		Events events = new Events();
 		tls.EventHandler = events;
 		tls.Open();
@@ -398,9 +401,9 @@ public class NetworkTests : IDisposable
 		for (int i = 0; server == null; i++)
 		{
 			codename = "Stag" + i;
-			uint crc = new Merge.Blade.Network.Security.Crc32().ComputeChecksum(global::System.Text.Encoding.ASCII.GetBytes(codename));
+			uint crc = new Merge.Blade.Network.Security.Crc32().ComputeChecksum(Encoding.ASCII.GetBytes(codename));
 			try { server = new StandIn((int)((crc & 0x3FFF) + 0xC000), ca.Issue()); }
-			catch (global::System.Net.Sockets.SocketException) { Assert.True(i < 20); }
+			catch (SocketException) { Assert.True(i < 20); }
 		}
 		using (server)
 		{
@@ -415,5 +418,97 @@ public class NetworkTests : IDisposable
 			Assert.False(answered);
 			Assert.Null(server.FindAccount(_account));
 		}
+	}
+
+	// Slips found in Merge/Blade, shown by tests to enable once they are mended (not mended here).
+	const string Slip = "Slip in Merge/Blade, to enable when mended: ";
+
+	// A byte stream that never opens, so requests stay queued in the message Stream.
+	sealed class NeverOpens : Byte.IStream
+	{
+		public Byte.IStreamEventHandler EventHandler { set { } }
+		public StreamState State { get { return StreamState.Opening; } }
+		public System.IO.Stream _InnerStream { get { return null; } }
+		public void Open() { }
+		public void Close() { }
+		public void Write(byte[] data) { }
+		public void Read() { }
+		public void Update() { }
+	}
+
+	[Fact(Skip = Slip + "Message/Stream.cs:432-434 reads Next of the node it just removed (null): one Update fails only the first timed-out queued request")]
+	public void OneUpdateFailsEveryTimedOutQueuedRequest()
+	{
+		MessageStream stream = new MessageStream(new NeverOpens(), Models, 0.1f);
+		int failed = 0;
+		for (int i = 0; i < 3; i++)
+			stream.SendAndReceive<CoinBalanceRequest, CoinBalanceResponse>(new CoinBalanceRequest(), (id, r) => { }, (id, e) => failed++);
+		stream.Update(1f);
+		Assert.Equal(3, failed);
+	}
+
+	[Fact(Skip = Slip + "Message/Stream.cs:254 starts ids at 0 (again after each close); IStream promises never 0")]
+	public void TransactionIdsAreNeverZero()
+	{
+		MessageStream stream = new MessageStream(new NeverOpens(), Models, 1f);
+		Assert.NotEqual(0u, stream.SendAndReceive<CoinBalanceRequest, CoinBalanceResponse>(new CoinBalanceRequest(), (id, r) => { }, (id, e) => { }));
+	}
+
+	[Fact(Skip = Slip + "TcpStream.cs:314 calls _stream.EndRead after Close nulled _stream: the NullReferenceException, rethrown on the I/O thread, ends the process (this test too)")]
+	public void ClosingWithAReadPendingFailsTheRequestsAndThatIsAll()
+	{
+		_server.LeaveUnanswered(typeof(CoinBalanceRequest));
+		Stack stack = new Stack(_server.Port);
+		StreamError? error = null;
+		bool named = false;
+		stack.Routed.SendAndReceive<CoinBalanceRequest, CoinBalanceResponse>(new CoinBalanceRequest(), (id, r) => { }, (id, e) => error = e);
+		stack.Routed.SendAndReceive<SetUserNameRequest, SetUserNameResponse>(new SetUserNameRequest { user_name = "x" }, (id, r) => named = true, (id, e) => { });
+		Pump(stack.Update, () => named);
+		stack.Routed.Close();
+		Thread.Sleep(300);
+		Assert.Equal(StreamError.ClientInitiated, error);
+	}
+
+	[Fact(Skip = Slip + "RoutedStream.cs:154-156 replays requests sent while routing under ids the message Stream still holds (it is not told of the reopen): Add throws in the open callback, nothing more is read, the request fails twice, routing stays Opening")]
+	public void ARequestSentWhileRoutingIsAnsweredOnceAfterARedirect()
+	{
+		using StandIn gateway = new StandIn { Route = new NetMessages.Server { host = StandIn.Host, port = (uint)_server.Port } };
+		Stack stack = new Stack(gateway.Port, timeout: 1f);
+		var outcomes = new List<string>();
+		stack.Routed.SendAndReceive<CoinDepositRequest, CoinDepositResponse>(new CoinDepositRequest { amount = 5, transaction_id = "t1" }, (id, r) => outcomes.Add("balance " + r.balance), (id, e) => outcomes.Add("failed " + e));
+		Pump(stack.Update, () => outcomes.Count > 0);
+		Thread.Sleep(100);
+		stack.Update(0.1f);
+		Assert.Equal(new[] { "balance 5" }, outcomes);
+		Assert.Equal(StreamState.Open, stack.Routed.State);
+	}
+
+	[Fact(Skip = Slip + "TlsStream.cs:54-71 (jobs.md 6.12): after System._ReopenLowerStream the old _OnCloseOp drops the new queue; the rerouted handshake result is lost")]
+	public void RoutingOverTlsCompletesAfterARedirect()
+	{
+		using TestCa ca = new TestCa("Test CA", Today.AddDays(-1), Today.AddYears(1));
+		using StandIn server = new StandIn(0, ca.Issue());
+		using StandIn gateway = new StandIn(0, ca.Issue()) { Route = new NetMessages.Server { host = StandIn.Host, port = (uint)server.Port } };
+		var tcp = new Byte.TcpStream(StandIn.Host, (uint)gateway.Port);
+		var tls = new Byte.TlsStream("localhost", ca.Certificate, tcp);
+		// As System._ReopenLowerStream does it.
+		var routed = new RoutedStream(Info(), (host, port) => { tls.Close(); tcp.SetPeer(host, port); tls.SetHost(host); tls.Open(); }, new MessageStream(tls, Models, 7f));
+		routed.Open();
+		Pump(routed.Update, () => routed.State == StreamState.Open);
+	}
+
+	[Fact(Skip = Slip + "TlsStream._OnAuthenticateCompleted catches only AuthenticationException: the IOException of a peer hanging up in the handshake, rethrown on the thread pool, ends the process (this test too)")]
+	public void APeerHangingUpInTheTlsHandshakeIsANetworkError()
+	{
+		// The plain stand-in hangs up on the ClientHello, which is not its framing.
+		using TestCa ca = new TestCa("Test CA", Today.AddDays(-1), Today.AddYears(1), trusted: false);
+		Assert.Equal(StreamError.Network, OpenTlsTo(_server.Port, ca.Certificate).Error);
+	}
+
+	[Fact(Skip = Slip + "TlsStream.cs:392-394 allows RevocationStatusUnknown, not the OfflineRevocation .NET reports with it for any chain to a root the machine does not trust: a certificate from the given CA is always refused")]
+	public void TlsStreamOpensWithACaTheMachineDoesNotTrust()
+	{
+		using TestCa ca = new TestCa("Test CA", Today.AddDays(-1), Today.AddYears(1), trusted: false);
+		Assert.True(OpenTls(ca.Issue(), ca.Certificate).Opened);
 	}
 }
