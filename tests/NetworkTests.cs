@@ -436,7 +436,7 @@ public class NetworkTests : GameTest
 		public void Update() { }
 	}
 
-	[Fact(Skip = Slip + "Message/Stream.cs:432-434 reads Next of the node it just removed (null): one Update fails only the first timed-out queued request")]
+	[Fact]
 	public void OneUpdateFailsEveryTimedOutQueuedRequest()
 	{
 		MessageStream stream = new MessageStream(new NeverOpens(), Models, 0.1f);
@@ -447,14 +447,14 @@ public class NetworkTests : GameTest
 		Assert.Equal(3, failed);
 	}
 
-	[Fact(Skip = Slip + "Message/Stream.cs:254 starts ids at 0 (again after each close); IStream promises never 0")]
+	[Fact]
 	public void TransactionIdsAreNeverZero()
 	{
 		MessageStream stream = new MessageStream(new NeverOpens(), Models, 1f);
 		Assert.NotEqual(0u, stream.SendAndReceive<CoinBalanceRequest, CoinBalanceResponse>(new CoinBalanceRequest(), (id, r) => { }, (id, e) => { }));
 	}
 
-	[Fact(Skip = Slip + "TcpStream.cs:314 calls _stream.EndRead after Close nulled _stream: the NullReferenceException, rethrown on the I/O thread, ends the process (this test too)")]
+	[Fact]
 	public void ClosingWithAReadPendingFailsTheRequestsAndThatIsAll()
 	{
 		_server.LeaveUnanswered(typeof(CoinBalanceRequest));
@@ -483,7 +483,7 @@ public class NetworkTests : GameTest
 		Assert.Equal(StreamState.Open, stack.Routed.State);
 	}
 
-	[Fact(Skip = Slip + "TlsStream.cs:54-71 (jobs.md 6.12): after System._ReopenLowerStream the old _OnCloseOp drops the new queue; the rerouted handshake result is lost")]
+	[Fact]
 	public void RoutingOverTlsCompletesAfterARedirect()
 	{
 		using TestCa ca = new TestCa("Test CA", Today.AddDays(-1), Today.AddYears(1));
@@ -497,7 +497,7 @@ public class NetworkTests : GameTest
 		Pump(routed.Update, () => routed.State == StreamState.Open);
 	}
 
-	[Fact(Skip = Slip + "TlsStream._OnAuthenticateCompleted catches only AuthenticationException: the IOException of a peer hanging up in the handshake, rethrown on the thread pool, ends the process (this test too)")]
+	[Fact]
 	public void APeerHangingUpInTheTlsHandshakeIsANetworkError()
 	{
 		// The plain stand-in hangs up on the ClientHello, which is not its framing.

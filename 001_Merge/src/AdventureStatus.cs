@@ -88,7 +88,7 @@ public class AdventureStatus {
   public void SaveTrekStatus(SaveRepository.SaveContext saveContext, string adventureTypeString) {
     // Saves only the currently selected trek under the same key as the full Save, so the other
     // treks' saved data stays as it was.
-    _trekStatus[(int)GameStatus.Instance._selectedTrek].Save(saveContext, adventureTypeString + "AdventureStatusTrekStatus" + ((int)GameStatus.Instance._selectedTrek).ToString());
+    _trekStatus[(int)GameStatus.Instance._selectedTrek % _numTreks].Save(saveContext, adventureTypeString + "AdventureStatusTrekStatus" + ((int)GameStatus.Instance._selectedTrek % _numTreks).ToString());
   }
 
   public void Load(SaveRepository.SaveContext saveContext, string adventureTypeString) {

@@ -239,10 +239,7 @@ public class GetCoinsState : ScrollableTrekState
     {
         foreach (var button in _buttons)
         {
-            // Parse runs before the empty check, so an empty _messageData must still parse without
-            // throwing.
-            var coinPack = Enum<IapID>.Parse(button._messageData);
-            if (button._messageData.Length > 0 && (_selectedCoinPack ?? IapID.CoinPack00) == coinPack)
+            if (button._messageData.Length > 0 && (_selectedCoinPack ?? IapID.CoinPack00) == Enum<IapID>.Parse(button._messageData))
             {
                 button.OnClick();
                 return;

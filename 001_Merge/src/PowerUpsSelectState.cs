@@ -140,13 +140,14 @@ public class PowerUpsSelectState : ScrollableTrekState
     protected void Back()
     {
         // In single trek the play cost is refunded here, because it was charged before reaching
-        // this screen.
+        // this screen: TrekSelectMenu charged it less the loyalty discount.
         GameStatus.Instance.BackOutOfPlaying = true;
         
         if (GameStatus.Instance.CurrentGameMode == GameMode.SingleTrek)
         {
             GameStatus.Instance.Player.HasPreviousSingleTrek = false;
-            GameStatus.Instance.CoinManager.EarnCoins(RemoteValues.Instance.GetValue(RemoteValues.Categories.SinglePlayerCostToPlay), true);
+            int cost = RemoteValues.Instance.GetValue(RemoteValues.Categories.SinglePlayerCostToPlay);
+            GameStatus.Instance.CoinManager.EarnCoins(cost - (int)(cost * LoyaltySystem.GetDiscountPercentage(LoyaltySystem.Instance.GetLvl())), true);
         }
         else 
         {

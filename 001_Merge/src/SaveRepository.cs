@@ -25,8 +25,8 @@ public sealed class SaveRepository : MonoBehaviour
 	/// </summary>
 	public static Dictionary<string, string> m_saveRepositoryDictionary = new Dictionary<string, string>();
 
-    //The string that represents the Timestamp in m_saveRepositoryDictionary
-    private static string timeStampString = "/Player/TimeStamp";
+    //The key Player.SaveTimeStamp writes the Timestamp under: the player's save key plus "/TimeStamp"
+    private static string timeStampString { get { return "Player_" + NetworkAccount.Instance.StringAccountId + m_delimiter + "TimeStamp"; } }
 
 	/// <summary>
 	/// Key paths nest through this stack: each Read, Write, HasKey or SaveContext pushes its parent
@@ -59,12 +59,14 @@ public sealed class SaveRepository : MonoBehaviour
 				
 				m_instance.RegisterReader<bool>(ReadBool);
 				m_instance.RegisterReader<double>(ReadDouble);
+				m_instance.RegisterReader<float>(ReadFloat);
 				m_instance.RegisterReader<int>(ReadInt);
 				m_instance.RegisterReader<uint>(ReadUInt);
 				m_instance.RegisterReader<string>(ReadString);
 				
 				m_instance.RegisterWriter<bool>(WriteBool);
 				m_instance.RegisterWriter<double>(WriteDouble);
+				m_instance.RegisterWriter<float>(WriteFloat);
 				m_instance.RegisterWriter<int>(WriteInt);
 				m_instance.RegisterWriter<uint>(WriteUInt);
 				m_instance.RegisterWriter<string>(WriteString);
@@ -382,6 +384,24 @@ public sealed class SaveRepository : MonoBehaviour
 	{
 		PlayerPrefs.SetString(repository.GetHashKey(), ((double)item).ToString());
 		m_saveRepositoryDictionary[repository.GetHashKey()] = ((double)item).ToString();
+	}
+
+	private static object ReadFloat(string key, out object item, SaveRepository repository)
+	{
+		if (PlayerPrefs.HasKey(repository.GetHashKey()))
+			item = float.Parse(PlayerPrefs.GetString(repository.GetHashKey()));
+		else
+		{
+			PlayerPrefs.SetString(repository.GetHashKey(), 0.0f.ToString());
+			item = float.Parse(PlayerPrefs.GetString(repository.GetHashKey()));
+		}
+		return item;
+	}
+
+	private static void WriteFloat(string key, object item, SaveRepository repository)
+	{
+		PlayerPrefs.SetString(repository.GetHashKey(), ((float)item).ToString());
+		m_saveRepositoryDictionary[repository.GetHashKey()] = ((float)item).ToString();
 	}
 
 	private static object ReadInt(string key, out object item, SaveRepository repository)

@@ -146,9 +146,7 @@ public class StandStats
 
 	public int GetCurrentKilledCritterCombo()
 	{
-		// The check is on bucks, but the read is from the critter list, which throws when bucks
-		// are killed and no critters are.
-		if(0 < BucksKilled) {
+		if(0 < _combosOfCrittersKilled.Count) {
 			return _combosOfCrittersKilled[_combosOfCrittersKilled.Count-1];
 		} else {
 			return 1;

@@ -340,7 +340,8 @@ namespace UnityEngine
 					args = new[] { arg };
 				}
 				received = true;
-				Invoke(c, m, args);
+				// As in the engine, a handler that returns IEnumerator runs as a coroutine.
+				if (Invoke(c, m, args) is IEnumerator routine) ((MonoBehaviour)c).StartCoroutine(routine);
 			}
 			return received;
 		}

@@ -138,7 +138,7 @@ namespace Merge.Blade.Network {
             Crc32 crc = new Crc32();
             uint checksum = crc.ComputeChecksum(codenameBytes);
             // Keeps the low 14 bits and adds 0xC000, giving 49152 to 65535; a checksum of
-            // 0x12345678 gives 0x1678 + 0xC000 = 55928.
+            // 0x12345678 gives 0x1678 + 0xC000 = 54904.
             uint port = (checksum & 0x3FFF) + 0xC000;  //49152 to 65535
             return port;
         }

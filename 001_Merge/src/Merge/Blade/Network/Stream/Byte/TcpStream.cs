@@ -307,6 +307,11 @@ internal class TcpStream : Stream
 
     private void _OnReadCompleted(IAsyncResult result)
     {
+        // A read still pending when Close dropped the stream ends with it.
+        if (_stream == null)
+        {
+            return;
+        }
         byte[] readBuffer = (byte[])result.AsyncState;
         int bytesRead = 0;
         try

@@ -51,7 +51,9 @@ namespace Merge.Blade.Network.Stream.Byte
 
 		public override void Open()
 		{
-			if (_operations == null)
+			// A new connection gets a new queue, as in TcpStream: a close just before (a redirect)
+			// leaves _OnCloseOp in the old one, which would drop the new connection's results.
+			if (LowerStream.State == StreamState.Closed)
 			{
 				// Synchronized because async completions enqueue from other threads while Update
 				// dequeues.
@@ -65,8 +67,8 @@ namespace Merge.Blade.Network.Stream.Byte
 		{
 			_Close(true);
 
-			// Queued after _Close's own cleanup op, so OnClose runs before the queue is dropped
-			// within the same Update.
+			// Queued after _Close's own cleanup op, so it is dropped with the queue, as in
+			// TcpStream: a close asked for by the layer above is not reported back to it.
 			_Enqueue(OnClose);
 		}
 
@@ -324,7 +326,7 @@ namespace Merge.Blade.Network.Stream.Byte
 			{
 				_stream.EndAuthenticateAsClient(result);
 			}
-			catch (AuthenticationException)
+			catch (Exception e) when (e is AuthenticationException || e is IOException)
 			{
 				_EnqueueOnLocalError(StreamError.Network);
 				return;

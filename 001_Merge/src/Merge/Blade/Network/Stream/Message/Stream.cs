@@ -249,9 +249,9 @@ namespace Merge.Blade.Network.Stream.Message {
                                                                       Merge.Blade.Network.Stream.Message.OnSuccess<TResponseMessage> onSuccess,
                                                                       OnFailure onFailure,
                                                                       StopReceivingBehavior stopReceivingBehavior = StopReceivingBehavior.OnSingleResponse) {
-            // Ids start at zero and restart at zero on every close, so an id is unique only within
-            // one connection.
-            uint transactionId = _nextTransactionId++;
+            // Ids start at one and restart on every close, so an id is unique only within one
+            // connection.
+            uint transactionId = ++_nextTransactionId;
             _SendAndReceive(request, onSuccess, onFailure, stopReceivingBehavior, transactionId);
             return transactionId;
         }
@@ -424,14 +424,13 @@ namespace Merge.Blade.Network.Stream.Message {
                     // Queued requests accumulate wait time while the connection is being opened,
                     // so a slow connect also times them out.
                     node.Value.WaitTime += timeDelta;
+                    // Read before Remove, which clears the removed node's links.
+                    var next = node.Next;
                     if (_responseTimeout.HasValue && node.Value.WaitTime > _responseTimeout.Value) {
                         timedOut.Add(node.Value);
-                        // Next is still valid after Remove in this loop only because node.Next is
-                        // read from the removed node; LinkedList clears that link on removal,
-                        // which ends the walk after the first timeout.
                         _requests.Remove(node);
                     }
-                    node = node.Next;
+                    node = next;
                 }
 
                 foreach (_Request request in timedOut) {

@@ -1,0 +1,58 @@
+using UnityEngine;
+using Xunit;
+
+// Job 2, sign-in and login: the Play Games stand-in has no signed-in player, so NetworkAccount falls
+// back to its default account, never logs in to the server, and the game carries on offline.
+public class SignInTests : GameTest
+{
+	[Fact]
+	public void WithNoSignedInPlayerTheGameCarriesOnOfflineUnderTheDefaultAccount()
+	{
+		NetworkAccount account = NetworkAccount.Instance;
+		Assert.Null(account.IsAuthenticated);
+
+		Frames(2);
+
+		Assert.False(account.IsAuthenticated);
+		Assert.False(account.IsLoggedIn);
+		Assert.Equal("DefaultAccount", account.StringAccountId);
+
+		// Coins still work, on the local balance kept for the default account.
+		CoinManager coins = GameStatus.Instance.CoinManager;
+		int start = coins.Balance;
+		Assert.Equal(1500, start);
+		coins.EarnCoins(100);
+		coins.UseCoins(30);
+		Frames(1);
+		Assert.Equal(start + 70, coins.Balance);
+		Assert.False(account.IsLoggedIn);
+
+		// The next launch finds the same default account and its balance.
+		EngineHost.Reset();
+		EngineHost.PersistentDataPath = DataPath;
+		account = NetworkAccount.Instance;
+		Frames(2);
+		Assert.Equal("DefaultAccount", account.StringAccountId);
+		Assert.Equal(start + 70, GameStatus.Instance.CoinManager.Balance);
+	}
+
+	[Fact]
+	public void OfflineALoginRetryIsDroppedAndSpendingBeyondTheBalanceIsRefused()
+	{
+		NetworkAccount account = NetworkAccount.Instance;
+		Frames(2);
+
+		// TournamentMenu's "Login" retry: not authenticated, so nothing starts and no answer comes.
+		bool answered = false;
+		account.LogIn(status => answered = true, false);
+		Frames(30);
+		Assert.False(answered);
+		Assert.False(account.IsLoggedIn);
+
+		// The local balance never goes below zero.
+		CoinManager coins = GameStatus.Instance.CoinManager;
+		int start = coins.Balance;
+		coins.UseCoins(start + 1);
+		Assert.Equal(start, coins.Balance);
+	}
+}

@@ -1,0 +1,105 @@
+using UnityEngine;
+using Xunit;
+
+// Job 9: a three-trek adventure. Three treks of five stands and a bonus game each make one adventure
+// score (the perfect-stand streak runs across the treks), which goes to the adventure's top-5 board.
+public class ThreeTrekTests : GameTest
+{
+	static readonly PowerUpID?[] NoPowerUp = new PowerUpID?[3];
+
+	[Fact]
+	public void ThreeTreksMakeOneAdventureScoreOnTheBoard()
+	{
+		GameStatus game = GameStatus.Instance;
+		game.SetFirstTimePlayFinished();
+		game.Player.Name = "Ann";
+		game.SelectGameMode(GameMode.ThreeTrek);
+		game._selectedAdventure = AdventureID.USBeginners;
+		Assert.Equal("a1t1", Hunt.StartTrek(0));
+		game.Player.HasPreviousThreeTrek = true;
+
+		string[] stands = { "BBB", "B", "B", "B", "BBB" };
+		for (int trek = 0; trek < 3; trek++)
+		{
+			Assert.False(game.Player.GetSelectedAdventureStatus().IsFinished());
+			for (int stand = 0; stand < 5; stand++)
+				Hunt.PlayStand((StandID)stand, stands[stand]);
+			Hunt.FinishBonus(100 * (trek + 1));
+			// BonusGameState: on to the next trek, or the adventure is over.
+			if (game.Player.GetSelectedAdventureStatus().IsFinished())
+				game.Player.HasPreviousThreeTrek = false;
+			else
+				game._selectedTrek++;
+			game.Player.SaveAdventure();
+		}
+
+		AdventureStats stats = game.Player.GetSelectedAdventureStats();
+		Assert.True(game.Player.GetSelectedAdventureStatus().IsFinished());
+		Assert.False(game.Player.HasPreviousThreeTrek);
+		// Trek 1: 1080 + 3 x 230 + 1080; treks 2 and 3 open with a streak of 2 (+200).
+		Assert.Equal(2850 + 100, stats.GetTrekStats(TrekID.Keyser).Score);
+		Assert.Equal(2850 * 3 + 2 * 200 + 600, stats.GetScore());
+		Assert.Equal(2, stats.LongestStreak);
+		Assert.Equal(6, stats.PerfectSites);
+
+		game.ScoreTracker.ReportAdventureScores();
+		Assert.Equal(1, game.ScoreTracker.GetAdventureScoreRank());
+		EngineHost.Reset();
+		EngineHost.PersistentDataPath = DataPath;
+		GameStatus.Instance.ScoreTracker.GetAdventureHighScores(AdventureID.USBeginners, scores =>
+		{
+			ScoreTracker.HighScoreStats entry = Assert.Single(scores);
+			Assert.Equal("Ann", entry._name);
+			Assert.Equal(9550, entry._score);
+		});
+	}
+
+	// Five best kept, highest first; a new score equal to an old one ranks above it; the power-ups and
+	// the order are read back on the next launch.
+	[Fact]
+	public void BoardKeepsTheFiveBestInOrder()
+	{
+		GameStatus game = GameStatus.Instance;
+		game.SelectGameMode(GameMode.ThreeTrek);
+		game._selectedAdventure = AdventureID.BigSky;
+		int[] scores = { 300, 500, 100, 500, 400, 200 };
+		for (int i = 0; i < scores.Length; i++)
+			game.ScoreTracker.ReportAdventure("ABCDEF"[i].ToString(), scores[i], i == 1 ? new PowerUpID?[] { PowerUpID.BigBuckCall, null, null } : NoPowerUp);
+		game.Player.Name = "C";
+		Assert.Equal(0, game.ScoreTracker.GetAdventureScoreRank());
+
+		EngineHost.Reset();
+		EngineHost.PersistentDataPath = DataPath;
+		GameStatus.Instance.ScoreTracker.GetAdventureHighScores(AdventureID.BigSky, board =>
+		{
+			Assert.Equal(new[] { "D", "B", "E", "A", "F" }, board.ConvertAll(s => s._name));
+			Assert.Equal(new[] { 500, 500, 400, 300, 200 }, board.ConvertAll(s => s._score));
+			Assert.Equal(new PowerUpID?[] { PowerUpID.BigBuckCall, null, null }, board[1]._powerUps);
+		});
+		GameStatus.Instance.ScoreTracker.GetAdventureHighScores(AdventureID.USBeginners, board => Assert.Empty(board));
+	}
+
+	// Only a finished three-trek adventure is reported; tournament and challenge rounds never are.
+	[Theory]
+	[InlineData(GameMode.ThreeTrek)]
+	[InlineData(GameMode.SingleTrek)]
+	[InlineData(GameMode.Tournament)]
+	[InlineData(GameMode.AsyncChallenge)]
+	[InlineData(GameMode.AsyncReplay)]
+	public void OnlyFinishedThreeTrekAdventuresAreReported(GameMode mode)
+	{
+		GameStatus game = GameStatus.Instance;
+		game.SelectGameMode(mode);
+		game._selectedAdventure = AdventureID.USBeginners;
+		if (mode == GameMode.ThreeTrek || mode == GameMode.SingleTrek)
+		{
+			game._selectedTrek = TrekID.Keyser;
+			Hunt.PlayStand(StandID.Stand1, "BBB");
+			Hunt.FinishBonus(100);
+			game.ScoreTracker.ReportAdventureScores();
+		}
+		else
+			game.ScoreTracker.ReportAdventure("Ann", 1000, NoPowerUp);
+		game.ScoreTracker.GetAdventureHighScores(AdventureID.USBeginners, board => Assert.Empty(board));
+	}
+}
