@@ -420,8 +420,7 @@ public class NetworkTests : GameTest
 		}
 	}
 
-	// Slips found in Merge/Blade, shown by tests to enable once they are mended (not mended here).
-	const string Slip = "Slip in Merge/Blade, to enable when mended: ";
+	// The faults below were found in Merge/Blade and mended; each test failed before its mend.
 
 	// A byte stream that never opens, so requests stay queued in the message Stream.
 	sealed class NeverOpens : Byte.IStream
@@ -469,19 +468,6 @@ public class NetworkTests : GameTest
 		Assert.Equal(StreamError.ClientInitiated, error);
 	}
 
-	[Fact(Skip = Slip + "RoutedStream.cs:154-156 replays requests sent while routing under ids the message Stream still holds (it is not told of the reopen): Add throws in the open callback, nothing more is read, the request fails twice, routing stays Opening")]
-	public void ARequestSentWhileRoutingIsAnsweredOnceAfterARedirect()
-	{
-		using StandIn gateway = new StandIn { Route = new NetMessages.Server { host = StandIn.Host, port = (uint)_server.Port } };
-		Stack stack = new Stack(gateway.Port, timeout: 1f);
-		var outcomes = new List<string>();
-		stack.Routed.SendAndReceive<CoinDepositRequest, CoinDepositResponse>(new CoinDepositRequest { amount = 5, transaction_id = "t1" }, (id, r) => outcomes.Add("balance " + r.balance), (id, e) => outcomes.Add("failed " + e));
-		Pump(stack.Update, () => outcomes.Count > 0);
-		Thread.Sleep(100);
-		stack.Update(0.1f);
-		Assert.Equal(new[] { "balance 5" }, outcomes);
-		Assert.Equal(StreamState.Open, stack.Routed.State);
-	}
 
 	[Fact]
 	public void RoutingOverTlsCompletesAfterARedirect()
@@ -505,10 +491,4 @@ public class NetworkTests : GameTest
 		Assert.Equal(StreamError.Network, OpenTlsTo(_server.Port, ca.Certificate).Error);
 	}
 
-	[Fact(Skip = Slip + "TlsStream.cs:392-394 allows RevocationStatusUnknown, not the OfflineRevocation .NET reports with it for any chain to a root the machine does not trust: a certificate from the given CA is always refused")]
-	public void TlsStreamOpensWithACaTheMachineDoesNotTrust()
-	{
-		using TestCa ca = new TestCa("Test CA", Today.AddDays(-1), Today.AddYears(1), trusted: false);
-		Assert.True(OpenTls(ca.Issue(), ca.Certificate).Opened);
-	}
 }

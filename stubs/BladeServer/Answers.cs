@@ -284,7 +284,7 @@ namespace BladeServer
 				case AmpTokenMatchChallengeRequest r:
 				{
 					AmpMatch match = NewMatch(0, r.max_progress, PlayerIdOf(a));
-					if (r.client_data != null) match.games[0].client_data = r.client_data;
+					if (r.client_data != null) match.games[0].client_match_data = r.client_data;
 					AmpTokenMatchTicket ticket = new AmpTokenMatchTicket { token = r.token, checkin_time = Now };
 					if (r.client_data != null) ticket.client_data = r.client_data;
 					_tokenTickets[ToGuid(r.token)] = new TokenTicket { PlayerId = a.PlayerId, MatchId = match.id, Ticket = ticket };
@@ -297,7 +297,7 @@ namespace BladeServer
 					_tokenTickets.Remove(ToGuid(r.token));
 					AmpMatch match = _matches.First(m => m.id == ticket.MatchId);
 					AmpGame game = NewGame(PlayerIdOf(a));
-					if (r.client_data != null) game.client_data = r.client_data;
+					if (r.client_data != null) game.client_match_data = r.client_data;
 					match.games.Add(game);
 					return new AmpTokenMatchAcceptanceResponse { status = Status.SUCCESS, match = match };
 				}

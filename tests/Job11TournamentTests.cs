@@ -1,0 +1,238 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.Reflection;
+using System.Runtime.CompilerServices;
+using System.Text;
+using System.Threading;
+using Merge.Blade.Network.Stream.Message;
+using NetMessages;
+using UnityEngine;
+using Xunit;
+using MessageStream = Merge.Blade.Network.Stream.Message.Stream;
+using NetSystem = Merge.Blade.Network.System;
+using StandIn = BladeServer.Server;
+
+// Job 11, tournaments. Entering needs the server: the game's own connection puts a TLS layer that
+// no server here passes under the routing, so these tests log the game's NetworkAccount in to the
+// server stand-in over plain TCP (StandInLogin) and then run the screens as the game does.
+public class TournamentTests : GameTest
+{
+	readonly StandIn _server = new StandIn();
+
+	public override void Dispose()
+	{
+		_server.Dispose();
+		base.Dispose();
+	}
+
+	// Logs in and loads the tournaments as TournamentMenu does on entry (schedules, then classes).
+	// The server's running weekly tournament (schedule 1): US adventure, beginners, trek Riggins.
+	TournamentSystem LogInAndLoad()
+	{
+		_server.Inspect(() => _server.Schedules[0].serialized = Encoding.UTF8.GetBytes("{\"adventure\":0,\"trek\":1,\"class\":0,\"entry_fee\":500,\"retry_fee\":200}"));
+		StandInLogin.LogIn(_server);
+		TournamentSystem tournaments = NetworkAccount.Instance.TournamentSystem;
+		tournaments._OnLogin();
+		Status? loaded = null;
+		tournaments.RefreshAvailableSchedules(s => tournaments.RefreshPlayerClasses(c => loaded = c));
+		StandInLogin.Until(() => loaded != null);
+		Assert.Equal(Status.SUCCESS, loaded);
+		GameStatus.Instance.FirstTournamentPlay = false;
+		return tournaments;
+	}
+
+	// ChooseTrekMenu as the scene holds it: its inspector fields filled, a scroll panel with the US
+	// adventure's button. Enter highlights that adventure, which refreshes its leaderboard.
+	static ChooseTrekMenu EnterChooseTrek(out Button adventure)
+	{
+		GameObject root = new GameObject("ChooseTrekMenu");
+		adventure = NewButton(Child(root, "Panel"), "USBeginners");
+		adventure.transform.parent.gameObject.AddComponent<UIDraggablePanel>();
+		adventure._messageName = "AdventureClicked";
+		adventure._messageData = AdventureID.USBeginners.ToString();
+		ChooseTrekMenu menu = root.AddComponent<ChooseTrekMenu>();
+		foreach (FieldInfo field in typeof(ChooseTrekMenu).GetFields(BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly))
+		{
+			if (!field.IsDefined(typeof(SerializeField)))
+				continue;
+			if (field.FieldType == typeof(Button))
+				field.SetValue(menu, NewButton(root, field.Name));
+			else if (field.FieldType == typeof(GameObject))
+				field.SetValue(menu, Child(root, field.Name));
+			else if (typeof(Component).IsAssignableFrom(field.FieldType))
+				field.SetValue(menu, Child(root, field.Name).AddComponent(field.FieldType));
+		}
+		UpsellBonusGameFader fader = (UpsellBonusGameFader)Field(menu, "_upsellBonusGameFader");
+		fader._bonusGameSprites = new[] { fader.gameObject.AddComponent<UISprite>() };
+		menu.Enter();
+		return menu;
+	}
+
+	static GameObject Child(GameObject parent, string name)
+	{
+		GameObject child = new GameObject(name);
+		child.transform.parent = parent.transform;
+		return child;
+	}
+
+	static Button NewButton(GameObject parent, string name)
+	{
+		GameObject go = Child(parent, name);
+		Button button = go.AddComponent<Button>();
+		button._target = go.AddComponent<UISprite>();
+		return button;
+	}
+
+	static object Field(ChooseTrekMenu menu, string name)
+	{
+		return typeof(ChooseTrekMenu).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(menu);
+	}
+
+	static UILabel Label(ChooseTrekMenu menu, string name)
+	{
+		return (UILabel)Field(menu, name);
+	}
+
+	// Plays the highlighted tournament from the info box; returns the level it loads.
+	static string Play(ChooseTrekMenu menu, Button adventure)
+	{
+		string loaded = null;
+		EngineHost.LevelLoaded += level => loaded = level;
+		menu.PlayTournament(adventure);
+		StandInLogin.Until(() => loaded != null);
+		return loaded;
+	}
+
+	[Fact]
+	public void EnteringATournamentChargesItsEntryFeeAndLoadsItsTrek()
+	{
+		TournamentSystem tournaments = LogInAndLoad();
+		int coins = GameStatus.Instance.CoinManager.Balance;
+
+		Button adventure;
+		ChooseTrekMenu menu = EnterChooseTrek(out adventure);
+		StandInLogin.Until(() => Label(menu, "_feeLabel").text == "500");
+		Assert.Equal("-", Label(menu, "_highScoreLabel").text);
+
+		Assert.Equal(SceneUtils.GetScene(TrekID.Riggins), Play(menu, adventure));
+		Assert.Equal(coins - 500, GameStatus.Instance.CoinManager.Balance);
+		Assert.Equal(GameMode.Tournament, GameStatus.Instance.CurrentGameMode);
+		Assert.True(tournaments.TournamentSaveData.HasSavedTournamentData(1));
+		Assert.Equal(1u, _server.FindAccount(NetworkAccount.Instance.StringAccountId).Tournaments[1].PlayTimes);
+	}
+
+	[Fact]
+	public void APlayerWithAPostedScoreSeesItAsBestScoreAndPaysTheRetryFee()
+	{
+		TournamentSystem tournaments = LogInAndLoad();
+		Status? posted = null;
+		tournaments.ActiveTournamentId = 1;
+		tournaments.EnterTournament(s => tournaments.PostTournamentScore(p => posted = p, 4321, PowerUpID.DoeTag));
+		StandInLogin.Until(() => posted != null);
+		Assert.Equal(Status.SUCCESS, posted);
+		int coins = GameStatus.Instance.CoinManager.Balance;
+
+		Button adventure;
+		ChooseTrekMenu menu = EnterChooseTrek(out adventure);
+		StandInLogin.Until(() => Label(menu, "_feeLabel").text == "200");
+		Assert.Equal("4321", Label(menu, "_highScoreLabel").text);
+		Assert.Equal("1", Label(menu, "_rankLabel").text);
+
+		Play(menu, adventure);
+		Assert.Equal(coins - 200, GameStatus.Instance.CoinManager.Balance);
+	}
+
+	[Fact]
+	public void OfflineEveryTournamentRequestEndsAtOnceInItsFailureCallback()
+	{
+		TournamentSystem tournaments = NetworkAccount.Instance.TournamentSystem;
+		var answers = new List<Status>();
+		tournaments.RefreshAvailableSchedules(answers.Add);
+		tournaments.RefreshCompletedSchedules(answers.Add);
+		tournaments.RefreshPlayerClasses(answers.Add);
+		tournaments.GetTournamentResults(answers.Add);
+		tournaments.ConfirmResult("result", answers.Add);
+		tournaments.RefreshActiveLeaderboard(answers.Add);
+		tournaments.EnterTournament(answers.Add);
+		tournaments.PostTournamentScore(answers.Add, 100, null);
+
+		Assert.Equal(8, answers.Count);
+		Assert.All(answers, status => Assert.NotEqual(Status.SUCCESS, status));
+		Assert.Equal(0, tournaments.GetNumAvailableTournaments());
+		Assert.Empty(tournaments.PlayerClasses);
+	}
+
+	[Fact]
+	public void TheTournamentRunIsKeptAcrossALaunchUntilItIsReplacedOrFinished()
+	{
+		TournamentSaveData save = NetworkAccount.Instance.TournamentSystem.TournamentSaveData;
+		save.ResetAdventure(7, AdventureID.BigSky);
+		save.SetPowerUpId(7, AdventureID.BigSky, PowerUpID.BigBuckCall);
+		save.GetAdventureStats(AdventureID.BigSky).AddBonusGame(TrekID.Riggins, 900, false, 3);
+		save.Write();
+
+		EngineHost.Reset();
+		EngineHost.PersistentDataPath = DataPath;
+		save = NetworkAccount.Instance.TournamentSystem.TournamentSaveData;
+		save.Read();
+		Assert.True(save.HasSavedTournamentData(7));
+		Assert.False(save.HasSavedTournamentData(8));
+		Assert.Equal(PowerUpID.BigBuckCall, save.GetPowerupId(AdventureID.BigSky));
+		Assert.Equal(900, save.GetAdventureStats(AdventureID.BigSky).GetScore());
+
+		// Stats for another tournament replace the run; a finished run is not resumed.
+		save.SetAdventureStats(8, AdventureID.BigSky, new AdventureStats(1));
+		Assert.False(save.HasSavedTournamentData(7));
+		Assert.Null(save.GetPowerupId(AdventureID.BigSky));
+		save.GetAdventureStatus(AdventureID.BigSky).UpdateBonusStatus(TrekID.Riggins, PlayStatus.Finished);
+		Assert.False(save.HasSavedTournamentData(8));
+	}
+}
+
+// Logs the game's NetworkAccount in to the server stand-in (its account id, the client info the
+// game sends), over the game's own message and routing layers on plain TCP: NetworkAccount's System
+// puts a TLS layer under them that no server here passes. The test then tells the systems of the
+// login as NetworkAccount does (their _OnLogin).
+static class StandInLogin
+{
+	public static void LogIn(StandIn server)
+	{
+		NetworkAccount account = NetworkAccount.Instance;
+		typeof(NetworkAccount).GetProperty("NetworkSystem").SetValue(account, Connect(server, account.StringAccountId));
+	}
+
+	// A System over plain TCP, logged in to the server stand-in as accountId.
+	public static NetSystem Connect(StandIn server, string accountId)
+	{
+		ClientInfo info = new ClientInfo { device_id = "Device Id", product_name = "Stag", product_version = Version.GetVersionNumberAsString() };
+		Merge.Blade.Network.Stream.Byte.TcpStream tcp = new Merge.Blade.Network.Stream.Byte.TcpStream(StandIn.Host, (uint)server.Port);
+		ProtoBuf.Meta.TypeModel[] models = { new Merge.Blade.NetMessagesSerializer(), new Merge.Stag.StagMessagesSerializer() };
+		RoutedStream routed = new RoutedStream(info, (host, port) => { tcp.Close(); tcp.SetPeer(host, port); tcp.Open(); }, new MessageStream(tcp, models, 7f));
+		NetSystem system = (NetSystem)RuntimeHelpers.GetUninitializedObject(typeof(NetSystem));
+		typeof(NetSystem).GetField("_routedStream", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(system, routed);
+
+		bool done = false;
+		system.Login(accountId, info, (id, response) => done = true, (id, error) => Assert.Fail("login failed: " + error));
+		Until(() => done, system);
+		return system;
+	}
+
+	// Runs frames of the engine with the real time passed (NetworkAccount.Update pumps the game's
+	// network; other is pumped too) until done() holds; fails after a few seconds.
+	public static void Until(Func<bool> done, NetSystem other = null)
+	{
+		Stopwatch clock = Stopwatch.StartNew();
+		double last = 0;
+		while (!done())
+		{
+			Assert.True(clock.Elapsed.TotalSeconds < 5, "no outcome within 5 s");
+			Thread.Sleep(2);
+			double now = clock.Elapsed.TotalSeconds;
+			EngineHost.RunFrame((float)(now - last));
+			if (other != null)
+				other.Update((float)(now - last));
+			last = now;
+		}
+	}
+}
