@@ -45,6 +45,20 @@ public class DailyRewardTests : GameTest
 
 		GameObject menu = OpenMainMenu();
 
+		// The popup (Resources/DailyRewardPopup) shows each day's amount and stamps the days paid; a
+		// tap after its first two seconds dismisses it.
+		DailyRewardPopup popup = (DailyRewardPopup)UnityEngine.Object.FindObjectOfType(typeof(DailyRewardPopup));
+		Assert.NotNull(popup);
+		Frames(75);
+		Assert.Equal("375", popup.transform.Find("Day2/Amount").GetComponent<UILabel>().text);
+		Assert.True(popup.dailyCoinMarks[1].activeSelf);
+		Assert.False(popup.dailyCoinMarks[2].activeSelf);
+		EngineHost.SetMouseButton(0, true);
+		Frames(1);
+		EngineHost.SetMouseButton(0, false);
+		Frames(15);
+		Assert.True(popup == null);
+
 		Assert.Equal(before + 375, GameStatus.Instance.CoinManager.Balance);
 		Assert.Equal(1, GameStatus.Instance.CoinManager.GetDailyRewardIndex());
 		using (SaveRepository.SaveContext context = new SaveRepository.SaveContext(CoinManagerKey))

@@ -1,4 +1,6 @@
 using System;
+using System.Collections.Generic;
+using System.Reflection;
 using UnityEngine;
 using Xunit;
 
@@ -218,5 +220,104 @@ public class OrganizerSpy : MonoBehaviour
 	public void SwitchMenu(string menu)
 	{
 		Menu = menu;
+	}
+}
+
+// The ShotReport scene as the engine builds it (the manager, its report states and each label,
+// sprite, anchor and text its inspector names, a head model for the trek's animal), and the end of a
+// stand as HuntState leaves it: the stand's stored bucks and a clone of the trek's prefab map kept
+// across the load, then the report loaded.
+static class ShotReportScene
+{
+	public static void Register()
+	{
+		EngineHost.RegisterScene("ShotReport", Build);
+	}
+
+	public static void EndStand()
+	{
+		GameObject stored = GameObject.Find("StoredBucks");
+		if (stored)
+			UnityEngine.Object.Destroy(stored);
+		UnityEngine.Object.DontDestroyOnLoad(new GameObject("StoredBucks"));
+		TrekPrefabMap map = new GameObject("PrefabMap").AddComponent<TrekPrefabMap>();
+		TrekAnimal.AnimalType animal = ShotReportUtils.GetHuntAnimalFromTrek(GameStatus.Instance._selectedTrek.Value);
+		TrekAnimal buck = new GameObject("Buck").AddComponent<TrekAnimal>();
+		buck.transform.parent = map.transform;
+		map._entries = new List<TrekPrefabMap.Entry> { new TrekPrefabMap.Entry { _key = animal.ToString(), _type = animal, _prefab = buck } };
+		TrekPrefabMap clone = (TrekPrefabMap)UnityEngine.Object.Instantiate(map);
+		clone.name = "TrekPrefabMap";
+		UnityEngine.Object.DontDestroyOnLoad(clone);
+		Application.LoadLevel("ShotReport");
+	}
+
+	static void Build()
+	{
+		GameObject root = new GameObject("ShotReport");
+		ShotReportManager manager = root.AddComponent<ShotReportManager>();
+		manager._scoreCalculationState = State<ScoreCalculationState>(manager);
+		manager._streakBonusState = State<StreakBonusState>(manager);
+		manager._coinRewardState = State<CoinRewardState>(manager);
+		manager._hunterHeroState = State<HunterHeroState>(manager);
+		manager._powerUpState = State<PowerUpState>(manager);
+		manager._bonusGameUnlockState = State<BonusGameUnlockState>(manager);
+		manager._badgeState = State<BadgeState>(manager);
+		Fill(manager, root.transform);
+		foreach (UILabel label in new[] { manager._srUILabels._distValue, manager._srUILabels._rackValue, manager._srUILabels._weightValue })
+			label.gameObject.AddComponent<SetLanguageUILabel>();
+		manager._skipButton._target = manager._skipButton.gameObject.AddComponent<UISprite>();
+		manager._streakBonusHeader1.gameObject.AddComponent<UILabel>();
+		manager._streakBonusHeader2.gameObject.AddComponent<UILabel>();
+		GameObject head = new GameObject("Head");
+		head.AddComponent<Animation>();
+		head.SetActive(false);
+		root.AddComponent<ShotReportModelHeadMap>()._entries = new List<ShotReportModelHeadMap.Entry>
+		{
+			new ShotReportModelHeadMap.Entry { _type = ShotReportUtils.GetHuntAnimalFromTrek(GameStatus.Instance._selectedTrek.Value), _buckHead = head, _bigBuckHead = head }
+		};
+	}
+
+	static T State<T>(ShotReportManager manager) where T : ShotReportState
+	{
+		GameObject go = new GameObject(typeof(T).Name);
+		go.transform.parent = manager.transform;
+		go.SetActive(false);
+		T state = go.AddComponent<T>();
+		state._stateManager = manager;
+		Fill(state, go.transform);
+		return state;
+	}
+
+	// Each empty object or component field gets an object of its own under `parent` (arrays four), and
+	// each nested inspector class is filled the same way; the game's scripts made for a field get
+	// their own fields once more, with empty arrays.
+	static void Fill(object target, Transform parent, int count = 4)
+	{
+		foreach (FieldInfo f in target.GetType().GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic))
+		{
+			if ((!f.IsPublic && !f.IsDefined(typeof(SerializeField), true)) || f.GetValue(target) != null || typeof(IReportState).IsAssignableFrom(f.FieldType))
+				continue;
+			Type type = f.FieldType.IsArray ? f.FieldType.GetElementType() : f.FieldType;
+			if (type == typeof(GameObject) || typeof(Component).IsAssignableFrom(type))
+			{
+				Array parts = Array.CreateInstance(type, f.FieldType.IsArray ? count : 1);
+				for (int i = 0; i < parts.Length; i++)
+				{
+					GameObject go = new GameObject(f.Name + i);
+					go.transform.parent = parent;
+					object part = type == typeof(GameObject) ? go : type == typeof(Transform) ? go.transform : go.AddComponent(type);
+					if (count > 0 && part is MonoBehaviour && type.Namespace == null && type.Assembly == typeof(ShotReportManager).Assembly)
+						Fill(part, go.transform, 0);
+					parts.SetValue(part, i);
+				}
+				f.SetValue(target, f.FieldType.IsArray ? parts : parts.GetValue(0));
+			}
+			else if (type.IsClass && type.IsDefined(typeof(SerializableAttribute), false) && !f.FieldType.IsArray && type.GetConstructor(Type.EmptyTypes) != null)
+			{
+				object value = Activator.CreateInstance(type);
+				Fill(value, parent, count);
+				f.SetValue(target, value);
+			}
+		}
 	}
 }

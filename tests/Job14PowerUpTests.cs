@@ -103,4 +103,39 @@ public class PowerUpTests : GameTest
 		player.SetActivePowerUps(null);
 		Assert.False(player.HasPowerUp(PowerUpID.DoeTag));
 	}
+
+	// A player fresh from the quick start has the power-up tutorial ahead: the first stand's shot
+	// report ends in Pappy's box (Resources/TutorialTextboxScreen), and continuing it goes on to the
+	// next stand.
+	[Fact]
+	public void TheFirstReportAfterTheQuickStartShowsThePowerUpTutorialAndMovesOn()
+	{
+		string loaded = null;
+		EngineHost.LevelLoaded += name => loaded = name;
+		GameStatus game = GameStatus.Instance;
+		game.SetFirstTimePlayFinished();
+		Assert.True(game.PowerUpTutorial);
+		game.SelectGameMode(GameMode.SingleTrek);
+		game._selectedAdventure = AdventureID.USBeginners;
+		game._selectedTrek = TrekID.Keyser;
+		Hunt.PlayStand(StandID.Stand1, "--");
+		ShotReportScene.Register();
+		ShotReportScene.EndStand();
+		TutorialTextboxScreen box = null;
+		for (int i = 0; i < 900 && box == null; i++)
+		{
+			Frames(1);
+			box = (TutorialTextboxScreen)Object.FindObjectOfType(typeof(TutorialTextboxScreen));
+		}
+		Assert.Equal(TutorialTextID.Trek2Stand1, box.CurrentTutorialTextID);
+		Assert.Equal("ShotReport", loaded);
+
+		Frames(45);
+		GameObject next = box.transform.Find("UIRoot/Continue").gameObject;
+		Assert.True(next.activeInHierarchy);
+		UICamera.Click(next);
+		Frames(20);
+		Assert.True(box == null);
+		Assert.Equal("a1t1", loaded);
+	}
 }

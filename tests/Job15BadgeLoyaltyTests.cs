@@ -1,3 +1,4 @@
+using System.Linq;
 using UnityEngine;
 using Xunit;
 
@@ -114,6 +115,40 @@ public class BadgeLoyaltyTests : GameTest
 		Assert.Equal(9, loyalty.GetLvl());
 		Assert.Equal(LoyaltySystem.BADGES_PER_LEVEL, loyalty.GetLvlProgress());
 		Assert.Equal(9, loyalty.GetHighestLvl());
+	}
+
+	// MainMenu shows a level-up in the popup from Resources/LoyaltyPopup and leaves the menu only
+	// once the player has closed it.
+	[Fact]
+	public void ALevelUpShowsTheHuntClubPopupOnTheMainMenuUntilItIsClosed()
+	{
+		GameStatus.Instance.SetFirstTimePlayFinished();
+		for (int i = 0; i < 13; i++)
+			GameStatus.Instance.BadgeTracker.UnlockBadge((BadgeID)i);
+		LoyaltySystem.Instance.CalculateLevel();
+		OrganizerSpy organizer = new GameObject("MenuOrganizer").AddComponent<OrganizerSpy>();
+		GameObject menu = new GameObject("MainMenu");
+		menu.transform.parent = organizer.transform;
+		new GameObject("Camera").AddComponent<Camera>().transform.parent = menu.transform;
+		MainMenu main = menu.AddComponent<MainMenu>();
+		Button single = new GameObject("SinglePlayerButton").AddComponent<Button>();
+		single.transform.parent = menu.transform;
+		single._messageData = "SinglePlayer";
+		Frames(5);
+
+		LoyaltyPopup popup = (LoyaltyPopup)Object.FindObjectOfType(typeof(LoyaltyPopup));
+		Assert.Equal("You Are Now A " + NameLookup.GetLoyaltyLevelName(1), popup.transform.Find("YouHave").GetComponent<UILabel>().text);
+		Assert.Equal(new[] { true, true, true, false }, new[] { 0, 1, 2, 3 }.Select(i => popup.transform.Find("Progress/" + i).gameObject.activeSelf));
+		main.StartCoroutine(main.GoToSingle(single));
+		Frames(30);
+		Assert.Null(organizer.Menu);
+
+		UICamera.Click(popup.transform.Find("OK").gameObject);
+		Frames(1);
+		Assert.True(popup == null);
+		main.StartCoroutine(main.GoToSingle(single));
+		Frames(30);
+		Assert.Equal("SinglePlayer", organizer.Menu);
 	}
 
 	[Theory]

@@ -127,7 +127,8 @@ public class OptionsTests : GameTest
 		_menu.Enter();
 		UICamera.Click(reset.gameObject);
 		ConfirmationPopup popup = (ConfirmationPopup)Object.FindObjectOfType(typeof(ConfirmationPopup));
-		popup.StartCoroutine(popup.ConfirmPressed(null));
+		Frames(1);
+		UICamera.Click(popup.transform.Find("Confirm").gameObject);
 		Frames(5);
 
 		Assert.Equal("MainMenu", loaded);

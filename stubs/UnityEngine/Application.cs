@@ -156,8 +156,11 @@ namespace UnityEngine
 		}
 	}
 
-	// Resources.Load: "<path>.json" in one of EngineHost.ResourcePaths is prefab data
-	// ({ "ComponentType": { "field": value, ... }, ... }); everything else is a blank placeholder.
+	// Resources.Load: "<path>.json" in one of EngineHost.ResourcePaths is prefab data; everything else
+	// is a blank placeholder. Prefab data is one object:
+	//   { "ComponentType": { "field": value, ... }, ..., "active": false, "children": { "Name": { same form }, ... } }
+	// A field holding a GameObject or a component gives the part's path from the prefab's root
+	// ("" the root, "Box/Label" a grandchild); "active" (default true) and "children" are optional.
 	public sealed class Resources
 	{
 		static readonly Dictionary<string, GameObject> s_Prefabs = new Dictionary<string, GameObject>();
@@ -212,19 +215,60 @@ namespace UnityEngine
 			}
 			if (file != null)
 			{
+				List<KeyValuePair<Component, JsonElement>> fields = new List<KeyValuePair<Component, JsonElement>>();
 				using (JsonDocument doc = JsonDocument.Parse(File.ReadAllText(file)))
-					foreach (JsonProperty p in doc.RootElement.EnumerateObject())
-					{
-						Type t = FindComponentType(p.Name);
-						if (t == null) { Debug.LogWarning("Resources.Load(" + path + "): unknown component type " + p.Name); continue; }
-						Component c = prefab.GetComponent(t) ?? prefab.AddComponent(t);
-						if (p.Value.ValueKind == JsonValueKind.Object) Fill(c, p.Value);
-					}
+				{
+					Build(prefab, doc.RootElement, path, fields);
+					foreach (KeyValuePair<Component, JsonElement> f in fields) Fill(f.Key, f.Value, prefab);
+				}
 			}
 			else if (blankComponent != null)
 				prefab.AddComponent(blankComponent);
 			s_Prefabs[path] = prefab;
 			return prefab;
+		}
+
+		// One object of the prefab: its components, then its children (built before any field is
+		// filled, so that a field may refer to any part of the prefab).
+		static void Build(GameObject go, JsonElement json, string path, List<KeyValuePair<Component, JsonElement>> fields)
+		{
+			foreach (JsonProperty p in json.EnumerateObject())
+			{
+				if (p.Name == "children")
+				{
+					foreach (JsonProperty child in p.Value.EnumerateObject())
+					{
+						GameObject c = new GameObject(child.Name, false);
+						c.transform.SetParentRaw(go.transform);
+						Build(c, child.Value, path, fields);
+					}
+					continue;
+				}
+				if (p.Name == "active") { go.m_ActiveSelf = p.Value.GetBoolean(); continue; }
+				Type t = FindComponentType(p.Name);
+				if (t == null) { Debug.LogWarning("Resources.Load(" + path + "): unknown component type " + p.Name); continue; }
+				Component component = go.GetComponent(t) ?? go.AddComponent(t);
+				if (p.Value.ValueKind == JsonValueKind.Object) fields.Add(new KeyValuePair<Component, JsonElement>(component, p.Value));
+			}
+		}
+
+		// A field that holds a part of the prefab names it by its path from the prefab's root ("" is
+		// the root, "Buttons/Confirm" a grandchild); a component field takes that object's component.
+		static Object Part(GameObject root, string path, Type type)
+		{
+			Transform t = root.transform;
+			foreach (string name in path.Split('/', StringSplitOptions.RemoveEmptyEntries))
+			{
+				Transform found = null;
+				foreach (Transform child in t.m_Children)
+					if (child.name == name) { found = child; break; }
+				if (found == null) { Debug.LogWarning("Resources: " + root.name + " has no part " + path); return null; }
+				t = found;
+			}
+			if (type == typeof(GameObject)) return t.gameObject;
+			Component c = t.gameObject.GetComponent(type);
+			if (c == null) Debug.LogWarning("Resources: " + root.name + "/" + path + " has no " + type.Name);
+			return c;
 		}
 
 		static readonly Dictionary<string, Type> s_Types = new Dictionary<string, Type>();
@@ -246,7 +290,7 @@ namespace UnityEngine
 			return found;
 		}
 
-		static void Fill(object target, JsonElement json)
+		static void Fill(object target, JsonElement json, GameObject root)
 		{
 			Dictionary<string, FieldInfo> fields = new Dictionary<string, FieldInfo>();
 			foreach (FieldInfo f in Runtime.SerializedFields(target.GetType()))
@@ -256,15 +300,21 @@ namespace UnityEngine
 				FieldInfo f;
 				if (!fields.TryGetValue(p.Name, out f)) { Debug.LogWarning("Resources: no field " + target.GetType().Name + "." + p.Name); continue; }
 				bool ok;
-				object v = Convert(p.Value, f.FieldType, out ok);
+				object v = Convert(p.Value, f.FieldType, root, out ok);
 				if (ok) f.SetValue(target, v);
 			}
 		}
 
-		static object Convert(JsonElement e, Type type, out bool ok)
+		static object Convert(JsonElement e, Type type, GameObject root, out bool ok)
 		{
 			ok = true;
-			if (typeof(Object).IsAssignableFrom(type)) { ok = false; return null; }
+			if (typeof(Object).IsAssignableFrom(type))
+			{
+				if (e.ValueKind == JsonValueKind.String && (type == typeof(GameObject) || typeof(Component).IsAssignableFrom(type)))
+					return Part(root, e.GetString(), type);
+				ok = false;
+				return null;
+			}
 			if (e.ValueKind == JsonValueKind.Null) return type.IsValueType ? Activator.CreateInstance(type) : null;
 			try
 			{
@@ -279,14 +329,14 @@ namespace UnityEngine
 					Type et = type.GetElementType();
 					Array a = Array.CreateInstance(et, e.GetArrayLength());
 					int i = 0;
-					foreach (JsonElement x in e.EnumerateArray()) a.SetValue(Convert(x, et, out _), i++);
+					foreach (JsonElement x in e.EnumerateArray()) a.SetValue(Convert(x, et, root, out _), i++);
 					return a;
 				}
 				if (type.IsGenericType && type.GetGenericTypeDefinition() == typeof(List<>))
 				{
 					Type et = type.GetGenericArguments()[0];
 					IList list = (IList)Activator.CreateInstance(type);
-					foreach (JsonElement x in e.EnumerateArray()) list.Add(Convert(x, et, out _));
+					foreach (JsonElement x in e.EnumerateArray()) list.Add(Convert(x, et, root, out _));
 					return list;
 				}
 				if (e.ValueKind == JsonValueKind.Object)
@@ -297,7 +347,7 @@ namespace UnityEngine
 						FieldInfo f = type.GetField(p.Name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
 						if (f == null) continue;
 						bool fok;
-						object v = Convert(p.Value, f.FieldType, out fok);
+						object v = Convert(p.Value, f.FieldType, root, out fok);
 						if (fok) f.SetValue(o, v);
 					}
 					return o;
