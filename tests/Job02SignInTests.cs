@@ -2,9 +2,35 @@ using UnityEngine;
 using Xunit;
 
 // Job 2, sign-in and login: the Play Games stand-in has no signed-in player, so NetworkAccount falls
-// back to its default account, never logs in to the server, and the game carries on offline.
+// back to its default account, never logs in to the server, and the game carries on offline. With a
+// signed-in player (the plug-in's answer played by the test) it logs that account in to the server
+// stand-in (StandInLogin.SignIn, Job11TournamentTests.cs).
 public class SignInTests : GameTest
 {
+	[Fact]
+	public void ASignedInPlayerIsLoggedInWithItsStartingCoinsAndKeepsTheServersBalanceNextLaunch()
+	{
+		using (BladeServer.Server server = new BladeServer.Server())
+		{
+			StandInLogin.SignIn(server, "hunter");
+			NetworkAccount account = NetworkAccount.Instance;
+			Assert.Equal("A:hunter", account.StringAccountId);
+			BladeServer.Account onServer = server.FindAccount("A:hunter");
+			StandInLogin.Until(() => onServer.Balance == 1500);
+			Assert.Single(onServer.CoinTransactions);
+
+			// Coins spent elsewhere: the next launch finds the account and takes the server's balance.
+			server.Inspect(() => onServer.Balance = 900);
+			EngineHost.Reset();
+			EngineHost.PersistentDataPath = DataPath;
+			StandInLogin.SignIn(server, "hunter");
+			StandInLogin.Until(() => GameStatus.Instance.CoinManager.Balance == 900);
+			Assert.True(NetworkAccount.Instance.IsLoggedIn);
+			Assert.Equal(900, onServer.Balance);
+			Assert.Single(onServer.CoinTransactions);
+		}
+	}
+
 	[Fact]
 	public void WithNoSignedInPlayerTheGameCarriesOnOfflineUnderTheDefaultAccount()
 	{

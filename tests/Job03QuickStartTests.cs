@@ -5,8 +5,6 @@ using Xunit;
 // sign-in answer (no player), "create a user name" opens the name screen and its on-screen keyboard,
 // the typed name becomes the player's name, and skipping the tutorial finishes the first run and
 // loads MainMenu. (That the next launch then goes to MainMenu is LaunchTests' job.)
-// The engine starts a coroutine when a button's message reaches a method returning IEnumerator; the
-// stand-in's SendMessage does not, so such handlers are started here as the engine would.
 public class QuickStartTests : GameTest
 {
 	QuickStartMenuManager _manager;
@@ -76,7 +74,6 @@ public class QuickStartTests : GameTest
 		Frames(45);
 		Assert.True(_createNameButton.gameObject.activeSelf);
 		UICamera.Click(_createNameButton.gameObject);
-		_signIn.StartCoroutine(_signIn.CreateAUserNameMenu(_createNameButton));
 		Frames(40);
 		Assert.Same(_nameCreate, _manager._currentMenu);
 		Assert.True(_input.activeSelf);

@@ -6,8 +6,6 @@ using Xunit;
 // Job 4, main-menu navigation: the MainMenu scene's MenuOrganizer with its menus as children (the hub
 // has the MainMenu script, the others the Menu base), loaded as a level. A menu switches by name
 // ("SwitchMenu" sent up to the organizer), Back returns to the menu before.
-// The engine starts a coroutine when a button's message reaches a method returning IEnumerator; the
-// stand-in's SendMessage does not, so MainMenu.GoToMenu is started here as the engine would.
 public class MenuTests : GameTest
 {
 	MenuOrganizer _organizer;

@@ -145,9 +145,7 @@ static class Hunt
 			menu._trekButtons[i]._messageData = i.ToString();
 		}
 		menu.Enter();
-		// The button's message to SelectTrek, started as the engine starts a message handler that is
-		// a coroutine (the engine stand-in's SendMessage doesn't start those yet).
-		menu.StartCoroutine(menu.SelectTrek(menu._trekButtons[trek]));
+		UICamera.Click(menu._trekButtons[trek].gameObject);
 		for (int i = 0; i < 40; i++)
 			EngineHost.RunFrame(1f / 30f);
 		// The trek's PowerUpsSelectState, left with nothing equipped.

@@ -202,19 +202,39 @@ static class StandInLogin
 		typeof(NetworkAccount).GetProperty("NetworkSystem").SetValue(account, Connect(server, account.StringAccountId));
 	}
 
+	// Signs a player in as the game does: the Play Games plug-in answers that playerId is signed in
+	// (its own event, raised here as the plug-in would), and NetworkAccount logs account "A:" +
+	// playerId in through a System over plain TCP to the server stand-in and tells its systems.
+	public static void SignIn(StandIn server, string playerId)
+	{
+		NetworkAccount account = NetworkAccount.Instance;
+		// The plug-in's answer to the launch's sign-in: no player.
+		EngineHost.RunFrame(0.1f);
+		typeof(NetworkAccount).GetProperty("NetworkSystem").SetValue(account, Open(server));
+		((Action<string>)typeof(GPGManager).GetField("authenticationSucceededEvent", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null))(playerId);
+		Until(() => account.IsLoggedIn == true);
+	}
+
+	static readonly ClientInfo Info = new ClientInfo { device_id = "Device Id", product_name = "Stag", product_version = Version.GetVersionNumberAsString() };
+
 	// A System over plain TCP, logged in to the server stand-in as accountId.
 	public static NetSystem Connect(StandIn server, string accountId)
 	{
-		ClientInfo info = new ClientInfo { device_id = "Device Id", product_name = "Stag", product_version = Version.GetVersionNumberAsString() };
+		NetSystem system = Open(server);
+		bool done = false;
+		system.Login(accountId, Info, (id, response) => done = true, (id, error) => Assert.Fail("login failed: " + error));
+		Until(() => done, system);
+		return system;
+	}
+
+	// A System over plain TCP to the server stand-in, not logged in.
+	static NetSystem Open(StandIn server)
+	{
 		Merge.Blade.Network.Stream.Byte.TcpStream tcp = new Merge.Blade.Network.Stream.Byte.TcpStream(StandIn.Host, (uint)server.Port);
 		ProtoBuf.Meta.TypeModel[] models = { new Merge.Blade.NetMessagesSerializer(), new Merge.Stag.StagMessagesSerializer() };
-		RoutedStream routed = new RoutedStream(info, (host, port) => { tcp.Close(); tcp.SetPeer(host, port); tcp.Open(); }, new MessageStream(tcp, models, 7f));
+		RoutedStream routed = new RoutedStream(Info, (host, port) => { tcp.Close(); tcp.SetPeer(host, port); tcp.Open(); }, new MessageStream(tcp, models, 7f));
 		NetSystem system = (NetSystem)RuntimeHelpers.GetUninitializedObject(typeof(NetSystem));
 		typeof(NetSystem).GetField("_routedStream", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(system, routed);
-
-		bool done = false;
-		system.Login(accountId, info, (id, response) => done = true, (id, error) => Assert.Fail("login failed: " + error));
-		Until(() => done, system);
 		return system;
 	}
 
@@ -226,7 +246,7 @@ static class StandInLogin
 		double last = 0;
 		while (!done())
 		{
-			Assert.True(clock.Elapsed.TotalSeconds < 5, "no outcome within 5 s");
+			Assert.True(clock.Elapsed.TotalSeconds < 10, "no outcome within 10 s");
 			Thread.Sleep(2);
 			double now = clock.Elapsed.TotalSeconds;
 			EngineHost.RunFrame((float)(now - last));

@@ -6,8 +6,6 @@ using Xunit;
 // channels, quality level) and saves them with the volumes; the next launch reads them back.
 // "Reset progress" clears the player's progress and reloads MainMenu. (The language is not an
 // option here: Settings never saves it; see Job23LocalisationTests.)
-// The engine starts a coroutine when a button's message reaches a method returning IEnumerator; the
-// stand-in's SendMessage does not, so such handlers are started here as the engine would.
 public class OptionsTests : GameTest
 {
 	OptionsAndExtrasMenu _menu;
@@ -60,7 +58,7 @@ public class OptionsTests : GameTest
 
 		UICamera.Click(mute.gameObject);
 		UICamera.Click(sfxVo.gameObject);
-		_menu.StartCoroutine(_menu.CycleQualitySettings(quality));
+		UICamera.Click(quality.gameObject);
 		Frames(5);
 
 		Assert.Equal("Music: off", _music.text);

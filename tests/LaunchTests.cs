@@ -1,3 +1,5 @@
+using System;
+using System.Reflection;
 using UnityEngine;
 using Xunit;
 
@@ -19,5 +21,27 @@ public class LaunchTests : GameTest
 		EngineHost.Reset();
 		EngineHost.PersistentDataPath = DataPath;
 		Assert.Equal("MainMenu", Launch.Run(_ => { }));
+	}
+
+	// A relaunch starts from an empty engine: the plug-ins' events no longer reach the systems of
+	// earlier launches, and a singleton that a script's OnDisable made during the reset is gone.
+	[Fact]
+	public void ALaunchKeepsNothingOfTheLaunchesBeforeIt()
+	{
+		GameStatus first = GameStatus.Instance;
+		for (int launch = 0; launch < 2; launch++)
+		{
+			// Mid-hunt: the shooter's OnDisable asks GameStatus for the player while the reset runs.
+			new GameObject("Shooter").AddComponent<Shooter>();
+			Frames(1);
+			EngineHost.Reset();
+			EngineHost.PersistentDataPath = DataPath;
+		}
+
+		GameStatus game = GameStatus.Instance;
+		Assert.NotSame(first, game);
+		Assert.Same(game, UnityEngine.Object.FindObjectOfType(typeof(GameStatus)));
+		Action billing = (Action)typeof(GoogleIABManager).GetField("billingSupportedEvent", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null);
+		Assert.Same(game.StoreSystem, Assert.Single(billing.GetInvocationList()).Target);
 	}
 }

@@ -3,6 +3,7 @@
 // no notification is ever received.
 using System;
 using System.Collections.Generic;
+using UnityEngine;
 
 // Events the stand-in never raises (success, data arriving) are declared for the game to subscribe to.
 #pragma warning disable 0067
@@ -24,6 +25,17 @@ public static class GoogleCloudMessagingManager
 	public static event Action<Dictionary<string, object>> notificationReceivedEvent;
 	public static event Action<string> registrationSucceededEvent;
 	public static event Action<string> registrationFailedEvent;
+
+	// Subscribers hold for one launch: EngineHost.Reset drops them.
+	static GoogleCloudMessagingManager()
+	{
+		EngineHost.OnReset(() =>
+		{
+			notificationReceivedEvent = null;
+			registrationSucceededEvent = null;
+			registrationFailedEvent = null;
+		});
+	}
 
 	internal static void RaiseRegistrationFailed(string error)
 	{

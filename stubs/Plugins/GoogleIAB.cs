@@ -5,6 +5,7 @@
 // frame, as the plug-in's do.
 using System;
 using System.Collections.Generic;
+using UnityEngine;
 
 // Events the stand-in never raises (success, data arriving) are declared for the game to subscribe to.
 #pragma warning disable 0067
@@ -55,6 +56,23 @@ public static class GoogleIABManager
 	public static event Action<string> purchaseFailedEvent;
 	public static event Action<GooglePurchase> consumePurchaseSucceededEvent;
 	public static event Action<string> consumePurchaseFailedEvent;
+
+	// Subscribers hold for one launch: EngineHost.Reset drops them.
+	static GoogleIABManager()
+	{
+		EngineHost.OnReset(() =>
+		{
+			billingSupportedEvent = null;
+			billingNotSupportedEvent = null;
+			queryInventorySucceededEvent = null;
+			queryInventoryFailedEvent = null;
+			purchaseCompleteAwaitingVerificationEvent = null;
+			purchaseSucceededEvent = null;
+			purchaseFailedEvent = null;
+			consumePurchaseSucceededEvent = null;
+			consumePurchaseFailedEvent = null;
+		});
+	}
 
 	internal static void RaiseBillingSupported()
 	{

@@ -91,6 +91,21 @@ public class NativeXHandler : MonoBehaviour
 	public static event Action<bool> e_userLeavingApplication;
 	public static event Action<string> e_adDidExpire;
 
+	// Subscribers hold for one launch: EngineHost.Reset drops them.
+	static NativeXHandler()
+	{
+		EngineHost.OnReset(() =>
+		{
+			e_didSDKinitialize = null;
+			e_balanceTransfered = null;
+			e_didAdLoad = null;
+			e_actionCompleted = null;
+			e_actionFailed = null;
+			e_userLeavingApplication = null;
+			e_adDidExpire = null;
+		});
+	}
+
 	internal static void RaiseDidSDKInitialize(bool didInitialize)
 	{
 		Action<bool> handler = e_didSDKinitialize;

@@ -2,6 +2,7 @@
 // GPGPlayerInfo. Sign-in reports no signed-in player: authenticate() ends, on the next frame, in
 // authenticationFailedEvent; the local player has no name; achievements are not recorded.
 using System;
+using UnityEngine;
 
 // Events the stand-in never raises (success, data arriving) are declared for the game to subscribe to.
 #pragma warning disable 0067
@@ -31,6 +32,16 @@ public static class GPGManager
 {
 	public static event Action<string> authenticationSucceededEvent;
 	public static event Action<string> authenticationFailedEvent;
+
+	// Subscribers hold for one launch: EngineHost.Reset drops them.
+	static GPGManager()
+	{
+		EngineHost.OnReset(() =>
+		{
+			authenticationSucceededEvent = null;
+			authenticationFailedEvent = null;
+		});
+	}
 
 	internal static void RaiseAuthenticationFailed(string error)
 	{

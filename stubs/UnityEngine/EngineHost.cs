@@ -121,11 +121,22 @@ namespace UnityEngine
 			LevelLoaded?.Invoke(name);
 		}
 
-		// Destroys every object and forgets scenes, PlayerPrefs cache, resources, time, input, coroutines and invokes.
+		static readonly List<Action> s_ResetHooks = new List<Action>();
+
+		// The plug-ins' stand-ins register here what they hold for one launch (their static events'
+		// subscribers); each Reset clears it.
+		public static void OnReset(Action clear)
+		{
+			s_ResetHooks.Add(clear);
+		}
+
+		// Destroys every object and forgets scenes, PlayerPrefs cache, resources, time, input, coroutines,
+		// invokes and what the plug-ins hold.
 		public static void Reset()
 		{
 			Coroutines.Reset();
 			Runtime.Reset();
+			foreach (Action clear in s_ResetHooks) clear();
 			s_Scenes.Clear();
 			s_SceneOrder.Clear();
 			s_PendingLevel = null;

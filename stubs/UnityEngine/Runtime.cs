@@ -20,9 +20,9 @@ namespace UnityEngine
 
 		internal static void Reset()
 		{
-			foreach (GameObject go in s_GameObjects.ToArray())
-				if (go.transform.parent == null) DestroyNow(go);
-			s_GameObjects.Clear();
+			// What a script makes while being destroyed (an OnDisable reaching for a singleton) goes too.
+			while (s_GameObjects.Count > 0)
+				DestroyNow(s_GameObjects[0].transform.root.gameObject);
 			s_Behaviours.Clear();
 			s_PendingDestroy.Clear();
 			s_TimedDestroy.Clear();
