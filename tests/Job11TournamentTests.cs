@@ -11,6 +11,7 @@ using UnityEngine;
 using Xunit;
 using MessageStream = Merge.Blade.Network.Stream.Message.Stream;
 using NetSystem = Merge.Blade.Network.System;
+using Account = BladeServer.Account;
 using StandIn = BladeServer.Server;
 
 // Job 11, tournaments. Entering needs the server: the game's own connection puts a TLS layer that
@@ -26,14 +27,15 @@ public class TournamentTests : GameTest
 		base.Dispose();
 	}
 
-	// Logs in and loads the tournaments as TournamentMenu does on entry (schedules, then classes).
-	// The server's running weekly tournament (schedule 1): US adventure, beginners, trek Riggins.
-	TournamentSystem LogInAndLoad()
+	// Signs the player in (1500 starting coins on the server) and loads the tournaments as
+	// TournamentMenu does on entry (schedules, then classes). The server's running weekly tournament
+	// (schedule 1): US adventure, beginners, trek Riggins.
+	TournamentSystem LogInAndLoad(int entryFee = 500, int retryFee = 200)
 	{
-		_server.Inspect(() => _server.Schedules[0].serialized = Encoding.UTF8.GetBytes("{\"adventure\":0,\"trek\":1,\"class\":0,\"entry_fee\":500,\"retry_fee\":200}"));
-		StandInLogin.LogIn(_server);
+		_server.Inspect(() => _server.Schedules[0].serialized = Encoding.UTF8.GetBytes("{\"adventure\":0,\"trek\":1,\"class\":0,\"entry_fee\":" + entryFee + ",\"retry_fee\":" + retryFee + "}"));
+		StandInLogin.SignIn(_server, "hunter");
+		StandInLogin.Until(() => _server.FindAccount("A:hunter").Balance == 1500);
 		TournamentSystem tournaments = NetworkAccount.Instance.TournamentSystem;
-		tournaments._OnLogin();
 		Status? loaded = null;
 		tournaments.RefreshAvailableSchedules(s => tournaments.RefreshPlayerClasses(c => loaded = c));
 		StandInLogin.Until(() => loaded != null);
@@ -51,8 +53,18 @@ public class TournamentTests : GameTest
 		adventure.transform.parent.gameObject.AddComponent<UIDraggablePanel>();
 		adventure._messageName = "AdventureClicked";
 		adventure._messageData = AdventureID.USBeginners.ToString();
-		ChooseTrekMenu menu = root.AddComponent<ChooseTrekMenu>();
-		foreach (FieldInfo field in typeof(ChooseTrekMenu).GetFields(BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly))
+		ChooseTrekMenu menu = Build<ChooseTrekMenu>(root);
+		UpsellBonusGameFader fader = (UpsellBonusGameFader)Field(menu, "_upsellBonusGameFader");
+		fader._bonusGameSprites = new[] { fader.gameObject.AddComponent<UISprite>() };
+		menu.Enter();
+		return menu;
+	}
+
+	// A menu script on root with its inspector fields filled.
+	static T Build<T>(GameObject root) where T : Menu
+	{
+		T menu = root.AddComponent<T>();
+		foreach (FieldInfo field in typeof(T).GetFields(BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly))
 		{
 			if (!field.IsDefined(typeof(SerializeField)))
 				continue;
@@ -63,8 +75,16 @@ public class TournamentTests : GameTest
 			else if (typeof(Component).IsAssignableFrom(field.FieldType))
 				field.SetValue(menu, Child(root, field.Name).AddComponent(field.FieldType));
 		}
-		UpsellBonusGameFader fader = (UpsellBonusGameFader)Field(menu, "_upsellBonusGameFader");
-		fader._bonusGameSprites = new[] { fader.gameObject.AddComponent<UISprite>() };
+		return menu;
+	}
+
+	// The results screen after a tournament run, entered: it shows the best score and offers a retry.
+	static TournamentEndMenu EnterTournamentEnd(out Button replay)
+	{
+		GameObject root = new GameObject("TournamentEndMenu");
+		TournamentEndMenu menu = Build<TournamentEndMenu>(root);
+		replay = NewButton(root, "Replay");
+		replay._messageName = "ReplayPressed";
 		menu.Enter();
 		return menu;
 	}
@@ -141,6 +161,78 @@ public class TournamentTests : GameTest
 
 		Play(menu, adventure);
 		Assert.Equal(coins - 200, GameStatus.Instance.CoinManager.Balance);
+	}
+
+	static Status Answer(Action<TournamentSystem.TournamentCB> request)
+	{
+		Status? answer = null;
+		request(status => answer = status);
+		StandInLogin.Until(() => answer != null);
+		return answer.Value;
+	}
+
+	[Fact]
+	public void TheServerTakesBothFeesKeepsTheBestScoreAndMovesTheWinnerUpAClass()
+	{
+		TournamentSystem tournaments = LogInAndLoad(350, 120);
+		Button adventure;
+		ChooseTrekMenu menu = EnterChooseTrek(out adventure);
+		StandInLogin.Until(() => Label(menu, "_feeLabel").text == "350");
+		Play(menu, adventure);
+		Assert.Equal(Status.SUCCESS, Answer(cb => tournaments.PostTournamentScore(cb, 7300, null)));
+
+		// Another player enters and scores below the first.
+		NetSystem rival = StandInLogin.Connect(_server, "A:rival");
+		_server.Inspect(() => _server.FindAccount("A:rival").Balance = 350);
+		bool posted = false;
+		rival.SendAndReceive<TournamentEnterRequest, TournamentEnterResponse>(new TournamentEnterRequest { tournament_id = 1 },
+			(id, entered) => rival.SendAndReceive<TournamentAddRecordRequest, TournamentAddRecordResponse>(new TournamentAddRecordRequest { tournament_id = 1, quantitative = 6500 },
+				(id2, added) => posted = true, (id2, e) => Assert.Fail("rival: " + e)),
+			(id, e) => Assert.Fail("rival: " + e));
+		StandInLogin.Until(() => posted, rival);
+
+		// The results screen's retry scores lower than the first run.
+		Button replay;
+		TournamentEndMenu end = EnterTournamentEnd(out replay);
+		StandInLogin.Until(() => replay._interactionEnabled);
+		string loaded = null;
+		EngineHost.LevelLoaded += level => loaded = level;
+		UICamera.Click(replay.gameObject);
+		StandInLogin.Until(() => loaded != null);
+		Assert.Equal(Status.SUCCESS, Answer(cb => tournaments.PostTournamentScore(cb, 6100, null)));
+		Assert.Equal(1500 - 350 - 120, GameStatus.Instance.CoinManager.Balance);
+
+		// A balance refresh, then the results screen again (its leaderboard answered after the balance).
+		NetworkAccount.Instance.CoinSystem.GetServerBalance();
+		end = EnterTournamentEnd(out replay);
+		StandInLogin.Until(() => replay._interactionEnabled);
+		Assert.Equal(1030, GameStatus.Instance.CoinManager.Balance);
+		Assert.Equal(1030, _server.FindAccount("A:hunter").Balance);
+		Assert.Equal("7300", ((UILabel)typeof(TournamentEndMenu).GetField("_scoreLabel", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(end)).text);
+		Assert.Equal(1, tournaments.GetActiveTournament().LocalLeaderboardEntry.Rank);
+
+		// The tournament ends: its winner moves up from the beginners.
+		_server.Inspect(() => _server.Schedules[0].status = TournamentStatus.EXPIRED);
+		Assert.Equal(Status.SUCCESS, Answer(tournaments.RefreshPlayerClasses));
+		Assert.Equal(TournamentClass.Beginner + 1, tournaments.PlayerClasses[AdventureID.USBeginners]);
+	}
+
+	[Fact]
+	public void AnEntryTheServersBalanceCannotPayIsRefusedAndTakesNothing()
+	{
+		LogInAndLoad();
+		Account hunter = _server.FindAccount("A:hunter");
+		_server.Inspect(() => hunter.Balance = 499);
+		Button adventure;
+		ChooseTrekMenu menu = EnterChooseTrek(out adventure);
+		StandInLogin.Until(() => Label(menu, "_feeLabel").text == "500");
+
+		menu.PlayTournament(adventure);
+		StandInLogin.Until(() => UnityEngine.Object.FindObjectOfType(typeof(ConfirmationPopup)) != null);
+		Assert.Equal(1500, GameStatus.Instance.CoinManager.Balance);
+		Assert.Equal(499, hunter.Balance);
+		Assert.Empty(hunter.Tournaments);
+		Assert.NotEqual(SceneUtils.GetScene(TrekID.Riggins), Application.loadedLevelName);
 	}
 
 	[Fact]

@@ -1,9 +1,11 @@
 // Stands in for the game's server (the Blade backend): what it keeps per account and how it answers
 // each request the client's services send. Plain bookkeeping, so that a later request reads back what
-// an earlier one set; no rules of the real game.
+// an earlier one set, and the few rules the client leaves to its server (a tournament entry charges
+// the schedule's fee, a player's best record stands); no other rules of the real game.
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Text.Json;
 using NetMessages;
 
 namespace BladeServer
@@ -195,10 +197,15 @@ namespace BladeServer
 						&& (r.start_time == 0 || s.end_time >= r.start_time) && (r.end_time == 0 || s.start_time <= r.end_time)));
 					return response;
 				}
+				// Entering charges the schedule's entry fee, and each later entry its retry fee.
 				case TournamentEnterRequest r:
 				{
 					TournamentEntry entry;
-					if (!a.Tournaments.TryGetValue(r.tournament_id, out entry)) a.Tournaments.Add(r.tournament_id, entry = new TournamentEntry());
+					bool first = !a.Tournaments.TryGetValue(r.tournament_id, out entry);
+					int fee = Fee(r.tournament_id, first ? "entry_fee" : "retry_fee");
+					if (a.Balance < fee) return new TournamentEnterResponse { status = Status.COIN_BALANCE_IS_INSUFFICIENT, tournament_id = r.tournament_id };
+					a.Balance -= fee;
+					if (first) a.Tournaments.Add(r.tournament_id, entry = new TournamentEntry());
 					entry.PlayTimes++;
 					entry.Entry = r.serialized;
 					return new TournamentEnterResponse { status = Status.SUCCESS, tournament_id = r.tournament_id };
@@ -207,7 +214,9 @@ namespace BladeServer
 				{
 					TournamentEntry entry;
 					if (!a.Tournaments.TryGetValue(r.tournament_id, out entry)) return new TournamentAddRecordResponse { status = Status.TOURNAMENT_NOT_ENTER, tournament_id = r.tournament_id };
-					entry.Record = new TournamentRecord { tournament_id = r.tournament_id, quantitative = r.quantitative, serialized = r.serialized };
+					// The best record stands.
+					if (entry.Record == null || r.quantitative > entry.Record.quantitative)
+						entry.Record = new TournamentRecord { tournament_id = r.tournament_id, quantitative = r.quantitative, serialized = r.serialized };
 					return new TournamentAddRecordResponse { status = Status.SUCCESS, tournament_id = r.tournament_id };
 				}
 				case TournamentGetMyRecordRequest r:
@@ -262,7 +271,7 @@ namespace BladeServer
 						List<Account> ranked = Ranked(schedule.id);
 						int rank = ranked.IndexOf(a);
 						response.schedules.Add(schedule);
-						response.percentiles.Add(rank < 0 ? 0f : 1f - (float)rank / ranked.Count);
+						response.percentiles.Add(rank < 0 ? 0f : 100f * (1f - (float)rank / ranked.Count));
 					}
 					return response;
 				}
@@ -360,6 +369,28 @@ namespace BladeServer
 			}
 			// A request the client's services do not send: no answer.
 			return null;
+		}
+
+		// A fee from the schedule's rules (its serialized JSON, read as TournamentDefinition reads it:
+		// a missing key or unreadable rules give 0).
+		int Fee(uint tournamentId, string key)
+		{
+			TournamentSchedule schedule = Schedules.FirstOrDefault(s => s.id == tournamentId);
+			if (schedule == null || schedule.serialized == null || schedule.serialized.Length == 0) return 0;
+			try
+			{
+				using (JsonDocument rules = JsonDocument.Parse(schedule.serialized))
+				{
+					JsonElement fee;
+					int value;
+					return rules.RootElement.ValueKind == JsonValueKind.Object && rules.RootElement.TryGetProperty(key, out fee)
+						&& fee.ValueKind == JsonValueKind.Number && fee.TryGetInt32(out value) ? value : 0;
+				}
+			}
+			catch (JsonException)
+			{
+				return 0;
+			}
 		}
 
 		// Accounts with a record in this tournament, best first.
