@@ -55,6 +55,32 @@ public class SingleTrekTests : GameTest
 		game.ScoreTracker.GetSingleTrekHighScoresForAdventure(AdventureID.USBeginners, scores => Assert.Equal(3582, Assert.Single(scores)._score));
 	}
 
+	// Each stand's end leaves its report a prefab map of its own; the report takes it away with it,
+	// so the next stand's report finds the new one and moves on to the stand after.
+	[Fact]
+	public void TheShotReportMovesOnAfterEachStand()
+	{
+		var loaded = new List<string>();
+		EngineHost.LevelLoaded += name => loaded.Add(name);
+		GameStatus game = GameStatus.Instance;
+		game.SetFirstTimePlayFinished();
+		game.SetPowerUpTutorialFinished();
+		game.SelectGameMode(GameMode.SingleTrek);
+		game._selectedAdventure = AdventureID.USBeginners;
+		game._selectedTrek = TrekID.Keyser;
+		ShotReportScene.Register();
+		foreach (StandID stand in new[] { StandID.Stand1, StandID.Stand2 })
+		{
+			Hunt.PlayStand(stand, "--");
+			ShotReportScene.EndStand();
+			// The report's level, then the next stand's.
+			for (int i = 0, count = loaded.Count + 2; i < 900 && loaded.Count < count; i++)
+				Frames(1);
+		}
+		Assert.Equal(new[] { "ShotReport", "a1t1", "ShotReport", "a1t1" }, loaded);
+		Assert.Null(GameObject.Find("TrekPrefabMap"));
+	}
+
 	// The start path: the Hunt-Club discount (level 3 = 30 badges, silver 10%), the free first play,
 	// and too few coins (nothing charged, nothing loaded).
 	[Theory]
@@ -260,12 +286,10 @@ static class ShotReportScene
 		manager._powerUpState = State<PowerUpState>(manager);
 		manager._bonusGameUnlockState = State<BonusGameUnlockState>(manager);
 		manager._badgeState = State<BadgeState>(manager);
-		Fill(manager, root.transform);
+		SceneData.Fill(manager, root.transform);
 		foreach (UILabel label in new[] { manager._srUILabels._distValue, manager._srUILabels._rackValue, manager._srUILabels._weightValue })
 			label.gameObject.AddComponent<SetLanguageUILabel>();
 		manager._skipButton._target = manager._skipButton.gameObject.AddComponent<UISprite>();
-		manager._streakBonusHeader1.gameObject.AddComponent<UILabel>();
-		manager._streakBonusHeader2.gameObject.AddComponent<UILabel>();
 		GameObject head = new GameObject("Head");
 		head.AddComponent<Animation>();
 		head.SetActive(false);
@@ -282,27 +306,34 @@ static class ShotReportScene
 		go.SetActive(false);
 		T state = go.AddComponent<T>();
 		state._stateManager = manager;
-		Fill(state, go.transform);
+		SceneData.Fill(state, go.transform);
 		return state;
 	}
+}
 
+// What a scene's inspector holds, for the scenes the tests build.
+static class SceneData
+{
 	// Each empty object or component field gets an object of its own under `parent` (arrays four), and
 	// each nested inspector class is filled the same way; the game's scripts made for a field get
 	// their own fields once more, with empty arrays.
-	static void Fill(object target, Transform parent, int count = 4)
+	public static void Fill(object target, Transform parent, int count = 4)
 	{
 		foreach (FieldInfo f in target.GetType().GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic))
 		{
 			if ((!f.IsPublic && !f.IsDefined(typeof(SerializeField), true)) || f.GetValue(target) != null || typeof(IReportState).IsAssignableFrom(f.FieldType))
 				continue;
 			Type type = f.FieldType.IsArray ? f.FieldType.GetElementType() : f.FieldType;
-			if (type == typeof(GameObject) || typeof(Component).IsAssignableFrom(type))
+			if ((type == typeof(GameObject) || typeof(Component).IsAssignableFrom(type)) && (f.FieldType.IsArray || !type.IsAbstract))
 			{
-				Array parts = Array.CreateInstance(type, f.FieldType.IsArray ? count : 1);
+				Array parts = Array.CreateInstance(type, !f.FieldType.IsArray ? 1 : type.IsAbstract ? 0 : count);
 				for (int i = 0; i < parts.Length; i++)
 				{
 					GameObject go = new GameObject(f.Name + i);
 					go.transform.parent = parent;
+					// A text animator animates its object's label.
+					if (type == typeof(TextAnimator))
+						go.AddComponent<UILabel>();
 					object part = type == typeof(GameObject) ? go : type == typeof(Transform) ? go.transform : go.AddComponent(type);
 					if (count > 0 && part is MonoBehaviour && type.Namespace == null && type.Assembly == typeof(ShotReportManager).Assembly)
 						Fill(part, go.transform, 0);

@@ -2,7 +2,8 @@ using UnityEngine;
 using Xunit;
 
 // Job 9: a three-trek adventure. Three treks of five stands and a bonus game each make one adventure
-// score (the perfect-stand streak runs across the treks), which goes to the adventure's top-5 board.
+// score (the perfect-stand streak runs across the treks), which the last bonus game's end puts on the
+// adventure's top-5 board.
 public class ThreeTrekTests : GameTest
 {
 	static readonly PowerUpID?[] NoPowerUp = new PowerUpID?[3];
@@ -19,30 +20,27 @@ public class ThreeTrekTests : GameTest
 		game.Player.HasPreviousThreeTrek = true;
 
 		string[] stands = { "BBB", "B", "B", "B", "BBB" };
+		int bonus = 0;
 		for (int trek = 0; trek < 3; trek++)
 		{
 			Assert.False(game.Player.GetSelectedAdventureStatus().IsFinished());
 			for (int stand = 0; stand < 5; stand++)
 				Hunt.PlayStand((StandID)stand, stands[stand]);
-			Hunt.FinishBonus(100 * (trek + 1));
-			// BonusGameState: on to the next trek, or the adventure is over.
-			if (game.Player.GetSelectedAdventureStatus().IsFinished())
-				game.Player.HasPreviousThreeTrek = false;
-			else
-				game._selectedTrek++;
-			game.Player.SaveAdventure();
+			// The trek's bonus game ends: on to the next trek, or the adventure is over and goes to
+			// the board.
+			BonusGameState round = StartBonus();
+			round.EndBonusGame();
+			bonus = round._stats.GetScoreTotal();
 		}
 
 		AdventureStats stats = game.Player.GetSelectedAdventureStats();
 		Assert.True(game.Player.GetSelectedAdventureStatus().IsFinished());
 		Assert.False(game.Player.HasPreviousThreeTrek);
 		// Trek 1: 1080 + 3 x 230 + 1080; treks 2 and 3 open with a streak of 2 (+200).
-		Assert.Equal(2850 + 100, stats.GetTrekStats(TrekID.Keyser).Score);
-		Assert.Equal(2850 * 3 + 2 * 200 + 600, stats.GetScore());
+		Assert.Equal(2850 + bonus, stats.GetTrekStats(TrekID.Keyser).Score);
+		Assert.Equal(2850 * 3 + 2 * 200 + 3 * bonus, stats.GetScore());
 		Assert.Equal(2, stats.LongestStreak);
 		Assert.Equal(6, stats.PerfectSites);
-
-		game.ScoreTracker.ReportAdventureScores();
 		Assert.Equal(1, game.ScoreTracker.GetAdventureScoreRank());
 		EngineHost.Reset();
 		EngineHost.PersistentDataPath = DataPath;
@@ -50,8 +48,24 @@ public class ThreeTrekTests : GameTest
 		{
 			ScoreTracker.HighScoreStats entry = Assert.Single(scores);
 			Assert.Equal("Ann", entry._name);
-			Assert.Equal(9550, entry._score);
+			Assert.Equal(stats.GetScore(), entry._score);
 		});
+	}
+
+	// A bonus game's scene as BonusGameState needs it (the cameras under an animated rig, the
+	// shooter, the score screen), started.
+	static BonusGameState StartBonus()
+	{
+		GameObject root = new GameObject("BonusGame");
+		root.AddComponent<Animation>();
+		new GameObject("Shooter").AddComponent<Shooter>().transform.parent = root.transform;
+		BonusGameState bonus = root.AddComponent<BonusGameState>();
+		SceneData.Fill(bonus, root.transform);
+		// The score screen's texts are localised, the header and accuracy with three keys.
+		foreach (TextAnimator text in bonus._scoreScreen.GetComponentsInChildren<TextAnimator>(true))
+			text.gameObject.AddComponent<SetLanguageUILabel>()._keys = new string[3];
+		EngineHost.RunFrame(1f / 30f);
+		return bonus;
 	}
 
 	// Five best kept, highest first; a new score equal to an old one ranks above it; the power-ups and

@@ -151,6 +151,39 @@ public class BadgeLoyaltyTests : GameTest
 		Assert.Equal("SinglePlayer", organizer.Menu);
 	}
 
+	// The badges menu's hidden debug view: up, up, down, down, left, right (taps on the screen's
+	// halves) shows the tracker's counts in the badge text; the next tap puts the badge's text back.
+	[Fact]
+	public void TheDebugTapPatternShowsTheTrackerInTheBadgesMenuUntilTheNextTap()
+	{
+		GameStatus.Instance._selectedAdventure = AdventureID.USBeginners;
+		GameStatus.Instance.BadgeTracker.CurrentAdvNumBuckKilled += 7;
+		GameObject root = new GameObject("BadgesMenu");
+		new GameObject("Camera").AddComponent<Camera>().transform.parent = root.transform;
+		BadgesMenu menu = root.AddComponent<BadgesMenu>();
+		SceneData.Fill(menu, root.transform);
+		new GameObject("DebugTrigger").AddComponent<BadgesDebugMenuTrigger>().transform.parent = root.transform;
+		menu.Enter();
+		Frames(1);
+		string badgeText = menu._badgeTextLabel.text;
+
+		foreach (Vector2 tap in new[] { new Vector2(100, 700), new Vector2(100, 700), new Vector2(100, 50), new Vector2(100, 50), new Vector2(100, 50), new Vector2(900, 50) })
+			Tap(tap);
+		Assert.StartsWith(" ( 7 ) Buck Killed", menu._badgeTextLabel.text);
+
+		Tap(new Vector2(100, 700));
+		Assert.Equal(badgeText, menu._badgeTextLabel.text);
+	}
+
+	static void Tap(Vector2 position)
+	{
+		EngineHost.SetMousePosition(position);
+		EngineHost.SetMouseButton(0, true);
+		Frames(1);
+		EngineHost.SetMouseButton(0, false);
+		Frames(1);
+	}
+
 	[Theory]
 	[InlineData(2, 0f, 0f)]
 	[InlineData(3, 0.05f, 0.10f)]

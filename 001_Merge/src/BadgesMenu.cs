@@ -29,6 +29,8 @@ public class BadgesMenu : Menu
 
     private bool _notFirstTimeBonusLocked;
 
+    private int _selectedBadgeIndex;
+
     private static int CELLS_PER_ADVENTURE = 10;
 
     protected override void EnterImpl()
@@ -145,6 +147,7 @@ public class BadgesMenu : Menu
 
     private void SelectBadge(int badgeIndex)
     {
+        _selectedBadgeIndex = badgeIndex;
         int num = (int)GameStatus.Instance._selectedAdventure.GetValueOrDefault() * CELLS_PER_ADVENTURE + badgeIndex;
         Badge badge = BadgeManager.Instance._badgeData.GetBadge((BadgeID)num);
         _highlightedBadgeSprite.spriteName = NameLookup.GetBadgeHighlightSpriteName(badge._badgeShape);
@@ -205,6 +208,23 @@ public class BadgesMenu : Menu
             }
         }
         return text + text2 + "\n" + text3;
+    }
+
+    /// <summary>
+    /// Sent up by BadgesDebugMenuTrigger: shows the tracker's debug info for the selected badge in
+    /// the badge text, or puts the badge's own text back.
+    /// </summary>
+    public void ShowBadgeDebugInfo(bool show)
+    {
+        if (show)
+        {
+            int num = (int)GameStatus.Instance._selectedAdventure.GetValueOrDefault() * CELLS_PER_ADVENTURE + _selectedBadgeIndex;
+            _badgeTextLabel.text = GetBadgeTrackerDebugInfoString(BadgeManager.Instance._badgeData.GetBadge((BadgeID)num));
+        }
+        else
+        {
+            SelectBadge(_selectedBadgeIndex);
+        }
     }
 
     public override System.Collections.IEnumerator LoyaltyButton()

@@ -652,6 +652,7 @@ public class BonusGameState: MonoBehaviour
         {
             if (GameStatus.Instance.Player.GetSelectedAdventureStatus().IsFinished()) // For early stop 3TreK
             {
+                GameStatus.Instance.ScoreTracker.ReportAdventureScores();
                 GameStatus.Instance.Player.HasPreviousThreeTrek = false;
             }
             else

@@ -254,7 +254,7 @@ public class ShotReportManager : MonoBehaviour
 	/// </summary>
 	public IEnumerator EndShotReport()
 	{
-		Destroy(_trekPrefabMap);
+		Destroy(_trekPrefabMap.gameObject);
 
         // Progress is stored before any scene load, because loading a level ends this coroutine.
         if (NetworkAccount.Instance.RepositorySystem != null)
