@@ -64,17 +64,7 @@ public class TournamentTests : GameTest
 	static T Build<T>(GameObject root) where T : Menu
 	{
 		T menu = root.AddComponent<T>();
-		foreach (FieldInfo field in typeof(T).GetFields(BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly))
-		{
-			if (!field.IsDefined(typeof(SerializeField)))
-				continue;
-			if (field.FieldType == typeof(Button))
-				field.SetValue(menu, NewButton(root, field.Name));
-			else if (field.FieldType == typeof(GameObject))
-				field.SetValue(menu, Child(root, field.Name));
-			else if (typeof(Component).IsAssignableFrom(field.FieldType))
-				field.SetValue(menu, Child(root, field.Name).AddComponent(field.FieldType));
-		}
+		SceneData.Fill(menu, root.transform);
 		return menu;
 	}
 
