@@ -72,33 +72,14 @@ public static class RepositoryUtils
 
 	public static string GetBadgeUnlockString()
 	{
-		StringBuilder builder = new StringBuilder();
-		bool[] unlocks = new bool[Enum<BadgeID>.GetValuesCount()];
-		for (int i = 0; i < unlocks.Length; ++i)
-		{
-			unlocks[i] = GameStatus.Instance.BadgeTracker.IsBadgeUnlocked((BadgeID)i);
-		}
-		_AppendEntry(builder, RepositoryKeys.GetKeyForType(RepositoryKeys.Type.BadgeUnlocks), _FlagList(unlocks));
-		return builder.ToString();
+		return _UnlockString(RepositoryKeys.Type.BadgeUnlocks, Enum<BadgeID>.GetValuesCount(), i => GameStatus.Instance.BadgeTracker.IsBadgeUnlocked((BadgeID)i));
 	}
 
 	public static void SetBadgeUnlockData(Dictionary<string, string> dataDictionary)
 	{
-		bool[] unlocks = _ReadFlagList(dataDictionary, RepositoryKeys.GetKeyForType(RepositoryKeys.Type.BadgeUnlocks));
-		if (unlocks == null)
-		{
-			return;
-		}
-
 		BadgeTracker tracker = GameStatus.Instance.BadgeTracker;
 		bool changed = false;
-		for (int i = 0; i < unlocks.Length && i < Enum<BadgeID>.GetValuesCount(); ++i)
-		{
-			if (unlocks[i])
-			{
-				changed |= _UnlockBadgeRecord(tracker, (BadgeID)i);
-			}
-		}
+		_ForEachStoredUnlock(dataDictionary, RepositoryKeys.Type.BadgeUnlocks, Enum<BadgeID>.GetValuesCount(), i => changed |= _UnlockBadgeRecord(tracker, (BadgeID)i));
 		if (changed)
 		{
 			tracker.SaveBadgeRecord();
@@ -184,60 +165,34 @@ public static class RepositoryUtils
 
 	public static string GetBonusUnlockString()
 	{
-		StringBuilder builder = new StringBuilder();
-		bool[] unlocks = new bool[Enum<BonusID>.GetValuesCount()];
-		for (int i = 0; i < unlocks.Length; ++i)
-		{
-			unlocks[i] = GameStatus.Instance.BonusGameManager.IsBonusGameUnlocked((BonusID)i);
-		}
-		_AppendEntry(builder, RepositoryKeys.GetKeyForType(RepositoryKeys.Type.BonusUnlocks), _FlagList(unlocks));
-		return builder.ToString();
+		return _UnlockString(RepositoryKeys.Type.BonusUnlocks, Enum<BonusID>.GetValuesCount(), i => GameStatus.Instance.BonusGameManager.IsBonusGameUnlocked((BonusID)i));
 	}
 
 	public static void SetBonusUnlockData(Dictionary<string, string> dataDictionary)
 	{
-		bool[] unlocks = _ReadFlagList(dataDictionary, RepositoryKeys.GetKeyForType(RepositoryKeys.Type.BonusUnlocks));
-		if (unlocks == null)
+		_ForEachStoredUnlock(dataDictionary, RepositoryKeys.Type.BonusUnlocks, Enum<BonusID>.GetValuesCount(), i =>
 		{
-			return;
-		}
-
-		for (int i = 0; i < unlocks.Length && i < Enum<BonusID>.GetValuesCount(); ++i)
-		{
-			if (unlocks[i] && !GameStatus.Instance.BonusGameManager.IsBonusGameUnlocked((BonusID)i))
+			if (!GameStatus.Instance.BonusGameManager.IsBonusGameUnlocked((BonusID)i))
 			{
 				GameStatus.Instance.BonusGameManager.UnlockBonusGame((BonusID)i);
 			}
-		}
+		});
 	}
 
 	public static string GetPowerupUnlockString()
 	{
-		StringBuilder builder = new StringBuilder();
-		bool[] unlocks = new bool[Enum<PowerUpID>.GetValuesCount()];
-		for (int i = 0; i < unlocks.Length; ++i)
-		{
-			unlocks[i] = GameStatus.Instance.PowerUpManager.IsPowerUpUnlocked((PowerUpID)i);
-		}
-		_AppendEntry(builder, RepositoryKeys.GetKeyForType(RepositoryKeys.Type.PowerupUnlocks), _FlagList(unlocks));
-		return builder.ToString();
+		return _UnlockString(RepositoryKeys.Type.PowerupUnlocks, Enum<PowerUpID>.GetValuesCount(), i => GameStatus.Instance.PowerUpManager.IsPowerUpUnlocked((PowerUpID)i));
 	}
 
 	public static void SetPowerupUnlockData(Dictionary<string, string> dataDictionary)
 	{
-		bool[] unlocks = _ReadFlagList(dataDictionary, RepositoryKeys.GetKeyForType(RepositoryKeys.Type.PowerupUnlocks));
-		if (unlocks == null)
+		_ForEachStoredUnlock(dataDictionary, RepositoryKeys.Type.PowerupUnlocks, Enum<PowerUpID>.GetValuesCount(), i =>
 		{
-			return;
-		}
-
-		for (int i = 0; i < unlocks.Length && i < Enum<PowerUpID>.GetValuesCount(); ++i)
-		{
-			if (unlocks[i] && !GameStatus.Instance.PowerUpManager.IsPowerUpUnlocked((PowerUpID)i))
+			if (!GameStatus.Instance.PowerUpManager.IsPowerUpUnlocked((PowerUpID)i))
 			{
 				GameStatus.Instance.PowerUpManager.UnlockPowerUp((PowerUpID)i);
 			}
-		}
+		});
 	}
 
 	//-------------------------------------------------------------
@@ -427,6 +382,37 @@ public static class RepositoryUtils
 			builder.Append(_Flag(values[i]));
 		}
 		return builder.ToString();
+	}
+
+	/// <summary>
+	/// One entry under type's key: the flags of ids 0 to count - 1.
+	/// </summary>
+	private static string _UnlockString(RepositoryKeys.Type type, int count, Func<int, bool> isUnlocked)
+	{
+		bool[] unlocks = new bool[count];
+		for (int i = 0; i < count; ++i)
+		{
+			unlocks[i] = isUnlocked(i);
+		}
+		StringBuilder builder = new StringBuilder();
+		_AppendEntry(builder, RepositoryKeys.GetKeyForType(type), _FlagList(unlocks));
+		return builder.ToString();
+	}
+
+	/// <summary>
+	/// Calls unlock for each id below count that type's stored flags mark unlocked; nothing when the
+	/// key is missing.
+	/// </summary>
+	private static void _ForEachStoredUnlock(Dictionary<string, string> dataDictionary, RepositoryKeys.Type type, int count, Action<int> unlock)
+	{
+		bool[] unlocks = _ReadFlagList(dataDictionary, RepositoryKeys.GetKeyForType(type));
+		for (int i = 0; unlocks != null && i < unlocks.Length && i < count; ++i)
+		{
+			if (unlocks[i])
+			{
+				unlock(i);
+			}
+		}
 	}
 
 	/// <summary>

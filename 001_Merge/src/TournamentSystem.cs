@@ -164,19 +164,7 @@ public class TournamentSystem
 	/// </summary>
 	public uint GetAvailableIdByAdventureAndClass(AdventureID adventureID, TournamentClass playerClass)
 	{
-		TournamentEntry found = null;
-		foreach (TournamentEntry entry in _availableTournaments.Values)
-		{
-			if (entry.TournamentDefinition.GetAdventure() == adventureID && entry.TournamentDefinition.GetPlayerClass() == playerClass)
-			{
-				// Of several, the one that ends last.
-				if (found == null || entry.EndTime > found.EndTime)
-				{
-					found = entry;
-				}
-			}
-		}
-		return found != null ? found.Id : InvalidTournamentId;
+		return _LatestIdByAdventureAndClass(_availableTournaments, adventureID, playerClass);
 	}
 
 	/// <summary>
@@ -185,18 +173,7 @@ public class TournamentSystem
 	/// </summary>
 	public uint GetCompletedIdByAdventureAndClass(AdventureID adventureID, TournamentClass playerClass)
 	{
-		TournamentEntry found = null;
-		foreach (TournamentEntry entry in _completedTournaments.Values)
-		{
-			if (entry.TournamentDefinition.GetAdventure() == adventureID && entry.TournamentDefinition.GetPlayerClass() == playerClass)
-			{
-				if (found == null || entry.EndTime > found.EndTime)
-				{
-					found = entry;
-				}
-			}
-		}
-		return found != null ? found.Id : InvalidTournamentId;
+		return _LatestIdByAdventureAndClass(_completedTournaments, adventureID, playerClass);
 	}
 
 	/// <summary>
@@ -610,6 +587,26 @@ public class TournamentSystem
 		{
 			_tournament.GetLeaderboard(tournamentId, (uint)Math.Max(count, 0));
 		}
+	}
+
+	/// <summary>
+	/// Of the tournaments of adventureID for playerClass, the one that ends last; InvalidTournamentId
+	/// if there is none.
+	/// </summary>
+	private static uint _LatestIdByAdventureAndClass(Dictionary<uint, TournamentEntry> tournaments, AdventureID adventureID, TournamentClass playerClass)
+	{
+		TournamentEntry found = null;
+		foreach (TournamentEntry entry in tournaments.Values)
+		{
+			if (entry.TournamentDefinition.GetAdventure() == adventureID && entry.TournamentDefinition.GetPlayerClass() == playerClass)
+			{
+				if (found == null || entry.EndTime > found.EndTime)
+				{
+					found = entry;
+				}
+			}
+		}
+		return found != null ? found.Id : InvalidTournamentId;
 	}
 
 	private TournamentEntry _GetEntry(uint tournamentId)
