@@ -256,15 +256,8 @@ namespace UnityEngine
 		// the root, "Buttons/Confirm" a grandchild); a component field takes that object's component.
 		static Object Part(GameObject root, string path, Type type)
 		{
-			Transform t = root.transform;
-			foreach (string name in path.Split('/', StringSplitOptions.RemoveEmptyEntries))
-			{
-				Transform found = null;
-				foreach (Transform child in t.m_Children)
-					if (child.name == name) { found = child; break; }
-				if (found == null) { Debug.LogWarning("Resources: " + root.name + " has no part " + path); return null; }
-				t = found;
-			}
+			Transform t = root.transform.Find(path);
+			if (t == null) { Debug.LogWarning("Resources: " + root.name + " has no part " + path); return null; }
 			if (type == typeof(GameObject)) return t.gameObject;
 			Component c = t.gameObject.GetComponent(type);
 			if (c == null) Debug.LogWarning("Resources: " + root.name + "/" + path + " has no " + type.Name);
