@@ -14,8 +14,14 @@ public abstract class GameTest : IDisposable
 
 	protected GameTest()
 	{
+		Relaunch();
+	}
+
+	// An empty engine, as a fresh launch has, on this test's data folder or another.
+	protected void Relaunch(string dataPath = null)
+	{
 		EngineHost.Reset();
-		EngineHost.PersistentDataPath = DataPath;
+		EngineHost.PersistentDataPath = dataPath ?? DataPath;
 	}
 
 	// Runs frames of the engine stand-in, 30 to the second.

@@ -21,8 +21,7 @@ public class SignInTests : GameTest
 
 			// Coins spent elsewhere: the next launch finds the account and takes the server's balance.
 			server.Inspect(() => onServer.Balance = 900);
-			EngineHost.Reset();
-			EngineHost.PersistentDataPath = DataPath;
+			Relaunch();
 			StandInLogin.SignIn(server, "hunter");
 			StandInLogin.Until(() => GameStatus.Instance.CoinManager.Balance == 900);
 			Assert.True(NetworkAccount.Instance.IsLoggedIn);
@@ -54,8 +53,7 @@ public class SignInTests : GameTest
 		Assert.False(account.IsLoggedIn);
 
 		// The next launch finds the same default account and its balance.
-		EngineHost.Reset();
-		EngineHost.PersistentDataPath = DataPath;
+		Relaunch();
 		account = NetworkAccount.Instance;
 		Frames(2);
 		Assert.Equal("DefaultAccount", account.StringAccountId);

@@ -111,8 +111,7 @@ public class QuickStartTests : GameTest
 		Assert.False(GameStatus.Instance.PowerUpTutorial);
 
 		// Saved: the next launch reads the name and the finished first run back.
-		EngineHost.Reset();
-		EngineHost.PersistentDataPath = DataPath;
+		Relaunch();
 		Assert.Equal("Hunter", GameStatus.Instance.Player.Name);
 		Assert.False(GameStatus.Instance.FirstTimePlay);
 	}

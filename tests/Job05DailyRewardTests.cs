@@ -22,12 +22,6 @@ public class DailyRewardTests : GameTest
 		Relaunch();
 	}
 
-	void Relaunch()
-	{
-		EngineHost.Reset();
-		EngineHost.PersistentDataPath = DataPath;
-	}
-
 	static GameObject OpenMainMenu()
 	{
 		GameObject menu = new GameObject("MainMenu");

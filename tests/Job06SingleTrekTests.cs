@@ -46,8 +46,7 @@ public class SingleTrekTests : GameTest
 		Assert.True(game.TrekSummaryTracker.GetUnlockedGoldStar());
 
 		// The next launch reads back stars, summary and the leaderboard entry.
-		EngineHost.Reset();
-		EngineHost.PersistentDataPath = DataPath;
+		Relaunch();
 		game = GameStatus.Instance;
 		Assert.Equal(new[] { 3, 3, 2, 0, 1 }, Array.ConvertAll(new[] { 0, 1, 2, 3, 4 }, s => game.StarTracker.GetTrekStandStars(0, s)));
 		Assert.Equal(3582, game.TrekSummaryTracker.GetAdventureTotalScore());

@@ -6,12 +6,6 @@ using Xunit;
 // stopped, and whose New Trek forgets it.
 public class ResumeTrekTests : GameTest
 {
-	void Relaunch()
-	{
-		EngineHost.Reset();
-		EngineHost.PersistentDataPath = DataPath;
-	}
-
 	static void StartTrek(int trek)
 	{
 		GameStatus.Instance.SetFirstTimePlayFinished();

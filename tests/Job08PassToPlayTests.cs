@@ -55,8 +55,7 @@ public class PassToPlayTests : GameTest
 		Assert.Equal("Player 2", players[1].Name);
 
 		// Nothing of the match is kept: no trek data, no stars.
-		EngineHost.Reset();
-		EngineHost.PersistentDataPath = DataPath;
+		Relaunch();
 		Assert.False(SaveRepository.Instance.HasKey("Player_" + NetworkAccount.Instance.StringAccountId, "singleTrekAdventureStatsAdventureStatsNumTreks"));
 		Assert.Equal(0, GameStatus.Instance.StarTracker.GetTrekStandStars(0, 0));
 		Assert.False(GameStatus.Instance.Player.HasPreviousSingleTrek);

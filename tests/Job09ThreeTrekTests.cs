@@ -42,8 +42,7 @@ public class ThreeTrekTests : GameTest
 		Assert.Equal(2, stats.LongestStreak);
 		Assert.Equal(6, stats.PerfectSites);
 		Assert.Equal(1, game.ScoreTracker.GetAdventureScoreRank());
-		EngineHost.Reset();
-		EngineHost.PersistentDataPath = DataPath;
+		Relaunch();
 		GameStatus.Instance.ScoreTracker.GetAdventureHighScores(AdventureID.USBeginners, scores =>
 		{
 			ScoreTracker.HighScoreStats entry = Assert.Single(scores);
@@ -82,8 +81,7 @@ public class ThreeTrekTests : GameTest
 		game.Player.Name = "C";
 		Assert.Equal(0, game.ScoreTracker.GetAdventureScoreRank());
 
-		EngineHost.Reset();
-		EngineHost.PersistentDataPath = DataPath;
+		Relaunch();
 		GameStatus.Instance.ScoreTracker.GetAdventureHighScores(AdventureID.BigSky, board =>
 		{
 			Assert.Equal(new[] { "D", "B", "E", "A", "F" }, board.ConvertAll(s => s._name));

@@ -115,8 +115,7 @@ public class BonusGameTests : GameTest
 	{
 		GameStatus.Instance.BonusGameManager.UnlockBonusGame(BonusID.GooseHunt);
 
-		EngineHost.Reset();
-		EngineHost.PersistentDataPath = DataPath;
+		Relaunch();
 		BonusGameManager bonus = GameStatus.Instance.BonusGameManager;
 		Assert.True(bonus.IsBonusGameUnlocked(BonusID.GooseHunt));
 		Assert.False(bonus.IsBonusGameUnlocked(BonusID.QuailHunt));

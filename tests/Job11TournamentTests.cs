@@ -254,8 +254,7 @@ public class TournamentTests : GameTest
 		save.GetAdventureStats(AdventureID.BigSky).AddBonusGame(TrekID.Riggins, 900, false, 3);
 		save.Write();
 
-		EngineHost.Reset();
-		EngineHost.PersistentDataPath = DataPath;
+		Relaunch();
 		save = NetworkAccount.Instance.TournamentSystem.TournamentSaveData;
 		save.Read();
 		Assert.True(save.HasSavedTournamentData(7));

@@ -47,8 +47,7 @@ public class PowerUpTests : GameTest
 		Assert.True(GameStatus.Instance.Player.HasPowerUp(PowerUpID.BigBuckCall));
 		Assert.True(GameStatus.Instance.Player.IsUsingPowerUps);
 
-		EngineHost.Reset();
-		EngineHost.PersistentDataPath = DataPath;
+		Relaunch();
 		Assert.True(GameStatus.Instance.PowerUpManager.IsPowerUpUnlocked(PowerUpID.Pathfinder));
 		Assert.True(GameStatus.Instance.PowerUpManager.IsPowerUpUnlocked(PowerUpID.BigBuckCall));
 	}
@@ -72,8 +71,7 @@ public class PowerUpTests : GameTest
 		Assert.Equal(2000 + 1000, manager.PowerUpUnlockCost(PowerUpID.Pathfinder));
 
 		// Progress is kept: the missing critters alone finish Pathfinder on a later stand.
-		EngineHost.Reset();
-		EngineHost.PersistentDataPath = DataPath;
+		Relaunch();
 		manager = GameStatus.Instance.PowerUpManager;
 		Kill(TrekAnimal.AnimalType.Cougar, TrekAnimal.AnimalType.Fox);
 		manager.UseResources();

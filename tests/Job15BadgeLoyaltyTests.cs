@@ -44,8 +44,7 @@ public class BadgeLoyaltyTests : GameTest
 		Assert.Equal(0, LoyaltySystem.Instance.GetLvl());
 		Assert.Equal(2, LoyaltySystem.Instance.GetLvlProgress());
 
-		EngineHost.Reset();
-		EngineHost.PersistentDataPath = DataPath;
+		Relaunch();
 		Assert.True(GameStatus.Instance.BadgeTracker.IsBadgeUnlocked(BadgeID.Adv01Badge04));
 		Assert.Equal(2, BadgeManager.Instance.GetNumBadgesUnlockedInAdventure(AdventureID.USBeginners));
 		Assert.Equal(2, LoyaltySystem.Instance.GetLvlProgress());

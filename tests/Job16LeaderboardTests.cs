@@ -45,8 +45,7 @@ public class LeaderboardTests : GameTest
 		ReportTrek(TrekID.Riggins, "Fay", 2000);
 		ReportTrek(TrekID.Keyser, "Gus", 500);
 
-		EngineHost.Reset();
-		EngineHost.PersistentDataPath = DataPath;
+		Relaunch();
 		ClassicLeaderboard board = Leaderboard(AdventureID.USBeginners);
 		// Equal scores: the newer one first; Dan's trek is in another adventure; Gus is sixth.
 		Assert.Equal(new[] { "Bob", "Cid", "Ann", "Fay", "Eve" }, System.Array.ConvertAll(board._playerNames, l => l.text));
@@ -72,8 +71,7 @@ public class LeaderboardTests : GameTest
 		Assert.True(game.ScoreTracker.IsHunterHero("Cid", 1200));
 		Assert.False(game.ScoreTracker.IsHunterHero("Dan", 1100));
 
-		EngineHost.Reset();
-		EngineHost.PersistentDataPath = DataPath;
+		Relaunch();
 		game = GameStatus.Instance;
 		game._selectedTrek = TrekID.Riggins;
 		game._selectedStand = StandID.Stand4;
@@ -111,8 +109,7 @@ public class LeaderboardTests : GameTest
 			game.ScoreTracker.GetSingleTrekHighScoresForAdventure(AdventureID.USBeginners, board => Assert.Single(board));
 		}
 
-		EngineHost.Reset();
-		EngineHost.PersistentDataPath = DataPath;
+		Relaunch();
 		game = GameStatus.Instance;
 		game._selectedTrek = TrekID.Keyser;
 		game._selectedStand = StandID.Stand1;

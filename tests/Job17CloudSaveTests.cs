@@ -62,8 +62,7 @@ public class CloudSaveTests : GameTest
 
 	void NewDevice()
 	{
-		EngineHost.Reset();
-		EngineHost.PersistentDataPath = _otherDevice;
+		Relaunch(_otherDevice);
 	}
 
 	[Fact]

@@ -35,12 +35,6 @@ public class RemoteValuesTests : GameTest
 		StandInLogin.Until(() => answered);
 	}
 
-	void Relaunch()
-	{
-		EngineHost.Reset();
-		EngineHost.PersistentDataPath = DataPath;
-	}
-
 	[Fact]
 	public void DownloadedEconomyValuesReplaceTheDefaultsAndAreKeptForTheNextLaunch()
 	{

@@ -40,12 +40,6 @@ public class OptionsTests : GameTest
 		SetField(_menu, "_qualitySettingsLabel", _quality = Child<UILabel>("Quality"));
 	}
 
-	static void Relaunch(string dataPath)
-	{
-		EngineHost.Reset();
-		EngineHost.PersistentDataPath = dataPath;
-	}
-
 	[Fact]
 	public void MuteAndQualityChosenInTheOptionsAreAppliedAndKeptForTheNextLaunch()
 	{
@@ -68,7 +62,7 @@ public class OptionsTests : GameTest
 		Assert.Equal(0f, AudioManager.Instance.GetChannelVolume(AudioChannel.SFX));
 		Assert.Equal(1, QualitySettings.GetQualityLevel());
 
-		Relaunch(DataPath);
+		Relaunch();
 		Assert.True(Settings.Instance.AudioMuteEnabled);
 		Assert.True(Settings.Instance.AudioSfxVoMuteEnabled);
 		Assert.Equal(Settings.QualityLevelEnum.Medium, Settings.Instance.QualityLevel);
@@ -130,7 +124,7 @@ public class OptionsTests : GameTest
 		Frames(5);
 
 		Assert.Equal("MainMenu", loaded);
-		Relaunch(DataPath);
+		Relaunch();
 		game = GameStatus.Instance;
 		Assert.Equal(0, game.StarTracker.GetTrekStandStars(0, 0));
 		Assert.False(game.BadgeTracker.IsBadgeUnlocked(badge));

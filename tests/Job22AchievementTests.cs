@@ -18,12 +18,6 @@ public class AchievementTests : GameTest
 		return SavedEarned(achievement);
 	}
 
-	static void Relaunch(string dataPath)
-	{
-		EngineHost.Reset();
-		EngineHost.PersistentDataPath = dataPath;
-	}
-
 	[Fact]
 	public void EarningAThousandCoinsUnlocksStrikeItRichAndTheGameSavesIt()
 	{
@@ -33,11 +27,11 @@ public class AchievementTests : GameTest
 		Assert.False(SavedEarned(AchievementId.StrikeItRich));
 
 		// The running total is saved, so the rest can come on a later launch.
-		Relaunch(DataPath);
+		Relaunch();
 		GameStatus.Instance.CoinManager.EarnCoins(400, true);
 		SaveRepository.Instance.Commit();
 
-		Relaunch(DataPath);
+		Relaunch();
 		Assert.True(SavedEarned(AchievementId.StrikeItRich));
 		Assert.False(SavedEarned(AchievementId.Golden));
 	}

@@ -18,8 +18,7 @@ public class LaunchTests : GameTest
 		Assert.Equal("QuickStartMenu", Launch.Run(_ => { }));
 		GameStatus.Instance.SetFirstTimePlayFinished();
 
-		EngineHost.Reset();
-		EngineHost.PersistentDataPath = DataPath;
+		Relaunch();
 		Assert.Equal("MainMenu", Launch.Run(_ => { }));
 	}
 
@@ -34,8 +33,7 @@ public class LaunchTests : GameTest
 			// Mid-hunt: the shooter's OnDisable asks GameStatus for the player while the reset runs.
 			new GameObject("Shooter").AddComponent<Shooter>();
 			Frames(1);
-			EngineHost.Reset();
-			EngineHost.PersistentDataPath = DataPath;
+			Relaunch();
 		}
 
 		GameStatus game = GameStatus.Instance;
