@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Reflection;
 using UnityEngine;
 using Xunit;
 
@@ -22,6 +23,29 @@ public abstract class GameTest : IDisposable
 	{
 		EngineHost.Reset();
 		EngineHost.PersistentDataPath = dataPath ?? DataPath;
+	}
+
+	// A new object under parent with a T, as a scene holds it.
+	protected static T Child<T>(string name, Transform parent) where T : Component
+	{
+		GameObject go = new GameObject(name);
+		go.transform.parent = parent;
+		return go.AddComponent<T>();
+	}
+
+	// A button under parent, with its sprite, that sends message.
+	protected static Button NewButton(string name, Transform parent, string message)
+	{
+		Button button = Child<Button>(name, parent);
+		button._target = button.gameObject.AddComponent<UISprite>();
+		button._messageName = message;
+		return button;
+	}
+
+	// Sets a [SerializeField] private field, as the scene's data does.
+	protected static void SetField(object target, string name, object value)
+	{
+		target.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).SetValue(target, value);
 	}
 
 	// Runs frames of the engine stand-in, 30 to the second.

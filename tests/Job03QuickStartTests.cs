@@ -14,21 +14,6 @@ public class QuickStartTests : GameTest
 	Keyboard _keyboard;
 	GameObject _input;
 
-	static T Child<T>(string name, Transform parent) where T : Component
-	{
-		GameObject go = new GameObject(name);
-		go.transform.parent = parent;
-		return go.AddComponent<T>();
-	}
-
-	static Button NewButton(string name, Transform parent, string message)
-	{
-		Button button = Child<Button>(name, parent);
-		button._target = Child<UISprite>("Sprite", button.transform);
-		button._messageName = message;
-		return button;
-	}
-
 	void BuildScene(string keys)
 	{
 		_manager = new GameObject("QuickStartMenuManager").AddComponent<QuickStartMenuManager>();

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using System.Reflection;
 using UnityEngine;
 using Xunit;
 
@@ -9,19 +8,6 @@ using Xunit;
 public class MenuTests : GameTest
 {
 	MenuOrganizer _organizer;
-
-	// Sets a [SerializeField] private field, as the scene's data does.
-	static void SetField(object target, string name, object value)
-	{
-		target.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).SetValue(target, value);
-	}
-
-	static T Child<T>(string name, Transform parent) where T : Component
-	{
-		GameObject go = new GameObject(name);
-		go.transform.parent = parent;
-		return go.AddComponent<T>();
-	}
 
 	void LoadMenus(params string[] names)
 	{

@@ -49,9 +49,7 @@ public class TournamentTests : GameTest
 	static ChooseTrekMenu EnterChooseTrek(out Button adventure)
 	{
 		GameObject root = new GameObject("ChooseTrekMenu");
-		adventure = NewButton(Child(root, "Panel"), "USBeginners");
-		adventure.transform.parent.gameObject.AddComponent<UIDraggablePanel>();
-		adventure._messageName = "AdventureClicked";
+		adventure = NewButton("USBeginners", Child<UIDraggablePanel>("Panel", root.transform).transform, "AdventureClicked");
 		adventure._messageData = AdventureID.USBeginners.ToString();
 		ChooseTrekMenu menu = Build<ChooseTrekMenu>(root);
 		UpsellBonusGameFader fader = (UpsellBonusGameFader)Field(menu, "_upsellBonusGameFader");
@@ -73,25 +71,9 @@ public class TournamentTests : GameTest
 	{
 		GameObject root = new GameObject("TournamentEndMenu");
 		TournamentEndMenu menu = Build<TournamentEndMenu>(root);
-		replay = NewButton(root, "Replay");
-		replay._messageName = "ReplayPressed";
+		replay = NewButton("Replay", root.transform, "ReplayPressed");
 		menu.Enter();
 		return menu;
-	}
-
-	static GameObject Child(GameObject parent, string name)
-	{
-		GameObject child = new GameObject(name);
-		child.transform.parent = parent.transform;
-		return child;
-	}
-
-	static Button NewButton(GameObject parent, string name)
-	{
-		GameObject go = Child(parent, name);
-		Button button = go.AddComponent<Button>();
-		button._target = go.AddComponent<UISprite>();
-		return button;
 	}
 
 	static object Field(ChooseTrekMenu menu, string name)

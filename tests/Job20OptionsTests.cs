@@ -1,4 +1,3 @@
-using System.Reflection;
 using UnityEngine;
 using Xunit;
 
@@ -11,24 +10,14 @@ public class OptionsTests : GameTest
 	OptionsAndExtrasMenu _menu;
 	UILabel _music, _sfxVo, _quality;
 
-	static void SetField(object target, string name, object value)
-	{
-		target.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).SetValue(target, value);
-	}
-
 	T Child<T>(string name) where T : Component
 	{
-		GameObject go = new GameObject(name);
-		go.transform.parent = _menu.transform;
-		return go.AddComponent<T>();
+		return Child<T>(name, _menu.transform);
 	}
 
 	Button NewButton(string message)
 	{
-		Button button = Child<Button>(message);
-		button._target = new GameObject("Sprite").AddComponent<UISprite>();
-		button._messageName = message;
-		return button;
+		return NewButton(message, _menu.transform, message);
 	}
 
 	void OpenOptions()

@@ -28,11 +28,7 @@ public class AnalyticsAdsTests : GameTest
 
 	static Button NewButton(GameObject parent, string message, string data)
 	{
-		GameObject go = new GameObject(message + data);
-		go.transform.parent = parent.transform;
-		Button button = go.AddComponent<Button>();
-		button._target = go.AddComponent<UISprite>();
-		button._messageName = message;
+		Button button = NewButton(message + data, parent.transform, message);
 		button._messageData = data;
 		button.Enter();
 		return button;
