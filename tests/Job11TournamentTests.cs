@@ -1,10 +1,8 @@
 using System;
 using System.Collections.Generic;
-using System.Diagnostics;
 using System.Reflection;
 using System.Runtime.CompilerServices;
 using System.Text;
-using System.Threading;
 using Merge.Blade.Network.Stream.Message;
 using NetMessages;
 using UnityEngine;
@@ -305,17 +303,11 @@ static class StandInLogin
 	// network; other is pumped too) until done() holds; fails after a few seconds.
 	public static void Until(Func<bool> done, NetSystem other = null)
 	{
-		Stopwatch clock = Stopwatch.StartNew();
-		double last = 0;
-		while (!done())
+		NetworkTests.Pump(delta =>
 		{
-			Assert.True(clock.Elapsed.TotalSeconds < 10, "no outcome within 10 s");
-			Thread.Sleep(2);
-			double now = clock.Elapsed.TotalSeconds;
-			EngineHost.RunFrame((float)(now - last));
+			EngineHost.RunFrame(delta);
 			if (other != null)
-				other.Update((float)(now - last));
-			last = now;
-		}
+				other.Update(delta);
+		}, done);
 	}
 }

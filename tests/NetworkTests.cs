@@ -63,7 +63,7 @@ public class NetworkTests : GameTest
 	}
 
 	// Calls update with the real time passed until done() holds; fails after a few seconds.
-	static void Pump(Action<float> update, Func<bool> done, double seconds = 10)
+	internal static void Pump(Action<float> update, Func<bool> done, double seconds = 10)
 	{
 		Stopwatch clock = Stopwatch.StartNew();
 		double last = 0;
