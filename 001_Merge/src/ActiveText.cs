@@ -242,17 +242,17 @@ public class ActiveText : MonoBehaviour
         }
         else if (_pivotEnum == PivotEnum.Bottom)
         {
-            _pivot.transform.localPosition = new Vector3(-0.5f * (totalWidth), -totalHeight,
+            _pivot.transform.localPosition = new Vector3(-0.5f * (totalWidth), 0f,
                 _pivot.transform.localPosition.z);
         }
         else if (_pivotEnum == PivotEnum.BottomLeft)
         {
-            _pivot.transform.localPosition = new Vector3(_pivot.transform.localPosition.x, -totalHeight,
+            _pivot.transform.localPosition = new Vector3(_pivot.transform.localPosition.x, 0f,
                 _pivot.transform.localPosition.z);
         }
         else if (_pivotEnum == PivotEnum.BottomRight)
         {
-            _pivot.transform.localPosition = new Vector3(-1.0f * (totalWidth), -totalHeight,
+            _pivot.transform.localPosition = new Vector3(-1.0f * (totalWidth), 0f,
                 _pivot.transform.localPosition.z);
         }
     }
@@ -345,6 +345,8 @@ public class ActiveText : MonoBehaviour
         transform.position = new Vector3(pos.x, pos.y, 5.0f);
     }
 
+    private Coroutine _moveRoutine;
+
     public void RePosition(Vector2 newPos)
     {
         int _origScreenHeight = 1080;
@@ -353,7 +355,11 @@ public class ActiveText : MonoBehaviour
         float _origFOV_X = _origFOV * ((float) Screen.width / (float) Screen.height);
         newPos.y = (((_origScreenHeight / 2) - newPos.y) / (_origScreenHeight / 2)) * _origFOV;
         newPos.x = (((float) newPos.x - (_origScreenWidth / 2)) / (_origScreenWidth / 2)) * _origFOV_X;
-        StartCoroutine(AnimateToPosition(newPos));
+        if (_moveRoutine != null)
+        {
+            StopCoroutine(_moveRoutine);
+        }
+        _moveRoutine = StartCoroutine(AnimateToPosition(newPos));
     }
 
     private IEnumerator AnimateToPosition(Vector2 newPos)

@@ -267,6 +267,8 @@ namespace UnityEngine
 
 		public void StopCoroutine(string methodName) { Coroutines.Stop(this, methodName); }
 
+		public void StopCoroutine(Coroutine routine) { if (routine != null) routine.m_Done = true; }
+
 		public void StopAllCoroutines() { Coroutines.Stop(this, null); }
 
 		public void Invoke(string methodName, float time) { Coroutines.AddInvoke(this, methodName, time, -1f); }
