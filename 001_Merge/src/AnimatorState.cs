@@ -57,7 +57,7 @@ public class AnimatorState
     {
         if (Clip)
         {
-            _animationComponent[Clip.name].normalizedTime = 0f;
+            _animationComponent[Clip.name].normalizedTime = Random.value;
         }
     }
 
