@@ -117,6 +117,8 @@ public class AudioManager : MonoBehaviour
         foreach (var v in Enum<AudioChannel>.GetValues())
         {
             ClearQueue(v);
+            _fadeQueues[v].IsFading = false;
+            _fadeQueues[v].NextSound = null;
         }
 
         foreach (var source in _sounds.Values)
@@ -611,7 +613,7 @@ public class AudioManager : MonoBehaviour
                     // A stopped source that had already run, or one whose timer reached the clip
                     // length, counts as finished; a fresh source with ElapsedTime 0 is not removed
                     // before it starts.
-                    if ((!timedSource.Source.isPlaying && timedSource.ElapsedTime> 0.0f) || timedSource.ElapsedTime >= timedSource.Source.clip.length)
+                    if ((!timedSource.Source.isPlaying && timedSource.ElapsedTime> 0.0f && !IsSourcePaused(timedSource)) || timedSource.ElapsedTime >= timedSource.Source.clip.length)
                     {
                         timedSource.Source.Stop();
                         queue.Queue.Remove(timedSource);
@@ -625,6 +627,19 @@ public class AudioManager : MonoBehaviour
                 }
             }
         }
+    }
+
+    private bool                                            IsSourcePaused      (TimedSource timedSource)
+    {
+        foreach (var sound in _sounds.Values)
+        {
+            if (sound.TimedSource == timedSource)
+            {
+                return sound.IsPaused;
+            }
+        }
+
+        return false;
     }
 
     private void                                            PlayQueues          ()
@@ -878,9 +893,17 @@ public class AudioManager : MonoBehaviour
                         // The original volume is restored because the same source is reused the
                         // next time that sound plays.
                         queue.Queue[0].Source.volume = queue.InitialVolume;
-                        // NextSound goes behind the stopped head; UpdateQueues removes the stopped
-                        // head on the next frame.
-                        queue.Queue.Insert(1, queue.NextSound);
+                        // NextSound goes behind the stopped head; UpdateQueues removes a stopped
+                        // non-looping head on the next frame, a looping head is removed here.
+                        if (queue.Queue[0].Source.loop)
+                        {
+                            queue.Queue.RemoveAt(0);
+                            queue.Queue.Insert(0, queue.NextSound);
+                        }
+                        else
+                        {
+                            queue.Queue.Insert(1, queue.NextSound);
+                        }
                     }
                     else
                     {
