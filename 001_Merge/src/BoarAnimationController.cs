@@ -27,9 +27,11 @@ public class BoarAnimationController : IController
         _animatedNode = animatedNode;
         _timeoutTimer = _animatedNode.GetComponent<TimeoutTimer>();
         // The timeout is shortened once per controller created, so several controllers on the same
-        // node shorten it again each time. This needs a TimeoutTimer on the node, despite the null
-        // checks further down.
-        _timeoutTimer._timeOutLength = _timeoutTimer._timeOutLength - _boar._cutoffAnim;
+        // node shorten it again each time. Nodes without a TimeoutTimer are left as they are.
+        if (_timeoutTimer != null)
+        {
+            _timeoutTimer._timeOutLength = _timeoutTimer._timeOutLength - _boar._cutoffAnim;
+        }
         
 
         if (loop)
