@@ -331,7 +331,7 @@ public class ChallengeWinMenu : Menu
 		if (_coinsAwarded == false &&
 		    _isShowingHistory == false)
 		{	
-			if (_coinsEarned > 0)
+			if (_coinsEarned > 0 || _myDescription.GetCumulativeScore() > _opponentDescription.GetCumulativeScore())
 			{
 				Debug.LogWarning("Gave the player their coins");
 				// The doubler amount is added only when it is owned; its reward already counts
