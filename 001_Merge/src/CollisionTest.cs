@@ -47,6 +47,7 @@ public class CollisionTest : MonoBehaviour
     {
         foreach(ShotMark shotMark in shotMarks)
         {
+            if(shotMark.raycastHit.triangleIndex < 0) continue;
             Transform shotTransform = shotMark.meshFilter.transform;
             Vector3 vertex0 = shotTransform.TransformPoint(shotMark.meshFilter.mesh.vertices[shotMark.meshFilter.mesh.GetTriangles(0)[shotMark.raycastHit.triangleIndex * 3 + 0]]);
             Vector3 vertex1 = shotTransform.TransformPoint(shotMark.meshFilter.mesh.vertices[shotMark.meshFilter.mesh.GetTriangles(0)[shotMark.raycastHit.triangleIndex * 3 + 1]]);
