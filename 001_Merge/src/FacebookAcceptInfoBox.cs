@@ -37,6 +37,11 @@ public class FacebookAcceptInfoBox : MonoBehaviour
 		{
 			GameStatus.Instance.FacebookSystem.GetUser((user) =>
 			{
+				if (user == null)
+				{
+					_player2Texture.mainTexture = _player2TextureDefault.mainTexture;
+					return;
+				}
 				user.GetProfilePicture(texture =>
 				{
 					// A missing picture keeps the current texture rather than clearing it.
