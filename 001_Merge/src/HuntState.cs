@@ -75,8 +75,8 @@ public class HuntState : TrekState
 		_perfectStreakBotText.SetVisible(false);
 		_perfectNumberText.SetVisible(false);
 
-		// A missing selection falls back to a random value, but the stand status update further
-		// down still reads _selectedStand.Value, which needs a selection.
+		// A missing selection falls back to a random value, which the stand status update further
+		// down also uses.
 		_stand = GameStatus.Instance._selectedStand ?? Enum<StandID>.GetRandomValue();
 		_version = GameStatus.Instance._selectedVersion ?? Enum<VersionID>.GetRandomValue();
         GameStatus.Instance.Replay.Location = new Replay.LocationType((int)GameStatus.Instance._selectedAdventure.Value,
@@ -108,7 +108,7 @@ public class HuntState : TrekState
 		// all critters are down.
 		int critterCount = InitializeAnimals();
 		
-		GameStatus.Instance.Player.UpdateStandStatus(GameStatus.Instance._selectedTrek.Value, GameStatus.Instance._selectedStand.Value,
+		GameStatus.Instance.Player.UpdateStandStatus(GameStatus.Instance._selectedTrek.Value, _stand.Value,
 			PlayStatus.InProgress);
 		_standStats = new StandStats(critterCount);
 
@@ -526,7 +526,7 @@ public class HuntState : TrekState
         _shooter.SetShootingEnabled(false);
 		
 		GameStatus.Instance.Player.UpdateStandStatus(GameStatus.Instance._selectedTrek.Value,
-			GameStatus.Instance._selectedStand.Value, PlayStatus.Finished);
+			_stand.Value, PlayStatus.Finished);
 
 		GameStatus.Instance.InHunt = false;
 
@@ -695,7 +695,7 @@ public class HuntState : TrekState
 		if (_standStats != null)
 		{
 			GameStatus.Instance.Player.AddStand(_standStats, GameStatus.Instance._selectedTrek.Value,
-				GameStatus.Instance._selectedStand.Value, _doeDied);
+				_stand.Value, _doeDied);
 		}
 	}
 
