@@ -76,11 +76,11 @@ public class InputSwipeHandler : MonoBehaviour
         if (_hasCurrentTouch)
         {
             // Measured from the touch start to the latest frame. Example: 60 px over 2 s gives
-            // 3600 / 2 = 1800, above 30² = 900, so it passes.
+            // 3600 / 4 = 900, not below 30² = 900, so it passes.
             float deltaTime = (_mostRecentInsanceOfTouch._time - _currentTouch._time);
             Vector2 delta = _currentTouch._position - _mostRecentInsanceOfTouch._position;
 
-            if (delta.sqrMagnitude / deltaTime < _minSpeed * _minSpeed)
+            if (delta.sqrMagnitude / (deltaTime * deltaTime) < _minSpeed * _minSpeed)
             {
                 return false;
             }
