@@ -47,7 +47,7 @@ public class LumberjackTargetGroup : MonoBehaviour
 				_goneDown = true;
 				_nextTargetGroup.WakeUpNow();
 			}
-			else if(_nextTreeGroup != null)
+			else if(_nextTargetGroup == null && _nextTreeGroup != null)
 			{
 				_goneDown = true;
 				_nextTreeGroup.WakeUpNow();
