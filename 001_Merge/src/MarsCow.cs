@@ -28,6 +28,7 @@ public class MarsCow : BonusEntity
 		// Move us to the start transform!
 		transform.position = _startingTransform.position;
 		transform.rotation = _startingTransform.rotation;
+		transform.localScale = _startingTransform.localScale;
 		Reset();
 		
 		Idle();
