@@ -258,9 +258,12 @@ internal class TcpStream : Stream
             _stream.Close();
             _stream = null;
         }
-        // Assumes _client is set, so closing twice would throw.
-        _client.Close();
-        _client = null;
+        // Skips the client if it was already closed, so closing twice is harmless.
+        if (_client != null)
+        {
+            _client.Close();
+            _client = null;
+        }
         _Enqueue(new Operation(_OnCloseOp));
     }
 
@@ -307,16 +310,17 @@ internal class TcpStream : Stream
 
     private void _OnReadCompleted(IAsyncResult result)
     {
-        // A read still pending when Close dropped the stream ends with it.
-        if (_stream == null)
-        {
-            return;
-        }
         byte[] readBuffer = (byte[])result.AsyncState;
         int bytesRead = 0;
         try
         {
-            bytesRead = _stream.EndRead(result);
+            // A read still pending when Close dropped the stream ends with it.
+            NetworkStream stream = _stream;
+            if (stream == null)
+            {
+                return;
+            }
+            bytesRead = stream.EndRead(result);
         }
         catch (Exception ex)
         {
