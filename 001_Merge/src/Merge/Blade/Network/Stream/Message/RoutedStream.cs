@@ -156,12 +156,18 @@ namespace Merge.Blade.Network.Stream.Message
                     _ExecuteStoredSendAndReceives();
                 }
             }
+            else
+            {
+                _storedSendAndReceives.Clear();
+                _Close(false);
+            }
         }
 
         private void _OnFailure(uint transactionId, StreamError error)
         {
-            // Stored requests are dropped on routing failure, and the state is left as it was.
+            // Stored requests are dropped on routing failure, and the state returns to Closed so Open retries.
             _storedSendAndReceives.Clear();
+            _state = StreamState.Closed;
         }
 
         // Private members
