@@ -42,11 +42,10 @@ namespace Merge.Blade.Network.Stream.Message
 			{
 				if (typeModel.CanSerialize(messageType))
 				{
-					object message = Activator.CreateInstance(messageType);
+					object message = null;
 					using (MemoryStream stream = new MemoryStream(bytes))
 					{
-						// The instance from CreateInstance is replaced; only the deserialized
-						// result is returned.
+						// Only the deserialized result is returned.
 						message = typeModel.Deserialize(stream, null, messageType);
 					}
 					return (TMessage)message;
