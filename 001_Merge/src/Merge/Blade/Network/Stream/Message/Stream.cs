@@ -66,7 +66,13 @@ namespace Merge.Blade.Network.Stream.Message {
                 // The callback passes the captured transactionId, not the lambda parameter, so
                 // both must stay equal; they are, since each request has its own handler.
                 OnSuccess onSuccessCb = (uint transactonId, byte[] response) => {
-                    TResponseMessage message = Serializer.DeserializeMessage<TResponseMessage>(response);
+                    TResponseMessage message;
+                    try {
+                        message = Serializer.DeserializeMessage<TResponseMessage>(response);
+                    } catch {
+                        onFailure(transactionId, StreamError.Network);
+                        return;
+                    }
                     onSuccess(transactionId, message);
                 };
 
