@@ -343,6 +343,16 @@ public class Player
                 _oneTrekStatus.Load(context, prefix + "Status");
 
             }
+            else if (GameStatus.Instance.CurrentGameMode == GameMode.ThreeTrek)
+            {
+                prefix = "threeTrekAdventure";
+
+                _threeTrekStats = new AdventureStats(3);
+                _threeTrekStatus = new AdventureStatus(3);
+
+                _threeTrekStats.Load(context, prefix + "Stats");
+                _threeTrekStatus.Load(context, prefix + "Status");
+            }
             else if (GameStatus.Instance.CurrentGameMode == GameMode.Tournament)
             {
                 prefix = "tournamentAdventure";
@@ -373,8 +383,7 @@ public class Player
             }
             else
             {
-                // Three trek and other modes return here, so saved three-trek stats are never
-                // loaded by this method.
+                // Other modes return here without loading any trek data.
                 return;
             }
 
