@@ -58,6 +58,8 @@ public class RepositorySystem
 		
 		// Let the repository know this is from starting up and should act appropriately
 		_isRetrieving = true;
+		_retrievedOnce = false;
+		_retrievedData = new Dictionary<string, string>();
 		
 		// Perform a retrieve
 		_repository.Retrieve();
