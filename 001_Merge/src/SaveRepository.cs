@@ -203,6 +203,8 @@ public sealed class SaveRepository : MonoBehaviour
 	{
 		m_keys.Push(GenerateKeyPath(key));
 		
+		try
+		{
 		// This checks the reader table but calls the writer table, so a type must be registered in
 		// both, as all the built-in types are.
 		if (m_readers.ContainsKey(type))
@@ -224,9 +226,13 @@ public sealed class SaveRepository : MonoBehaviour
 			}
 		}
 		
-		// There is no finally here, so an exception during a write leaves this segment on the key
-		// stack.
-		m_keys.Pop();
+		}
+		finally
+		{
+			// The pop runs even when a write throws, so a failed write never leaves its segment on
+			// the key stack.
+			m_keys.Pop();
+		}
 	}
 	
 	/// <summary>
