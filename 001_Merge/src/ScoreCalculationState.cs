@@ -121,7 +121,7 @@ public class ScoreCalculationState : ShotReportState
 
         Utils.SetActive(_shownBuckStats[3]._buckHead, false);
 
-        _accuracyBonusValueString = string.Empty;
+        _accuracyBonusValueString = "{0}";
 
         // start the sequence of events
         StartCoroutine("DoBuckReportTally");
@@ -452,8 +452,8 @@ public class ScoreCalculationState : ShotReportState
                 // Each killed buck adds the accuracy percentage once. For example, three kills at
                 // 80% accuracy give a bonus of 240.
                 accuracyBonus += (int) _stateManager.StandStats.GetAccuracy();
-                // _accuracyBonusValueString is reset to empty in StateBeginImpl and never assigned
-                // in this class. Formatting with it is what the label shows here.
+                // _accuracyBonusValueString is set to "{0}" in StateBeginImpl. Formatting with it
+                // is what the label shows here.
                 _srUILabels._accuracyBonusValue.text = string.Format(_accuracyBonusValueString, accuracyBonus);
 
                 _shownBuckStats[orderIndex]._buckHead.animation.clip = _shownBuckStats[orderIndex]._buckHead.animation.GetClip("count");
