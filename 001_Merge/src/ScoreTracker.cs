@@ -347,8 +347,15 @@ public class ScoreTracker {
 					_hunterHeroScores[trek][stand] = new HighScore[_numVersions];
 					
 					for (int version = 0; version < _numVersions; version++) {
-						// Replaces the defaults written by Initialize with the stored records.
-						_hunterHeroScores[trek][stand][version] = saveContext.Read<HighScore>("hunterHeroScores" + trek + stand + version);
+						// Uses the stored record, or a default record where none is stored.
+						HighScore stored = saveContext.HasKey("hunterHeroScores" + trek + stand + version + SaveRepository.m_delimiter + "_score") ?
+							saveContext.Read<HighScore>("hunterHeroScores" + trek + stand + version) : null;
+						if (stored == null) {
+							stored = new HighScore();
+							stored._name = _defaultHunterHeroName;
+							stored._score = _defaultHunterHeroScore;
+						}
+						_hunterHeroScores[trek][stand][version] = stored;
 					}
 				}
 			}
