@@ -46,8 +46,8 @@ public class ScrollableTrekState : TrekState
         UIGrid grid = GetComponentInChildren<UIGrid>();
         if (grid != null)
         {
-            // Asks the grid to reposition on its next update rather than right away.
-            grid.repositionNow = true;
+            // Repositions the grid right away so the panel reset sees the final layout.
+            grid.Reposition();
         }
     }
     
