@@ -41,10 +41,11 @@ public class StarTracker
         //Ensure the number of stars recorded is greater then the number of stars last played
         if (_trekStandStars[curTrek][curStand] < bucksKilled)
         {
+            int previousStars = _trekStandStars[curTrek][curStand];
             _trekStandStars[curTrek][curStand] = bucksKilled;
 
             //If person got at least 3 stars
-            if (bucksKilled >= 3)
+            if (bucksKilled >= 3 && previousStars < 3)
             {
                 GameStatus.Instance.TrekSummaryTracker.AddUnlockedGoldStar();
                 GameStatus.Instance.AchievementTracker.OnEarnedGoldStar();
