@@ -71,6 +71,7 @@ public class TextAnimator : MonoBehaviour
             _currentTime += Time.deltaTime;
             if(_currentTime >= _holdDuration)
             {
+                _currentTime = 0f;
                 _aState = AnimState.Ended;
             }
         }
