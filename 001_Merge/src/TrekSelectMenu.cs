@@ -78,12 +78,16 @@ public class TrekSelectMenu : Menu
 			else if (hunt_club_percent_disc > 0f)
 			{
 				// The percent shown is truncated, so 0.155 reads as 15%.
+				Utils.SetActive(_coinCostLabels[ii].gameObject, true);
+				Utils.SetActive(_huntClubBonusSprite[ii].gameObject, true);
+				Utils.SetActive(_huntClubBonusLabel[ii].gameObject, true);
 				_huntClubBonusLabel[ii].text = (int)(hunt_club_percent_disc*100f)+"% Discount\n"+_costToPlay+" coins";
 				
 				_huntClubBonusSprite[ii].spriteName = NameLookup.GetBenefitBadge(LoyaltySystem.Instance.GetLvl());
 			}
 			else
 			{
+				Utils.SetActive(_coinCostLabels[ii].gameObject, true);
 				Utils.SetActive(_huntClubBonusSprite[ii].gameObject, false);
 				Utils.SetActive(_huntClubBonusLabel[ii].gameObject, false);
 			}
