@@ -171,7 +171,10 @@ public class TutorialTextboxScreen : MonoBehaviour
         // The continue and back buttons are shown only after a further _continueButtonDelay, and
         // continue only if SetHideContinueButton did not hide it.
         Utils.SetActive(_continueButton.gameObject, false);
-		Utils.SetActive(_backButton.gameObject, false);
+		if (null != _backButton)
+		{
+			Utils.SetActive(_backButton.gameObject, false);
+		}
         Utils.SetActive(_skipTutorialButton.gameObject, _showSkipTutorial);
         
         BroadcastMessage("SlideIn", SendMessageOptions.DontRequireReceiver);
@@ -194,8 +197,11 @@ public class TutorialTextboxScreen : MonoBehaviour
             Utils.SetActive(_continueButton.gameObject, true);
         }
 		// The back button appears only for the two tournament tutorial texts.
-		Utils.SetActive(_backButton.gameObject, _currentTutorialTextID == TutorialTextID.Tournament_PappyIntro ||
-			_currentTutorialTextID == TutorialTextID.Tournament_TapOnTournament);
+		if (null != _backButton)
+		{
+			Utils.SetActive(_backButton.gameObject, _currentTutorialTextID == TutorialTextID.Tournament_PappyIntro ||
+				_currentTutorialTextID == TutorialTextID.Tournament_TapOnTournament);
+		}
     }
 
     private void PlayTutorialVO()
@@ -312,5 +318,6 @@ public class TutorialTextboxScreen : MonoBehaviour
         Utils.SetActive(_continueButton.gameObject, false);
         BroadcastMessage("SlideOut", SendMessageOptions.DontRequireReceiver);
         yield return new WaitForSeconds(0.5f);
+        Destroy(gameObject);
     }
 }
