@@ -38,11 +38,11 @@ public sealed class UFOTiltController : IController
 		}
 		else
 		{
-			_timeElapsed -= availableTime;
+			_timeElapsed = Mathf.Max(0f, _timeElapsed - availableTime);
 		}
 		
-        // Elapsed time is not clamped, so the angle keeps growing for as long as it stays on one
-        // side.
+        // Elapsed time is only clamped at zero, so the angle keeps growing for as long as it stays
+        // beyond half the distance.
         _rotatedNode.transform.localRotation = Quaternion.AngleAxis(_degrees * _timeElapsed, _axis);
 		
 		return availableTime;
