@@ -21,8 +21,9 @@ public sealed class WaitController : IController
 
 	protected override float UpdateImpl(float availableTime)
 	{
+		float usedTime = Mathf.Min(availableTime, Mathf.Max(m_delay, 0.0f));
 		m_delay -= availableTime;
-        // Once the delay is used up this returns zero or a negative amount, not the overshoot.
-        return Mathf.Min(availableTime, m_delay);
+        // Returns the part of the available time that the delay used up.
+        return usedTime;
 	}
 }
