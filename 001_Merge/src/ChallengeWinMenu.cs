@@ -389,12 +389,20 @@ public class ChallengeWinMenu : Menu
 			
 			GameStatus.Instance.FacebookSystem.GetUser((FacebookUser user) =>
 			{
+				if (user == null)
+				{
+					return;
+				}
 				_myScoreBoxNameLabel.text = Utils.StringEllipsisTruncate(user.Name, Utils.NAMELENGTHBEFOREELLIPSIS);
 				LabelFit.UpdateSize(_myScoreBoxNameLabel.gameObject);
 			}, ampInfo.my_id, true);
 			
 			GameStatus.Instance.FacebookSystem.GetUser((FacebookUser user) =>
 			{
+				if (user == null)
+				{
+					return;
+				}
 				_opponentScoreBoxNameLabel.text = Utils.StringEllipsisTruncate(user.Name, Utils.NAMELENGTHBEFOREELLIPSIS);
 				LabelFit.UpdateSize(_opponentScoreBoxNameLabel.gameObject);
 			}, ampInfo.opponent_id, true);
@@ -608,6 +616,10 @@ public class ChallengeWinMenu : Menu
 			
 			GameStatus.Instance.FacebookSystem.GetUser((FacebookUser user) =>
 			{
+                if (user == null)
+                {
+                    return;
+                }
                 // Each texture is set only if the picture loads; otherwise the current texture is
                 // kept.
                 user.GetProfilePicture(delegate(Texture2D texture) {
@@ -620,6 +632,10 @@ public class ChallengeWinMenu : Menu
 			
 			GameStatus.Instance.FacebookSystem.GetUser((FacebookUser user) =>
 			{
+                if (user == null)
+                {
+                    return;
+                }
                 user.GetProfilePicture(delegate(Texture2D texture) {
                                            if (texture != null)
                                            {

@@ -264,6 +264,10 @@ public class ChatPopup : MonoBehaviour
 
 				GameStatus.Instance.FacebookSystem.GetUser((user) =>
 				{
+					if (user == null)
+					{
+						return;
+					}
 					user.GetProfilePicture(texture =>
 					{
 						_texturePlayer1.mainTexture = texture;
@@ -273,6 +277,10 @@ public class ChatPopup : MonoBehaviour
 
 				GameStatus.Instance.FacebookSystem.GetUser((user) =>
 				{
+					if (user == null)
+					{
+						return;
+					}
 					user.GetProfilePicture(texture =>
 					{
 						_texturePlayer2.mainTexture = texture;

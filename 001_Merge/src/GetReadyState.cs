@@ -311,10 +311,18 @@ public class GetReadyState : TrekState {
             StagMessages.AmpFacebookInfo facebookIds = Merge.Blade.Network.Stream.Message.Serializer.DeserializeMessage<StagMessages.AmpFacebookInfo>(me.client_match_data);
 
             GameStatus.Instance.FacebookSystem.GetUser((FacebookUser user) => {
+                if (user == null)
+                {
+                    return;
+                }
                 _challengeMyNameLabel.text = Utils.StringEllipsisTruncate(user.Name, Utils.NAMELENGTHBEFOREELLIPSIS);
                 LabelFit.UpdateSize(_challengeMyNameLabel.gameObject);
             }, facebookIds.my_id, true, false);
             GameStatus.Instance.FacebookSystem.GetUser((FacebookUser user) => {
+                if (user == null)
+                {
+                    return;
+                }
                 _challengeTheirNameLabel.text = Utils.StringEllipsisTruncate(user.Name, Utils.NAMELENGTHBEFOREELLIPSIS);
                 LabelFit.UpdateSize(_challengeTheirNameLabel.gameObject);
             }, facebookIds.opponent_id, true, false);

@@ -280,6 +280,10 @@ public class MatchDetailsMenu : Menu
             // get the first user.
             GameStatus.Instance.FacebookSystem.GetUser(delegate(FacebookUser user)
             {
+                if (user == null)
+                {
+                    return;
+                }
                 _player1Name.text = Utils.StringEllipsisTruncate(user.Name, Utils.NAMELENGTHBEFOREELLIPSIS);
                 LabelFit.UpdateSize(_player1Name.gameObject);
             }, info.my_id);
@@ -287,6 +291,10 @@ public class MatchDetailsMenu : Menu
             // get the second user.
             GameStatus.Instance.FacebookSystem.GetUser(delegate(FacebookUser user)
             {
+                if (user == null)
+                {
+                    return;
+                }
                 _player2Name.text = Utils.StringEllipsisTruncate(user.Name, Utils.NAMELENGTHBEFOREELLIPSIS);
                 LabelFit.UpdateSize(_player2Name.gameObject);
             }, info.opponent_id);
@@ -734,6 +742,10 @@ public class MatchDetailsMenu : Menu
 
             GameStatus.Instance.FacebookSystem.GetUser(delegate(FacebookUser user)
             {
+                if (user == null)
+                {
+                    return;
+                }
                 user.GetProfilePicture(delegate(Texture2D texture)
                 {
                     if (texture != null)
@@ -746,6 +758,10 @@ public class MatchDetailsMenu : Menu
             // get the second user.
             GameStatus.Instance.FacebookSystem.GetUser(delegate(FacebookUser user)
             {
+                if (user == null)
+                {
+                    return;
+                }
                 user.GetProfilePicture(delegate(Texture2D texture)
                 {
                     if (texture != null)

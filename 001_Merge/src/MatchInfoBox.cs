@@ -104,6 +104,10 @@ public class MatchInfoBox : MonoBehaviour
 
 			GameStatus.Instance.FacebookSystem.GetUser((user) =>
 			{
+				if (user == null)
+				{
+					return;
+				}
 				user.GetProfilePicture(texture =>
 				{
 					// The social profile name replaces the in-game nickname once the user loads.
@@ -119,6 +123,10 @@ public class MatchInfoBox : MonoBehaviour
 
 			GameStatus.Instance.FacebookSystem.GetUser((user) =>
 			{
+				if (user == null)
+				{
+					return;
+				}
 				_player2NameLabel.text = Utils.StringEllipsisTruncate(user.Name, Utils.NAMELENGTHBEFOREELLIPSIS);
 				LabelFit.UpdateSize(_player2NameLabel.gameObject);
 
