@@ -131,4 +131,27 @@ public class MenuTests : GameTest
 		Frames(5);
 		Assert.Equal(back, Shown());
 	}
+
+	// The menus' music: a track faded to over looping music takes its place once the fade is over.
+	[Fact]
+	public void ATrackFadedToOverLoopingMusicPlaysAfterTheFade()
+	{
+		foreach (string name in new[] { "MenuMusic", "TrekMusic" })
+		{
+			AudioDefinition music = new GameObject(name).AddComponent<AudioDefinition>();
+			music.Channel = AudioChannel.BGM;
+			music.Priority = AudioPriority.FadeTo;
+			music.IsLooping = true;
+			AudioClip track = new AudioClip();
+			typeof(AudioClip).GetProperty("length").SetValue(track, 60f);
+			SetField(music, "m_clips", new List<AudioClip> { track });
+		}
+		Frames(1);
+		AudioManager.Instance.PlaySound("MenuMusic");
+		Frames(2);
+		AudioManager.Instance.PlaySound("TrekMusic");
+		Frames(30);
+		Assert.False(AudioManager.Instance.IsCurrentlyPlaying("MenuMusic"));
+		Assert.True(AudioManager.Instance.IsCurrentlyPlaying("TrekMusic"));
+	}
 }

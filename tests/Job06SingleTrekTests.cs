@@ -128,7 +128,8 @@ public class SingleTrekTests : GameTest
 		Assert.Equal(score, stats.GetKilledBuckScore(buck));
 	}
 
-	// Stars keep the best result of a stand; a worse replay doesn't lower them.
+	// Stars keep the best result of a stand; a worse replay doesn't lower them, and a stand already
+	// gold earns no gold star again.
 	[Fact]
 	public void StarsKeepTheBestStand()
 	{
@@ -139,6 +140,11 @@ public class SingleTrekTests : GameTest
 		Hunt.PlayStand(StandID.Stand2, "BB");
 		Hunt.PlayStand(StandID.Stand2, "B-");
 		Assert.Equal(2, game.StarTracker.GetTrekStandStars((int)TrekID.Riggins, 1));
+		Assert.False(game.TrekSummaryTracker.GetUnlockedGoldStar());
+		Hunt.PlayStand(StandID.Stand2, "BBB");
+		Assert.True(game.TrekSummaryTracker.GetUnlockedGoldStar());
+		game.TrekSummaryTracker.ResetSummary();
+		Hunt.PlayStand(StandID.Stand2, "BBBB");
 		Assert.False(game.TrekSummaryTracker.GetUnlockedGoldStar());
 		Assert.Equal("StarSilver", StarTracker.GetStarNameFromInt(2));
 		Assert.Equal("StarBlack", StarTracker.GetStarNameFromInt(0));

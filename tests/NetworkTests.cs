@@ -164,6 +164,18 @@ public class NetworkTests : GameTest
 		Pump(stack.Update, () => errors.Count == 3);
 		Assert.All(errors, e => Assert.Equal(StreamError.ServerInitiated, e));
 		Assert.Equal(StreamState.Closed, stack.Routed.State);
+		// The owner's usual Close after the error is harmless.
+		stack.Routed.Close();
+	}
+
+	// A route request that fails leaves the routing Closed, so the next request asks for the route again.
+	[Fact]
+	public void ARouteRequestThatTimesOutClosesTheRoutingSoOpenAsksAgain()
+	{
+		_server.LeaveUnanswered(typeof(GetRouteRequest));
+		Stack stack = new Stack(_server.Port, timeout: 0.3f);
+		stack.Routed.Open();
+		Pump(stack.Update, () => stack.Routed.State == StreamState.Closed);
 	}
 
 	[Fact]
