@@ -1,7 +1,7 @@
 using UnityEngine;
 using Xunit;
 
-// Job 23, localisation: a label with SetLanguageUILabel shows LocalizedStrings' text for
+// Localisation: a label with SetLanguageUILabel shows LocalizedStrings' text for
 // Settings.SelectedLanguage, and the new language's text the next time it is shown.
 // The game itself never changes the language (SelectedLanguage is set to English in Settings.Awake
 // and its setter is private), so the tests set it through that setter.

@@ -1,7 +1,7 @@
 using UnityEngine;
 using Xunit;
 
-// Job 10: bonus games. BonusStats scores a round the way BonusGameState feeds it; BonusGameManager
+// Bonus games. BonusStats scores a round the way BonusGameState feeds it; BonusGameManager
 // (built by GameStatus) unlocks an adventure's three bonus games: the first free, the second at 5
 // badges of that adventure, the third at all 10.
 public class BonusGameTests : GameTest

@@ -5,11 +5,11 @@ using UnityEngine;
 using Xunit;
 using StandIn = BladeServer.Server;
 
-// Job 12, challenges: a match's client data (AmpUserDescription: the adventure, trek, versions and
+// Challenges: a match's client data (AmpUserDescription: the adventure, trek, versions and
 // power-up, and one session per stand played, each with its score and Replay) is written into the
 // player's game, sent with the progress update and read back from the matches the server returns,
 // through the serializers NetworkAccount registers. Matches need the server: the game's
-// NetworkAccount is logged in to the server stand-in (StandInLogin, Job11TournamentTests.cs) and
+// NetworkAccount is logged in to the server stand-in (StandInLogin, TournamentTests.cs) and
 // AmpSystem told of the login as NetworkAccount does (_OnLogin registers the player).
 public class ChallengeTests : GameTest
 {

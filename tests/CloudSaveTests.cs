@@ -5,9 +5,9 @@ using UnityEngine;
 using Xunit;
 using StandIn = BladeServer.Server;
 
-// Job 17, cloud save: RepositorySystem packs the profile (RepositoryUtils) into the account's
+// Cloud save: RepositorySystem packs the profile (RepositoryUtils) into the account's
 // repository on the server and unpacks it on another device. It needs the server, so the game's
-// NetworkAccount is logged in to the server stand-in (StandInLogin, Job11TournamentTests.cs) and
+// NetworkAccount is logged in to the server stand-in (StandInLogin, TournamentTests.cs) and
 // the repository is told of the login as NetworkAccount's login does (_OnLogin: a retrieve, then a
 // store of the local profile when the server has none).
 public class CloudSaveTests : GameTest

@@ -1,10 +1,10 @@
 using UnityEngine;
 using Xunit;
 
-// Job 20, options: the OptionsAndExtras menu's buttons change Settings, which applies them (audio
+// Options: the OptionsAndExtras menu's buttons change Settings, which applies them (audio
 // channels, quality level) and saves them with the volumes; the next launch reads them back.
 // "Reset progress" clears the player's progress and reloads MainMenu. (The language is not an
-// option here: Settings never saves it; see Job23LocalisationTests.)
+// option here: Settings never saves it; see LocalisationTests.)
 public class OptionsTests : GameTest
 {
 	OptionsAndExtrasMenu _menu;
@@ -57,7 +57,7 @@ public class OptionsTests : GameTest
 		Assert.Equal(Settings.QualityLevelEnum.Medium, Settings.Instance.QualityLevel);
 		Assert.Equal(0f, AudioManager.Instance.GetChannelVolume(AudioChannel.VO));
 
-		// Unmuting brings the sound back at the saved volumes (issue 11: float settings).
+		// Unmuting brings the sound back at the saved volumes.
 		Settings.Instance.AudioMuteEnabled = false;
 		Settings.Instance.AudioSfxVoMuteEnabled = false;
 		Settings.Instance.Apply();

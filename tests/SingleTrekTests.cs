@@ -4,7 +4,7 @@ using System.Reflection;
 using UnityEngine;
 using Xunit;
 
-// Job 6: a single trek. The trek select screen charges the cost and loads the trek; each stand's shots,
+// A single trek. The trek select screen charges the cost and loads the trek; each stand's shots,
 // hits and kills go through StandStats, the player's trek stats, StarTracker, ScoreTracker and
 // TrekSummaryTracker to a score, stars and a saved summary.
 public class SingleTrekTests : GameTest

@@ -1,7 +1,7 @@
 using UnityEngine;
 using Xunit;
 
-// Job 7: resume a trek. A trek left unfinished is saved; on the next launch the single-player button
+// Resume a trek. A trek left unfinished is saved; on the next launch the single-player button
 // leads to the resume screen, whose Resume loads the saved trek (Player.Load) and goes on where it
 // stopped, and whose New Trek forgets it.
 public class ResumeTrekTests : GameTest

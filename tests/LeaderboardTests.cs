@@ -1,7 +1,7 @@
 using UnityEngine;
 using Xunit;
 
-// Job 16: local leaderboards and the hunter hero. ScoreTracker keeps the five best finished treks of
+// Local leaderboards and the hunter hero. ScoreTracker keeps the five best finished treks of
 // each adventure (shown by ClassicLeaderboard) and the best score of every stand (the hunter hero shown
 // on the get-ready screen), and saves them.
 public class LeaderboardTests : GameTest

@@ -2,7 +2,7 @@ using System.Linq;
 using UnityEngine;
 using Xunit;
 
-// Job 15: badges and the Hunt Club. After a stand the report checks the adventure's badge rules
+// Badges and the Hunt Club. After a stand the report checks the adventure's badge rules
 // (BadgeManager.UnlockBadges) and records the new badges (BadgeTracker.UnlockBadge), as BadgeState
 // does; LoyaltySystem's level is the badge count over 10.
 public class BadgeLoyaltyTests : GameTest

@@ -12,7 +12,7 @@ using NetSystem = Merge.Blade.Network.System;
 using Account = BladeServer.Account;
 using StandIn = BladeServer.Server;
 
-// Job 11, tournaments. Entering needs the server: the game's own connection puts a TLS layer that
+// Tournaments. Entering needs the server: the game's own connection puts a TLS layer that
 // no server here passes under the routing, so these tests log the game's NetworkAccount in to the
 // server stand-in over plain TCP (StandInLogin) and then run the screens as the game does.
 public class TournamentTests : GameTest

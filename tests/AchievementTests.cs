@@ -1,7 +1,7 @@
 using UnityEngine;
 using Xunit;
 
-// Job 22: achievements. AchievementTracker (built by GameStatus) unlocks an achievement once its
+// Achievements. AchievementTracker (built by GameStatus) unlocks an achievement once its
 // criteria are met and reports it to the Play Games stand-in, which records nothing; the unlock is
 // read back from the tracker's saved state ("AchievementTracker_1.3<account>").
 public class AchievementTests : GameTest

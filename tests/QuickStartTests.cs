@@ -1,7 +1,7 @@
 using UnityEngine;
 using Xunit;
 
-// Job 3, first-run quick start on the QuickStartMenu scene's scripts: the sign-in screen waits for the
+// First-run quick start on the QuickStartMenu scene's scripts: the sign-in screen waits for the
 // sign-in answer (no player), "create a user name" opens the name screen and its on-screen keyboard,
 // the typed name becomes the player's name, and skipping the tutorial finishes the first run and
 // loads MainMenu. (That the next launch then goes to MainMenu is LaunchTests' job.)

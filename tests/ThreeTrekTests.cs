@@ -1,7 +1,7 @@
 using UnityEngine;
 using Xunit;
 
-// Job 9: a three-trek adventure. Three treks of five stands and a bonus game each make one adventure
+// A three-trek adventure. Three treks of five stands and a bonus game each make one adventure
 // score (the perfect-stand streak runs across the treks), which the last bonus game's end puts on the
 // adventure's top-5 board.
 public class ThreeTrekTests : GameTest

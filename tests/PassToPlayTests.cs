@@ -1,7 +1,7 @@
 using UnityEngine;
 using Xunit;
 
-// Job 8: pass-to-play. The players take turns at each stand and at the bonus game; the game knows when
+// Pass-to-play. The players take turns at each stand and at the bonus game; the game knows when
 // the bonus game and the end have come, sorts the players for the winner screen, and saves nothing.
 public class PassToPlayTests : GameTest
 {

@@ -1,10 +1,10 @@
 using UnityEngine;
 using Xunit;
 
-// Job 2, sign-in and login: the Play Games stand-in has no signed-in player, so NetworkAccount falls
+// Sign-in and login: the Play Games stand-in has no signed-in player, so NetworkAccount falls
 // back to its default account, never logs in to the server, and the game carries on offline. With a
 // signed-in player (the plug-in's answer played by the test) it logs that account in to the server
-// stand-in (StandInLogin.SignIn, Job11TournamentTests.cs).
+// stand-in (StandInLogin.SignIn, TournamentTests.cs).
 public class SignInTests : GameTest
 {
 	[Fact]

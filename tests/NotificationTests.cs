@@ -5,7 +5,7 @@ using UnityEngine;
 using Xunit;
 using StandIn = BladeServer.Server;
 
-// Job 19, notifications: when the game goes to the background the engine sends OnApplicationPause
+// Notifications: when the game goes to the background the engine sends OnApplicationPause
 // (true) to NetworkAccount, which schedules the local reminders through the notification plug-in
 // (its stand-in keeps them in EtceteraAndroid.scheduledNotifications); back in the foreground
 // (false) they are cancelled.

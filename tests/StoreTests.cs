@@ -2,7 +2,7 @@ using System.Linq;
 using UnityEngine;
 using Xunit;
 
-// Job 13: the store. StoreSystem (built by GameStatus) asks the billing stand-in, which answers
+// The store. StoreSystem (built by GameStatus) asks the billing stand-in, which answers
 // unpaid; ownership is what StoreSystem loads from its saved flags, and StoreUtils gates the
 // adventures with it.
 public class StoreTests : GameTest

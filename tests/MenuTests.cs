@@ -2,7 +2,7 @@ using System.Collections.Generic;
 using UnityEngine;
 using Xunit;
 
-// Job 4, main-menu navigation: the MainMenu scene's MenuOrganizer with its menus as children (the hub
+// Main-menu navigation: the MainMenu scene's MenuOrganizer with its menus as children (the hub
 // has the MainMenu script, the others the Menu base), loaded as a level. A menu switches by name
 // ("SwitchMenu" sent up to the organizer), Back returns to the menu before.
 public class MenuTests : GameTest

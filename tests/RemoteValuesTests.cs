@@ -5,10 +5,10 @@ using Xunit;
 using Categories = RemoteValues.Categories;
 using StandIn = BladeServer.Server;
 
-// Job 18, remote values: RemoteValues starts from its defaults and overrides them with the economy
+// Remote values: RemoteValues starts from its defaults and overrides them with the economy
 // file it downloads (DynamicEconomy.xml, a resource of the server). The game's own download cannot
 // reach a server here, so the file is served by the server stand-in to a NetworkAccount logged in
-// there (StandInLogin, Job11TournamentTests.cs) and RemoteValues.DownloadFile fetches it again as
+// there (StandInLogin, TournamentTests.cs) and RemoteValues.DownloadFile fetches it again as
 // its setup does.
 public class RemoteValuesTests : GameTest
 {

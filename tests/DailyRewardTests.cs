@@ -2,7 +2,7 @@ using System;
 using UnityEngine;
 using Xunit;
 
-// Job 5, daily coin reward: MainMenu.UpdateImpl asks CoinManager.CheckDailyRewards once the login
+// Daily coin reward: MainMenu.UpdateImpl asks CoinManager.CheckDailyRewards once the login
 // outcome is known and pays GiveDailyRewards. CoinManager reads the clock itself (DateTime.Now), so
 // the tests move the day by saving the previous reward time as CoinManager saves it, then relaunching.
 public class DailyRewardTests : GameTest

@@ -3,7 +3,7 @@ using System.Linq;
 using UnityEngine;
 using Xunit;
 
-// Job 21, analytics and ads: the game tags Localytics events with their attributes
+// Analytics and ads: the game tags Localytics events with their attributes
 // (LocalyticsSystem; the plug-in stand-in keeps them in LocalyticsAndroid.taggedEvents), and the
 // NativeX SDK stand-in never initializes: no ad is shown and no coins are granted.
 public class AnalyticsAdsTests : GameTest

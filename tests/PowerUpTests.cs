@@ -1,7 +1,7 @@
 using UnityEngine;
 using Xunit;
 
-// Job 14: power-ups. PowerUpManager (GameStatus makes it from the PowerUpManager prefab) collects
+// Power-ups. PowerUpManager (GameStatus makes it from the PowerUpManager prefab) collects
 // the critters a stand killed (HuntState -> EarnResource), hands them out after the stand
 // (PowerUpState -> UseResources), unlocks for coins at the price of the critters still missing,
 // and the player equips one (Player.SetActivePowerUps).
