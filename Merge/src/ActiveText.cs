@@ -138,11 +138,11 @@ public class ActiveText : MonoBehaviour
             case Action.RevealFromLeft:
                 // Here speed becomes the delay between letters: speed 2 gives 0.5 seconds per
                 // letter.
-                _revealSpeed = (float) 1 / (float) speed;
+                _revealSpeed = (float) 1 / speed;
                 StartCoroutine(RevealFromLeft());
                 break;
             case Action.RevealFromRight:
-                _revealSpeed = (float) 1 / (float) speed;
+                _revealSpeed = (float) 1 / speed;
                 StartCoroutine(RevealFromRight());
                 break;
             case Action.LeaveToLeft:
@@ -333,7 +333,7 @@ public class ActiveText : MonoBehaviour
         int _origScreenHeight = 1080;
         // Screen coordinates are taken against a 1080-pixel-high reference. The width follows the
         // real aspect ratio: 16:9 gives 1920.
-        int _origScreenWidth = (int) (((float) Screen.width / (float) Screen.height) * 1080);
+        int _origScreenWidth = (int) (((float) Screen.width / (float) Screen.height) * _origScreenHeight);
         // 10 * tan(15°) ≈ 2.68 is the half-height seen at a distance of 10. Screen-centre input
         // maps to 0 and the top edge maps to +2.68.
         float _origFOV = 10 * Mathf.Tan((15f * Mathf.PI) / 180f);
@@ -341,7 +341,7 @@ public class ActiveText : MonoBehaviour
         // The integer halves are 540 and, at 16:9, 960. The float pos keeps the division from
         // truncating.
         pos.y = (((_origScreenHeight / 2) - pos.y) / (_origScreenHeight / 2)) * _origFOV;
-        pos.x = (((float) pos.x - (_origScreenWidth / 2)) / (_origScreenWidth / 2)) * _origFOV_X;
+        pos.x = ((pos.x - (_origScreenWidth / 2)) / (_origScreenWidth / 2)) * _origFOV_X;
         transform.position = new Vector3(pos.x, pos.y, 5.0f);
     }
 
@@ -350,11 +350,11 @@ public class ActiveText : MonoBehaviour
     public void RePosition(Vector2 newPos)
     {
         int _origScreenHeight = 1080;
-        int _origScreenWidth = (int) (((float) Screen.width / (float) Screen.height) * 1080);
+        int _origScreenWidth = (int) (((float) Screen.width / (float) Screen.height) * _origScreenHeight);
         float _origFOV = 10 * Mathf.Tan((15f * Mathf.PI) / 180f);
         float _origFOV_X = _origFOV * ((float) Screen.width / (float) Screen.height);
         newPos.y = (((_origScreenHeight / 2) - newPos.y) / (_origScreenHeight / 2)) * _origFOV;
-        newPos.x = (((float) newPos.x - (_origScreenWidth / 2)) / (_origScreenWidth / 2)) * _origFOV_X;
+        newPos.x = ((newPos.x - (_origScreenWidth / 2)) / (_origScreenWidth / 2)) * _origFOV_X;
         if (_moveRoutine != null)
         {
             StopCoroutine(_moveRoutine);
@@ -368,8 +368,8 @@ public class ActiveText : MonoBehaviour
         {
             var delta = new
                 {
-                    x = (float) (newPos.x - transform.position.x),
-                    y = (float) (newPos.y - transform.position.y)
+                    x = newPos.x - transform.position.x,
+                    y = newPos.y - transform.position.y
                 };
             // Snaps to the target once it is within 0.025 units (0.025² = 0.000625).
             if (((delta.x * delta.x) + (delta.y * delta.y)) <= 0.000625f)

@@ -95,7 +95,7 @@ public class AdventureStatus {
     // The saved trek count is used for reading, but the array was sized in the constructor, so the
     // counts must agree.
     _numTreks = saveContext.Read<int>(adventureTypeString + "AdventureStatusNumTreks");
-    this.PlayStatus = (PlayStatus)saveContext.Read<PlayStatus>(adventureTypeString + "AdventureStatusStatus");
+    this.PlayStatus = saveContext.Read<PlayStatus>(adventureTypeString + "AdventureStatusStatus");
 
     for ( var index = 0; index < _numTreks; index++){
       _trekStatus[index].Load(saveContext, adventureTypeString + "AdventureStatusTrekStatus" + index.ToString());

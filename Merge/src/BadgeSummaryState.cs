@@ -167,7 +167,7 @@ public class BadgeSummaryState : SummaryReportState
                 _stateManager._srUIWidgets._lvlProgress.enabled = false;
 
                 // if level up, play an animation and then reset the progress star positions
-                if (_currentProgress == 10)
+                if (_currentProgress == LoyaltySystem.BADGES_PER_LEVEL)
                 {
                     _currentLvl++;
                     // At the highest level progress stays at 10 instead of wrapping to 0, so the

@@ -21,9 +21,7 @@ public class BadgeUnlockRuleBuckKill
 	{
 		get
 		{
-			bool result = true;
-			// Same as returning _buckKillWithSingleShot.
-			return _buckKillWithSingleShot == result;
+			return _buckKillWithSingleShot;
 		}
 	}
 

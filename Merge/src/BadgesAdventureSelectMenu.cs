@@ -221,16 +221,16 @@ public class BadgesAdventureSelectMenu : ScrollableMenu
                 Utils.SetActive(_adventureUpsellSprite.gameObject, status: true);
                 // Adventures with index 5 or more take their upsell art from the second atlas, and
                 // the rest from the first; for example index 7 uses atlas 1.
-                int num = 0;
+                int atlasIndex = 0;
                 if ((int)_selectedAdventure.GetValueOrDefault() >= 5)
                 {
-                    num = 1;
+                    atlasIndex = 1;
                 }
                 // If fewer atlases are assigned than needed, the sprite is left as it was and a
                 // warning is logged.
-                if (num < _adventureUpsellAtlases.Length)
+                if (atlasIndex < _adventureUpsellAtlases.Length)
                 {
-                    _adventureUpsellSprite.atlas = _adventureUpsellAtlases[num];
+                    _adventureUpsellSprite.atlas = _adventureUpsellAtlases[atlasIndex];
                     _adventureUpsellSprite.spriteName = NameLookup.GetAdventureUpsellSpriteName(_selectedAdventure.GetValueOrDefault());
                 }
                 else
@@ -274,14 +274,14 @@ public class BadgesAdventureSelectMenu : ScrollableMenu
     {
         // Uses the selection held in GameStatus; an empty value falls back to adventure 0. For
         // example, adventure 2 with slot 3 gives badge 23, whose sprite is named "Badge024".
-        int num = (int)GameStatus.Instance._selectedAdventure.GetValueOrDefault() * CELLS_PER_ADVENTURE + badgeIndex;
-        Badge badge = BadgeManager.Instance._badgeData.GetBadge((BadgeID)num);
+        int badgeNumber = (int)GameStatus.Instance._selectedAdventure.GetValueOrDefault() * CELLS_PER_ADVENTURE + badgeIndex;
+        Badge badge = BadgeManager.Instance._badgeData.GetBadge((BadgeID)badgeNumber);
         if (GameStatus.Instance.BadgeTracker.IsBadgeUnlocked(badge._badgeID))
         {
-            _badgeSprites[badgeIndex]._target.atlas = _badgeAtlases[NameLookup.GetBadgeAtlaseByIndex(num)];
-            _badgeSprites[badgeIndex]._activatedSprite = "Badge" + (num + 1).ToString("D3");
-            _badgeSprites[badgeIndex]._disabledSprite = "Badge" + (num + 1).ToString("D3");
-            _badgeSprites[badgeIndex]._normalSprite = "Badge" + (num + 1).ToString("D3");
+            _badgeSprites[badgeIndex]._target.atlas = _badgeAtlases[NameLookup.GetBadgeAtlaseByIndex(badgeNumber)];
+            _badgeSprites[badgeIndex]._activatedSprite = "Badge" + (badgeNumber + 1).ToString("D3");
+            _badgeSprites[badgeIndex]._disabledSprite = "Badge" + (badgeNumber + 1).ToString("D3");
+            _badgeSprites[badgeIndex]._normalSprite = "Badge" + (badgeNumber + 1).ToString("D3");
             // The array is indexed by slot, so it must be at least as long as _badgeSprites when
             // it is assigned.
             if (_sparkleParticleSystems != null && null != _sparkleParticleSystems[badgeIndex])
@@ -317,8 +317,8 @@ public class BadgesAdventureSelectMenu : ScrollableMenu
 
     private void SelectBadge(int badgeIndex)
     {
-        int num = (int)GameStatus.Instance._selectedAdventure.GetValueOrDefault() * CELLS_PER_ADVENTURE + badgeIndex;
-        Badge badge = BadgeManager.Instance._badgeData.GetBadge((BadgeID)num);
+        int badgeNumber = (int)GameStatus.Instance._selectedAdventure.GetValueOrDefault() * CELLS_PER_ADVENTURE + badgeIndex;
+        Badge badge = BadgeManager.Instance._badgeData.GetBadge((BadgeID)badgeNumber);
         _highlightedBadgeSprite.spriteName = NameLookup.GetBadgeHighlightSpriteName(badge._badgeShape);
         // The scale is saved before reparenting and put back afterwards, so the highlight keeps
         // its size under the new parent.
@@ -358,9 +358,9 @@ public class BadgesAdventureSelectMenu : ScrollableMenu
             // Badges needed come from the trek's position in its adventure (trek % 3) times 5,
             // minus the badges already earned; for example trek 5 gives 2 × 5 = 10, and with 4
             // earned the message says 6.
-            int num = (int)GameStatus.Instance._selectedTrek.GetValueOrDefault() % 3 * 5;
-            num -= BadgeManager.Instance.GetNumBadgesUnlockedInAdventure(GameStatus.Instance._selectedAdventure.GetValueOrDefault());
-            string message = "Earn " + num.ToString() + " more badge(s) to unlock this bonus game";
+            int badgesNeeded = (int)GameStatus.Instance._selectedTrek.GetValueOrDefault() % 3 * 5;
+            badgesNeeded -= BadgeManager.Instance.GetNumBadgesUnlockedInAdventure(GameStatus.Instance._selectedAdventure.GetValueOrDefault());
+            string message = "Earn " + badgesNeeded.ToString() + " more badge(s) to unlock this bonus game";
             BlockBack(status: true);
             // While the message shows, back leads to the main menu instead of the previous menu.
             _backToMainMenu = true;

@@ -43,9 +43,9 @@ public class BadgesMenu : Menu
             _notFirstTimeBonusLocked = true;
             // Badges needed are (trek % 3) × 5 minus the badges already earned in the adventure;
             // for example trek 4 gives 5, and with 2 earned the message says 3.
-            int num = (int)GameStatus.Instance._selectedTrek.GetValueOrDefault() % 3 * 5;
-            num -= BadgeManager.Instance.GetNumBadgesUnlockedInAdventure(GameStatus.Instance._selectedAdventure.GetValueOrDefault());
-            string message = "Earn " + num.ToString() + " more badge(s) to unlock this bonus game";
+            int badgesNeeded = (int)GameStatus.Instance._selectedTrek.GetValueOrDefault() % 3 * 5;
+            badgesNeeded -= BadgeManager.Instance.GetNumBadgesUnlockedInAdventure(GameStatus.Instance._selectedAdventure.GetValueOrDefault());
+            string message = "Earn " + badgesNeeded.ToString() + " more badge(s) to unlock this bonus game";
             BlockBack(status: true);
             _backToMainMenu = true;
             _tutorialTextboxScreen = Object.Instantiate(Resources.Load("TutorialTextboxScreen", typeof(TutorialTextboxScreen))) as TutorialTextboxScreen;
@@ -108,14 +108,14 @@ public class BadgesMenu : Menu
     {
         // The badge ID is the adventure index × 10 + slot, and an empty adventure counts as 0; the
         // sprite name is the ID + 1 padded to three digits, for example ID 9 gives "Badge010".
-        int num = (int)GameStatus.Instance._selectedAdventure.GetValueOrDefault() * CELLS_PER_ADVENTURE + badgeIndex;
-        Badge badge = BadgeManager.Instance._badgeData.GetBadge((BadgeID)num);
+        int badgeNumber = (int)GameStatus.Instance._selectedAdventure.GetValueOrDefault() * CELLS_PER_ADVENTURE + badgeIndex;
+        Badge badge = BadgeManager.Instance._badgeData.GetBadge((BadgeID)badgeNumber);
         if (GameStatus.Instance.BadgeTracker.IsBadgeUnlocked(badge._badgeID))
         {
-            _badgeSprites[badgeIndex]._target.atlas = _badgeAtlases[NameLookup.GetBadgeAtlaseByIndex(num)];
-            _badgeSprites[badgeIndex]._activatedSprite = "Badge" + (num + 1).ToString("D3");
-            _badgeSprites[badgeIndex]._disabledSprite = "Badge" + (num + 1).ToString("D3");
-            _badgeSprites[badgeIndex]._normalSprite = "Badge" + (num + 1).ToString("D3");
+            _badgeSprites[badgeIndex]._target.atlas = _badgeAtlases[NameLookup.GetBadgeAtlaseByIndex(badgeNumber)];
+            _badgeSprites[badgeIndex]._activatedSprite = "Badge" + (badgeNumber + 1).ToString("D3");
+            _badgeSprites[badgeIndex]._disabledSprite = "Badge" + (badgeNumber + 1).ToString("D3");
+            _badgeSprites[badgeIndex]._normalSprite = "Badge" + (badgeNumber + 1).ToString("D3");
             if (_sparkleParticleSystems != null && null != _sparkleParticleSystems[badgeIndex])
             {
                 _sparkleParticleSystems[badgeIndex].Play();
@@ -148,8 +148,8 @@ public class BadgesMenu : Menu
     private void SelectBadge(int badgeIndex)
     {
         _selectedBadgeIndex = badgeIndex;
-        int num = (int)GameStatus.Instance._selectedAdventure.GetValueOrDefault() * CELLS_PER_ADVENTURE + badgeIndex;
-        Badge badge = BadgeManager.Instance._badgeData.GetBadge((BadgeID)num);
+        int badgeNumber = (int)GameStatus.Instance._selectedAdventure.GetValueOrDefault() * CELLS_PER_ADVENTURE + badgeIndex;
+        Badge badge = BadgeManager.Instance._badgeData.GetBadge((BadgeID)badgeNumber);
         _highlightedBadgeSprite.spriteName = NameLookup.GetBadgeHighlightSpriteName(badge._badgeShape);
         // The scale is saved before reparenting and put back afterwards, so the highlight keeps
         // its size under the new parent.
@@ -189,25 +189,25 @@ public class BadgesMenu : Menu
     /// </summary>
     private string GetBadgeTrackerDebugInfoString(Badge badge)
     {
-        int num = (int)GameStatus.Instance._selectedAdventure.GetValueOrDefault();
-        int num2 = 3;
-        int num3 = 5;
-        string text = string.Empty;
-        text = text + " ( " + GameStatus.Instance.BadgeTracker.AdventureStats[num]._numBuckKilled + " ) Buck Killed,  ( " + GameStatus.Instance.BadgeTracker.AdventureStats[num]._numResourceCollected + " )  Resources,  ( " + GameStatus.Instance.BadgeTracker.AdventureStats[num]._numSpecificCritterKilled + " )  Spec Critter = " + GameStatus.Instance.BadgeTracker.GetAdvSpecificCritter(GameStatus.Instance._selectedAdventure.GetValueOrDefault()) + " \n ";
-        string text2 = "==Trek Stats:== #Critter Killed: ";
-        string text3 = "==Stand Stats:== [Finish Play?] | [1st] | [2nd] | [Big Buck] Killed\n";
+        int adventureIndex = (int)GameStatus.Instance._selectedAdventure.GetValueOrDefault();
+        int treksPerAdventure = 3;
+        int standsPerTrek = 5;
+        string adventureInfo = string.Empty;
+        adventureInfo = adventureInfo + " ( " + GameStatus.Instance.BadgeTracker.AdventureStats[adventureIndex]._numBuckKilled + " ) Buck Killed,  ( " + GameStatus.Instance.BadgeTracker.AdventureStats[adventureIndex]._numResourceCollected + " )  Resources,  ( " + GameStatus.Instance.BadgeTracker.AdventureStats[adventureIndex]._numSpecificCritterKilled + " )  Spec Critter = " + GameStatus.Instance.BadgeTracker.GetAdvSpecificCritter(GameStatus.Instance._selectedAdventure.GetValueOrDefault()) + " \n ";
+        string trekInfo = "==Trek Stats:== #Critter Killed: ";
+        string standInfo = "==Stand Stats:== [Finish Play?] | [1st] | [2nd] | [Big Buck] Killed\n";
         // The trek range is 3 × adventure up to, but not including, 3 × adventure + 3, so
         // TrekStats and StandStats must hold that many entries.
-        for (int i = num2 * num; i < num2 * num + num2; i++)
+        for (int i = treksPerAdventure * adventureIndex; i < treksPerAdventure * adventureIndex + treksPerAdventure; i++)
         {
-            text2 = text2 + " Trek " + i + ": " + GameStatus.Instance.BadgeTracker.TrekStats[i]._numCritterKilled + " | ";
-            for (int j = 0; j < num3; j++)
+            trekInfo = trekInfo + " Trek " + i + ": " + GameStatus.Instance.BadgeTracker.TrekStats[i]._numCritterKilled + " | ";
+            for (int j = 0; j < standsPerTrek; j++)
             {
-                text3 = text3 + " Trek " + i + ", Stand " + j + " : ";
-                text3 = text3 + GameStatus.Instance.BadgeTracker.StandStats[i][j]._standFinishPlay + " | " + GameStatus.Instance.BadgeTracker.StandStats[i][j]._stand1stBuckKilled + " | " + GameStatus.Instance.BadgeTracker.StandStats[i][j]._stand2ndBuckKilled + " | " + GameStatus.Instance.BadgeTracker.StandStats[i][j]._stand3rdBuckKilled + "\n";
+                standInfo = standInfo + " Trek " + i + ", Stand " + j + " : ";
+                standInfo = standInfo + GameStatus.Instance.BadgeTracker.StandStats[i][j]._standFinishPlay + " | " + GameStatus.Instance.BadgeTracker.StandStats[i][j]._stand1stBuckKilled + " | " + GameStatus.Instance.BadgeTracker.StandStats[i][j]._stand2ndBuckKilled + " | " + GameStatus.Instance.BadgeTracker.StandStats[i][j]._stand3rdBuckKilled + "\n";
             }
         }
-        return text + text2 + "\n" + text3;
+        return adventureInfo + trekInfo + "\n" + standInfo;
     }
 
     /// <summary>
@@ -218,8 +218,8 @@ public class BadgesMenu : Menu
     {
         if (show)
         {
-            int num = (int)GameStatus.Instance._selectedAdventure.GetValueOrDefault() * CELLS_PER_ADVENTURE + _selectedBadgeIndex;
-            _badgeTextLabel.text = GetBadgeTrackerDebugInfoString(BadgeManager.Instance._badgeData.GetBadge((BadgeID)num));
+            int badgeNumber = (int)GameStatus.Instance._selectedAdventure.GetValueOrDefault() * CELLS_PER_ADVENTURE + _selectedBadgeIndex;
+            _badgeTextLabel.text = GetBadgeTrackerDebugInfoString(BadgeManager.Instance._badgeData.GetBadge((BadgeID)badgeNumber));
         }
         else
         {

@@ -575,19 +575,19 @@ public class BonusGameState: MonoBehaviour
         //Set extra bonus depending on mode!
         int _extraTimeBonus = ((_hasTimeBonus) ? (int)Mathf.Clamp(_timeRemaining, 0f, _timeTotal) : 0); ; // 0 unless said so
         _stats.CalculateScore(_extraTimeBonus);
-        Rank r = _stats.GetRank();
+        Rank rank = _stats.GetRank();
         // Turn off the HUDCamera and bring up the Score Screen
         _HUDCamera.gameObject.SetActive(false);
         _scoreScreen.gameObject.SetActive(true);
         // In endless play the denominator is hits plus misses. A fixed round uses the set target
         // total instead.
-        int _hit = _stats.TargetsHit + _stats.TargetsMiss;
+        int targetsTotal = _stats.TargetsHit + _stats.TargetsMiss;
         //Case if no endless play
         if(!GameStatus.Instance.BonusInfinitePlay) {
-            _hit = _stats.TargetsTotal;
+            targetsTotal = _stats.TargetsTotal;
         }
-        _scoreScreen.UpdateText(_stats.TargetsHit, _hit, _stats.ScoreBeforeBonus, _stats.BonusScore,
-            _stats.GetAccuracy(), _stats.ShotsTaken, r, _extraTimeBonus, NameLookup.GetBonusTarget(_bonusID),
+        _scoreScreen.UpdateText(_stats.TargetsHit, targetsTotal, _stats.ScoreBeforeBonus, _stats.BonusScore,
+            _stats.GetAccuracy(), _stats.ShotsTaken, rank, _extraTimeBonus, NameLookup.GetBonusTarget(_bonusID),
             _hasExtraBonus, _extraBonusHit, _extraBonusHit*_scorePerExtraBonus);
         _scoreScreen.Display();
 
@@ -1062,33 +1062,33 @@ public class BonusGameState: MonoBehaviour
         }
         else
         {
-            ConfirmationPopup tmp = null;
+            ConfirmationPopup popup = null;
             
             // Known tournament errors show a one-button popup that exits without posting. Other
             // failures offer a retry, which posts the same score again.
             switch (status)
             {
                 case NetMessages.Status.TOURNAMENT_NOT_ENTER:
-                    tmp = Instantiate(Resources.Load("ConfirmationPopupOneButton", typeof(ConfirmationPopup))) as ConfirmationPopup;
-                    tmp.SetupPopup("We're sorry.  There was a problem submitting your tournament score.  We have no record of you entering this tournament.",
+                    popup = Instantiate(Resources.Load("ConfirmationPopupOneButton", typeof(ConfirmationPopup))) as ConfirmationPopup;
+                    popup.SetupPopup("We're sorry.  There was a problem submitting your tournament score.  We have no record of you entering this tournament.",
                                    TournamentSystem.ConfirmOkayString, _ConfirmationExitCallback);
                     break;
                     
                 case NetMessages.Status.TOURNAMENT_SCHEDULE_ID_INVALID:
-                    tmp = Instantiate(Resources.Load("ConfirmationPopupOneButton", typeof(ConfirmationPopup))) as ConfirmationPopup;
-                    tmp.SetupPopup("We're sorry.  There was a problem submitting your tournament score.  We have no record of this tournament on our server.",
+                    popup = Instantiate(Resources.Load("ConfirmationPopupOneButton", typeof(ConfirmationPopup))) as ConfirmationPopup;
+                    popup.SetupPopup("We're sorry.  There was a problem submitting your tournament score.  We have no record of this tournament on our server.",
                                    TournamentSystem.ConfirmOkayString, _ConfirmationExitCallback);
                     break;
 
                 case NetMessages.Status.TOURNAMENT_SCHEDULE_NOT_ACTIVE:
-                    tmp = Instantiate(Resources.Load("ConfirmationPopupOneButton", typeof(ConfirmationPopup))) as ConfirmationPopup;
-                    tmp.SetupPopup("We're sorry.  There was a problem submitting your tournament score.  The tournament has ended.  Please try a new tournament.",
+                    popup = Instantiate(Resources.Load("ConfirmationPopupOneButton", typeof(ConfirmationPopup))) as ConfirmationPopup;
+                    popup.SetupPopup("We're sorry.  There was a problem submitting your tournament score.  The tournament has ended.  Please try a new tournament.",
                                    TournamentSystem.ConfirmOkayString, _ConfirmationExitCallback);
                     break;
                     
                 default:
-                    tmp = Instantiate(Resources.Load("ConfirmationPopupTwoButton", typeof(ConfirmationPopup))) as ConfirmationPopup;
-                    tmp.SetupPopup("We're sorry.  There was a problem submitting your tournament score.  Would you like to try again?",
+                    popup = Instantiate(Resources.Load("ConfirmationPopupTwoButton", typeof(ConfirmationPopup))) as ConfirmationPopup;
+                    popup.SetupPopup("We're sorry.  There was a problem submitting your tournament score.  Would you like to try again?",
                                    TournamentSystem.ConfirmCancelString, _ConfirmationExitCallback,
                                    TournamentSystem.ConfirmRetryString, _ConfirmationRetryCallback);
                     break;
@@ -1108,9 +1108,9 @@ public class BonusGameState: MonoBehaviour
         }
         else
         {
-            ConfirmationPopup tmp = Instantiate(Resources.Load("ConfirmationPopupTwoButton",
+            ConfirmationPopup popup = Instantiate(Resources.Load("ConfirmationPopupTwoButton",
                                                                typeof(ConfirmationPopup))) as ConfirmationPopup;
-            tmp.SetupPopup("We're sorry.  There was a problem submitting your score.  Would you like to try again?", AmpSystem.ConfirmCancelString, _ConfirmationExitCallback,
+            popup.SetupPopup("We're sorry.  There was a problem submitting your score.  Would you like to try again?", AmpSystem.ConfirmCancelString, _ConfirmationExitCallback,
                            AmpSystem.ConfirmRetryString, _ConfirmationRetryCallback);
         }
     }

@@ -59,8 +59,7 @@ public class BonusOnlyMenu : ScrollableMenu
         // as a new selection.
         if (GameStatus.Instance.FirstTimePlay)
         {
-            BonusID firstBonusId = BonusID.DuckHunt;
-            _selectedBonusGame = firstBonusId;
+            _selectedBonusGame = BonusID.DuckHunt;
             SetupInfoBox();
 
             Utils.SetActive(_continueButton.gameObject, false);

@@ -40,7 +40,7 @@ public class ChallengeFriendMenu : ScrollableMenu
 
 	public void FriendClicked(Button sender)
 	{
-		_SendTokenMatchChallenge((string)sender._messageData);
+		_SendTokenMatchChallenge(sender._messageData);
 		BroadcastMessage("Deactivate", sender);
 		sender.ResetPressed();
 	}

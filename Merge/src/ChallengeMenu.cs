@@ -801,7 +801,7 @@ public class ChallengeMenu : ScrollableMenu
 		// Passing true includes inactive buttons, so ones activated later still carry the block
 		// state.
 		Button[] componentsInChildren = base.GetComponentsInChildren<Button>(true);
-		for (int i = 0; i < (int)componentsInChildren.Length; i++)
+		for (int i = 0; i < componentsInChildren.Length; i++)
 		{
 			componentsInChildren[i]._interactionEnabled = !shouldBlock;
 		}
