@@ -82,7 +82,7 @@ public class EOACreateDummyData : MonoBehaviour
 		
 		for (int i = 0; i < _animalPrefabs.Length; i++)
 		{
-			GameObject animalPrefab = (GameObject)_animalPrefabs[i];
+			GameObject animalPrefab = _animalPrefabs[i];
 			
 			if (animalPrefab)
 			{
@@ -90,7 +90,7 @@ public class EOACreateDummyData : MonoBehaviour
 				
 				if (animalGO)
 				{
-					TrekAnimal ta = (TrekAnimal)animalGO.GetComponent<TrekAnimal>();
+					TrekAnimal ta = animalGO.GetComponent<TrekAnimal>();
 					
 					if (ta)
 					{

@@ -90,7 +90,7 @@ public class FacebookAcceptButton : ButtonBase
 		if (challengeLabel != null)
 		{
 			
-			challengeLabel.text = Utils.StringEllipsisTruncate(FacebookRequest.SenderName, (int)Utils.NAMELENGTHBEFOREELLIPSIS);
+			challengeLabel.text = Utils.StringEllipsisTruncate(FacebookRequest.SenderName, Utils.NAMELENGTHBEFOREELLIPSIS);
 			
             LabelFit labelFit = challengeLabel.GetComponent<LabelFit>();
             

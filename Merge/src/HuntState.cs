@@ -146,13 +146,13 @@ public class HuntState : TrekState
 		int buckIndex = 0;
 		foreach (Transform node in _versionNode.GetComponentsInChildren<Transform>())
 		{
-			bool isBuckConvertedFromBigBuck = false;
+			bool isBuckConvertedToBigBuck = false;
 			TrekAnimal prefab = prefabMap.GetPrefab(GetEntityKey(node.name, _stand.GetValueOrDefault(), _version.GetValueOrDefault()));
 			// With Big Buck Call every buck is swapped for its big-buck prefab, but it keeps
 			// taking the next buck index as a normal buck would.
 			if (prefab != null && prefab.IsBuck() && GameStatus.Instance.Player.HasPowerUp(PowerUpID.BigBuckCall))
 			{
-				isBuckConvertedFromBigBuck = true;
+				isBuckConvertedToBigBuck = true;
 				prefab = prefabMap.GetPrefab(PowerUpUtils.GetBigBuckFromBuck(prefab._type));
 			}
 			if (prefab)
@@ -162,12 +162,12 @@ public class HuntState : TrekState
 				{
 					// Only a big buck placed in the scene gets the fixed index 2. A converted buck
 					// falls through to the buck branch below.
-					if (animal.IsBigBuck() && !isBuckConvertedFromBigBuck)
+					if (animal.IsBigBuck() && !isBuckConvertedToBigBuck)
 					{
 						animal._buckIndex = 2;
 						animal.BitMask = 1 << 2;
 					}
-					else if (animal.IsBuck() || isBuckConvertedFromBigBuck)
+					else if (animal.IsBuck() || isBuckConvertedToBigBuck)
 					{
 						animal._buckIndex = buckIndex;
 						animal.BitMask = 1u << buckIndex;

@@ -13,9 +13,9 @@ public class LocalyticsTracker : MonoBehaviour
 			// existing one or null.
 			if( !_isShuttingDown && !_instance)
 			{
-				GameObject playerProfile = new GameObject("LocalyticsTracker");
-				DontDestroyOnLoad(playerProfile);
-				_instance = playerProfile.AddComponent<LocalyticsTracker>();
+				GameObject trackerObject = new GameObject("LocalyticsTracker");
+				DontDestroyOnLoad(trackerObject);
+				_instance = trackerObject.AddComponent<LocalyticsTracker>();
 				_instance.name = _instance.GetType().Name;
 			}
 			return _instance;
@@ -102,44 +102,44 @@ public class LocalyticsTracker : MonoBehaviour
 	}
 	
 	//spent coins
-	public void SpentCoins(GameMode currentGameMode, TrekID trek, int coinsEarned)
+	public void SpentCoins(GameMode currentGameMode, TrekID trek, int coinsSpent)
 	{
 		//Overall
-		SpentCoins(0, coinsEarned); //SpentCoins-Overall
+		SpentCoins(0, coinsSpent); //SpentCoins-Overall
 		
 		//Game Mode
-		SpentCoins((int)LocalyticsUtils.GetSpentAttributeFromGameMode(currentGameMode) - 66, coinsEarned); //SpentCoins-GameMode
+		SpentCoins((int)LocalyticsUtils.GetSpentAttributeFromGameMode(currentGameMode) - 66, coinsSpent); //SpentCoins-GameMode
 		
 		//Current Adventure
-		SpentCoins((int)LocalyticsUtils.GetSpentAttributeFromTrekID(trek) - 66, coinsEarned); //SpentCoins-CurrentAdventure
+		SpentCoins((int)LocalyticsUtils.GetSpentAttributeFromTrekID(trek) - 66, coinsSpent); //SpentCoins-CurrentAdventure
 	}
 	
-	public void SpentCoins(BonusID bonus, bool playingBonusOnly, int coinsEarned)
+	public void SpentCoins(BonusID bonus, bool playingBonusOnly, int coinsSpent)
 	{
 		//Overall
-		SpentCoins(0, coinsEarned); //SpentCoins-Overall
+		SpentCoins(0, coinsSpent); //SpentCoins-Overall
 		
 		// The bonus-only game mode bucket is added only when playing bonus mode alone.
 		if(playingBonusOnly == true)
 		{
 			//Current Game Mode
-			SpentCoins((int)LocalyticsUtils.GetSpentAttributeFromGameMode(GameMode.BonusOnly) - 66, coinsEarned); //SpentCoins-GameMode
+			SpentCoins((int)LocalyticsUtils.GetSpentAttributeFromGameMode(GameMode.BonusOnly) - 66, coinsSpent); //SpentCoins-GameMode
 		}
 		
 		//Current Bonus
-		SpentCoins((int)LocalyticsUtils.GetSpentAttributeFromBonusID(bonus) - 66, coinsEarned);
+		SpentCoins((int)LocalyticsUtils.GetSpentAttributeFromBonusID(bonus) - 66, coinsSpent);
 	}
 	
-	public void SpentCoins(PowerUpID powerUp, int coinsEarned)
+	public void SpentCoins(PowerUpID powerUp, int coinsSpent)
 	{
 		//Overall
-		SpentCoins(0, coinsEarned); //SpentCoins-Overall
+		SpentCoins(0, coinsSpent); //SpentCoins-Overall
 		
 		//Power Ups
-		SpentCoins(60, coinsEarned); //SpentCoins-PowerUpsOverall
+		SpentCoins(60, coinsSpent); //SpentCoins-PowerUpsOverall
 		
 		//Current Power Up
-		SpentCoins((int)LocalyticsUtils.GetSpentAttributeFromPowerUpID(powerUp) - 66, coinsEarned);
+		SpentCoins((int)LocalyticsUtils.GetSpentAttributeFromPowerUpID(powerUp) - 66, coinsSpent);
 	}
 	
 	void EarnCoins(int earnedCoinsArrayPos, int coinsEarned)

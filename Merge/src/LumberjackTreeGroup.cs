@@ -54,10 +54,10 @@ public class LumberjackTreeGroup : MonoBehaviour
 		if (_bgs.GetCameraIndex() == (_groupID - 1)) { 
 			_bgs.NextCamera();
 		}
-		LumberjackTree[] lumberjackTargets = gameObject.GetComponentsInChildren<LumberjackTree>();		
-		foreach(LumberjackTree lumberjackTarget in lumberjackTargets)
+		LumberjackTree[] lumberjackTrees = gameObject.GetComponentsInChildren<LumberjackTree>();		
+		foreach(LumberjackTree lumberjackTree in lumberjackTrees)
 		{
-			lumberjackTarget.ActivateNow();	
+			lumberjackTree.ActivateNow();	
 		}
 		// "Timber" plays on every call, even when all trees ignore it.
 		AudioManager.Instance.PlaySound("Timber");

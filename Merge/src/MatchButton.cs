@@ -115,7 +115,7 @@ public class MatchButton : ButtonBase
                         if(user != null)
                         {
                             // The stored id is the opponent's own id, saved in their game data.
-                            challengeLabel.text = Utils.StringEllipsisTruncate(user.Name, (int)Utils.NAMELENGTHBEFOREELLIPSIS);
+                            challengeLabel.text = Utils.StringEllipsisTruncate(user.Name, Utils.NAMELENGTHBEFOREELLIPSIS);
                             
                             LabelFit.UpdateSize(challengeLabel.gameObject);
                             
@@ -131,7 +131,7 @@ public class MatchButton : ButtonBase
                 }
                 else
                 {
-                    challengeLabel.text = Utils.StringEllipsisTruncate(opponentGame.nickname, (int)Utils.NAMELENGTHBEFOREELLIPSIS);
+                    challengeLabel.text = Utils.StringEllipsisTruncate(opponentGame.nickname, Utils.NAMELENGTHBEFOREELLIPSIS);
                 }
             }
             else

@@ -204,7 +204,7 @@ public class MatchDetailsMenu : Menu
             {
                 // Randomize adventure, making sure to exclude the Shifting Portal Adventure.
                 UnityEngine.Random.seed = (int)NetworkAccount.Instance.AmpSystem.CurrentMatch.id;
-                _myDescription.AdventureId = (AdventureID)UnityEngine.Random.Range(0, (int)Enum<AdventureID>.GetValuesCount() - 1);
+                _myDescription.AdventureId = (AdventureID)UnityEngine.Random.Range(0, Enum<AdventureID>.GetValuesCount() - 1);
 
                 // Use the adventure to find our correct trek.
                 _myDescription.TrekId = (TrekID)UnityEngine.Random.Range((int)_myDescription.AdventureId * _numTreksPerAdventure
@@ -214,7 +214,7 @@ public class MatchDetailsMenu : Menu
                 _myDescription.VersionIds.Clear();
                 for (int i = 0; i < maxProgress; ++i)
                 {
-                    _myDescription.VersionIds.Add((VersionID)UnityEngine.Random.Range(0, (int)Enum<VersionID>.GetValuesCount()));
+                    _myDescription.VersionIds.Add((VersionID)UnityEngine.Random.Range(0, Enum<VersionID>.GetValuesCount()));
                 }
 
                 AmpUtils.SetMyDescription(NetworkAccount.Instance.AmpSystem.CurrentMatch, _myDescription);

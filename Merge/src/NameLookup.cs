@@ -1714,8 +1714,7 @@ public class NameLookup
         // Integer division groups badges ten to an atlas: indices 0-9 give atlas 0, 10-19 give
         // atlas 1, and index 42 gives atlas 4. The argument is a zero-based index, one less than
         // the number in the sprite name from GetBadgeSpriteName.
-        int atlasIndex = (int)badgeIndex / 10;
-        return atlasIndex;
+        return badgeIndex / 10;
     }
     
     /// <summary>

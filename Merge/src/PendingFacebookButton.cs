@@ -98,7 +98,7 @@ public class PendingFacebookButton : ButtonBase
                     
 			        if (challengeLabel != null)
 			        {
-                        challengeLabel.text = Utils.StringEllipsisTruncate(user.Name, (int)Utils.NAMELENGTHBEFOREELLIPSIS);
+                        challengeLabel.text = Utils.StringEllipsisTruncate(user.Name, Utils.NAMELENGTHBEFOREELLIPSIS);
                         
                         LabelFit labelFit = challengeLabel.GetComponent<LabelFit>();
                         
@@ -124,7 +124,7 @@ public class PendingFacebookButton : ButtonBase
 
             if (challengeLabel != null)
             {
-                challengeLabel.text = Utils.StringEllipsisTruncate("Pending Request", (int)Utils.NAMELENGTHBEFOREELLIPSIS);
+                challengeLabel.text = Utils.StringEllipsisTruncate("Pending Request", Utils.NAMELENGTHBEFOREELLIPSIS);
                 
                 LabelFit labelFit = challengeLabel.GetComponent<LabelFit>();
                 

@@ -266,8 +266,7 @@ public class Player
 				return _threeTrekStats;
             case GameMode.Tournament:
                 {
-                    AdventureStats showdownStats = NetworkAccount.Instance.TournamentSystem.TournamentSaveData.GetAdventureStats(GameStatus.Instance._selectedAdventure.Value);
-                    return showdownStats;
+                    return NetworkAccount.Instance.TournamentSystem.TournamentSaveData.GetAdventureStats(GameStatus.Instance._selectedAdventure.Value);
                 }
 		}
 		// Async, replay and debug modes fall through to null here, unlike GetLastStandStats.
@@ -285,8 +284,7 @@ public class Player
 				return _threeTrekStatus;
             case GameMode.Tournament:
                 {
-                    AdventureStatus showdownStatus = NetworkAccount.Instance.TournamentSystem.TournamentSaveData.GetAdventureStatus(GameStatus.Instance._selectedAdventure.Value);
-                    return showdownStatus;
+                    return NetworkAccount.Instance.TournamentSystem.TournamentSaveData.GetAdventureStatus(GameStatus.Instance._selectedAdventure.Value);
                 }
         }
 		return null;
@@ -571,7 +569,7 @@ public class Player
     public void ResetPowerUps()
     {
         // Always three slots, whatever _currentNumPowerUps is.
-        _powerUps = new PowerUpID?[3];
+        _powerUps = new PowerUpID?[_maxPowerUps];
     }
 
     public int NumberPowerUpsAllowed()

@@ -232,7 +232,7 @@ public class PowerUpManager : MonoBehaviour
 
     public void EarnResource(TrekAnimal.AnimalType type)
     {
-        _crittersKilled.Add((TrekAnimal.AnimalType)type);
+        _crittersKilled.Add(type);
     }
 
     public int NumCrittersKilled()

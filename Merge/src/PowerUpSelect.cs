@@ -45,8 +45,7 @@ public class PowerUpSelect : MonoBehaviour
 		Button button = GetComponent<Button>();
 		if ( null != button )
 		{
-			PowerUpID powerUpID = Enum<PowerUpID>.Parse(button._messageData);
-			return powerUpID;
+			return Enum<PowerUpID>.Parse(button._messageData);
 		}
 
 		// Marksman is returned when no Button is attached.

@@ -670,7 +670,7 @@ public class PowerUpsSelectState : ScrollableTrekState
         {
             // Tournaments store the choice per tournament and adventure, so the replay uses the
             // same power-up. _selectedAdventure must be set in tournament mode.
-            NetworkAccount.Instance.TournamentSystem.TournamentSaveData.SetPowerUpId(NetworkAccount.Instance.TournamentSystem.ActiveTournamentId, GameStatus.Instance._selectedAdventure.Value, (PowerUpID?)_equippedPowerUp);
+            NetworkAccount.Instance.TournamentSystem.TournamentSaveData.SetPowerUpId(NetworkAccount.Instance.TournamentSystem.ActiveTournamentId, GameStatus.Instance._selectedAdventure.Value, _equippedPowerUp);
         }
         else if (GameStatus.Instance.CurrentGameMode == GameMode.AsyncChallenge)
         {
