@@ -58,9 +58,8 @@ public class ResumeTrekMenu : Menu
 		{
 			AdventureStatus advStatus = NetworkAccount.Instance.TournamentSystem.TournamentSaveData.GetAdventureStatus(GameStatus.Instance._selectedAdventure.Value);
 			StandID[] values = System.Linq.Enumerable.ToArray(Enum<StandID>.GetValues());
-			StandID[] array = values;
 			// Stands left in progress in a tournament count as finished when resuming.
-			foreach (StandID standID in array)
+			foreach (StandID standID in values)
 			{
 				// Only the first trek status is checked.
 				if (advStatus._trekStatus[0].GetStandStatus(standID) == PlayStatus.InProgress)
@@ -108,8 +107,7 @@ public class ResumeTrekMenu : Menu
 		}
 		else if (GameStatus.Instance.TrekSummaryTracker.UsedPowerUpID.HasValue)
 		{
-			int num = GameStatus.Instance.Player.NumberPowerUpsAllowed();
-			PowerUpID?[] array = new PowerUpID?[num];
+			PowerUpID?[] array = new PowerUpID?[GameStatus.Instance.Player.NumberPowerUpsAllowed()];
 			array[0] = GameStatus.Instance.TrekSummaryTracker.UsedPowerUpID;
 			GameStatus.Instance.Player.SetActivePowerUps(array);
 		}
@@ -165,20 +163,20 @@ public class ResumeTrekMenu : Menu
 		{
 		case Status.COIN_BALANCE_IS_INSUFFICIENT:
 		{
-			ConfirmationPopup confirmationPopup2 = Object.Instantiate(Resources.Load("ConfirmationPopupOneButton", typeof(ConfirmationPopup))) as ConfirmationPopup;
-			confirmationPopup2.SetupPopup("You do not have enough coins to enter the tournament.  Get more coins and come back!", TournamentSystem.ConfirmOkayString, _ConfirmationCallback);
+			ConfirmationPopup confirmationPopup = Object.Instantiate(Resources.Load("ConfirmationPopupOneButton", typeof(ConfirmationPopup))) as ConfirmationPopup;
+			confirmationPopup.SetupPopup("You do not have enough coins to enter the tournament.  Get more coins and come back!", TournamentSystem.ConfirmOkayString, _ConfirmationCallback);
 			break;
 		}
 		case Status.TOURNAMENT_SCHEDULE_ID_INVALID:
 		{
-			ConfirmationPopup confirmationPopup3 = Object.Instantiate(Resources.Load("ConfirmationPopupOneButton", typeof(ConfirmationPopup))) as ConfirmationPopup;
-			confirmationPopup3.SetupPopup("We're sorry.  We can't find the selected schedule. We'll refresh the active tournaments so you can try again.", TournamentSystem.ConfirmOkayString, _ConfirmationCallback);
+			ConfirmationPopup confirmationPopup = Object.Instantiate(Resources.Load("ConfirmationPopupOneButton", typeof(ConfirmationPopup))) as ConfirmationPopup;
+			confirmationPopup.SetupPopup("We're sorry.  We can't find the selected schedule. We'll refresh the active tournaments so you can try again.", TournamentSystem.ConfirmOkayString, _ConfirmationCallback);
 			break;
 		}
 		case Status.TOURNAMENT_SCHEDULE_NOT_ACTIVE:
 		{
-			ConfirmationPopup confirmationPopup4 = Object.Instantiate(Resources.Load("ConfirmationPopupOneButton", typeof(ConfirmationPopup))) as ConfirmationPopup;
-			confirmationPopup4.SetupPopup("We're sorry.  This tournament has already finished.  We'll refresh the active tournaments so you can try again.", TournamentSystem.ConfirmOkayString, _ConfirmationCallback);
+			ConfirmationPopup confirmationPopup = Object.Instantiate(Resources.Load("ConfirmationPopupOneButton", typeof(ConfirmationPopup))) as ConfirmationPopup;
+			confirmationPopup.SetupPopup("We're sorry.  This tournament has already finished.  We'll refresh the active tournaments so you can try again.", TournamentSystem.ConfirmOkayString, _ConfirmationCallback);
 			break;
 		}
 		default:

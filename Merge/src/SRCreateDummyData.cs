@@ -99,7 +99,7 @@ public class SRCreateDummyData : MonoBehaviour
 						}
 						else
 						{
-							_standStats.AddCritterKill(((TrekAnimal)tempAnimal.GetComponent<TrekAnimal>())._type, false);
+							_standStats.AddCritterKill(tempAnimal.GetComponent<TrekAnimal>()._type, false);
 						}
 					}
 					// Animals are kept hidden under the persistent container for the report scenes

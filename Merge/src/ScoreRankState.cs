@@ -14,11 +14,11 @@ public class ScoreRankState : EndOfAdventureState
 		// UILabel replacement...
 		_adventureLabel._keys[0] = NameLookup.GetAdventureAnimal(GameStatus.Instance._selectedAdventure.Value);
 		_adventureLabel.UpdateLanguageText();
-		((SetLanguageUILabel)_scoreLabel.GetComponent<SetLanguageUILabel>())._format =
-			string.Format(((SetLanguageUILabel)_scoreLabel.GetComponent<SetLanguageUILabel>())._format,
+		_scoreLabel.GetComponent<SetLanguageUILabel>()._format =
+			string.Format(_scoreLabel.GetComponent<SetLanguageUILabel>()._format,
 			              "{0}",
 			              GameStatus.Instance.Player.GetSelectedAdventureStats().GetScore().ToString());
-		((SetLanguageUILabel)_scoreLabel.GetComponent<SetLanguageUILabel>()).UpdateLanguageText();
+		_scoreLabel.GetComponent<SetLanguageUILabel>().UpdateLanguageText();
 		
 		_rankText.Play(1.0f, true);
 	}

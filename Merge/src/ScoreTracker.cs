@@ -164,19 +164,19 @@ public class ScoreTracker {
 		}
 
 		// True here means "not yet inserted", so Add appends only when no earlier slot was found.
-		bool addedScore = true;
+		bool notInserted = true;
 		
 		for (int i = 0; i < _threeTrekHighScores[currentAdventure].Count; i++) {
 			HighScoreStats highScore = _threeTrekHighScores[currentAdventure][i];
 			
 			if (newScore._score >= highScore._score) {
 				_threeTrekHighScores[currentAdventure].Insert(i, newScore);
-				addedScore = false;
+				notInserted = false;
 				break;
 			}
 		}
 		
-		if (addedScore) {
+		if (notInserted) {
 			_threeTrekHighScores[currentAdventure].Add(newScore);
 		}
 

@@ -194,7 +194,7 @@ public class ShotReportManager : MonoBehaviour
         
         // Both trophy models are built from the same prefab: the hunt animal for the selected
         // trek, so a Whitehorse trek shows a moose on both stands.
-        TrekAnimal _hunterBuckModel = (_trekPrefabMap.GetPrefab(ShotReportUtils.GetHuntAnimalFromTrek((TrekID)GameStatus.Instance._selectedTrek)) as TrekAnimal);
+        TrekAnimal _hunterBuckModel = _trekPrefabMap.GetPrefab(ShotReportUtils.GetHuntAnimalFromTrek((TrekID)GameStatus.Instance._selectedTrek));
         GameObject _hunterBuckInstance = (Instantiate(_hunterBuckModel) as TrekAnimal).gameObject;
         Utils.SetChild(_hunterBuckTransform.gameObject, _hunterBuckInstance);
 		_hunterBuckTransform.gameObject.AddComponent<ControllerManager>();

@@ -57,8 +57,8 @@ public class StandStats
 	public StandStats(int critterCount)
 	{
 		// Four slots. Slot 2 is always a big buck; with BigBuckCall every slot is.
-		_buckStats = new BuckStats[4];
-		for(int i = 0; i < 4; ++i ) {
+		_buckStats = new BuckStats[Constants._maxNumBucks];
+		for(int i = 0; i < Constants._maxNumBucks; ++i ) {
 			_buckStats[i] = new BuckStats();
 			_buckStats[i]._score = 0;
 			if(GameStatus.Instance.Player.HasPowerUp(PowerUpID.BigBuckCall)) {
@@ -160,7 +160,7 @@ public class StandStats
 
 	public bool GetPerfectSiteEarned()
 	{
-		return BucksKilled == 3;
+		return BucksKilled == Constants._numBucks;
 	}
 
 	public float GetAccuracy()
@@ -330,7 +330,7 @@ public class StandStats
 	public int GetSiteScoreWithStreakBonus()
 	{
 		// The streak bonus counts only when at least three bucks are killed.
-		if(BucksKilled >= 3) 
+		if(BucksKilled >= Constants._numBucks) 
 		{
 			return Score+StreakBonus;
 		}
@@ -349,7 +349,7 @@ public class StandStats
 	
 	public bool IsAllBucksKilled()
 	{
-		return BucksKilled >= 3;
+		return BucksKilled >= Constants._numBucks;
 	}
 	
 	public bool IsNoBuckKilled()
@@ -371,7 +371,7 @@ public class StandStats
 		saveContext.Write(adventureTypeString+"Shots", Shots); //save
 		
 		
-		for(int i = 0; i < 4; ++i) {
+		for(int i = 0; i < Constants._maxNumBucks; ++i) {
 			saveContext.Write(adventureTypeString+"BuckStats"+i.ToString(), _buckStats[i]); //save BuckStats[i]
 		}
 		
@@ -392,7 +392,7 @@ public class StandStats
 		Shots = saveContext.Read<int>(adventureTypeString+"Shots"); //load Shots
 
 		
-		for(int i = 0; i < 4; ++i) {
+		for(int i = 0; i < Constants._maxNumBucks; ++i) {
 			// Replaces all four slots with the stored objects.
 			_buckStats[i] = saveContext.Read<BuckStats>(adventureTypeString+"BuckStats"+i.ToString()); //load BuckStats[i] as BuckStats
 		}

@@ -189,7 +189,7 @@ public class StarTracker
             //Loop through the stands in the current trek
             for(int j = 0; j < _numStands; j++)
             {
-                if((int)_trekStandStars[i][j] >= starType)
+                if(_trekStandStars[i][j] >= starType)
                 {
                    count++;
                 }

@@ -259,8 +259,8 @@ public class SummaryReportManager : MonoBehaviour {
 		#endregion
 		
 		#region add critters killed per trek, critters escapted per trek, bonusRank filled per trek, shots fired per trek
-		int critterKillPerTrek = GameStatus.Instance.TrekSummaryTracker.GetStandsTotalBuckKilled();
-		dict.Add(LocalyticsUtils.GetStringForAttribute(LocalyticsAttributes.LocalyticAttribute_BucksKilledPerTrek), LocalyticsUtils.GetStringForBucksKilled(critterKillPerTrek));
+		int bucksKilledPerTrek = GameStatus.Instance.TrekSummaryTracker.GetStandsTotalBuckKilled();
+		dict.Add(LocalyticsUtils.GetStringForAttribute(LocalyticsAttributes.LocalyticAttribute_BucksKilledPerTrek), LocalyticsUtils.GetStringForBucksKilled(bucksKilledPerTrek));
 
 		dict.Add(LocalyticsUtils.GetStringForAttribute(LocalyticsAttributes.LocalyticAttribute_BonusRankPerTrek), LocalyticsUtils.GetStringForBonusRank(bonusGameRank));
 		

@@ -68,7 +68,7 @@ public class TournamentLeaderboardMenu : ScrollableMenu
 	{
 		base.RepositionNow();
 
-		_rightGrid = _rightDragPanel.GetComponentInChildren<UIGrid>() as UIGrid;
+		_rightGrid = _rightDragPanel.GetComponentInChildren<UIGrid>();
 
 		if(_rightGrid != null)
 		{

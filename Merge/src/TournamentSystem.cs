@@ -61,7 +61,7 @@ public class TournamentSystem
 
 	/// <summary>
 	/// What a request answers when it cannot reach the server: no server login yet, or a network
-	/// error on the way. 003's Status has no general "no connection" value; this one names a failed
+	/// error on the way. NetMessages' Status has no general "no connection" value; this one names a failed
 	/// login, and no caller treats it as a particular tournament error.
 	/// </summary>
 	private static readonly Status NoConnectionStatus = Status.FOREIGN_LOGIN_FAILURE;

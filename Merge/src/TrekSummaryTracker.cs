@@ -89,7 +89,7 @@ public class TrekSummaryTracker
     public int GetStandScore(int stand)
     {
         // A negative stand still passes this check and throws.
-        if ( _standsScore != null && (5 > stand) )
+        if ( _standsScore != null && (_numStands > stand) )
             return _standsScore[stand];
         Debug.Log("StandScore for Stand "+ stand + "is null");
         return 0;
@@ -131,7 +131,7 @@ public class TrekSummaryTracker
 
     public int GetStandBuckKilled(int stand)
     {
-        if ( _standsBuckKilled != null && (5 > stand) )
+        if ( _standsBuckKilled != null && (_numStands > stand) )
             return _standsBuckKilled[stand];
         Debug.Log("StandBuckKilled for Stand "+ stand + "is null");
         return 0;
@@ -177,7 +177,7 @@ public class TrekSummaryTracker
     
     public int GetStandAccuracy(int stand)
     {
-        if ( _standsAccuracy!= null && (5 > stand) )
+        if ( _standsAccuracy!= null && (_numStands > stand) )
             return _standsAccuracy[stand];
         Debug.Log("StandAccuracy for Stand "+ stand + "is null");
         return 0;

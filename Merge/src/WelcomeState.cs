@@ -11,7 +11,7 @@ public class WelcomeState : TrekState
 	protected override void StateBeginImpl()
 	{
 		// This assumes _selectedAdventure has a value; .Value throws otherwise.
-		_animalAdventureSLT._keys[0] = NameLookup.GetAdventureAnimalCaps((AdventureID)GameStatus.Instance._selectedAdventure.Value);
+		_animalAdventureSLT._keys[0] = NameLookup.GetAdventureAnimalCaps(GameStatus.Instance._selectedAdventure.Value);
 		_animalAdventureSLT.GetComponent<SetLanguageUILabel>().UpdateLanguageText();
 
 		// Voice lines play only when both clips are named. The welcome line plays only in
