@@ -151,8 +151,7 @@ public class SingleTrekTests : GameTest
 	}
 }
 
-// Plays a trek the way the game's screens and states call the scoring classes (used by the tests of
-// jobs 6, 7, 8, 9 and 16).
+// Plays a trek the way the game's screens and states call the scoring classes.
 static class Hunt
 {
 	// TrekSelectMenu as the scene has it, entered; trek button `trek` is tapped and the screen given

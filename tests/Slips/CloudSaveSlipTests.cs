@@ -2,7 +2,7 @@ using System;
 using UnityEngine;
 using Xunit;
 
-// Cloud save (job 17): the save timestamp the local/cloud comparisons read.
+// Cloud save: the save timestamp the local/cloud comparisons read.
 public class CloudSaveSlipTests : GameTest
 {
 	[Fact]

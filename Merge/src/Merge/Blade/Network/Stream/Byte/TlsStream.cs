@@ -297,9 +297,8 @@ namespace Merge.Blade.Network.Stream.Byte
 				int e;
 				if (bytesRead == 0)
 				{
-					// Zero bytes means the peer ended the stream, reported as the error value just
-					// after Network rather than Network itself.
-					e = (int)StreamError.Network + 1;
+					// Zero bytes means the peer ended the stream.
+					e = (int)StreamError.ServerInitiated;
 				}
 				else
 				{
