@@ -573,7 +573,7 @@ public class BonusGameState: MonoBehaviour
         _shooter.SetShootingEnabled(false);
         Utils.SetActive(_shooter.gameObject, false);
         //Set extra bonus depending on mode!
-        int _extraTimeBonus = ((_hasTimeBonus) ? (int)Mathf.Clamp(_timeRemaining, 0f, _timeTotal) : 0); ; // 0 unless said so
+        int _extraTimeBonus = ((_hasTimeBonus) ? (int)Mathf.Clamp(_timeRemaining, 0f, _timeTotal) : 0); // 0 unless said so
         _stats.CalculateScore(_extraTimeBonus);
         Rank rank = _stats.GetRank();
         // Turn off the HUDCamera and bring up the Score Screen

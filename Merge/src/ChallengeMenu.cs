@@ -83,8 +83,8 @@ public class ChallengeMenu : ScrollableMenu
 		else
 		{
 			this._isPopupShowing = true;
-			ConfirmationPopup confirmationPopup1 = UnityEngine.Object.Instantiate(Resources.Load("ConfirmationPopupTwoButton", typeof(ConfirmationPopup))) as ConfirmationPopup;
-			confirmationPopup1.SetupPopup("We're sorry.  There was a problem connecting to the server.", AmpSystem.ConfirmRetryString, new ConfirmationPopup.ConfirmCancel(this._ConfirmationRetryCallback), AmpSystem.ConfirmCancelString, new ConfirmationPopup.ConfirmCancel(this._ConfirmationExitCallback));
+			ConfirmationPopup confirmationPopup = UnityEngine.Object.Instantiate(Resources.Load("ConfirmationPopupTwoButton", typeof(ConfirmationPopup))) as ConfirmationPopup;
+			confirmationPopup.SetupPopup("We're sorry.  There was a problem connecting to the server.", AmpSystem.ConfirmRetryString, new ConfirmationPopup.ConfirmCancel(this._ConfirmationRetryCallback), AmpSystem.ConfirmCancelString, new ConfirmationPopup.ConfirmCancel(this._ConfirmationExitCallback));
 		}
 	}
 
@@ -393,8 +393,8 @@ public class ChallengeMenu : ScrollableMenu
 								}
 								else if (status != Status.COIN_BALANCE_IS_INSUFFICIENT)
 								{
-									ConfirmationPopup confirmationPopup1 = UnityEngine.Object.Instantiate(Resources.Load("ConfirmationPopupOneButton", typeof(ConfirmationPopup))) as ConfirmationPopup;
-									confirmationPopup1.SetupPopup("We're sorry, there was a problem accepting the match.  Please try again later.", AmpSystem.ConfirmOkayString, delegate()
+									ConfirmationPopup confirmationPopup = UnityEngine.Object.Instantiate(Resources.Load("ConfirmationPopupOneButton", typeof(ConfirmationPopup))) as ConfirmationPopup;
+									confirmationPopup.SetupPopup("We're sorry, there was a problem accepting the match.  Please try again later.", AmpSystem.ConfirmOkayString, delegate()
 									{
 										this._isPopupShowing = false;
 										this._GetMatches();
@@ -402,8 +402,8 @@ public class ChallengeMenu : ScrollableMenu
 								}
 								else if (!GameStatus.Instance.StoreSystem.IsPurchasingSupported())
 								{
-									ConfirmationPopup confirmationPopup3 = UnityEngine.Object.Instantiate(Resources.Load("ConfirmationPopupOneButton", typeof(ConfirmationPopup))) as ConfirmationPopup;
-									confirmationPopup3.SetupPopup("We're sorry.  You don't have enough coins to accept the match.  Please try again once you have enough coins.", AmpSystem.ConfirmOkayString, delegate()
+									ConfirmationPopup confirmationPopup = UnityEngine.Object.Instantiate(Resources.Load("ConfirmationPopupOneButton", typeof(ConfirmationPopup))) as ConfirmationPopup;
+									confirmationPopup.SetupPopup("We're sorry.  You don't have enough coins to accept the match.  Please try again once you have enough coins.", AmpSystem.ConfirmOkayString, delegate()
 									{
 										this._isPopupShowing = false;
 										this._GetMatches();
@@ -411,8 +411,8 @@ public class ChallengeMenu : ScrollableMenu
 								}
 								else
 								{
-									ConfirmationPopup confirmationPopup2 = UnityEngine.Object.Instantiate(Resources.Load("ConfirmationPopupTwoButton", typeof(ConfirmationPopup))) as ConfirmationPopup;
-									confirmationPopup2.SetupPopup("We're sorry.  You don't have enough coins to accept the match.  Buy Coins?", "Buy Coins", new ConfirmationPopup.ConfirmCancel(this._ConfirmationBuyCoinsCallback), TournamentSystem.ConfirmCancelString, delegate()
+									ConfirmationPopup confirmationPopup = UnityEngine.Object.Instantiate(Resources.Load("ConfirmationPopupTwoButton", typeof(ConfirmationPopup))) as ConfirmationPopup;
+									confirmationPopup.SetupPopup("We're sorry.  You don't have enough coins to accept the match.  Buy Coins?", "Buy Coins", new ConfirmationPopup.ConfirmCancel(this._ConfirmationBuyCoinsCallback), TournamentSystem.ConfirmCancelString, delegate()
 									{
 										LocalyticsSystem.TagEvent(LocalyticsEvents.LocalyticEvent_OutOfCoinsPopup, LocalyticsAttributes.LocalyticAttribute_CancelClicked, "Challenge");
 										this._isPopupShowing = false;
@@ -624,8 +624,8 @@ public class ChallengeMenu : ScrollableMenu
 			{
 				continue;
 			}
-			bool flag = AmpUtils.IsMyTurn(match);
-			Button button = UnityEngine.Object.Instantiate(Resources.Load((flag ? "ChallengeMatchButton_YourTurn" : "ChallengeMatchButton_TheirTurn"), typeof(Button))) as Button;
+			bool isMyTurn = AmpUtils.IsMyTurn(match);
+			Button button = UnityEngine.Object.Instantiate(Resources.Load((isMyTurn ? "ChallengeMatchButton_YourTurn" : "ChallengeMatchButton_TheirTurn"), typeof(Button))) as Button;
 			Utils.SetChild(this._table.gameObject, button.gameObject);
 			Utils.SetLayer(button.gameObject, this._dragPanel.gameObject.layer);
 			MatchButton component = button.GetComponent<MatchButton>();
@@ -633,7 +633,7 @@ public class ChallengeMenu : ScrollableMenu
 			{
 				component.Initialize(match, button, this._rightSideTransform);
 			}
-			if (flag)
+			if (isMyTurn)
 			{
 				this._badgeCount++;
 				gameObjects.Add(button.gameObject);

@@ -88,7 +88,7 @@ public class PathRevealPowerUp : MonoBehaviour
             _animation.Sample();
 
             _pathArrows[_currentArrow].transform.rotation = sampledRotation;
-            _pathArrows[_currentArrow].transform.position = sampledPosition + new Vector3(0, 1, 0); ;
+            _pathArrows[_currentArrow].transform.position = sampledPosition + new Vector3(0, 1, 0);
 
             _pathArrows[_currentArrow].Show();
             ++_currentArrow;

@@ -42,7 +42,7 @@ public class ScoreCalculationState : ShotReportState
         _srVoiceAudio = _stateManager._srVoiceAudio;
 
         // Four slots are set up, but the tally loops only show the first three bucks. The fourth
-        // head is hidden at line 113.
+        // head is hidden in StateBeginImpl.
         _shownBuckStats = new ShownBuckStats[4];
         _critters = new List<TrekAnimal>();
 
@@ -586,9 +586,9 @@ public class ScoreCalculationState : ShotReportState
 
             if ((_weightBonus - tally) > 0)
             {
-                // This reformats the label's current text, which was already formatted at line
-                // 512. Whether the remaining bonus appears depends on placeholders left in that
-                // text.
+                // This reformats the label's current text, which was already formatted earlier in
+                // DoWeightBonus. Whether the remaining bonus appears depends on placeholders left in
+                // that text.
                 _srUILabels._weightBonusValue.text = string.Format(_srUILabels._weightBonusValue.text, _weightBonus - tally);
             }
 

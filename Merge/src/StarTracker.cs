@@ -36,7 +36,7 @@ public class StarTracker
         int curTrek = (int)GameStatus.Instance._selectedTrek;
         int curStand = (int)GameStatus.Instance._selectedStand;
         // Stars for a stand are the bucks killed in the last stand played, not a separate rating.
-        int bucksKilled = GameStatus.Instance.Player.GetLastStandStats().BucksKilled;;
+        int bucksKilled = GameStatus.Instance.Player.GetLastStandStats().BucksKilled;
 
         //Ensure the number of stars recorded is greater then the number of stars last played
         if (_trekStandStars[curTrek][curStand] < bucksKilled)

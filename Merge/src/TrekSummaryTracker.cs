@@ -46,7 +46,7 @@ public class TrekSummaryTracker
     {
         // Clears the previous trek's summary before recording the new selection.
         ResetSummary();
-        AdventureID = GameStatus.Instance._selectedAdventure;;
+        AdventureID = GameStatus.Instance._selectedAdventure;
         TrekID = GameStatus.Instance._selectedTrek;
 		Save();
     }
@@ -391,7 +391,7 @@ public class TrekSummaryTracker
     public void AddDummyTrekSitesSummary()
     {
         ResetSummary();
-        AdventureID = GameStatus.Instance._selectedAdventure;;
+        AdventureID = GameStatus.Instance._selectedAdventure;
         TrekID = GameStatus.Instance._selectedTrek;
 
         for (int i = 0; i < _numStands; ++i)
