@@ -895,14 +895,10 @@ public class AudioManager : MonoBehaviour
                         queue.Queue[0].Source.volume = queue.InitialVolume;
                         // NextSound goes behind the stopped head; UpdateQueues removes a stopped
                         // non-looping head on the next frame, a looping head is removed here.
+                        queue.Queue.Insert(1, queue.NextSound);
                         if (queue.Queue[0].Source.loop)
                         {
                             queue.Queue.RemoveAt(0);
-                            queue.Queue.Insert(0, queue.NextSound);
-                        }
-                        else
-                        {
-                            queue.Queue.Insert(1, queue.NextSound);
                         }
                     }
                     else

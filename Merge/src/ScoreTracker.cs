@@ -348,8 +348,8 @@ public class ScoreTracker {
 					
 					for (int version = 0; version < _numVersions; version++) {
 						// Uses the stored record, or a default record where none is stored.
-						HighScore stored = saveContext.HasKey("hunterHeroScores" + trek + stand + version + SaveRepository.m_delimiter + "_score") ?
-							saveContext.Read<HighScore>("hunterHeroScores" + trek + stand + version) : null;
+						string key = "hunterHeroScores" + trek + stand + version;
+						HighScore stored = saveContext.HasKey(key + SaveRepository.m_delimiter + "_score") ? saveContext.Read<HighScore>(key) : null;
 						if (stored == null) {
 							stored = new HighScore();
 							stored._name = _defaultHunterHeroName;
