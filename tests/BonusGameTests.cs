@@ -88,6 +88,20 @@ public class BonusGameTests : GameTest
 		Assert.Equal(doublePerfect, stats.HasDoublePerfect);
 	}
 
+	// A boar's cut shortens its timeout once, however many of its clips are made.
+	[Fact]
+	public void ABoarsClipsEndItsCutEarlierOnlyOnce()
+	{
+		GameObject node = new GameObject("Boar");
+		TimeoutTimer timer = node.AddComponent<TimeoutTimer>();
+		Boar boar = node.AddComponent<Boar>();
+		boar._cutoffAnim = 0.2f;
+		ControllerManager manager = node.AddComponent<ControllerManager>();
+		new BoarAnimationController(manager, node, new AnimationClip { name = "Run" }, 1f, true, boar);
+		new BoarAnimationController(manager, node, new AnimationClip { name = "Turn" }, 1f, false, boar);
+		Assert.Equal(0.3f, timer._timeOutLength, 3);
+	}
+
 	[Fact]
 	public void UnlocksCountOnlyTheAdventuresOwnBadgesAndTheThirdNeedsAllTen()
 	{

@@ -93,6 +93,21 @@ public class ChallengeTests : GameTest
 		Assert.False(AmpUtils.IsMyTurn(match));
 	}
 
+	// A friend's button stays blocked while the challenge it sent waits for the server.
+	[Fact]
+	public void AFriendsButtonStaysBlockedWhileItsChallengeIsPending()
+	{
+		Register();
+		ChallengeFriendMenu menu = new GameObject("ChallengeFriendMenu").AddComponent<ChallengeFriendMenu>();
+		Button friend = new GameObject("Friend_1").AddComponent<Button>();
+		friend.transform.parent = menu.transform;
+		friend._messageName = "FriendClicked";
+		friend._messageData = "1";
+		friend.Enter();
+		friend.ButtonClicked();
+		Assert.False(friend._interactionEnabled);
+	}
+
 	// The first player moves when both have played as many stands, the second only when behind;
 	// a match is complete when both have played MaxProgress (4) sessions, and history beyond that.
 	[Theory]

@@ -103,7 +103,10 @@ public class NetworkTests : GameTest
 		using StandIn gateway = new StandIn { Route = new NetMessages.Server { host = StandIn.Host, port = (uint)_server.Port } };
 		Stack stack = new Stack(gateway.Port);
 		stack.Routed.Open();
-		Pump(stack.Update, () => stack.Routed.State == StreamState.Open);
+		// A request made while the route is asked for is answered once, by the named server.
+		var early = new List<string>();
+		stack.Routed.SendAndReceive<SetUserNameRequest, SetUserNameResponse>(new SetUserNameRequest { user_name = "Early" }, (id, r) => early.Add(r.status.ToString()), (id, e) => early.Add(e.ToString()));
+		Pump(stack.Update, () => stack.Routed.State == StreamState.Open && early.Count > 0);
 		Assert.Equal(1, _server.ConnectionCount);
 
 		var answers = new Dictionary<uint, object>();
@@ -116,6 +119,7 @@ public class NetworkTests : GameTest
 		Assert.Equal(Status.SUCCESS, Assert.IsType<SetUserNameResponse>(answers[name]).status);
 		Assert.Equal("t1", Assert.IsType<CoinDepositResponse>(answers[deposit]).transaction_id);
 		Assert.Equal(5, Assert.IsType<CoinBalanceResponse>(answers[balance]).balance);
+		Assert.Equal(new[] { "SUCCESS" }, early);
 	}
 
 	[Fact]
@@ -199,6 +203,23 @@ public class NetworkTests : GameTest
 		Assert.False(hasLatest);
 	}
 
+	// A store's reply advances the local copy only when no later store is waiting: until then the
+	// copy kept is the later blob, which the server may never get.
+	[Fact]
+	public void TwoStoresInARowLeaveTheLocalCopyAsTheServerHasIt()
+	{
+		Stack stack = LogIn(_account);
+		var callbacks = new Repository.Callbacks(() => { }, (d, h) => { }, () => { }, e => { });
+		Repository repository = new Repository(_account, callbacks, SystemOver(stack));
+		string file = Path.Combine(UnityEngine.Application.persistentDataPath, "Repository_" + _account.Replace(":", "") + ".bin");
+		bool firstWritten = true, done = false;
+		repository.Store(new byte[] { 1 }, () => { }, e => Assert.Fail("store failed: " + e));
+		repository.Store(new byte[] { 2 }, () => { firstWritten = File.Exists(file); done = true; }, e => Assert.Fail("store failed: " + e));
+		Pump(stack.Update, () => done);
+		Assert.False(firstWritten);
+		Assert.Equal(new byte[] { 2, 0, 0, 0, 1, 0, 0, 0, 2 }, File.ReadAllBytes(file));
+	}
+
 	[Fact]
 	public void CoinAccountDepositWithdrawAndBalanceSeeTheServersBalance()
 	{
@@ -212,6 +233,13 @@ public class NetworkTests : GameTest
 		coins.GetBalance(b => seen.Add("balance " + b), e => seen.Add("balance failed " + e));
 		Pump(stack.Update, () => seen.Count == 4);
 		Assert.Equal(new[] { "deposit 100", "withdraw 70", "withdraw refused COIN_BALANCE_IS_INSUFFICIENT 70", "balance 70" }, seen);
+
+		// The refused withdrawal is not kept to be sent again once the balance allows it.
+		coins.Deposit(1000, b => seen.Add("deposit " + b), e => seen.Add("deposit failed " + e));
+		coins.PostCache();
+		coins.GetBalance(b => seen.Add("balance " + b), e => seen.Add("balance failed " + e));
+		Pump(stack.Update, () => seen.Count == 6);
+		Assert.Equal("balance 1070", seen[5]);
 	}
 
 	[Fact]
@@ -383,6 +411,9 @@ public class NetworkTests : GameTest
 		Pump(routed.Update, () => answer != null);
 		Assert.Equal(StreamState.Open, routed.State);
 		Assert.Equal(Status.SUCCESS, answer.status);
+		// Closed with the next read pending, whose completion then finds no stream.
+		routed.Close();
+		Thread.Sleep(300);
 	}
 
 	[Fact]

@@ -26,11 +26,12 @@ public class BoarAnimationController : IController
     {
         _animatedNode = animatedNode;
         _timeoutTimer = _animatedNode.GetComponent<TimeoutTimer>();
-        // The timeout is shortened once per controller created, so several controllers on the same
-        // node shorten it again each time. Nodes without a TimeoutTimer are left as they are.
+        // The boar's cut shortens the node's timeout once, for all its clips: later controllers find
+        // it spent. Nodes without a TimeoutTimer are left as they are.
         if (_timeoutTimer != null)
         {
             _timeoutTimer._timeOutLength = _timeoutTimer._timeOutLength - _boar._cutoffAnim;
+            _boar._cutoffAnim = 0.0f;
         }
         
 

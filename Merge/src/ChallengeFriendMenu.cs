@@ -40,9 +40,10 @@ public class ChallengeFriendMenu : ScrollableMenu
 
 	public void FriendClicked(Button sender)
 	{
+		// Reset before the challenge blocks input, so the button stays blocked while it is pending.
+		sender.ResetPressed();
 		_SendTokenMatchChallenge(sender._messageData);
 		BroadcastMessage("Deactivate", sender);
-		sender.ResetPressed();
 	}
 	
 	protected IEnumerator GoBackMenu()

@@ -50,6 +50,9 @@ public class CoinManager
 	
 	public CoinManager() {
 
+		// The remote starting amount is what a new record is saved with; a saved balance loaded
+		// next replaces it.
+		_balance = RemoteValues.Instance.GetValue(RemoteValues.Categories.StartingCoinAmount);
 		LoadOrCreateData();
 		
 		if(null == _coinDepositSound)
@@ -74,8 +77,6 @@ public class CoinManager
 			_coinRemovalSound._name = "CoinRemoval";
 		}
 		
-		// Overwrites any balance just loaded in LoadOrCreateData with the remote starting amount.
-		_balance = RemoteValues.Instance.GetValue(RemoteValues.Categories.StartingCoinAmount);
 		_coinDisplay = Balance;
 	}
 	

@@ -313,7 +313,7 @@ public class StandStats
 	{
 		Debug.Log("-Score Details:");
 		if(BucksKilled > 0) {
-			Score += CritterBonus;
+			Debug.Log("Critter Bonus: "+CritterBonus);
 			Debug.Log("Buck 1 Killed ? "+_buckStats[0]._killed+" | Combo : "+_buckStats[0]._combo+" | Score: "+_buckStats[0]._score);
 			Debug.Log("Buck 2 Killed ? "+_buckStats[1]._killed+" | Combo : "+_buckStats[1]._combo+" | Score: "+_buckStats[1]._score);
 			Debug.Log("Buck 3 Killed ? "+_buckStats[2]._killed+" | Combo : "+_buckStats[2]._combo+" | Score: "+_buckStats[2]._score);
@@ -358,8 +358,8 @@ public class StandStats
 	}
 
 	/// <summary>
-	/// Keys are prefixed by adventureTypeString, so Load must use the same prefix. Critter combos
-	/// and the bonus critter position are not written.
+	/// Keys are prefixed by adventureTypeString, so Load must use the same prefix. The bonus critter
+	/// position is not written.
 	/// </summary>
 	public void Save(SaveRepository.SaveContext saveContext, string adventureTypeString)
 	{
@@ -379,6 +379,7 @@ public class StandStats
 		for(int i = 0; i < _typesOfCrittersKilled.Count; ++i) 
 		{
 			saveContext.Write(adventureTypeString+"TypesOfCritterKilled"+i.ToString(), _typesOfCrittersKilled[i]); //save _typesOfCrittersKilled[i] as TypesOfCritterKilled
+			saveContext.Write(adventureTypeString+"CombosOfCritterKilled"+i.ToString(), _combosOfCrittersKilled[i]); //save _combosOfCrittersKilled[i] as CombosOfCritterKilled
 		}
 	}
 
@@ -402,6 +403,7 @@ public class StandStats
 		{
 			// Appends to the existing list, so loading twice into one instance duplicates entries.
 			_typesOfCrittersKilled.Add(saveContext.Read<TrekAnimal.AnimalType>(adventureTypeString+"TypesOfCritterKilled"+i.ToString())); //load _typesOfCrittersKilled[i] as TypesOfCrittersKilled
+			_combosOfCrittersKilled.Add(saveContext.Read<int>(adventureTypeString+"CombosOfCritterKilled"+i.ToString())); //load _combosOfCrittersKilled[i] as CombosOfCritterKilled
 		}
 	}
 

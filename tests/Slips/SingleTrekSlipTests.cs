@@ -1,6 +1,7 @@
 using Xunit;
 
-// Single trek: the critter popup's combo and the saving of the selected trek's status.
+// Single trek: the critter popup's combo, a stand's stats read back and the saving of the selected
+// trek's status.
 public class SingleTrekSlipTests : GameTest
 {
 	[Fact]
@@ -12,6 +13,26 @@ public class SingleTrekSlipTests : GameTest
 		stats.AddCritterKill(TrekAnimal.AnimalType.Fox, 3, false);
 		Assert.Equal(3, stats.GetCurrentKilledCritterCombo());
 		Assert.Equal(50, stats.GetCurrentKilledCritterBonous() / stats.GetCurrentKilledCritterCombo());
+	}
+
+	// Printing a stand's details changes no score, and its stats read back keep each critter's combo.
+	[Fact]
+	public void AStandsStatsPrintAndReadBackAsPlayed()
+	{
+		GameStatus.Instance.SelectGameMode(GameMode.SingleTrek);
+		GameStatus.Instance._selectedTrek = TrekID.Riggins;
+		StandStats stats = Hunt.PlayStand(StandID.Stand1, "BC");
+		int score = stats.Score;
+		stats.PrintSiteScoreDetail();
+		Assert.Equal(score, stats.Score);
+		using (SaveRepository.SaveContext context = new SaveRepository.SaveContext("SingleTrekSlipTests"))
+		{
+			stats.Save(context, "stand");
+			StandStats loaded = new StandStats(1);
+			loaded.Load(context, "stand");
+			loaded.PrintSiteScoreDetail();
+			Assert.Equal(2, loaded.GetCurrentKilledCritterCombo());
+		}
 	}
 
 	[Fact]

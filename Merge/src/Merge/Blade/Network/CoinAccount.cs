@@ -232,14 +232,16 @@ namespace Merge.Blade.Network
 
             if (response.status == NetMessages.Status.SUCCESS)
             {
-                // Only a successful withdrawal leaves the pending cache. An insufficient-balance
-                // or unknown status keeps the entry, so PostCache sends it again.
+                // A successful withdrawal leaves the pending cache, as does a refused one below. An
+                // unknown status keeps the entry, so PostCache sends it again.
                 _withdrawCacheMap.Remove(response.transaction_id);
                 _trashTransactionIds.Add(response.transaction_id);
                 successAction(response.balance);
             }
             else if (response.status == NetMessages.Status.COIN_BALANCE_IS_INSUFFICIENT)
             {
+                // The caller is told it failed, so it is not sent again later.
+                _withdrawCacheMap.Remove(response.transaction_id);
                 // The third argument carries the balance reported by the server, not the requested
                 // amount.
                 failureAction(response.status, StreamError.ClientInitiated, response.balance);

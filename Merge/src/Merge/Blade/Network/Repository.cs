@@ -99,6 +99,7 @@ namespace Merge.Blade.Network
         /// </summary>
         private List<byte>							_submitData =
                                                     new List<byte>();
+        private uint								_lastStoreTransactionId;
 
         public Repository( 	string stringAccountId, 
                             Callbacks callbacks, 
@@ -168,9 +169,10 @@ namespace Merge.Blade.Network
                 {
                     _callbacks._onStoreSuccess();
                 }
-                // The cache and file advance only for a strictly newer version. For example, if
-                // the local version is 5, a reply with version 5 keeps the existing cache.
-                if( _version < response.version )
+                // The cache and file advance only for a strictly newer version, and only on the
+                // reply to the latest store, whose blob _submitData holds. For example, if the local
+                // version is 5, a reply with version 5 keeps the existing cache.
+                if( _version < response.version && transactionId == _lastStoreTransactionId )
                 {
                     _version = response.version;
                     // With an empty submission, the previous cache is kept and only the new
@@ -184,6 +186,7 @@ namespace Merge.Blade.Network
             else
             {
                 Debug.LogError( "Wrong status!" );
+                _HandleNetworkFailure( transactionId, StreamError.Network );
             }
         }
 
@@ -272,7 +275,7 @@ namespace Merge.Blade.Network
             _submitData.AddRange( rawData );
             request.raw_data    = rawData;
 
-            return _networkSystem.SendAndReceive<NetMessages.RepositorySetRawDataRequest, NetMessages.RepositorySetRawDataResponse>(
+            return _lastStoreTransactionId = _networkSystem.SendAndReceive<NetMessages.RepositorySetRawDataRequest, NetMessages.RepositorySetRawDataResponse>(
                                                 request,
                                                 _HandleStoreSuccess,
                                                 _HandleNetworkFailure,

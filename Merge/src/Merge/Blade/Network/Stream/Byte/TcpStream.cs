@@ -284,7 +284,13 @@ internal class TcpStream : Stream
     {
         try
         {
-            _stream.EndWrite(result);
+            // A write still pending when Close dropped the stream ends with it.
+            NetworkStream stream = _stream;
+            if (stream == null)
+            {
+                return;
+            }
+            stream.EndWrite(result);
         }
         catch (Exception ex)
         {

@@ -253,9 +253,15 @@ namespace Merge.Blade.Network.Stream.Byte
 		{
 			try
 			{
-				_stream.EndWrite(result);
+				// A write still pending when Close dropped the stream ends with it.
+				SslStream stream = _stream;
+				if (stream == null)
+				{
+					return;
+				}
+				stream.EndWrite(result);
 			}
-			catch (IOException)
+			catch (Exception e) when (e is IOException || e is ObjectDisposedException)
 			{
 				_EnqueueOnLocalError(StreamError.Network);
 			}
@@ -276,9 +282,15 @@ namespace Merge.Blade.Network.Stream.Byte
 			int bytesRead = 0;
 			try
 			{
-				bytesRead = _stream.EndRead(result);
+				// A read still pending when Close dropped the stream ends with it.
+				SslStream stream = _stream;
+				if (stream == null)
+				{
+					return;
+				}
+				bytesRead = stream.EndRead(result);
 			}
-			catch (IOException)
+			catch (Exception e) when (e is IOException || e is ObjectDisposedException)
 			{
 				_EnqueueOnLocalError(StreamError.Network);
 				return;

@@ -398,7 +398,9 @@ namespace Merge.Blade.Network.Stream.Message {
 
         private void _AddResponseHandler(_Request request) {
             _ResponseHandler handler = new _ResponseHandler(request.OnSuccessCb, request.OnFailureCb, request.StopReceivingBehavior);
-            _responseHandlers.Add(request.TransactionId, handler);
+            // A request that RoutedStream replays after a redirect keeps its id, and its handler
+            // takes the place of the one left from the connection it was first sent on.
+            _responseHandlers[request.TransactionId] = handler;
         }
         #endregion // internal_methods
 
