@@ -182,6 +182,9 @@ public class NetworkTests : GameTest
 		Pump(stack.Update, () => stack.Routed.State == StreamState.Closed);
 	}
 
+	// The local copy Repository keeps for the test's account.
+	string RepositoryFile { get { return Path.Combine(UnityEngine.Application.persistentDataPath, "Repository_" + _account.Replace(":", "") + ".bin"); } }
+
 	[Fact]
 	public void RepositoryStoresAndAnotherSessionRetrievesTheData()
 	{
@@ -194,7 +197,7 @@ public class NetworkTests : GameTest
 		Pump(stack.Update, () => stored);
 
 		// Without the local copy the library keeps, the data can only come from the server.
-		File.Delete(Path.Combine(UnityEngine.Application.persistentDataPath, "Repository_" + _account.Replace(":", "") + ".bin"));
+		File.Delete(RepositoryFile);
 		byte[] retrieved = null;
 		bool hasLatest = true;
 		new Repository(_account, callbacks, system).Retrieve((d, h) => { retrieved = d; hasLatest = h; }, () => Assert.Fail("not found"), e => Assert.Fail("retrieve failed: " + e));
@@ -211,13 +214,12 @@ public class NetworkTests : GameTest
 		Stack stack = LogIn(_account);
 		var callbacks = new Repository.Callbacks(() => { }, (d, h) => { }, () => { }, e => { });
 		Repository repository = new Repository(_account, callbacks, SystemOver(stack));
-		string file = Path.Combine(UnityEngine.Application.persistentDataPath, "Repository_" + _account.Replace(":", "") + ".bin");
 		bool firstWritten = true, done = false;
 		repository.Store(new byte[] { 1 }, () => { }, e => Assert.Fail("store failed: " + e));
-		repository.Store(new byte[] { 2 }, () => { firstWritten = File.Exists(file); done = true; }, e => Assert.Fail("store failed: " + e));
+		repository.Store(new byte[] { 2 }, () => { firstWritten = File.Exists(RepositoryFile); done = true; }, e => Assert.Fail("store failed: " + e));
 		Pump(stack.Update, () => done);
 		Assert.False(firstWritten);
-		Assert.Equal(new byte[] { 2, 0, 0, 0, 1, 0, 0, 0, 2 }, File.ReadAllBytes(file));
+		Assert.Equal(new byte[] { 2, 0, 0, 0, 1, 0, 0, 0, 2 }, File.ReadAllBytes(RepositoryFile));
 	}
 
 	[Fact]
